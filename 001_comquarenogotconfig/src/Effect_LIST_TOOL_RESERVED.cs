@@ -1,0 +1,26 @@
+namespace com.quareno.got.config
+{
+  /// <summary>
+  /// Whole-table wrapper for Effect. All rows share the repeated tag 1 and keep their read order.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name = @"Effect_LIST_TOOL_RESERVED")]
+  public class Effect_LIST_TOOL_RESERVED : global::ProtoBuf.IExtensible
+  {
+    public Effect_LIST_TOOL_RESERVED() {}
+    
+    /// <summary>
+    /// The list is never null. Reads append, so merging into a filled instance extends it.
+    /// </summary>
+    private readonly global::System.Collections.Generic.List<com.quareno.got.config.Effect> _items = new global::System.Collections.Generic.List<com.quareno.got.config.Effect>();
+    [global::ProtoBuf.ProtoMemberAttribute(1, Name = @"items", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<com.quareno.got.config.Effect> items
+    {
+      get { return _items; }
+    }
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}

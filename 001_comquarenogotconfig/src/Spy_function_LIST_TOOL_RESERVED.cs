@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+
+namespace com.quareno.got.config
+{
+[ProtoContract(Name = @"Spy_function_LIST_TOOL_RESERVED")]
+[System.Serializable]
+public partial class Spy_function_LIST_TOOL_RESERVED : IExtensible
+{
+	/// <summary>
+	/// The whole table as repeated tag 1 entries. It is never null.
+	/// </summary>
+	private readonly List<Spy_function> _items = new List<Spy_function>();
+	
+	[ProtoMember(1, Name=@"items", DataFormat = DataFormat.Default)]
+	public List<Spy_function> items
+	{
+		get { return _items; }
+	}
+
+	private IExtension extensionObject;
+	IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+}

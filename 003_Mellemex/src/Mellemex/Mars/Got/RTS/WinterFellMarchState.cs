@@ -1,0 +1,60 @@
+using FairyGUI;
+using Mellemex.Mars.WebGameFramework;
+
+namespace Mellemex.Mars.Got.RTS
+{
+	/// <summary>
+	///  左上角 部队状态框右边补给图标
+	/// </summary>
+	public class WinterFellMarchState : RTSUIExpandBase
+	{
+		private GObject _winterFellItem;
+		
+		public override void OnInitExpand(GComponent root)
+		{
+			// Only a GList root is supported; any other root leaves the item null.
+			if(!(root is GList))
+				return;
+			var parent = (GList) root;
+			_winterFellItem =  UIPackage.CreateObject("RTSWinterFell", "ComArmySupplies");
+			parent.AddChild(_winterFellItem);
+			// The list is resized to fit all items so the added supply icon stays visible.
+			parent.ResizeToFit(parent.numItems);	
+		}
+		
+		public override void OnBeforeShow(params object[] param)
+		{
+			
+		}
+
+		public override void OnRefresh(params object[] param)
+		{
+			if (param.Length != 0)
+			{
+				if (!(param[0] is MarchObject))
+				{
+					return;
+				}
+
+				var marchObject = (MarchObject) param[0];
+				var warFellExCom = (WinterFellMarchExpandCom) marchObject.ExpandCom;
+				_winterFellItem.visible = warFellExCom.IsCarryItem;
+				// A new handler is added on every refresh and never removed, so handlers pile up
+				// on each march object.
+				warFellExCom.CarryItemChangeStateCallback += () =>
+				{
+					_winterFellItem.visible = warFellExCom.IsCarryItem;
+				};
+			}
+		}
+		
+		public override void OnHide()
+		{
+		}
+
+		public override void OnDispose()
+		{
+			
+		}
+	}
+}

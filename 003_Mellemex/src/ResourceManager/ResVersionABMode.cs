@@ -1,0 +1,12 @@
+using System.IO;
+
+namespace ResourceManager
+{
+    public class ResVersionABMode : ResourceVersionBase
+    {
+        protected override string ResName2FullPath(string resName, string resHash)
+        {
+            return Path.Combine(BundleUtility.AssetBundlePath, resHash);
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+    #region 日程表活动
+    [Serializable, ProtoContract(Name = @"ActivityRedPointInfoRequest")]
+    public partial class ActivityRedPointInfoRequest : IExtensible
+    {
+        /// <summary>
+        /// Required enum encoded as an integer; kept in step with the server's numbering.
+        /// </summary>
+        private RedPointTypeEnum _redPointType;
+        [ProtoMember(1, IsRequired = true, Name = @"redPointType", DataFormat = DataFormat.TwosComplement)]
+        public RedPointTypeEnum redPointType
+        {
+            get { return _redPointType; }
+            set { _redPointType = value; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+    #endregion
+}

@@ -1,0 +1,33 @@
+using System;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+    [Serializable, ProtoContract(Name = @"PurchaseAdventureGiftRequest")]
+    public partial class PurchaseAdventureGiftRequest : IExtensible
+    {
+        /// <summary>
+        /// Required together with adventure_sub_id; both are always written, even when 0.
+        /// </summary>
+        private int _adventure_id;
+        [ProtoMember(1, IsRequired = true, Name = @"adventure_id", DataFormat = DataFormat.TwosComplement)]
+        public int adventure_id
+        {
+            get { return _adventure_id; }
+            set { _adventure_id = value; }
+        }
+        /// <summary>
+        /// Required and paired with adventure_id.
+        /// </summary>
+        private int _adventure_sub_id;
+        [ProtoMember(2, IsRequired = true, Name = @"adventure_sub_id", DataFormat = DataFormat.TwosComplement)]
+        public int adventure_sub_id
+        {
+            get { return _adventure_sub_id; }
+            set { _adventure_sub_id = value; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}
