@@ -30,9 +30,9 @@ namespace com.quareno.got.config {
     /// Each entry is a sub-message written length-delimited under key (4 &lt;&lt; 3) | 2 = 34. The
     /// list is never null. An empty list means tag 4 was absent.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<global::Vector2Int> _show_quality = new global::System.Collections.Generic.List<global::Vector2Int>();
+    private readonly global::System.Collections.Generic.List<global::com.quareno.got.config.Vector2Int> _show_quality = new global::System.Collections.Generic.List<global::com.quareno.got.config.Vector2Int>();
     [global::ProtoBuf.ProtoMember(4, Name=@"show_quality", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::Vector2Int> show_quality {
+    public global::System.Collections.Generic.List<global::com.quareno.got.config.Vector2Int> show_quality {
       get { return _show_quality; }
     }
   
@@ -41,9 +41,9 @@ namespace com.quareno.got.config {
     /// the data, and reading into an instance that already has entries appends rather than
     /// replaces.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<global::Vector3Int> _show_buypeople = new global::System.Collections.Generic.List<global::Vector3Int>();
+    private readonly global::System.Collections.Generic.List<global::com.quareno.got.config.Vector3Int> _show_buypeople = new global::System.Collections.Generic.List<global::com.quareno.got.config.Vector3Int>();
     [global::ProtoBuf.ProtoMember(5, Name=@"show_buypeople", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::Vector3Int> show_buypeople {
+    public global::System.Collections.Generic.List<global::com.quareno.got.config.Vector3Int> show_buypeople {
       get { return _show_buypeople; }
     }
   

@@ -474,7 +474,7 @@ namespace com.quareno.got.config {
     /// <summary>
     /// Initialized to "", so a row without this tag reads as an empty string.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"icon", DataFormat = global::ProtoBuf.DataFormat.Default), global::System.ComponentModel.DefaultValue("")]
+    [global::ProtoBuf.ProtoMember(22, IsRequired = false, Name=@"icon", DataFormat = global::ProtoBuf.DataFormat.Default), global::System.ComponentModel.DefaultValue("")]
     public string icon
     {
       get { return _icon; }

@@ -152,7 +152,7 @@ namespace com.quareno.got.config
         /// unset. Negative values cannot be stored; converting from int needs a cast.
         /// </summary>
         private uint _stage;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"stage", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"stage", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint stage
         {
@@ -160,7 +160,7 @@ namespace com.quareno.got.config
             set { _stage = value; }
         }
         private uint _id;
-        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint id
         {
@@ -168,7 +168,7 @@ namespace com.quareno.got.config
             set { _id = value; }
         }
         private uint _type;
-        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint type
         {
@@ -176,7 +176,7 @@ namespace com.quareno.got.config
             set { _type = value; }
         }
         private uint _time;
-        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"time", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint time
         {
@@ -188,7 +188,7 @@ namespace com.quareno.got.config
         /// any interpretation lives with the code that reads them.
         /// </summary>
         private uint _param1;
-        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"param1", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"param1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint param1
         {
@@ -196,7 +196,7 @@ namespace com.quareno.got.config
             set { _param1 = value; }
         }
         private uint _param2;
-        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"param2", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"param2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint param2
         {
@@ -299,7 +299,7 @@ namespace com.quareno.got.config
         /// any other value is stored as given.
         /// </summary>
         private uint _is_share;
-        [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name=@"is_share", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name=@"is_share", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint is_share
         {
@@ -347,7 +347,7 @@ namespace com.quareno.got.config
         /// this class.
         /// </summary>
         private uint _level;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"level", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint level
         {
@@ -355,7 +355,7 @@ namespace com.quareno.got.config
             set { _level = value; }
         }
         private uint _exp;
-        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"exp", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"exp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint exp
         {
@@ -363,7 +363,7 @@ namespace com.quareno.got.config
             set { _exp = value; }
         }
         private uint _max_pep;
-        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"max_pep", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"max_pep", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint max_pep
         {
@@ -371,7 +371,7 @@ namespace com.quareno.got.config
             set { _max_pep = value; }
         }
         private uint _max_coin;
-        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"max_coin", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"max_coin", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint max_coin
         {
@@ -391,7 +391,7 @@ namespace com.quareno.got.config
         }
 
         private uint _gifts;
-        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"gifts", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"gifts", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint gifts
         {
@@ -442,7 +442,7 @@ namespace com.quareno.got.config
         /// signedness when editing, since it fixes how stored bytes decode.
         /// </summary>
         private uint _id;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint id
         {
@@ -458,7 +458,7 @@ namespace com.quareno.got.config
             set { _config_name = value; }
         }
         private uint _key;
-        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"key", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"key", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint key
         {
@@ -466,7 +466,7 @@ namespace com.quareno.got.config
             set { _key = value; }
         }
         private uint _push_source;
-        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"push_source", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"push_source", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint push_source
         {
@@ -573,7 +573,7 @@ namespace com.quareno.got.config
         /// 0. Nothing here relates lv to command_max_lv or orders rows by lv.
         /// </summary>
         private uint _lv;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"lv", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"lv", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint lv
         {
@@ -581,7 +581,7 @@ namespace com.quareno.got.config
             set { _lv = value; }
         }
         private uint _exp;
-        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"exp", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"exp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint exp
         {
@@ -589,7 +589,7 @@ namespace com.quareno.got.config
             set { _exp = value; }
         }
         private uint _actual_power_lv;
-        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"actual_power_lv", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"actual_power_lv", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint actual_power_lv
         {
@@ -597,7 +597,7 @@ namespace com.quareno.got.config
             set { _actual_power_lv = value; }
         }
         private uint _command_max_lv;
-        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"command_max_lv", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"command_max_lv", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint command_max_lv
         {
@@ -609,7 +609,7 @@ namespace com.quareno.got.config
         /// file must use a number that no member here already uses.
         /// </summary>
         private uint _actual_power_lv_srpg;
-        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"actual_power_lv_srpg", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"actual_power_lv_srpg", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint actual_power_lv_srpg
         {
@@ -664,7 +664,7 @@ namespace com.quareno.got.config
             set { _ui_wnd_title = value; }
         }
         private uint _wnd_ani_type;
-        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"wnd_ani_type", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"wnd_ani_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint wnd_ani_type
         {
@@ -697,7 +697,7 @@ namespace com.quareno.got.config
             set { _wnd_close_ani_time = value; }
         }
         private uint _wnd_close_opt;
-        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"wnd_close_opt", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"wnd_close_opt", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint wnd_close_opt
         {
@@ -736,7 +736,7 @@ namespace com.quareno.got.config
         /// unsigned; the title, name, panel and description members are signed.
         /// </summary>
         private uint _chapter;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"chapter", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"chapter", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint chapter
         {
@@ -768,7 +768,7 @@ namespace com.quareno.got.config
             set { _chapter_panel = value; }
         }
         private uint _chapter_lv;
-        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"chapter_lv", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"chapter_lv", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint chapter_lv
         {
@@ -776,12 +776,12 @@ namespace com.quareno.got.config
             set { _chapter_lv = value; }
         }
         /// <summary>
-        /// This is a repeated uint written with ZigZag and not packed, so each entry carries its
-        /// own tag 6. An empty list writes nothing. Entries keep their stored order, and duplicates
+        /// This is a repeated uint written as plain varints and not packed, so each entry carries
+        /// its own tag 6. An empty list writes nothing. Entries keep their stored order, and duplicates
         /// are kept.
         /// </summary>
         private readonly global::System.Collections.Generic.List<uint> _chapter_start_plot = new global::System.Collections.Generic.List<uint>();
-        [global::ProtoBuf.ProtoMember(6, Name=@"chapter_start_plot", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(6, Name=@"chapter_start_plot", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<uint> chapter_start_plot
         {
             get { return _chapter_start_plot; }
@@ -796,18 +796,18 @@ namespace com.quareno.got.config
             set { _chapter_des = value; }
         }
         /// <summary>
-        /// The chapter_childtask list is encoded like the two plot lists: unpacked ZigZag uints,
+        /// The chapter_childtask list is encoded like the two plot lists: unpacked varint uints,
         /// order preserved, and possibly empty.
         /// </summary>
         private readonly global::System.Collections.Generic.List<uint> _chapter_childtask = new global::System.Collections.Generic.List<uint>();
-        [global::ProtoBuf.ProtoMember(8, Name=@"chapter_childtask", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(8, Name=@"chapter_childtask", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<uint> chapter_childtask
         {
             get { return _chapter_childtask; }
         }
 
         private readonly global::System.Collections.Generic.List<uint> _chapter_end_plot = new global::System.Collections.Generic.List<uint>();
-        [global::ProtoBuf.ProtoMember(9, Name=@"chapter_end_plot", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(9, Name=@"chapter_end_plot", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<uint> chapter_end_plot
         {
             get { return _chapter_end_plot; }
@@ -837,7 +837,7 @@ namespace com.quareno.got.config
             set { _chapter_unlock = value; }
         }
         private uint _function_unlock;
-        [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"function_unlock", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"function_unlock", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint function_unlock
         {
@@ -888,7 +888,7 @@ namespace com.quareno.got.config
         /// any may be empty, and nothing here requires equal lengths.
         /// </summary>
         private uint _id;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint id
         {

@@ -37,24 +37,24 @@ namespace com.quareno.got.config {
     /// give, recycle and use default to null and stay null when their tag is missing, so each needs
     /// a null check before its components are read. A null value is not written.
     /// </summary>
-    private global::Vector3Int _give = null;
+    private global::com.quareno.got.config.Vector3Int _give = null;
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"give", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::Vector3Int give {
+    public global::com.quareno.got.config.Vector3Int give {
       get { return _give; }
       set { _give = value; }
     }
-    private global::Vector3Int _recycle = null;
+    private global::com.quareno.got.config.Vector3Int _recycle = null;
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"recycle", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::Vector3Int recycle {
+    public global::com.quareno.got.config.Vector3Int recycle {
       get { return _recycle; }
       set { _recycle = value; }
     }
-    private global::Vector3Int _use = null;
+    private global::com.quareno.got.config.Vector3Int _use = null;
     [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"use", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::Vector3Int use {
+    public global::com.quareno.got.config.Vector3Int use {
       get { return _use; }
       set { _use = value; }
     }

@@ -40,9 +40,9 @@ namespace com.quareno.got.config {
     /// The name is spelled as it stands. Fields are matched by tag 5, so renaming the C# property
     /// would not change the binary data. The list is never null and an empty one writes nothing.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<global::Vector2Int> _gem_porperty_addition = new global::System.Collections.Generic.List<global::Vector2Int>();
+    private readonly global::System.Collections.Generic.List<global::com.quareno.got.config.Vector2Int> _gem_porperty_addition = new global::System.Collections.Generic.List<global::com.quareno.got.config.Vector2Int>();
     [global::ProtoBuf.ProtoMember(5, Name=@"gem_porperty_addition", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::Vector2Int> gem_porperty_addition {
+    public global::System.Collections.Generic.List<global::com.quareno.got.config.Vector2Int> gem_porperty_addition {
       get { return _gem_porperty_addition; }
     }
   

@@ -48,31 +48,31 @@ namespace com.quareno.got.config {
     /// Stays null when a row has no tag 3, so readers must check before use. A null value is not
     /// written.
     /// </summary>
-    private global::Vector2Int _strength_range = null;
+    private global::com.quareno.got.config.Vector2Int _strength_range = null;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"strength_range", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::Vector2Int strength_range {
+    public global::com.quareno.got.config.Vector2Int strength_range {
       get { return _strength_range; }
       set { _strength_range = value; }
     }
-    private global::Vector2Int _kill_range = null;
+    private global::com.quareno.got.config.Vector2Int _kill_range = null;
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"kill_range", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::Vector2Int kill_range {
+    public global::com.quareno.got.config.Vector2Int kill_range {
       get { return _kill_range; }
       set { _kill_range = value; }
     }
-    private global::Vector2Int _viplv_range = null;
+    private global::com.quareno.got.config.Vector2Int _viplv_range = null;
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"viplv_range", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::Vector2Int viplv_range {
+    public global::com.quareno.got.config.Vector2Int viplv_range {
       get { return _viplv_range; }
       set { _viplv_range = value; }
     }
-    private global::Vector2Int _playerlv_range = null;
+    private global::com.quareno.got.config.Vector2Int _playerlv_range = null;
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"playerlv_range", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::Vector2Int playerlv_range {
+    public global::com.quareno.got.config.Vector2Int playerlv_range {
       get { return _playerlv_range; }
       set { _playerlv_range = value; }
     }

@@ -288,7 +288,7 @@ namespace com.quareno.got.config
             // 0) followed by byte 5.
             if (val != 0U)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
             }
             else
@@ -297,7 +297,7 @@ namespace com.quareno.got.config
             uint val2 = instance.exp;
             if (val2 != 0U)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
             }
             else
@@ -407,7 +407,7 @@ namespace com.quareno.got.config
             uint val = instance.key_id;
             if (val != 0U)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
             }
             else
@@ -416,7 +416,7 @@ namespace com.quareno.got.config
             uint val2 = instance.type;
             if (val2 != 0U)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
             }
             else
@@ -628,7 +628,7 @@ namespace com.quareno.got.config
             // single byte.
             if (val2 != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
             }
             else

@@ -19,7 +19,7 @@ namespace com.quareno.got.config {
         TypeModel.ThrowUnexpectedSubtype(typeof(Single_gallery_activity), a.GetType());
       int num1 = a.activity_ID;
       if (num1 != 0) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         // Negative values are written as 64-bit sign-extended varints and take 10 bytes each. For
         // example, -1 becomes ten bytes rather than one.
         ProtoWriter.WriteInt32(num1, b);
@@ -28,42 +28,42 @@ namespace com.quareno.got.config {
       // Casting to int does not change the zero test: a uint is zero exactly when its int cast is
       // zero.
       if ((int) num2 != 0) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteUInt32(num2, b);
       }
       int num3 = a.picture;
       if (num3 != 0) {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
         ProtoWriter.WriteInt32(num3, b);
       }
       int num4 = a.chapter_reward;
       if (num4 != 0) {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
         ProtoWriter.WriteInt32(num4, b);
       }
       int num5 = a.icon;
       if (num5 != 0) {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
         ProtoWriter.WriteInt32(num5, b);
       }
       int num6 = a.name;
       if (num6 != 0) {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
         ProtoWriter.WriteInt32(num6, b);
       }
       int num7 = a.desc;
       if (num7 != 0) {
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
         ProtoWriter.WriteInt32(num7, b);
       }
       uint num8 = a.source;
       if ((int) num8 != 0) {
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
         ProtoWriter.WriteUInt32(num8, b);
       }
       uint num9 = a.source_id;
       if ((int) num9 != 0) {
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
         ProtoWriter.WriteUInt32(num9, b);
       }
       // A null list writes nothing, and so does an empty list. A reader cannot tell the two apart.
@@ -72,7 +72,7 @@ namespace com.quareno.got.config {
         // Each element gets its own header, so the list is written unpacked. Duplicates and zeros
         // are kept as separate entries, and order is preserved.
         foreach (int num10 in list) {
-          ProtoWriter.WriteFieldHeader(10, WireType.Varint, b);
+          ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
           ProtoWriter.WriteInt32(num10, b);
         }
       }
@@ -216,7 +216,7 @@ namespace com.quareno.got.config {
             // Packed form: values are read until the block's length is used up. An empty block
             // adds nothing.
             SubItemToken itemToken = ProtoReader.StartSubItem(b);
-            while (ProtoReader.HasSubValue(WireType.Varint, b))
+            while (ProtoReader.HasSubValue(WireType.Variant, b))
               list.Add(b.ReadInt32());
             ProtoReader.EndSubItem(itemToken, b);
             continue;
@@ -338,43 +338,43 @@ namespace com.quareno.got.config {
         TypeModel.ThrowUnexpectedSubtype(typeof(Skill_area), a.GetType());
       int num1 = a.id;
       if (num1 != 0) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteInt32(num1, b);
       }
       int num2 = a.area_type;
       if (num2 != 0) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteInt32(num2, b);
       }
       int num3 = a.area_effect;
       if (num3 != 0) {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
         ProtoWriter.WriteInt32(num3, b);
       }
       int num4 = a.area_radius;
       if (num4 != 0) {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
         ProtoWriter.WriteInt32(num4, b);
       }
       int num5 = a.area_duration;
       if (num5 != 0) {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
         ProtoWriter.WriteInt32(num5, b);
       }
       int num6 = a.area_interval;
       if (num6 != 0) {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
         ProtoWriter.WriteInt32(num6, b);
       }
       int num7 = a.area_team;
       if (num7 != 0) {
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
         ProtoWriter.WriteInt32(num7, b);
       }
       System.Collections.Generic.List<int> areaElement = a.area_element;
       if (areaElement != null) {
         foreach (int num8 in areaElement) {
-          ProtoWriter.WriteFieldHeader(8, WireType.Varint, b);
+          ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
           ProtoWriter.WriteInt32(num8, b);
         }
       }
@@ -383,7 +383,7 @@ namespace com.quareno.got.config {
         // Written after field 8, so within one message every field-8 entry precedes every field-9
         // entry.
         foreach (int num8 in areaZeroElement) {
-          ProtoWriter.WriteFieldHeader(9, WireType.Varint, b);
+          ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
           ProtoWriter.WriteInt32(num8, b);
         }
       }
@@ -488,7 +488,7 @@ namespace com.quareno.got.config {
             }
             // Packed block for field 8: values are read until the block length is exhausted.
             SubItemToken itemToken1 = ProtoReader.StartSubItem(b);
-            while (ProtoReader.HasSubValue(WireType.Varint, b))
+            while (ProtoReader.HasSubValue(WireType.Variant, b))
               list1.Add(b.ReadInt32());
             ProtoReader.EndSubItem(itemToken1, b);
             continue;
@@ -511,7 +511,7 @@ namespace com.quareno.got.config {
               continue;
             }
             SubItemToken itemToken2 = ProtoReader.StartSubItem(b);
-            while (ProtoReader.HasSubValue(WireType.Varint, b))
+            while (ProtoReader.HasSubValue(WireType.Variant, b))
               list2.Add(b.ReadInt32());
             ProtoReader.EndSubItem(itemToken2, b);
             continue;
@@ -605,12 +605,12 @@ namespace com.quareno.got.config {
         TypeModel.ThrowUnexpectedSubtype(typeof(Skill_area_rts), a.GetType());
       int num1 = a.id;
       if (num1 != 0) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteInt32(num1, b);
       }
       int num2 = a.area_type;
       if (num2 != 0) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteInt32(num2, b);
       }
       Vector2Int flyEffect = a.fly_effect;
@@ -624,22 +624,22 @@ namespace com.quareno.got.config {
       }
       int num3 = a.area_delay;
       if (num3 != 0) {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
         ProtoWriter.WriteInt32(num3, b);
       }
       int num4 = a.area_duration;
       if (num4 != 0) {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
         ProtoWriter.WriteInt32(num4, b);
       }
       int num5 = a.area_team;
       if (num5 != 0) {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
         ProtoWriter.WriteInt32(num5, b);
       }
       int num6 = a.director_type;
       if (num6 != 0) {
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
         ProtoWriter.WriteInt32(num6, b);
       }
       System.Collections.Generic.List<KeyValuePairStrFloat> directorParmData = a.director_parmData;
@@ -656,7 +656,7 @@ namespace com.quareno.got.config {
       System.Collections.Generic.List<int> areaElement = a.area_element;
       if (areaElement != null) {
         foreach (int num7 in areaElement) {
-          ProtoWriter.WriteFieldHeader(9, WireType.Varint, b);
+          ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
           ProtoWriter.WriteInt32(num7, b);
         }
       }
@@ -790,7 +790,7 @@ namespace com.quareno.got.config {
               continue;
             }
             SubItemToken itemToken3 = ProtoReader.StartSubItem(b);
-            while (ProtoReader.HasSubValue(WireType.Varint, b))
+            while (ProtoReader.HasSubValue(WireType.Variant, b))
               list.Add(b.ReadInt32());
             ProtoReader.EndSubItem(itemToken3, b);
             continue;

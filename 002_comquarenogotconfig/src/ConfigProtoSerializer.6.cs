@@ -12,7 +12,7 @@ namespace com.quareno.got.config
         /// fails at the cast with an InvalidCastException before anything is written for that
         /// record.
         /// </summary>
-        protected internal override void Serialize(int key, object value, ProtoWriter dest)
+        protected override void Serialize(int key, object value, ProtoWriter dest)
         {
             // Keys run without gaps from 0 to 1444, one per type. The cases follow the type names
             // sorted without regard to case; "Activity_LIST_TOOL_RESERVED" sorts between

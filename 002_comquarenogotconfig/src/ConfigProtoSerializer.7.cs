@@ -12,7 +12,7 @@ namespace com.quareno.got.config
         /// <param name="value">目标对象</param>
         /// <param name="source">数据读取器</param>
         /// <returns></returns>
-        protected internal override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
+        protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
         {
             // Each key selects one record type by its position in this table, and the keys run
             // without gaps from 0 to 1444. They follow the case-insensitive alphabetical order of

@@ -1,0 +1,31 @@
+namespace com.quareno.got.config
+{
+  /// <summary>
+  /// One row. The client reads none of its fields; fields the data holds are kept in the extension object.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"Activity_fortune_cat_global")]
+  public partial class Activity_fortune_cat_global : global::ProtoBuf.IExtensible
+  {
+    public Activity_fortune_cat_global() {}
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  /// <summary>
+  /// Whole-table wrapper for Activity_fortune_cat_global: every row sits under the repeated tag 1, in written order.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"Activity_fortune_cat_global_LIST_TOOL_RESERVED")]
+  public partial class Activity_fortune_cat_global_LIST_TOOL_RESERVED : global::ProtoBuf.IExtensible
+  {
+    public Activity_fortune_cat_global_LIST_TOOL_RESERVED() {}
+    private readonly global::System.Collections.Generic.List<com.quareno.got.config.Activity_fortune_cat_global> _items = new global::System.Collections.Generic.List<com.quareno.got.config.Activity_fortune_cat_global>();
+    [global::ProtoBuf.ProtoMember(1, Name = @"items", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<com.quareno.got.config.Activity_fortune_cat_global> items
+    {
+      get { return _items; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

@@ -1,0 +1,47 @@
+namespace com.quareno.got.config
+{
+  /// <summary>
+  /// One row, with the fields the client reads.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"Apparatus")]
+  public partial class Apparatus : global::ProtoBuf.IExtensible
+  {
+    public Apparatus() {}
+    private int _name;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"name", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int name
+    {
+      get { return _name; }
+      set { _name = value; }
+    }
+    private uint _id;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(uint))]
+    public uint id
+    {
+      get { return _id; }
+      set { _id = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  /// <summary>
+  /// Whole-table wrapper for Apparatus: every row sits under the repeated tag 1, in written order.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"Apparatus_LIST_TOOL_RESERVED")]
+  public partial class Apparatus_LIST_TOOL_RESERVED : global::ProtoBuf.IExtensible
+  {
+    public Apparatus_LIST_TOOL_RESERVED() {}
+    private readonly global::System.Collections.Generic.List<com.quareno.got.config.Apparatus> _items = new global::System.Collections.Generic.List<com.quareno.got.config.Apparatus>();
+    [global::ProtoBuf.ProtoMember(1, Name = @"items", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<com.quareno.got.config.Apparatus> items
+    {
+      get { return _items; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

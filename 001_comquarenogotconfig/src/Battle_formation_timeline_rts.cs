@@ -1,0 +1,31 @@
+namespace com.quareno.got.config
+{
+  /// <summary>
+  /// One row. The client reads none of its fields; fields the data holds are kept in the extension object.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"Battle_formation_timeline_rts")]
+  public partial class Battle_formation_timeline_rts : global::ProtoBuf.IExtensible
+  {
+    public Battle_formation_timeline_rts() {}
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  /// <summary>
+  /// Whole-table wrapper for Battle_formation_timeline_rts: every row sits under the repeated tag 1, in written order.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"Battle_formation_timeline_rts_LIST_TOOL_RESERVED")]
+  public partial class Battle_formation_timeline_rts_LIST_TOOL_RESERVED : global::ProtoBuf.IExtensible
+  {
+    public Battle_formation_timeline_rts_LIST_TOOL_RESERVED() {}
+    private readonly global::System.Collections.Generic.List<com.quareno.got.config.Battle_formation_timeline_rts> _items = new global::System.Collections.Generic.List<com.quareno.got.config.Battle_formation_timeline_rts>();
+    [global::ProtoBuf.ProtoMember(1, Name = @"items", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<com.quareno.got.config.Battle_formation_timeline_rts> items
+    {
+      get { return _items; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

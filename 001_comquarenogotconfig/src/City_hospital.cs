@@ -1,0 +1,45 @@
+namespace com.quareno.got.config
+{
+  /// <summary>
+  /// One row, with the fields the client reads.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"City_hospital")]
+  public partial class City_hospital : global::ProtoBuf.IExtensible
+  {
+    public City_hospital() {}
+    private uint _tw_cost_tm;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"tw_cost_tm", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(uint))]
+    public uint tw_cost_tm
+    {
+      get { return _tw_cost_tm; }
+      set { _tw_cost_tm = value; }
+    }
+    private readonly global::System.Collections.Generic.List<com.quareno.got.config.Vector3Int> _tw_cost_item = new global::System.Collections.Generic.List<com.quareno.got.config.Vector3Int>();
+    [global::ProtoBuf.ProtoMember(2, Name = @"tw_cost_item", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<com.quareno.got.config.Vector3Int> tw_cost_item
+    {
+      get { return _tw_cost_item; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  /// <summary>
+  /// Whole-table wrapper for City_hospital: every row sits under the repeated tag 1, in written order.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"City_hospital_LIST_TOOL_RESERVED")]
+  public partial class City_hospital_LIST_TOOL_RESERVED : global::ProtoBuf.IExtensible
+  {
+    public City_hospital_LIST_TOOL_RESERVED() {}
+    private readonly global::System.Collections.Generic.List<com.quareno.got.config.City_hospital> _items = new global::System.Collections.Generic.List<com.quareno.got.config.City_hospital>();
+    [global::ProtoBuf.ProtoMember(1, Name = @"items", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<com.quareno.got.config.City_hospital> items
+    {
+      get { return _items; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

@@ -1,0 +1,99 @@
+namespace com.quareno.got.config
+{
+  /// <summary>
+  /// One row, with the fields the client reads.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"Commander")]
+  public partial class Commander : global::ProtoBuf.IExtensible
+  {
+    public Commander() {}
+    private int _name;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"name", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int name
+    {
+      get { return _name; }
+      set { _name = value; }
+    }
+    private string _icon = "";
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"icon", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue("")]
+    public string icon
+    {
+      get { return _icon; }
+      set { _icon = value; }
+    }
+    private int _model;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"model", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int model
+    {
+      get { return _model; }
+      set { _model = value; }
+    }
+    private int _spine;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"spine", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int spine
+    {
+      get { return _spine; }
+      set { _spine = value; }
+    }
+    private readonly global::System.Collections.Generic.List<int> _legion_skill_pair = new global::System.Collections.Generic.List<int>();
+    [global::ProtoBuf.ProtoMember(5, Name = @"legion_skill_pair", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public global::System.Collections.Generic.List<int> legion_skill_pair
+    {
+      get { return _legion_skill_pair; }
+    }
+    private readonly global::System.Collections.Generic.List<com.quareno.got.config.Vector3Int> _rtspassive_skill_show = new global::System.Collections.Generic.List<com.quareno.got.config.Vector3Int>();
+    [global::ProtoBuf.ProtoMember(6, Name = @"rtspassive_skill_show", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<com.quareno.got.config.Vector3Int> rtspassive_skill_show
+    {
+      get { return _rtspassive_skill_show; }
+    }
+    private uint _star_id;
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"star_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(uint))]
+    public uint star_id
+    {
+      get { return _star_id; }
+      set { _star_id = value; }
+    }
+    private int _image;
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"image", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int image
+    {
+      get { return _image; }
+      set { _image = value; }
+    }
+    private uint _guard_id;
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name = @"guard_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(uint))]
+    public uint guard_id
+    {
+      get { return _guard_id; }
+      set { _guard_id = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  /// <summary>
+  /// Whole-table wrapper for Commander: every row sits under the repeated tag 1, in written order.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"Commander_LIST_TOOL_RESERVED")]
+  public partial class Commander_LIST_TOOL_RESERVED : global::ProtoBuf.IExtensible
+  {
+    public Commander_LIST_TOOL_RESERVED() {}
+    private readonly global::System.Collections.Generic.List<com.quareno.got.config.Commander> _items = new global::System.Collections.Generic.List<com.quareno.got.config.Commander>();
+    [global::ProtoBuf.ProtoMember(1, Name = @"items", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<com.quareno.got.config.Commander> items
+    {
+      get { return _items; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

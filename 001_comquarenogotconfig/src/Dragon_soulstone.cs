@@ -1,0 +1,37 @@
+namespace com.quareno.got.config
+{
+  /// <summary>
+  /// One row, with the fields the client reads.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"Dragon_soulstone")]
+  public partial class Dragon_soulstone : global::ProtoBuf.IExtensible
+  {
+    public Dragon_soulstone() {}
+    private readonly global::System.Collections.Generic.List<int> _skill = new global::System.Collections.Generic.List<int>();
+    [global::ProtoBuf.ProtoMember(1, Name = @"skill", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public global::System.Collections.Generic.List<int> skill
+    {
+      get { return _skill; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  /// <summary>
+  /// Whole-table wrapper for Dragon_soulstone: every row sits under the repeated tag 1, in written order.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"Dragon_soulstone_LIST_TOOL_RESERVED")]
+  public partial class Dragon_soulstone_LIST_TOOL_RESERVED : global::ProtoBuf.IExtensible
+  {
+    public Dragon_soulstone_LIST_TOOL_RESERVED() {}
+    private readonly global::System.Collections.Generic.List<com.quareno.got.config.Dragon_soulstone> _items = new global::System.Collections.Generic.List<com.quareno.got.config.Dragon_soulstone>();
+    [global::ProtoBuf.ProtoMember(1, Name = @"items", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<com.quareno.got.config.Dragon_soulstone> items
+    {
+      get { return _items; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

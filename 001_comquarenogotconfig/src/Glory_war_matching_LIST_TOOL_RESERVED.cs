@@ -1,0 +1,20 @@
+namespace com.quareno.got.config
+{
+  /// <summary>
+  /// Whole-table wrapper for Glory_war_matching: every row sits under the repeated tag 1, in written order.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"Glory_war_matching_LIST_TOOL_RESERVED")]
+  public partial class Glory_war_matching_LIST_TOOL_RESERVED : global::ProtoBuf.IExtensible
+  {
+    public Glory_war_matching_LIST_TOOL_RESERVED() {}
+    private readonly global::System.Collections.Generic.List<com.quareno.got.config.Glory_war_matching> _items = new global::System.Collections.Generic.List<com.quareno.got.config.Glory_war_matching>();
+    [global::ProtoBuf.ProtoMember(1, Name = @"items", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<com.quareno.got.config.Glory_war_matching> items
+    {
+      get { return _items; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

@@ -1,0 +1,39 @@
+namespace com.quareno.got.config
+{
+  /// <summary>
+  /// One row, with the fields the client reads.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"Item_shoplist")]
+  public partial class Item_shoplist : global::ProtoBuf.IExtensible
+  {
+    public Item_shoplist() {}
+    private uint _tag_type;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"tag_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(uint))]
+    public uint tag_type
+    {
+      get { return _tag_type; }
+      set { _tag_type = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  /// <summary>
+  /// Whole-table wrapper for Item_shoplist: every row sits under the repeated tag 1, in written order.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"Item_shoplist_LIST_TOOL_RESERVED")]
+  public partial class Item_shoplist_LIST_TOOL_RESERVED : global::ProtoBuf.IExtensible
+  {
+    public Item_shoplist_LIST_TOOL_RESERVED() {}
+    private readonly global::System.Collections.Generic.List<com.quareno.got.config.Item_shoplist> _items = new global::System.Collections.Generic.List<com.quareno.got.config.Item_shoplist>();
+    [global::ProtoBuf.ProtoMember(1, Name = @"items", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<com.quareno.got.config.Item_shoplist> items
+    {
+      get { return _items; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

@@ -1,0 +1,39 @@
+namespace com.quareno.got.config
+{
+  /// <summary>
+  /// One row, with the fields the client reads.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"Lostplace_camp")]
+  public partial class Lostplace_camp : global::ProtoBuf.IExtensible
+  {
+    public Lostplace_camp() {}
+    private int _camps_name;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"camps_name", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int camps_name
+    {
+      get { return _camps_name; }
+      set { _camps_name = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  /// <summary>
+  /// Whole-table wrapper for Lostplace_camp: every row sits under the repeated tag 1, in written order.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"Lostplace_camp_LIST_TOOL_RESERVED")]
+  public partial class Lostplace_camp_LIST_TOOL_RESERVED : global::ProtoBuf.IExtensible
+  {
+    public Lostplace_camp_LIST_TOOL_RESERVED() {}
+    private readonly global::System.Collections.Generic.List<com.quareno.got.config.Lostplace_camp> _items = new global::System.Collections.Generic.List<com.quareno.got.config.Lostplace_camp>();
+    [global::ProtoBuf.ProtoMember(1, Name = @"items", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<com.quareno.got.config.Lostplace_camp> items
+    {
+      get { return _items; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

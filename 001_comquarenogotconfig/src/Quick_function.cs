@@ -1,0 +1,31 @@
+namespace com.quareno.got.config
+{
+  /// <summary>
+  /// One row. The client reads none of its fields; fields the data holds are kept in the extension object.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"Quick_function")]
+  public partial class Quick_function : global::ProtoBuf.IExtensible
+  {
+    public Quick_function() {}
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  /// <summary>
+  /// Whole-table wrapper for Quick_function: every row sits under the repeated tag 1, in written order.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"Quick_function_LIST_TOOL_RESERVED")]
+  public partial class Quick_function_LIST_TOOL_RESERVED : global::ProtoBuf.IExtensible
+  {
+    public Quick_function_LIST_TOOL_RESERVED() {}
+    private readonly global::System.Collections.Generic.List<com.quareno.got.config.Quick_function> _items = new global::System.Collections.Generic.List<com.quareno.got.config.Quick_function>();
+    [global::ProtoBuf.ProtoMember(1, Name = @"items", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<com.quareno.got.config.Quick_function> items
+    {
+      get { return _items; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}
