@@ -5,10 +5,9 @@ namespace com.quareno.got.protocol
         
         /// <summary>
         /// Every payload slot in this envelope follows the same pattern: the backing field starts
-        /// as a fresh empty instance, so the getter never returns null unless a caller has assigned
-        /// null. Callers can fill in members of a payload directly without creating it first.
+        /// as null, so only the slots a caller sets go on the wire.
         /// </summary>
-        private com.quareno.got.protocol.CancelPostRequest _cancelPostRequest = new com.quareno.got.protocol.CancelPostRequest();
+        private com.quareno.got.protocol.CancelPostRequest _cancelPostRequest = null;
         /// <summary>
         /// The tag number 20658, not the property or Name string, identifies this field on the
         /// wire. Changing it, or reusing it for another message type, stops this side from reading
@@ -18,19 +17,18 @@ namespace com.quareno.got.protocol
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.CancelPostRequest cancelPostRequest
         {
-            // When the message is deserialized, the field initializer has already run. If the
-            // stream has no tag 20658, this returns an empty instance rather than null, so a null
-            // check cannot tell whether this payload was sent.
+            // If the stream has no tag 20658, this returns null, so a null check tells whether
+            // this payload was sent.
             get { return _cancelPostRequest; }
             // Null is accepted and means the slot is omitted on the next serialization. Any other
             // instance replaces the current one rather than merging into it.
             set { _cancelPostRequest = value; }
         }
         /// <summary>
-        /// This follows the same pattern as the slots above: the field starts non-null and is
-        /// written unless it is set to null.
+        /// This follows the same pattern as the slots above: the field starts null and is
+        /// written only once it is set.
         /// </summary>
-        private com.quareno.got.protocol.ChangeRankAliasRequest _changeRankAliasRequest = new com.quareno.got.protocol.ChangeRankAliasRequest();
+        private com.quareno.got.protocol.ChangeRankAliasRequest _changeRankAliasRequest = null;
         /// <summary>
         /// Tag 20661 must stay unique within CSMessage. protobuf-net rejects a type that has two
         /// members with the same tag.
@@ -46,7 +44,7 @@ namespace com.quareno.got.protocol
         /// The trade slots use tags 20663 to 20667, and each tag is bound to exactly one request
         /// type. Tags that are not listed here are not read into any property of this class.
         /// </summary>
-        private com.quareno.got.protocol.GetAllianceTradeRequest _getAllianceTradeRequest = new com.quareno.got.protocol.GetAllianceTradeRequest();
+        private com.quareno.got.protocol.GetAllianceTradeRequest _getAllianceTradeRequest = null;
         [global::ProtoBuf.ProtoMember(20663, IsRequired = false, Name=@"getAllianceTradeRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.GetAllianceTradeRequest getAllianceTradeRequest
@@ -55,10 +53,10 @@ namespace com.quareno.got.protocol
             set { _getAllianceTradeRequest = value; }
         }
         /// <summary>
-        /// This payload is written alongside every other non-null slot. Sending a trade publication
+        /// This payload is written alongside every other non-null slot. Setting a trade publication
         /// does not clear the other payloads.
         /// </summary>
-        private com.quareno.got.protocol.PublishTradeRequest _publishTradeRequest = new com.quareno.got.protocol.PublishTradeRequest();
+        private com.quareno.got.protocol.PublishTradeRequest _publishTradeRequest = null;
         [global::ProtoBuf.ProtoMember(20664, IsRequired = false, Name=@"publishTradeRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.PublishTradeRequest publishTradeRequest
@@ -66,7 +64,7 @@ namespace com.quareno.got.protocol
             get { return _publishTradeRequest; }
             set { _publishTradeRequest = value; }
         }
-        private com.quareno.got.protocol.CancelTradeRequest _cancelTradeRequest = new com.quareno.got.protocol.CancelTradeRequest();
+        private com.quareno.got.protocol.CancelTradeRequest _cancelTradeRequest = null;
         [global::ProtoBuf.ProtoMember(20665, IsRequired = false, Name=@"cancelTradeRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.CancelTradeRequest cancelTradeRequest
@@ -79,7 +77,7 @@ namespace com.quareno.got.protocol
         /// Name string appears in schema output, so renaming it changes that output but not the
         /// wire tag.
         /// </summary>
-        private com.quareno.got.protocol.TradeTranspotRequest _tradeTranspotRequest = new com.quareno.got.protocol.TradeTranspotRequest();
+        private com.quareno.got.protocol.TradeTranspotRequest _tradeTranspotRequest = null;
         [global::ProtoBuf.ProtoMember(20667, IsRequired = false, Name=@"tradeTranspotRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.TradeTranspotRequest tradeTranspotRequest
@@ -91,7 +89,7 @@ namespace com.quareno.got.protocol
         /// Like every slot here, this payload is optional. Because IsRequired = false,
         /// deserialization does not fail when tag 20668 is absent.
         /// </summary>
-        private com.quareno.got.protocol.GiftAnonymousSetRequest _giftAnonymousSetRequest = new com.quareno.got.protocol.GiftAnonymousSetRequest();
+        private com.quareno.got.protocol.GiftAnonymousSetRequest _giftAnonymousSetRequest = null;
         [global::ProtoBuf.ProtoMember(20668, IsRequired = false, Name=@"giftAnonymousSetRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.GiftAnonymousSetRequest giftAnonymousSetRequest
@@ -104,7 +102,7 @@ namespace com.quareno.got.protocol
         /// a single message type, so adding a payload needs a tag that no member of this class
         /// already uses.
         /// </summary>
-        private com.quareno.got.protocol.AllianceTransportLogVisibilityRequest _allianceTransportLogVisibilityRequest = new com.quareno.got.protocol.AllianceTransportLogVisibilityRequest();
+        private com.quareno.got.protocol.AllianceTransportLogVisibilityRequest _allianceTransportLogVisibilityRequest = null;
         [global::ProtoBuf.ProtoMember(20673, IsRequired = false, Name=@"allianceTransportLogVisibilityRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.AllianceTransportLogVisibilityRequest allianceTransportLogVisibilityRequest
@@ -112,7 +110,7 @@ namespace com.quareno.got.protocol
             get { return _allianceTransportLogVisibilityRequest; }
             set { _allianceTransportLogVisibilityRequest = value; }
         }
-        private com.quareno.got.protocol.AllianceSloganRequest _allianceSloganRequest = new com.quareno.got.protocol.AllianceSloganRequest();
+        private com.quareno.got.protocol.AllianceSloganRequest _allianceSloganRequest = null;
         [global::ProtoBuf.ProtoMember(20674, IsRequired = false, Name=@"allianceSloganRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.AllianceSloganRequest allianceSloganRequest
@@ -120,7 +118,7 @@ namespace com.quareno.got.protocol
             get { return _allianceSloganRequest; }
             set { _allianceSloganRequest = value; }
         }
-        private com.quareno.got.protocol.AllianceMemberVolatileInfoRequest _allianceMemberVolatileInfoRequest = new com.quareno.got.protocol.AllianceMemberVolatileInfoRequest();
+        private com.quareno.got.protocol.AllianceMemberVolatileInfoRequest _allianceMemberVolatileInfoRequest = null;
         [global::ProtoBuf.ProtoMember(20676, IsRequired = false, Name=@"allianceMemberVolatileInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.AllianceMemberVolatileInfoRequest allianceMemberVolatileInfoRequest
@@ -133,7 +131,7 @@ namespace com.quareno.got.protocol
         /// (20680, 20683, 20684 and 20685). A receiver sees each of them as its own optional field,
         /// not as one operation with a mode.
         /// </summary>
-        private com.quareno.got.protocol.AllianceRemoveGroupRequest _allianceRemoveGroupRequest = new com.quareno.got.protocol.AllianceRemoveGroupRequest();
+        private com.quareno.got.protocol.AllianceRemoveGroupRequest _allianceRemoveGroupRequest = null;
         [global::ProtoBuf.ProtoMember(20680, IsRequired = false, Name=@"allianceRemoveGroupRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.AllianceRemoveGroupRequest allianceRemoveGroupRequest
@@ -141,7 +139,7 @@ namespace com.quareno.got.protocol
             get { return _allianceRemoveGroupRequest; }
             set { _allianceRemoveGroupRequest = value; }
         }
-        private com.quareno.got.protocol.DeleteDiplomaticRequest _deleteDiplomaticRequest = new com.quareno.got.protocol.DeleteDiplomaticRequest();
+        private com.quareno.got.protocol.DeleteDiplomaticRequest _deleteDiplomaticRequest = null;
         [global::ProtoBuf.ProtoMember(20681, IsRequired = false, Name=@"deleteDiplomaticRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.DeleteDiplomaticRequest deleteDiplomaticRequest
@@ -153,7 +151,7 @@ namespace com.quareno.got.protocol
         /// The Name string keeps the capital "PVP" exactly as written. Changing its casing changes
         /// the schema name that tools derive, without affecting the tag.
         /// </summary>
-        private com.quareno.got.protocol.AlliancePVPLogReportContentRequest _alliancePVPLogReportContentRequest = new com.quareno.got.protocol.AlliancePVPLogReportContentRequest();
+        private com.quareno.got.protocol.AlliancePVPLogReportContentRequest _alliancePVPLogReportContentRequest = null;
         [global::ProtoBuf.ProtoMember(20682, IsRequired = false, Name=@"alliancePVPLogReportContentRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.AlliancePVPLogReportContentRequest alliancePVPLogReportContentRequest
@@ -161,7 +159,7 @@ namespace com.quareno.got.protocol
             get { return _alliancePVPLogReportContentRequest; }
             set { _alliancePVPLogReportContentRequest = value; }
         }
-        private com.quareno.got.protocol.AllianceUpdateGroupRequest _allianceUpdateGroupRequest = new com.quareno.got.protocol.AllianceUpdateGroupRequest();
+        private com.quareno.got.protocol.AllianceUpdateGroupRequest _allianceUpdateGroupRequest = null;
         [global::ProtoBuf.ProtoMember(20683, IsRequired = false, Name=@"allianceUpdateGroupRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.AllianceUpdateGroupRequest allianceUpdateGroupRequest
@@ -169,7 +167,7 @@ namespace com.quareno.got.protocol
             get { return _allianceUpdateGroupRequest; }
             set { _allianceUpdateGroupRequest = value; }
         }
-        private com.quareno.got.protocol.AllianceGroupSetMembersRequest _allianceGroupSetMembersRequest = new com.quareno.got.protocol.AllianceGroupSetMembersRequest();
+        private com.quareno.got.protocol.AllianceGroupSetMembersRequest _allianceGroupSetMembersRequest = null;
         [global::ProtoBuf.ProtoMember(20684, IsRequired = false, Name=@"allianceGroupSetMembersRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.AllianceGroupSetMembersRequest allianceGroupSetMembersRequest
@@ -177,7 +175,7 @@ namespace com.quareno.got.protocol
             get { return _allianceGroupSetMembersRequest; }
             set { _allianceGroupSetMembersRequest = value; }
         }
-        private com.quareno.got.protocol.AllianceNewGroupRequest _allianceNewGroupRequest = new com.quareno.got.protocol.AllianceNewGroupRequest();
+        private com.quareno.got.protocol.AllianceNewGroupRequest _allianceNewGroupRequest = null;
         [global::ProtoBuf.ProtoMember(20685, IsRequired = false, Name=@"allianceNewGroupRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.AllianceNewGroupRequest allianceNewGroupRequest
@@ -185,7 +183,7 @@ namespace com.quareno.got.protocol
             get { return _allianceNewGroupRequest; }
             set { _allianceNewGroupRequest = value; }
         }
-        private com.quareno.got.protocol.AllianceGroupRecruitRequest _allianceGroupRecruitRequest = new com.quareno.got.protocol.AllianceGroupRecruitRequest();
+        private com.quareno.got.protocol.AllianceGroupRecruitRequest _allianceGroupRecruitRequest = null;
         [global::ProtoBuf.ProtoMember(20689, IsRequired = false, Name=@"allianceGroupRecruitRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.AllianceGroupRecruitRequest allianceGroupRecruitRequest
@@ -193,7 +191,7 @@ namespace com.quareno.got.protocol
             get { return _allianceGroupRecruitRequest; }
             set { _allianceGroupRecruitRequest = value; }
         }
-        private com.quareno.got.protocol.AllianceGroupRecruitReplyRequest _allianceGroupRecruitReplyRequest = new com.quareno.got.protocol.AllianceGroupRecruitReplyRequest();
+        private com.quareno.got.protocol.AllianceGroupRecruitReplyRequest _allianceGroupRecruitReplyRequest = null;
         [global::ProtoBuf.ProtoMember(20690, IsRequired = false, Name=@"allianceGroupRecruitReplyRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.AllianceGroupRecruitReplyRequest allianceGroupRecruitReplyRequest
@@ -202,10 +200,10 @@ namespace com.quareno.got.protocol
             set { _allianceGroupRecruitReplyRequest = value; }
         }
         /// <summary>
-        /// The same rule applies here: an absent tag leaves an empty instance after reading, so a
-        /// handler that branches on null never sees this payload as missing.
+        /// The same rule applies here: an absent tag leaves null after reading, so a handler
+        /// that branches on null sees this payload as missing.
         /// </summary>
-        private com.quareno.got.protocol.AllianceOneKeyJoinRequest _allianceOneKeyJoinRequest = new com.quareno.got.protocol.AllianceOneKeyJoinRequest();
+        private com.quareno.got.protocol.AllianceOneKeyJoinRequest _allianceOneKeyJoinRequest = null;
         [global::ProtoBuf.ProtoMember(20691, IsRequired = false, Name=@"allianceOneKeyJoinRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.AllianceOneKeyJoinRequest allianceOneKeyJoinRequest
@@ -213,7 +211,7 @@ namespace com.quareno.got.protocol
             get { return _allianceOneKeyJoinRequest; }
             set { _allianceOneKeyJoinRequest = value; }
         }
-        private com.quareno.got.protocol.InvitationAllianceRequest _invitationAllianceRequest = new com.quareno.got.protocol.InvitationAllianceRequest();
+        private com.quareno.got.protocol.InvitationAllianceRequest _invitationAllianceRequest = null;
         [global::ProtoBuf.ProtoMember(20692, IsRequired = false, Name=@"invitationAllianceRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.InvitationAllianceRequest invitationAllianceRequest
@@ -221,7 +219,7 @@ namespace com.quareno.got.protocol
             get { return _invitationAllianceRequest; }
             set { _invitationAllianceRequest = value; }
         }
-        private com.quareno.got.protocol.AllianceInviteReplyRequest _allianceInviteReplyRequest = new com.quareno.got.protocol.AllianceInviteReplyRequest();
+        private com.quareno.got.protocol.AllianceInviteReplyRequest _allianceInviteReplyRequest = null;
         [global::ProtoBuf.ProtoMember(20693, IsRequired = false, Name=@"allianceInviteReplyRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.AllianceInviteReplyRequest allianceInviteReplyRequest
@@ -233,7 +231,7 @@ namespace com.quareno.got.protocol
         /// The arena slots use tags 20701 to 20718. The order of declaration is independent of the
         /// tag order, because protobuf-net orders fields by tag.
         /// </summary>
-        private com.quareno.got.protocol.ArenaRankListRequest _arenaRankListRequest = new com.quareno.got.protocol.ArenaRankListRequest();
+        private com.quareno.got.protocol.ArenaRankListRequest _arenaRankListRequest = null;
         [global::ProtoBuf.ProtoMember(20701, IsRequired = false, Name=@"arenaRankListRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.ArenaRankListRequest arenaRankListRequest
@@ -241,7 +239,7 @@ namespace com.quareno.got.protocol
             get { return _arenaRankListRequest; }
             set { _arenaRankListRequest = value; }
         }
-        private com.quareno.got.protocol.ArenaRefreshEnemyRequest _arenaRefreshEnemyRequest = new com.quareno.got.protocol.ArenaRefreshEnemyRequest();
+        private com.quareno.got.protocol.ArenaRefreshEnemyRequest _arenaRefreshEnemyRequest = null;
         [global::ProtoBuf.ProtoMember(20702, IsRequired = false, Name=@"arenaRefreshEnemyRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.ArenaRefreshEnemyRequest arenaRefreshEnemyRequest
@@ -249,7 +247,7 @@ namespace com.quareno.got.protocol
             get { return _arenaRefreshEnemyRequest; }
             set { _arenaRefreshEnemyRequest = value; }
         }
-        private com.quareno.got.protocol.ArenaInfoRequest _arenaInfoRequest = new com.quareno.got.protocol.ArenaInfoRequest();
+        private com.quareno.got.protocol.ArenaInfoRequest _arenaInfoRequest = null;
         [global::ProtoBuf.ProtoMember(20703, IsRequired = false, Name=@"arenaInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.ArenaInfoRequest arenaInfoRequest
@@ -257,7 +255,7 @@ namespace com.quareno.got.protocol
             get { return _arenaInfoRequest; }
             set { _arenaInfoRequest = value; }
         }
-        private com.quareno.got.protocol.ArenaReportRequest _arenaReportRequest = new com.quareno.got.protocol.ArenaReportRequest();
+        private com.quareno.got.protocol.ArenaReportRequest _arenaReportRequest = null;
         [global::ProtoBuf.ProtoMember(20704, IsRequired = false, Name=@"arenaReportRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.ArenaReportRequest arenaReportRequest
@@ -269,7 +267,7 @@ namespace com.quareno.got.protocol
         /// Receiving a rank prize and receiving a history prize (20712) are separate tags with
         /// separate types. One payload cannot stand in for the other.
         /// </summary>
-        private com.quareno.got.protocol.ArenaReceiveRankPrizeRequest _arenaReceiveRankPrizeRequest = new com.quareno.got.protocol.ArenaReceiveRankPrizeRequest();
+        private com.quareno.got.protocol.ArenaReceiveRankPrizeRequest _arenaReceiveRankPrizeRequest = null;
         [global::ProtoBuf.ProtoMember(20705, IsRequired = false, Name=@"arenaReceiveRankPrizeRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.ArenaReceiveRankPrizeRequest arenaReceiveRankPrizeRequest
@@ -277,7 +275,7 @@ namespace com.quareno.got.protocol
             get { return _arenaReceiveRankPrizeRequest; }
             set { _arenaReceiveRankPrizeRequest = value; }
         }
-        private com.quareno.got.protocol.ArenaAssistInfoRequest _arenaAssistInfoRequest = new com.quareno.got.protocol.ArenaAssistInfoRequest();
+        private com.quareno.got.protocol.ArenaAssistInfoRequest _arenaAssistInfoRequest = null;
         [global::ProtoBuf.ProtoMember(20706, IsRequired = false, Name=@"arenaAssistInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.ArenaAssistInfoRequest arenaAssistInfoRequest
@@ -285,7 +283,7 @@ namespace com.quareno.got.protocol
             get { return _arenaAssistInfoRequest; }
             set { _arenaAssistInfoRequest = value; }
         }
-        private com.quareno.got.protocol.ArenaAssistSetRequest _arenaAssistSetRequest = new com.quareno.got.protocol.ArenaAssistSetRequest();
+        private com.quareno.got.protocol.ArenaAssistSetRequest _arenaAssistSetRequest = null;
         [global::ProtoBuf.ProtoMember(20707, IsRequired = false, Name=@"arenaAssistSetRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.ArenaAssistSetRequest arenaAssistSetRequest
@@ -293,7 +291,7 @@ namespace com.quareno.got.protocol
             get { return _arenaAssistSetRequest; }
             set { _arenaAssistSetRequest = value; }
         }
-        private com.quareno.got.protocol.ArenaEmployListRequest _arenaEmployListRequest = new com.quareno.got.protocol.ArenaEmployListRequest();
+        private com.quareno.got.protocol.ArenaEmployListRequest _arenaEmployListRequest = null;
         [global::ProtoBuf.ProtoMember(20708, IsRequired = false, Name=@"arenaEmployListRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.ArenaEmployListRequest arenaEmployListRequest
@@ -301,7 +299,7 @@ namespace com.quareno.got.protocol
             get { return _arenaEmployListRequest; }
             set { _arenaEmployListRequest = value; }
         }
-        private com.quareno.got.protocol.ArenaEmployHeroRequest _arenaEmployHeroRequest = new com.quareno.got.protocol.ArenaEmployHeroRequest();
+        private com.quareno.got.protocol.ArenaEmployHeroRequest _arenaEmployHeroRequest = null;
         [global::ProtoBuf.ProtoMember(20709, IsRequired = false, Name=@"arenaEmployHeroRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.ArenaEmployHeroRequest arenaEmployHeroRequest
@@ -309,7 +307,7 @@ namespace com.quareno.got.protocol
             get { return _arenaEmployHeroRequest; }
             set { _arenaEmployHeroRequest = value; }
         }
-        private com.quareno.got.protocol.ArenaTimesBuyRequest _arenaTimesBuyRequest = new com.quareno.got.protocol.ArenaTimesBuyRequest();
+        private com.quareno.got.protocol.ArenaTimesBuyRequest _arenaTimesBuyRequest = null;
         [global::ProtoBuf.ProtoMember(20710, IsRequired = false, Name=@"arenaTimesBuyRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.ArenaTimesBuyRequest arenaTimesBuyRequest
@@ -318,11 +316,10 @@ namespace com.quareno.got.protocol
             set { _arenaTimesBuyRequest = value; }
         }
         /// <summary>
-        /// Because every slot defaults to a non-null instance, one envelope can carry this
-        /// challenge together with any number of other non-null payloads. Nothing in this class
-        /// limits a message to a single payload.
+        /// One envelope can carry this challenge together with any number of other non-null
+        /// payloads. Nothing in this class limits a message to a single payload.
         /// </summary>
-        private com.quareno.got.protocol.ArenaChallengeRequest _arenaChallengeRequest = new com.quareno.got.protocol.ArenaChallengeRequest();
+        private com.quareno.got.protocol.ArenaChallengeRequest _arenaChallengeRequest = null;
         [global::ProtoBuf.ProtoMember(20711, IsRequired = false, Name=@"arenaChallengeRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.ArenaChallengeRequest arenaChallengeRequest
@@ -330,7 +327,7 @@ namespace com.quareno.got.protocol
             get { return _arenaChallengeRequest; }
             set { _arenaChallengeRequest = value; }
         }
-        private com.quareno.got.protocol.ArenaReceiveHistoryPrizeRequest _arenaReceiveHistoryPrizeRequest = new com.quareno.got.protocol.ArenaReceiveHistoryPrizeRequest();
+        private com.quareno.got.protocol.ArenaReceiveHistoryPrizeRequest _arenaReceiveHistoryPrizeRequest = null;
         [global::ProtoBuf.ProtoMember(20712, IsRequired = false, Name=@"arenaReceiveHistoryPrizeRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.ArenaReceiveHistoryPrizeRequest arenaReceiveHistoryPrizeRequest
@@ -338,7 +335,7 @@ namespace com.quareno.got.protocol
             get { return _arenaReceiveHistoryPrizeRequest; }
             set { _arenaReceiveHistoryPrizeRequest = value; }
         }
-        private com.quareno.got.protocol.ArenaPrizeInfoRequest _arenaPrizeInfoRequest = new com.quareno.got.protocol.ArenaPrizeInfoRequest();
+        private com.quareno.got.protocol.ArenaPrizeInfoRequest _arenaPrizeInfoRequest = null;
         [global::ProtoBuf.ProtoMember(20713, IsRequired = false, Name=@"arenaPrizeInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.ArenaPrizeInfoRequest arenaPrizeInfoRequest
@@ -346,7 +343,7 @@ namespace com.quareno.got.protocol
             get { return _arenaPrizeInfoRequest; }
             set { _arenaPrizeInfoRequest = value; }
         }
-        private com.quareno.got.protocol.ArenaEmployRequest _arenaEmployRequest = new com.quareno.got.protocol.ArenaEmployRequest();
+        private com.quareno.got.protocol.ArenaEmployRequest _arenaEmployRequest = null;
         [global::ProtoBuf.ProtoMember(20714, IsRequired = false, Name=@"arenaEmployRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.ArenaEmployRequest arenaEmployRequest
@@ -354,7 +351,7 @@ namespace com.quareno.got.protocol
             get { return _arenaEmployRequest; }
             set { _arenaEmployRequest = value; }
         }
-        private com.quareno.got.protocol.ArenaReadReportRequest _arenaReadReportRequest = new com.quareno.got.protocol.ArenaReadReportRequest();
+        private com.quareno.got.protocol.ArenaReadReportRequest _arenaReadReportRequest = null;
         [global::ProtoBuf.ProtoMember(20715, IsRequired = false, Name=@"arenaReadReportRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.ArenaReadReportRequest arenaReadReportRequest
@@ -362,7 +359,7 @@ namespace com.quareno.got.protocol
             get { return _arenaReadReportRequest; }
             set { _arenaReadReportRequest = value; }
         }
-        private com.quareno.got.protocol.ArenaAssistRecordRequest _arenaAssistRecordRequest = new com.quareno.got.protocol.ArenaAssistRecordRequest();
+        private com.quareno.got.protocol.ArenaAssistRecordRequest _arenaAssistRecordRequest = null;
         [global::ProtoBuf.ProtoMember(20718, IsRequired = false, Name=@"arenaAssistRecordRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.ArenaAssistRecordRequest arenaAssistRecordRequest
@@ -373,7 +370,7 @@ namespace com.quareno.got.protocol
         /// <summary>
         /// The castle skin slots use tags 20801 to 20803.
         /// </summary>
-        private com.quareno.got.protocol.GetCastleSkinInfoRequest _getCastleSkinInfoRequest = new com.quareno.got.protocol.GetCastleSkinInfoRequest();
+        private com.quareno.got.protocol.GetCastleSkinInfoRequest _getCastleSkinInfoRequest = null;
         [global::ProtoBuf.ProtoMember(20801, IsRequired = false, Name=@"getCastleSkinInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.GetCastleSkinInfoRequest getCastleSkinInfoRequest
@@ -381,7 +378,7 @@ namespace com.quareno.got.protocol
             get { return _getCastleSkinInfoRequest; }
             set { _getCastleSkinInfoRequest = value; }
         }
-        private com.quareno.got.protocol.UpgradeCastleSkinRequest _upgradeCastleSkinRequest = new com.quareno.got.protocol.UpgradeCastleSkinRequest();
+        private com.quareno.got.protocol.UpgradeCastleSkinRequest _upgradeCastleSkinRequest = null;
         [global::ProtoBuf.ProtoMember(20802, IsRequired = false, Name=@"upgradeCastleSkinRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.UpgradeCastleSkinRequest upgradeCastleSkinRequest
@@ -389,7 +386,7 @@ namespace com.quareno.got.protocol
             get { return _upgradeCastleSkinRequest; }
             set { _upgradeCastleSkinRequest = value; }
         }
-        private com.quareno.got.protocol.UseCastleSkinRequest _useCastleSkinRequest = new com.quareno.got.protocol.UseCastleSkinRequest();
+        private com.quareno.got.protocol.UseCastleSkinRequest _useCastleSkinRequest = null;
         [global::ProtoBuf.ProtoMember(20803, IsRequired = false, Name=@"useCastleSkinRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.UseCastleSkinRequest useCastleSkinRequest
@@ -401,7 +398,7 @@ namespace com.quareno.got.protocol
         /// The friend slots use tags 20811 to 20816. The mood update shares this tag range but is
         /// still a separate field.
         /// </summary>
-        private com.quareno.got.protocol.SearchFriendRequest _searchFriendRequest = new com.quareno.got.protocol.SearchFriendRequest();
+        private com.quareno.got.protocol.SearchFriendRequest _searchFriendRequest = null;
         [global::ProtoBuf.ProtoMember(20811, IsRequired = false, Name=@"searchFriendRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.SearchFriendRequest searchFriendRequest
@@ -409,7 +406,7 @@ namespace com.quareno.got.protocol
             get { return _searchFriendRequest; }
             set { _searchFriendRequest = value; }
         }
-        private com.quareno.got.protocol.AddFriendRequest _addFriendRequest = new com.quareno.got.protocol.AddFriendRequest();
+        private com.quareno.got.protocol.AddFriendRequest _addFriendRequest = null;
         [global::ProtoBuf.ProtoMember(20812, IsRequired = false, Name=@"addFriendRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.AddFriendRequest addFriendRequest
@@ -417,7 +414,7 @@ namespace com.quareno.got.protocol
             get { return _addFriendRequest; }
             set { _addFriendRequest = value; }
         }
-        private com.quareno.got.protocol.DeleteFriendRequest _deleteFriendRequest = new com.quareno.got.protocol.DeleteFriendRequest();
+        private com.quareno.got.protocol.DeleteFriendRequest _deleteFriendRequest = null;
         [global::ProtoBuf.ProtoMember(20813, IsRequired = false, Name=@"deleteFriendRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.DeleteFriendRequest deleteFriendRequest
@@ -425,7 +422,7 @@ namespace com.quareno.got.protocol
             get { return _deleteFriendRequest; }
             set { _deleteFriendRequest = value; }
         }
-        private com.quareno.got.protocol.AcceptFriendRequest _acceptFriendRequest = new com.quareno.got.protocol.AcceptFriendRequest();
+        private com.quareno.got.protocol.AcceptFriendRequest _acceptFriendRequest = null;
         [global::ProtoBuf.ProtoMember(20814, IsRequired = false, Name=@"acceptFriendRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.AcceptFriendRequest acceptFriendRequest
@@ -433,7 +430,7 @@ namespace com.quareno.got.protocol
             get { return _acceptFriendRequest; }
             set { _acceptFriendRequest = value; }
         }
-        private com.quareno.got.protocol.FriendBoxRequest _friendBoxRequest = new com.quareno.got.protocol.FriendBoxRequest();
+        private com.quareno.got.protocol.FriendBoxRequest _friendBoxRequest = null;
         [global::ProtoBuf.ProtoMember(20815, IsRequired = false, Name=@"friendBoxRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.FriendBoxRequest friendBoxRequest
@@ -441,7 +438,7 @@ namespace com.quareno.got.protocol
             get { return _friendBoxRequest; }
             set { _friendBoxRequest = value; }
         }
-        private com.quareno.got.protocol.UpdateMoodRequest _updateMoodRequest = new com.quareno.got.protocol.UpdateMoodRequest();
+        private com.quareno.got.protocol.UpdateMoodRequest _updateMoodRequest = null;
         [global::ProtoBuf.ProtoMember(20816, IsRequired = false, Name=@"updateMoodRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.UpdateMoodRequest updateMoodRequest
@@ -453,7 +450,7 @@ namespace com.quareno.got.protocol
         /// The daily and login reward slots, together with the task, score and questionnaire slots,
         /// use tags 20931 to 20965. Tag values in this range are not contiguous.
         /// </summary>
-        private com.quareno.got.protocol.AcceptDailyBagRequest _acceptDailyBagRequest = new com.quareno.got.protocol.AcceptDailyBagRequest();
+        private com.quareno.got.protocol.AcceptDailyBagRequest _acceptDailyBagRequest = null;
         [global::ProtoBuf.ProtoMember(20931, IsRequired = false, Name=@"acceptDailyBagRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.AcceptDailyBagRequest acceptDailyBagRequest
@@ -461,7 +458,7 @@ namespace com.quareno.got.protocol
             get { return _acceptDailyBagRequest; }
             set { _acceptDailyBagRequest = value; }
         }
-        private com.quareno.got.protocol.BuyVIPBagRequest _buyVIPBagRequest = new com.quareno.got.protocol.BuyVIPBagRequest();
+        private com.quareno.got.protocol.BuyVIPBagRequest _buyVIPBagRequest = null;
         [global::ProtoBuf.ProtoMember(20932, IsRequired = false, Name=@"buyVIPBagRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.BuyVIPBagRequest buyVIPBagRequest
@@ -469,7 +466,7 @@ namespace com.quareno.got.protocol
             get { return _buyVIPBagRequest; }
             set { _buyVIPBagRequest = value; }
         }
-        private com.quareno.got.protocol.AcceptLoginBagRequest _acceptLoginBagRequest = new com.quareno.got.protocol.AcceptLoginBagRequest();
+        private com.quareno.got.protocol.AcceptLoginBagRequest _acceptLoginBagRequest = null;
         [global::ProtoBuf.ProtoMember(20942, IsRequired = false, Name=@"acceptLoginBagRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.AcceptLoginBagRequest acceptLoginBagRequest
@@ -478,10 +475,9 @@ namespace com.quareno.got.protocol
             set { _acceptLoginBagRequest = value; }
         }
         /// <summary>
-        /// Reading replaces this instance only when tag 20945 is present. Otherwise it keeps the
-        /// empty instance that the field initializer created.
+        /// Reading sets this slot only when tag 20945 is present. Otherwise it stays null.
         /// </summary>
-        private com.quareno.got.protocol.UseKeyRequest _useKeyRequest = new com.quareno.got.protocol.UseKeyRequest();
+        private com.quareno.got.protocol.UseKeyRequest _useKeyRequest = null;
         [global::ProtoBuf.ProtoMember(20945, IsRequired = false, Name=@"useKeyRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.UseKeyRequest useKeyRequest
@@ -489,7 +485,7 @@ namespace com.quareno.got.protocol
             get { return _useKeyRequest; }
             set { _useKeyRequest = value; }
         }
-        private com.quareno.got.protocol.BookmarkRequest _bookmarkRequest = new com.quareno.got.protocol.BookmarkRequest();
+        private com.quareno.got.protocol.BookmarkRequest _bookmarkRequest = null;
         [global::ProtoBuf.ProtoMember(20946, IsRequired = false, Name=@"bookmarkRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.BookmarkRequest bookmarkRequest
@@ -497,7 +493,7 @@ namespace com.quareno.got.protocol
             get { return _bookmarkRequest; }
             set { _bookmarkRequest = value; }
         }
-        private com.quareno.got.protocol.ClickLinkRequest _clickLinkRequest = new com.quareno.got.protocol.ClickLinkRequest();
+        private com.quareno.got.protocol.ClickLinkRequest _clickLinkRequest = null;
         [global::ProtoBuf.ProtoMember(20947, IsRequired = false, Name=@"clickLinkRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.ClickLinkRequest clickLinkRequest
@@ -505,7 +501,7 @@ namespace com.quareno.got.protocol
             get { return _clickLinkRequest; }
             set { _clickLinkRequest = value; }
         }
-        private com.quareno.got.protocol.GetQuestionRequest _getQuestionRequest = new com.quareno.got.protocol.GetQuestionRequest();
+        private com.quareno.got.protocol.GetQuestionRequest _getQuestionRequest = null;
         [global::ProtoBuf.ProtoMember(20948, IsRequired = false, Name=@"getQuestionRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.GetQuestionRequest getQuestionRequest
@@ -513,7 +509,7 @@ namespace com.quareno.got.protocol
             get { return _getQuestionRequest; }
             set { _getQuestionRequest = value; }
         }
-        private com.quareno.got.protocol.GetOperateActivityRequest _getOperateActivityRequest = new com.quareno.got.protocol.GetOperateActivityRequest();
+        private com.quareno.got.protocol.GetOperateActivityRequest _getOperateActivityRequest = null;
         [global::ProtoBuf.ProtoMember(20949, IsRequired = false, Name=@"getOperateActivityRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.GetOperateActivityRequest getOperateActivityRequest
@@ -525,7 +521,7 @@ namespace com.quareno.got.protocol
         /// Daily task, day score and week score awards are three tags (20950, 20951 and 20952),
         /// each with its own request type.
         /// </summary>
-        private com.quareno.got.protocol.DailyTaskAwardRequest _dailyTaskAwardRequest = new com.quareno.got.protocol.DailyTaskAwardRequest();
+        private com.quareno.got.protocol.DailyTaskAwardRequest _dailyTaskAwardRequest = null;
         [global::ProtoBuf.ProtoMember(20950, IsRequired = false, Name=@"dailyTaskAwardRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.DailyTaskAwardRequest dailyTaskAwardRequest
@@ -533,7 +529,7 @@ namespace com.quareno.got.protocol
             get { return _dailyTaskAwardRequest; }
             set { _dailyTaskAwardRequest = value; }
         }
-        private com.quareno.got.protocol.DayScoreAwardRequest _dayScoreAwardRequest = new com.quareno.got.protocol.DayScoreAwardRequest();
+        private com.quareno.got.protocol.DayScoreAwardRequest _dayScoreAwardRequest = null;
         [global::ProtoBuf.ProtoMember(20951, IsRequired = false, Name=@"dayScoreAwardRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.DayScoreAwardRequest dayScoreAwardRequest
@@ -541,7 +537,7 @@ namespace com.quareno.got.protocol
             get { return _dayScoreAwardRequest; }
             set { _dayScoreAwardRequest = value; }
         }
-        private com.quareno.got.protocol.WeekScoreAwardRequest _weekScoreAwardRequest = new com.quareno.got.protocol.WeekScoreAwardRequest();
+        private com.quareno.got.protocol.WeekScoreAwardRequest _weekScoreAwardRequest = null;
         [global::ProtoBuf.ProtoMember(20952, IsRequired = false, Name=@"weekScoreAwardRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.WeekScoreAwardRequest weekScoreAwardRequest
@@ -549,7 +545,7 @@ namespace com.quareno.got.protocol
             get { return _weekScoreAwardRequest; }
             set { _weekScoreAwardRequest = value; }
         }
-        private com.quareno.got.protocol.GetCodeRequest _getCodeRequest = new com.quareno.got.protocol.GetCodeRequest();
+        private com.quareno.got.protocol.GetCodeRequest _getCodeRequest = null;
         [global::ProtoBuf.ProtoMember(20955, IsRequired = false, Name=@"getCodeRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.GetCodeRequest getCodeRequest
@@ -557,7 +553,7 @@ namespace com.quareno.got.protocol
             get { return _getCodeRequest; }
             set { _getCodeRequest = value; }
         }
-        private com.quareno.got.protocol.QuestionnaireRequest _questionnaireRequest = new com.quareno.got.protocol.QuestionnaireRequest();
+        private com.quareno.got.protocol.QuestionnaireRequest _questionnaireRequest = null;
         [global::ProtoBuf.ProtoMember(20956, IsRequired = false, Name=@"questionnaireRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.QuestionnaireRequest questionnaireRequest
@@ -565,7 +561,7 @@ namespace com.quareno.got.protocol
             get { return _questionnaireRequest; }
             set { _questionnaireRequest = value; }
         }
-        private com.quareno.got.protocol.GetShowInfoRequest _getShowInfoRequest = new com.quareno.got.protocol.GetShowInfoRequest();
+        private com.quareno.got.protocol.GetShowInfoRequest _getShowInfoRequest = null;
         [global::ProtoBuf.ProtoMember(20960, IsRequired = false, Name=@"getShowInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.GetShowInfoRequest getShowInfoRequest
@@ -573,7 +569,7 @@ namespace com.quareno.got.protocol
             get { return _getShowInfoRequest; }
             set { _getShowInfoRequest = value; }
         }
-        private com.quareno.got.protocol.ScoreAwardRequest _scoreAwardRequest = new com.quareno.got.protocol.ScoreAwardRequest();
+        private com.quareno.got.protocol.ScoreAwardRequest _scoreAwardRequest = null;
         [global::ProtoBuf.ProtoMember(20961, IsRequired = false, Name=@"scoreAwardRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.ScoreAwardRequest scoreAwardRequest
@@ -581,7 +577,7 @@ namespace com.quareno.got.protocol
             get { return _scoreAwardRequest; }
             set { _scoreAwardRequest = value; }
         }
-        private com.quareno.got.protocol.TaskAwardRequest _taskAwardRequest = new com.quareno.got.protocol.TaskAwardRequest();
+        private com.quareno.got.protocol.TaskAwardRequest _taskAwardRequest = null;
         [global::ProtoBuf.ProtoMember(20962, IsRequired = false, Name=@"taskAwardRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.TaskAwardRequest taskAwardRequest
@@ -593,7 +589,7 @@ namespace com.quareno.got.protocol
         /// This buy payload has its own tag (20963). It is separate from the card, gift and VIP bag
         /// purchase slots elsewhere in this class.
         /// </summary>
-        private com.quareno.got.protocol.BuyRequest _buyRequest = new com.quareno.got.protocol.BuyRequest();
+        private com.quareno.got.protocol.BuyRequest _buyRequest = null;
         [global::ProtoBuf.ProtoMember(20963, IsRequired = false, Name=@"buyRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.BuyRequest buyRequest
@@ -601,7 +597,7 @@ namespace com.quareno.got.protocol
             get { return _buyRequest; }
             set { _buyRequest = value; }
         }
-        private com.quareno.got.protocol.SeeDayRequest _seeDayRequest = new com.quareno.got.protocol.SeeDayRequest();
+        private com.quareno.got.protocol.SeeDayRequest _seeDayRequest = null;
         [global::ProtoBuf.ProtoMember(20965, IsRequired = false, Name=@"seeDayRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.SeeDayRequest seeDayRequest
@@ -612,7 +608,7 @@ namespace com.quareno.got.protocol
         /// <summary>
         /// The news slots use tags 21000 to 21003.
         /// </summary>
-        private com.quareno.got.protocol.NewsRequest _newsRequest = new com.quareno.got.protocol.NewsRequest();
+        private com.quareno.got.protocol.NewsRequest _newsRequest = null;
         [global::ProtoBuf.ProtoMember(21000, IsRequired = false, Name=@"newsRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.NewsRequest newsRequest
@@ -620,7 +616,7 @@ namespace com.quareno.got.protocol
             get { return _newsRequest; }
             set { _newsRequest = value; }
         }
-        private com.quareno.got.protocol.BoardRequest _boardRequest = new com.quareno.got.protocol.BoardRequest();
+        private com.quareno.got.protocol.BoardRequest _boardRequest = null;
         [global::ProtoBuf.ProtoMember(21001, IsRequired = false, Name=@"boardRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.BoardRequest boardRequest
@@ -628,7 +624,7 @@ namespace com.quareno.got.protocol
             get { return _boardRequest; }
             set { _boardRequest = value; }
         }
-        private com.quareno.got.protocol.NewsCommendRequest _newsCommendRequest = new com.quareno.got.protocol.NewsCommendRequest();
+        private com.quareno.got.protocol.NewsCommendRequest _newsCommendRequest = null;
         [global::ProtoBuf.ProtoMember(21002, IsRequired = false, Name=@"newsCommendRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.NewsCommendRequest newsCommendRequest
@@ -636,7 +632,7 @@ namespace com.quareno.got.protocol
             get { return _newsCommendRequest; }
             set { _newsCommendRequest = value; }
         }
-        private com.quareno.got.protocol.NewsRedPointRequest _newsRedPointRequest = new com.quareno.got.protocol.NewsRedPointRequest();
+        private com.quareno.got.protocol.NewsRedPointRequest _newsRedPointRequest = null;
         [global::ProtoBuf.ProtoMember(21003, IsRequired = false, Name=@"newsRedPointRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.NewsRedPointRequest newsRedPointRequest
@@ -647,7 +643,7 @@ namespace com.quareno.got.protocol
         /// <summary>
         /// The card, first-payment, gift and accumulated charge slots use tags 21104 to 21113.
         /// </summary>
-        private com.quareno.got.protocol.CardInfoRequest _cardInfoRequest = new com.quareno.got.protocol.CardInfoRequest();
+        private com.quareno.got.protocol.CardInfoRequest _cardInfoRequest = null;
         [global::ProtoBuf.ProtoMember(21104, IsRequired = false, Name=@"cardInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.CardInfoRequest cardInfoRequest
@@ -655,7 +651,7 @@ namespace com.quareno.got.protocol
             get { return _cardInfoRequest; }
             set { _cardInfoRequest = value; }
         }
-        private com.quareno.got.protocol.CardBuyRequest _cardBuyRequest = new com.quareno.got.protocol.CardBuyRequest();
+        private com.quareno.got.protocol.CardBuyRequest _cardBuyRequest = null;
         [global::ProtoBuf.ProtoMember(21105, IsRequired = false, Name=@"cardBuyRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.CardBuyRequest cardBuyRequest
@@ -663,7 +659,7 @@ namespace com.quareno.got.protocol
             get { return _cardBuyRequest; }
             set { _cardBuyRequest = value; }
         }
-        private com.quareno.got.protocol.CardClaimRequest _cardClaimRequest = new com.quareno.got.protocol.CardClaimRequest();
+        private com.quareno.got.protocol.CardClaimRequest _cardClaimRequest = null;
         [global::ProtoBuf.ProtoMember(21106, IsRequired = false, Name=@"cardClaimRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.CardClaimRequest cardClaimRequest
@@ -671,7 +667,7 @@ namespace com.quareno.got.protocol
             get { return _cardClaimRequest; }
             set { _cardClaimRequest = value; }
         }
-        private com.quareno.got.protocol.FirstPayInfoRequest _firstPayInfoRequest = new com.quareno.got.protocol.FirstPayInfoRequest();
+        private com.quareno.got.protocol.FirstPayInfoRequest _firstPayInfoRequest = null;
         [global::ProtoBuf.ProtoMember(21107, IsRequired = false, Name=@"firstPayInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.FirstPayInfoRequest firstPayInfoRequest
@@ -680,10 +676,10 @@ namespace com.quareno.got.protocol
             set { _firstPayInfoRequest = value; }
         }
         /// <summary>
-        /// Like every other slot, this first-payment payload is written by default because its
-        /// field starts non-null. Set it to null if it should not go out with a message.
+        /// Like every other slot, this first-payment payload starts null and is written only
+        /// once it is set.
         /// </summary>
-        private com.quareno.got.protocol.FirstPayGotRequest _firstPayGotRequest = new com.quareno.got.protocol.FirstPayGotRequest();
+        private com.quareno.got.protocol.FirstPayGotRequest _firstPayGotRequest = null;
         [global::ProtoBuf.ProtoMember(21108, IsRequired = false, Name=@"firstPayGotRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.FirstPayGotRequest firstPayGotRequest
@@ -691,7 +687,7 @@ namespace com.quareno.got.protocol
             get { return _firstPayGotRequest; }
             set { _firstPayGotRequest = value; }
         }
-        private com.quareno.got.protocol.GiftBuyRequest _giftBuyRequest = new com.quareno.got.protocol.GiftBuyRequest();
+        private com.quareno.got.protocol.GiftBuyRequest _giftBuyRequest = null;
         [global::ProtoBuf.ProtoMember(21110, IsRequired = false, Name=@"giftBuyRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.GiftBuyRequest giftBuyRequest
@@ -699,7 +695,7 @@ namespace com.quareno.got.protocol
             get { return _giftBuyRequest; }
             set { _giftBuyRequest = value; }
         }
-        private com.quareno.got.protocol.CastleGiftInfoRequest _castleGiftInfoRequest = new com.quareno.got.protocol.CastleGiftInfoRequest();
+        private com.quareno.got.protocol.CastleGiftInfoRequest _castleGiftInfoRequest = null;
         [global::ProtoBuf.ProtoMember(21111, IsRequired = false, Name=@"castleGiftInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.CastleGiftInfoRequest castleGiftInfoRequest
@@ -707,7 +703,7 @@ namespace com.quareno.got.protocol
             get { return _castleGiftInfoRequest; }
             set { _castleGiftInfoRequest = value; }
         }
-        private com.quareno.got.protocol.ActiveCastleGiftRequest _activeCastleGiftRequest = new com.quareno.got.protocol.ActiveCastleGiftRequest();
+        private com.quareno.got.protocol.ActiveCastleGiftRequest _activeCastleGiftRequest = null;
         [global::ProtoBuf.ProtoMember(21112, IsRequired = false, Name=@"activeCastleGiftRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.ActiveCastleGiftRequest activeCastleGiftRequest
@@ -719,14 +715,12 @@ namespace com.quareno.got.protocol
         /// This is the highest tag in this part of the class. New members must avoid every tag
         /// already declared on CSMessage in any of its partial files.
         /// </summary>
-        private com.quareno.got.protocol.AccumulateChargeGotRequest _accumulateChargeGotRequest = new com.quareno.got.protocol.AccumulateChargeGotRequest();
+        private com.quareno.got.protocol.AccumulateChargeGotRequest _accumulateChargeGotRequest = null;
         [global::ProtoBuf.ProtoMember(21113, IsRequired = false, Name=@"accumulateChargeGotRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.quareno.got.protocol.AccumulateChargeGotRequest accumulateChargeGotRequest
         {
-            // After deserialization this returns an empty instance when tag 21113 is absent.
-            // Handlers that need to know whether the payload was actually sent need more than a
-            // null check.
+            // After deserialization this returns null when tag 21113 is absent.
             get { return _accumulateChargeGotRequest; }
             set { _accumulateChargeGotRequest = value; }
         }

@@ -1,5 +1,6 @@
 namespace com.quareno.got.protocol
 {
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSMessage")]
   public partial class CSMessage : global::ProtoBuf.IExtensible
   {
     

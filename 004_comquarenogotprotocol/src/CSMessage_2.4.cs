@@ -4,7 +4,6 @@ using proto = global::ProtoBuf;
 using global::System.Runtime.Serialization;
 using global::System.ComponentModel;
 namespace com.quareno.got.protocol{
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSMessage_2")]
   public partial class CSMessage_2 : global::ProtoBuf.IExtensible
   {
     /// <summary>

@@ -1,5 +1,6 @@
 namespace com.quareno.got.protocol
 {
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SCMessage")]
 	public partial class SCMessage : global::ProtoBuf.IExtensible
 	{
 		/// <summary>

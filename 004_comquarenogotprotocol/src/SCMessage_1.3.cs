@@ -2,8 +2,6 @@ using System;
 
 namespace com.quareno.got.protocol
 {
-    [Serializable]
-    [global::ProtoBuf.ProtoContract(Name = @"SCMessage_1")]
     public partial class SCMessage_1 : global::ProtoBuf.IExtensible
     {
         /// <summary>

@@ -3,7 +3,6 @@ using ProtoBuf;
 using System.ComponentModel;
 
 namespace com.quareno.got.protocol {
-    [global::System.Serializable, ProtoContract(Name = @"SCMessage_1")]
     public partial class SCMessage_1 : IExtensible {
         /// <summary>
         /// Each payload is a nested message that stays null unless the server sent it. Nothing in

@@ -1,6 +1,5 @@
 namespace com.quareno.got.protocol
 {
-  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SCMessage_2")]
   public partial class SCMessage_2 : global::ProtoBuf.IExtensible
   {
     /// <summary>

@@ -1,0 +1,37 @@
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+    [ProtoContract(Name = @"AttackZoneResponse")]
+    public partial class AttackZoneResponse : IExtensible
+    {
+        private int _monsterId;
+        [ProtoMember(1, IsRequired = false, Name = @"monsterId", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int monsterId
+        {
+            get { return _monsterId; }
+            set { _monsterId = value; }
+        }
+        private bool _state;
+        [ProtoMember(2, IsRequired = false, Name = @"state", DataFormat = DataFormat.Default)]
+        [DefaultValue(false)]
+        public bool state
+        {
+            get { return _state; }
+            set { _state = value; }
+        }
+        private int _zoneId;
+        [ProtoMember(3, IsRequired = false, Name = @"zoneId", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int zoneId
+        {
+            get { return _zoneId; }
+            set { _zoneId = value; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

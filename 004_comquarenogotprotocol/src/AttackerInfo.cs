@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+    [ProtoContract(Name = @"AttackerInfo")]
+    public partial class AttackerInfo : IExtensible
+    {
+        private List<ZoneHeroInfo> _heroes = new List<ZoneHeroInfo>();
+        [ProtoMember(1, Name = @"heroes", DataFormat = DataFormat.Default)]
+        public List<ZoneHeroInfo> heroes
+        {
+            get { return _heroes; }
+        }
+        private List<ZoneSoldierInfo> _soldiers = new List<ZoneSoldierInfo>();
+        [ProtoMember(2, Name = @"soldiers", DataFormat = DataFormat.Default)]
+        public List<ZoneSoldierInfo> soldiers
+        {
+            get { return _soldiers; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

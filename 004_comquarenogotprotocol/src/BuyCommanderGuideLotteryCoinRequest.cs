@@ -1,0 +1,37 @@
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+    [ProtoContract(Name = @"BuyCommanderGuideLotteryCoinRequest")]
+    public partial class BuyCommanderGuideLotteryCoinRequest : IExtensible
+    {
+        private int _buyNum;
+        [ProtoMember(1, IsRequired = false, Name = @"buyNum", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int buyNum
+        {
+            get { return _buyNum; }
+            set { _buyNum = value; }
+        }
+        private int _id;
+        [ProtoMember(2, IsRequired = false, Name = @"id", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int id
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
+        private bool _isBlack;
+        [ProtoMember(3, IsRequired = false, Name = @"isBlack", DataFormat = DataFormat.Default)]
+        [DefaultValue(false)]
+        public bool isBlack
+        {
+            get { return _isBlack; }
+            set { _isBlack = value; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

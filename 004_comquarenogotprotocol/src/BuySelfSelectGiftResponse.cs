@@ -1,0 +1,28 @@
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+    [ProtoContract(Name = @"BuySelfSelectGiftResponse")]
+    public partial class BuySelfSelectGiftResponse : IExtensible
+    {
+        private bool _isFree;
+        [ProtoMember(1, IsRequired = false, Name = @"isFree", DataFormat = DataFormat.Default)]
+        [DefaultValue(false)]
+        public bool isFree
+        {
+            get { return _isFree; }
+            set { _isFree = value; }
+        }
+        private RecallActivitySubType _subType;
+        [ProtoMember(2, IsRequired = false, Name = @"subType", DataFormat = DataFormat.TwosComplement)]
+        public RecallActivitySubType subType
+        {
+            get { return _subType; }
+            set { _subType = value; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

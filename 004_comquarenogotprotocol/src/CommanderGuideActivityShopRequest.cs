@@ -1,0 +1,21 @@
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+    [ProtoContract(Name = @"CommanderGuideActivityShopRequest")]
+    public partial class CommanderGuideActivityShopRequest : IExtensible
+    {
+        private int _id;
+        [ProtoMember(1, IsRequired = false, Name = @"id", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int id
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

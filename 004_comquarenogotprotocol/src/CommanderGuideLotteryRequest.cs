@@ -1,0 +1,29 @@
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+    [ProtoContract(Name = @"CommanderGuideLotteryRequest")]
+    public partial class CommanderGuideLotteryRequest : IExtensible
+    {
+        private int _id;
+        [ProtoMember(1, IsRequired = false, Name = @"id", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int id
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
+        private bool _isSingle;
+        [ProtoMember(2, IsRequired = false, Name = @"isSingle", DataFormat = DataFormat.Default)]
+        [DefaultValue(false)]
+        public bool isSingle
+        {
+            get { return _isSingle; }
+            set { _isSingle = value; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

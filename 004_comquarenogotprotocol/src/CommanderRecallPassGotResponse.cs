@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+    [ProtoContract(Name = @"CommanderRecallPassGotResponse")]
+    public partial class CommanderRecallPassGotResponse : IExtensible
+    {
+        private List<CommanderRecallPassReward> _extraRewardFlags = new List<CommanderRecallPassReward>();
+        [ProtoMember(1, Name = @"extraRewardFlags", DataFormat = DataFormat.Default)]
+        public List<CommanderRecallPassReward> extraRewardFlags
+        {
+            get { return _extraRewardFlags; }
+        }
+        private List<CommanderRecallPassReward> _freeRewardFlags = new List<CommanderRecallPassReward>();
+        [ProtoMember(2, Name = @"freeRewardFlags", DataFormat = DataFormat.Default)]
+        public List<CommanderRecallPassReward> freeRewardFlags
+        {
+            get { return _freeRewardFlags; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

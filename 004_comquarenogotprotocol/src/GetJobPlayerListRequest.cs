@@ -1,0 +1,19 @@
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+    [ProtoContract(Name = @"GetJobPlayerListRequest")]
+    public partial class GetJobPlayerListRequest : IExtensible
+    {
+        private GloryWarJobType _jobType;
+        [ProtoMember(1, IsRequired = false, Name = @"jobType", DataFormat = DataFormat.TwosComplement)]
+        public GloryWarJobType jobType
+        {
+            get { return _jobType; }
+            set { _jobType = value; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

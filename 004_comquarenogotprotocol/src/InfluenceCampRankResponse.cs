@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+    [ProtoContract(Name = @"InfluenceCampRankResponse")]
+    public partial class InfluenceCampRankResponse : IExtensible
+    {
+        private List<NewRankData> _ranks = new List<NewRankData>();
+        [ProtoMember(1, Name = @"ranks", DataFormat = DataFormat.Default)]
+        public List<NewRankData> ranks
+        {
+            get { return _ranks; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

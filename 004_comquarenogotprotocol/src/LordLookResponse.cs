@@ -1,0 +1,37 @@
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+    [ProtoContract(Name = @"LordLookResponse")]
+    public partial class LordLookResponse : IExtensible
+    {
+        private long _allianceId;
+        [ProtoMember(1, IsRequired = false, Name = @"allianceId", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public long allianceId
+        {
+            get { return _allianceId; }
+            set { _allianceId = value; }
+        }
+        private int _alliancePost;
+        [ProtoMember(2, IsRequired = false, Name = @"alliancePost", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int alliancePost
+        {
+            get { return _alliancePost; }
+            set { _alliancePost = value; }
+        }
+        private int _lv;
+        [ProtoMember(3, IsRequired = false, Name = @"lv", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int lv
+        {
+            get { return _lv; }
+            set { _lv = value; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

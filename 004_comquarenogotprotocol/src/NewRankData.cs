@@ -1,0 +1,37 @@
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+    [ProtoContract(Name = @"NewRankData")]
+    public partial class NewRankData : IExtensible
+    {
+        private string _allianceCode = "";
+        [ProtoMember(1, IsRequired = false, Name = @"allianceCode", DataFormat = DataFormat.Default)]
+        [DefaultValue("")]
+        public string allianceCode
+        {
+            get { return _allianceCode; }
+            set { _allianceCode = value; }
+        }
+        private int _campId;
+        [ProtoMember(2, IsRequired = false, Name = @"campId", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int campId
+        {
+            get { return _campId; }
+            set { _campId = value; }
+        }
+        private int _worldId;
+        [ProtoMember(3, IsRequired = false, Name = @"worldId", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int worldId
+        {
+            get { return _worldId; }
+            set { _worldId = value; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

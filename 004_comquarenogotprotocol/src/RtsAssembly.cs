@@ -1,0 +1,28 @@
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+    [ProtoContract(Name = @"RtsAssembly")]
+    public partial class RtsAssembly : IExtensible
+    {
+        private long _assemblyId;
+        [ProtoMember(1, IsRequired = false, Name = @"assemblyId", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public long assemblyId
+        {
+            get { return _assemblyId; }
+            set { _assemblyId = value; }
+        }
+        private RtsAssemblyStatus _status;
+        [ProtoMember(2, IsRequired = false, Name = @"status", DataFormat = DataFormat.TwosComplement)]
+        public RtsAssemblyStatus status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

@@ -1,0 +1,14 @@
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+    /// <summary>
+    /// Holds the members the client names. Values it does not name pass through as numbers.
+    /// </summary>
+    [ProtoContract(Name = @"RtsAssemblyStatus", EnumPassthru = true)]
+    public enum RtsAssemblyStatus
+    {
+        WaitForTarget = 0,
+        RTS_ACTIVE = 1,
+    }
+}

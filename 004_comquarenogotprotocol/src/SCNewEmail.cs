@@ -1,0 +1,19 @@
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+    [ProtoContract(Name = @"SCNewEmail")]
+    public partial class SCNewEmail : IExtensible
+    {
+        private EmailSummary _email;
+        [ProtoMember(1, IsRequired = false, Name = @"email", DataFormat = DataFormat.Default)]
+        public EmailSummary email
+        {
+            get { return _email; }
+            set { _email = value; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

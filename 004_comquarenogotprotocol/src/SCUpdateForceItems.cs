@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+    [ProtoContract(Name = @"SCUpdateForceItems")]
+    public partial class SCUpdateForceItems : IExtensible
+    {
+        private List<ForceItem> _items = new List<ForceItem>();
+        [ProtoMember(1, Name = @"items", DataFormat = DataFormat.Default)]
+        public List<ForceItem> items
+        {
+            get { return _items; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

@@ -1,0 +1,21 @@
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+    [ProtoContract(Name = @"WorldChampionStatue")]
+    public partial class WorldChampionStatue : IExtensible
+    {
+        private int _statueId;
+        [ProtoMember(1, IsRequired = false, Name = @"statueId", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int statueId
+        {
+            get { return _statueId; }
+            set { _statueId = value; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

@@ -1,0 +1,43 @@
+using System.ComponentModel;
+using System.Collections.Generic;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+    [ProtoContract(Name = @"WorldMarchRequest")]
+    public partial class WorldMarchRequest : IExtensible
+    {
+        private List<WorldMarchLeader> _LeaderIds = new List<WorldMarchLeader>();
+        [ProtoMember(1, Name = @"LeaderIds", DataFormat = DataFormat.Default)]
+        public List<WorldMarchLeader> LeaderIds
+        {
+            get { return _LeaderIds; }
+        }
+        private int _TargetGrid;
+        [ProtoMember(2, IsRequired = false, Name = @"TargetGrid", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int TargetGrid
+        {
+            get { return _TargetGrid; }
+            set { _TargetGrid = value; }
+        }
+        private int _Type;
+        [ProtoMember(3, IsRequired = false, Name = @"Type", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int Type
+        {
+            get { return _Type; }
+            set { _Type = value; }
+        }
+        private AllianceWarTypeEnum _warType;
+        [ProtoMember(4, IsRequired = false, Name = @"warType", DataFormat = DataFormat.TwosComplement)]
+        public AllianceWarTypeEnum warType
+        {
+            get { return _warType; }
+            set { _warType = value; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

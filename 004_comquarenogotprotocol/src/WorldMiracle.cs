@@ -1,0 +1,85 @@
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+    [ProtoContract(Name = @"WorldMiracle")]
+    public partial class WorldMiracle : IExtensible
+    {
+        private int _AllianceID;
+        [ProtoMember(1, IsRequired = false, Name = @"AllianceID", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int AllianceID
+        {
+            get { return _AllianceID; }
+            set { _AllianceID = value; }
+        }
+        private string _AllianceName = "";
+        [ProtoMember(2, IsRequired = false, Name = @"AllianceName", DataFormat = DataFormat.Default)]
+        [DefaultValue("")]
+        public string AllianceName
+        {
+            get { return _AllianceName; }
+            set { _AllianceName = value; }
+        }
+        private string _Code = "";
+        [ProtoMember(3, IsRequired = false, Name = @"Code", DataFormat = DataFormat.Default)]
+        [DefaultValue("")]
+        public string Code
+        {
+            get { return _Code; }
+            set { _Code = value; }
+        }
+        private int _Grid;
+        [ProtoMember(4, IsRequired = false, Name = @"Grid", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int Grid
+        {
+            get { return _Grid; }
+            set { _Grid = value; }
+        }
+        private int _Icon;
+        [ProtoMember(5, IsRequired = false, Name = @"Icon", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int Icon
+        {
+            get { return _Icon; }
+            set { _Icon = value; }
+        }
+        private int _MiracleID;
+        [ProtoMember(6, IsRequired = false, Name = @"MiracleID", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int MiracleID
+        {
+            get { return _MiracleID; }
+            set { _MiracleID = value; }
+        }
+        private bool _Peace;
+        [ProtoMember(7, IsRequired = false, Name = @"Peace", DataFormat = DataFormat.Default)]
+        [DefaultValue(false)]
+        public bool Peace
+        {
+            get { return _Peace; }
+            set { _Peace = value; }
+        }
+        private int _RefreshTime;
+        [ProtoMember(8, IsRequired = false, Name = @"RefreshTime", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int RefreshTime
+        {
+            get { return _RefreshTime; }
+            set { _RefreshTime = value; }
+        }
+        private int _playerId;
+        [ProtoMember(9, IsRequired = false, Name = @"playerId", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int playerId
+        {
+            get { return _playerId; }
+            set { _playerId = value; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

@@ -1,0 +1,37 @@
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+    [ProtoContract(Name = @"WorldMiracleCastleInfoResponse")]
+    public partial class WorldMiracleCastleInfoResponse : IExtensible
+    {
+        private int _OwnerID;
+        [ProtoMember(1, IsRequired = false, Name = @"OwnerID", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int OwnerID
+        {
+            get { return _OwnerID; }
+            set { _OwnerID = value; }
+        }
+        private int _OwnerLordId;
+        [ProtoMember(2, IsRequired = false, Name = @"OwnerLordId", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int OwnerLordId
+        {
+            get { return _OwnerLordId; }
+            set { _OwnerLordId = value; }
+        }
+        private long _allianceLeaderWorldId;
+        [ProtoMember(3, IsRequired = false, Name = @"allianceLeaderWorldId", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public long allianceLeaderWorldId
+        {
+            get { return _allianceLeaderWorldId; }
+            set { _allianceLeaderWorldId = value; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}
