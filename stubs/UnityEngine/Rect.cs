@@ -1,0 +1,35 @@
+// Stand-in for UnityEngine.Rect: an axis-aligned rectangle with real geometry.
+using System;
+
+namespace UnityEngine
+{
+    public struct Rect : IEquatable<Rect>
+    {
+        private float m_XMin, m_YMin, m_Width, m_Height;
+        public Rect(float x, float y, float width, float height) { m_XMin = x; m_YMin = y; m_Width = width; m_Height = height; }
+        public Rect(Vector2 position, Vector2 size) : this(position.x, position.y, size.x, size.y) { }
+        public static Rect zero => new Rect(0f, 0f, 0f, 0f);
+        public float x { get => m_XMin; set => m_XMin = value; }
+        public float y { get => m_YMin; set => m_YMin = value; }
+        public float width { get => m_Width; set => m_Width = value; }
+        public float height { get => m_Height; set => m_Height = value; }
+        public Vector2 position { get => new Vector2(m_XMin, m_YMin); set { m_XMin = value.x; m_YMin = value.y; } }
+        public Vector2 size { get => new Vector2(m_Width, m_Height); set { m_Width = value.x; m_Height = value.y; } }
+        public Vector2 center { get => new Vector2(m_XMin + m_Width / 2f, m_YMin + m_Height / 2f); set { m_XMin = value.x - m_Width / 2f; m_YMin = value.y - m_Height / 2f; } }
+        public Vector2 min => new Vector2(xMin, yMin);
+        public Vector2 max => new Vector2(xMax, yMax);
+        public float xMin { get => m_XMin; set { var old = xMax; m_XMin = value; m_Width = old - m_XMin; } }
+        public float yMin { get => m_YMin; set { var old = yMax; m_YMin = value; m_Height = old - m_YMin; } }
+        public float xMax { get => m_Width + m_XMin; set => m_Width = value - m_XMin; }
+        public float yMax { get => m_Height + m_YMin; set => m_Height = value - m_YMin; }
+        public void Set(float x, float y, float width, float height) { m_XMin = x; m_YMin = y; m_Width = width; m_Height = height; }
+        public bool Contains(Vector2 p) => p.x >= xMin && p.x < xMax && p.y >= yMin && p.y < yMax;
+        public bool Contains(Vector3 p) => Contains((Vector2)p);
+        public static bool operator ==(Rect a, Rect b) => a.Equals(b);
+        public static bool operator !=(Rect a, Rect b) => !a.Equals(b);
+        public bool Equals(Rect o) => x == o.x && y == o.y && width == o.width && height == o.height;
+        public override bool Equals(object o) => o is Rect r && Equals(r);
+        public override int GetHashCode() => HashCode.Combine(x, y, width, height);
+        public override string ToString() => $"(x:{x:F2}, y:{y:F2}, width:{width:F2}, height:{height:F2})";
+    }
+}
