@@ -17,7 +17,7 @@ namespace UnityEngine
         private const BindingFlags Flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
         internal bool m_Awoken, m_Started, m_Enabled, m_DestroyCalled;
-        internal readonly List<Coroutine> m_Coroutines = new List<Coroutine>();
+        internal List<Coroutine> m_Coroutines = new List<Coroutine>();
         private Messages m_Msg;
 
         private Messages Msg
@@ -69,7 +69,7 @@ namespace UnityEngine
         internal void ResetLifecycle()
         {
             m_Awoken = m_Started = m_Enabled = m_DestroyCalled = false;
-            typeof(MonoBehaviour).GetField(nameof(m_Coroutines), Flags).SetValue(this, new List<Coroutine>());
+            m_Coroutines = new List<Coroutine>();
             m_Msg = null;
         }
 

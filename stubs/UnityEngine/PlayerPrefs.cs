@@ -1,12 +1,9 @@
-// Stand-in for UnityEngine.PlayerPrefs: settings kept in memory for the run.
-using System.Collections.Generic;
-
+// Stand-in for UnityEngine.PlayerPrefs: 003 only reads preferences and writes none, so every key reads as its default.
 namespace UnityEngine
 {
     public static class PlayerPrefs
     {
-        private static readonly Dictionary<string, object> s_Values = new Dictionary<string, object>();
         public static string GetString(string key) => GetString(key, string.Empty);
-        public static string GetString(string key, string defaultValue) => s_Values.TryGetValue(key, out var v) && v is string s ? s : defaultValue;
+        public static string GetString(string key, string defaultValue) => defaultValue;
     }
 }

@@ -59,9 +59,10 @@ namespace UnityEngine
             }
             if (systemTypeInstance == typeof(GameObject))
             {
-                // A prefab is not rebuilt: an empty object of that name stands for it.
+                // A prefab is not rebuilt: an empty object of that name stands for it, kept out of the scene
+                // (GameObject.Find does not see it) until it is instantiated.
                 var go = new GameObject(name);
-                go.SetActive(false);
+                GameObject.s_All.Remove(go);
                 return go;
             }
             if (typeof(Object).IsAssignableFrom(systemTypeInstance) && systemTypeInstance.GetConstructor(Type.EmptyTypes) != null)

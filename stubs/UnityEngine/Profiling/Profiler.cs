@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Profiling.Profiler: no profiler runs; samples are ignored and memory figures come from the runtime.
+// Stand-in for UnityEngine.Profiling.Profiler: no profiler runs; its switches are kept and the memory figure comes from the runtime.
 namespace UnityEngine.Profiling
 {
     public static class Profiler
