@@ -1,12 +1,36 @@
 namespace com.quareno.got.config
 {
   /// <summary>
-  /// One row. The client reads none of its fields; fields the data holds are kept in the extension object.
+  /// One row, with the fields the client reads; other fields the data holds are kept in the extension object.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"Audio")]
   public partial class Audio : global::ProtoBuf.IExtensible
   {
     public Audio() {}
+    private int _id;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int id
+    {
+      get { return _id; }
+      set { _id = value; }
+    }
+    private int _type;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int type
+    {
+      get { return _type; }
+      set { _type = value; }
+    }
+    private int _audio_id;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"audio_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int audio_id
+    {
+      get { return _audio_id; }
+      set { _audio_id = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -13,6 +13,14 @@ namespace com.quareno.got.config
     {
       get { return _rts_passive_ids; }
     }
+    private int _dragon_id;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"dragon_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int dragon_id
+    {
+      get { return _dragon_id; }
+      set { _dragon_id = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

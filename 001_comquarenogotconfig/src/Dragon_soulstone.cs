@@ -13,6 +13,22 @@ namespace com.quareno.got.config
     {
       get { return _skill; }
     }
+    private uint _soulstone_id;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"soulstone_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(uint))]
+    public uint soulstone_id
+    {
+      get { return _soulstone_id; }
+      set { _soulstone_id = value; }
+    }
+    private uint _level;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(uint))]
+    public uint level
+    {
+      get { return _level; }
+      set { _level = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -1,12 +1,20 @@
 namespace com.quareno.got.config
 {
   /// <summary>
-  /// One row. The client reads none of its fields; fields the data holds are kept in the extension object.
+  /// One row, with the fields the client reads; other fields the data holds are kept in the extension object.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"Dragon_soulstone_retrieval")]
   public partial class Dragon_soulstone_retrieval : global::ProtoBuf.IExtensible
   {
     public Dragon_soulstone_retrieval() {}
+    private uint _soulstone_id;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"soulstone_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(uint))]
+    public uint soulstone_id
+    {
+      get { return _soulstone_id; }
+      set { _soulstone_id = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

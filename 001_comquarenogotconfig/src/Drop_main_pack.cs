@@ -1,12 +1,20 @@
 namespace com.quareno.got.config
 {
   /// <summary>
-  /// One row. The client reads none of its fields; fields the data holds are kept in the extension object.
+  /// One row, with the fields the client reads; other fields the data holds are kept in the extension object.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"Drop_main_pack")]
   public partial class Drop_main_pack : global::ProtoBuf.IExtensible
   {
     public Drop_main_pack() {}
+    private uint _main_pack_id;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"main_pack_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(uint))]
+    public uint main_pack_id
+    {
+      get { return _main_pack_id; }
+      set { _main_pack_id = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -15,10 +15,10 @@ namespace com.quareno.got.config
       get { return _id; }
       set { _id = value; }
     }
-    private int _name;
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"name", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(default(int))]
-    public int name
+    private string _name = "";
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue("")]
+    public string name
     {
       get { return _name; }
       set { _name = value; }

@@ -9,6 +9,8 @@ namespace UnityEngine
         /// <summary>The folder the player's data lives in; defaults to the program's folder.</summary>
         public static string dataPath { get; set; } = AppContext.BaseDirectory.TrimEnd('/', '\\');
         public static string persistentDataPath { get; set; } = Path.Combine(Path.GetTempPath(), "UnityPersistentData");
+        /// <summary>The folder of the files shipped beside the player's data: "StreamingAssets" in the program's folder.</summary>
+        public static string streamingAssetsPath { get; set; } = Path.Combine(AppContext.BaseDirectory.TrimEnd('/', '\\'), "StreamingAssets");
         public static bool isFocused { get; private set; } = true;
 
         public static event Func<bool> wantsToQuit;

@@ -134,7 +134,9 @@ namespace FairyGUI
         public virtual string icon { get; set; }
 
         public string resourceURL { get { return packageItem != null ? "ui://" + packageItem.owner.id + packageItem.id : null; } }
-        public string gameObjectName { get { return name; } }
+        /// <summary>The name of the display object's game object; the object's own name until one is given.</summary>
+        public string gameObjectName { get { return _gameObjectName ?? name; } set { _gameObjectName = value; } }
+        string _gameObjectName;
 
         /// <summary>Whether the object is in the tree under GRoot.</summary>
         public bool onStage

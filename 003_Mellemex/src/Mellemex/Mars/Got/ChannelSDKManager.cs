@@ -12,6 +12,7 @@ using Assets.Script.Game.Utils;
 using Mellemex.Mars.WebGameFramework;
 using Mellemex.Mars.Got.Charge;
 using Mellemex.Mars.Got.DetainmentUI;
+using GameStart = Mellemex.Mars.Util.GameStart;
 
 namespace Mellemex.Mars.Got
 {

@@ -565,7 +565,7 @@ namespace Mellemex.Mars.Got
 
         private void LogResponse(IExtensible message)
         {
-            if (!GotGame.Data.AccountData.isShownetworkLog && !GotGame.Data.AccountData.ISQA() && !GotDebug.IsDebugEnabled(DebugModul.Network))
+            if (!GotGame.Data.AccountData.isShownetworkLog && !GotGame.Data.AccountData.ISQA() && !GotDebug.IsDebugEnabled(DebugModul.NetWork))
             {
                 return;
             }

@@ -11,6 +11,7 @@ using UnityEngine;
 
 using com.quareno.got.config;
 using com.quareno.got.protocol;
+using GameStart = Mellemex.Mars.Util.GameStart;
 
 namespace Mellemex.Mars.Got.DetainmentUI
 {

@@ -1,4 +1,3 @@
-using Config;
 using ConfigProto;
 using System;
 using System.Collections.Generic;
@@ -6,11 +5,9 @@ using System.IO;
 using Mellemex.APIModels.PublicDatas;
 using Mellemex.Mars.Got;
 using Mellemex.Mars.Network;
-using Mellemex.Mars.Got.Config;
 using Mellemex.Core;
 using Mellemex.Framework;
 using UnityEngine;
-using Mellemex.Config;
 using ProtoBuf.Meta;
 using UnityEngine.Assertions;
 using Mellemex.Managers.ObjectPool;

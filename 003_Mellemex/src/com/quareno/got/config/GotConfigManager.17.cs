@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using ConfigProto;
-using ConfigProtoSerializer;
 
 namespace com.quareno.got.config
 {

@@ -2059,7 +2059,7 @@ namespace com.quareno.got.config
             // The flag is read on every lookup, not cached. If IsChinaChannel changes after
             // construction, later calls switch maps, and the same id may then go to a different
             // numbered table or return null.
-            if(Mellemex.Mars.Got.GameStart.IsChinaChannel)
+            if(Mellemex.Mars.Util.GameStart.IsChinaChannel)
             {
                 // The China channel uses groupChinaDict and only ever reaches tables 1 to 63.
                 return GetChina(key);

@@ -1,0 +1,9 @@
+namespace GameFramework.Battle.Core
+{
+    /// <summary>
+    /// The data a battle scene is started with.
+    /// </summary>
+    public class InjectData
+    {
+    }
+}

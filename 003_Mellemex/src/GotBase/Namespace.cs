@@ -1,0 +1,4 @@
+// LoginPlugin.cs names this namespace and uses nothing from it; declared so the using resolves.
+namespace GotBase
+{
+}

@@ -1,0 +1,134 @@
+using System;
+using System.Collections.Generic;
+using FairyGUI;
+using UnityEngine;
+
+namespace GotTween.GoKitLite
+{
+    /// <summary>
+    /// One running tween: its action gets the eased progress, from 0 to 1, every frame. ExpoOut
+    /// eases out; the other ease types advance linearly.
+    /// </summary>
+    public class Tween
+    {
+        internal int id;
+        internal Transform transform;
+        internal float duration;
+        internal float elapsed;
+        internal Action<Transform, float> action;
+        internal EaseType easeType = EaseType.Linear;
+        internal Action<Transform> onComplete;
+
+        public int getId()
+        {
+            return id;
+        }
+
+        public Tween setEaseType(EaseType type)
+        {
+            easeType = type;
+            return this;
+        }
+
+        public Tween setCompletionHandler(Action<Transform> handler)
+        {
+            onComplete = handler;
+            return this;
+        }
+
+        internal float Progress()
+        {
+            float t = duration <= 0 ? 1f : Mathf.Clamp01(elapsed / duration);
+            switch (easeType)
+            {
+                case EaseType.ExpoOut:
+                    return t >= 1f ? 1f : 1f - Mathf.Pow(2f, -10f * t);
+                default:
+                    return t;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Runs tweens on the frames of the object it is on; the first one made is the instance.
+    /// </summary>
+    public class GoKitLite : MonoBehaviour
+    {
+        public static GoKitLite instance;
+
+        private readonly List<Tween> mTweens = new List<Tween>();
+        private int mNextId;
+
+        void Awake()
+        {
+            if (instance == null)
+            {
+                instance = this;
+            }
+        }
+
+        void OnDestroy()
+        {
+            if (instance == this)
+            {
+                instance = null;
+            }
+        }
+
+        public Tween customAction(Transform trans, float duration, Action<Transform, float> action)
+        {
+            var tween = new Tween { id = ++mNextId, transform = trans, duration = duration, action = action };
+            mTweens.Add(tween);
+            return tween;
+        }
+
+        /// <summary>
+        /// Stops the tween; with bringToCompletion it first takes its end value and completes.
+        /// </summary>
+        public void stopTween(int id, bool bringToCompletion)
+        {
+            var tween = mTweens.Find(t => t.id == id);
+            if (tween == null)
+            {
+                return;
+            }
+
+            mTweens.Remove(tween);
+            if (bringToCompletion)
+            {
+                tween.elapsed = tween.duration;
+                Finish(tween);
+            }
+        }
+
+        void Update()
+        {
+            foreach (var tween in mTweens.ToArray())
+            {
+                if (!mTweens.Contains(tween))
+                {
+                    continue;
+                }
+
+                tween.elapsed += Time.deltaTime;
+                if (tween.elapsed < tween.duration)
+                {
+                    tween.action(tween.transform, tween.Progress());
+                    continue;
+                }
+
+                mTweens.Remove(tween);
+                Finish(tween);
+            }
+        }
+
+        private static void Finish(Tween tween)
+        {
+            tween.action(tween.transform, tween.Progress());
+            if (tween.onComplete != null)
+            {
+                tween.onComplete(tween.transform);
+            }
+        }
+    }
+}

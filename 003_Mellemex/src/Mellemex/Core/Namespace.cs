@@ -1,0 +1,4 @@
+// ChannelSDKManager.cs names this namespace and uses nothing from it; declared so the using resolves.
+namespace Mellemex.Core
+{
+}

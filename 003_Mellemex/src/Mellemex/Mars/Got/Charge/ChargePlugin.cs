@@ -1,0 +1,43 @@
+using UnityEngine;
+
+namespace Mellemex.Mars.Got.Charge
+{
+    /// <summary>
+    /// Stands in for the publishers' billing: no store is reached, so no purchase is made and
+    /// every charge request ends unpaid.
+    /// </summary>
+    public class ChargePlugin
+    {
+        public static readonly ChargePlugin instance = new ChargePlugin();
+
+        public void SendLineChargeRequest()
+        {
+            Unpaid("LINE");
+        }
+
+        public void OpenBpCharge()
+        {
+            Unpaid("BP");
+        }
+
+        public void SendDmmChargeRequest()
+        {
+            Unpaid("DMM");
+        }
+
+        public void SendGetGoodsConfRequest()
+        {
+            Unpaid("goods list");
+        }
+
+        public void SendMicrosoftStoreChargeRequest()
+        {
+            Unpaid("Microsoft Store");
+        }
+
+        private static void Unpaid(string store)
+        {
+            Debug.Log("charge through " + store + ": no billing here, unpaid");
+        }
+    }
+}

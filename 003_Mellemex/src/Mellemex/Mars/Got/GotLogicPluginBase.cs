@@ -1,0 +1,15 @@
+using Mellemex.Mars.WebGameFramework;
+
+namespace Mellemex.Mars.Got
+{
+    /// <summary>
+    /// A feature plugin of the game: the framework plugin plus the game's network manager.
+    /// </summary>
+    public class GotLogicPluginBase : LogicPluginBase
+    {
+        protected GotNetworkManager NetworkManager
+        {
+            get { return GotGame.networkManager; }
+        }
+    }
+}

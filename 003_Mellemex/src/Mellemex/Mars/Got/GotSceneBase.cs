@@ -1,0 +1,218 @@
+using System;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+namespace Mellemex.Mars.Got
+{
+    public enum GotSceneType
+    {
+        None,
+        MainCity,
+        OuterCity,
+        Battle,
+        RTS,
+        LordShow,
+        CharacterShow,
+        SoliderSquare,
+        UnlockCommanderShow,
+        Empty,
+    }
+
+    /// <summary>
+    /// A scene of the game: a root object under the scene root that is active while the scene is
+    /// entered, and a resource holder object that lives while the scene is current.
+    /// </summary>
+    public abstract class GotSceneBase
+    {
+        public GameObject rootObj;
+        public Transform rootTrn;
+        public object SceneArgs;
+
+        private GameObject mResHandlerObj;
+
+        public abstract GotSceneType SceneType { get; }
+
+        public virtual string SceneName
+        {
+            get { return GetType().Name; }
+        }
+
+        /// <summary>
+        /// How many files the loading screen counts for this scene.
+        /// </summary>
+        public virtual int LoadFileTotal
+        {
+            get { return 0; }
+        }
+
+        public virtual void InitController()
+        {
+        }
+
+        public void initResHandlerObj()
+        {
+            if (mResHandlerObj == null)
+            {
+                mResHandlerObj = new GameObject(SceneName + "_ResHandler");
+                mResHandlerObj.transform.parent = rootTrn;
+            }
+        }
+
+        public void DestoryResHandlerObj()
+        {
+            if (mResHandlerObj != null)
+            {
+                UnityEngine.Object.Destroy(mResHandlerObj);
+                mResHandlerObj = null;
+            }
+        }
+
+        public virtual void EnterScene(Action onComplete, LoadSceneMode mode)
+        {
+            rootObj.SetActive(true);
+            onComplete?.Invoke();
+        }
+
+        public virtual void LeaveScene(Action onComplete)
+        {
+            rootObj.SetActive(false);
+            onComplete?.Invoke();
+        }
+
+        public virtual void LoadingEnd()
+        {
+        }
+
+        public virtual void Update()
+        {
+        }
+
+        public virtual void OnFixedUpdate()
+        {
+        }
+
+        public virtual void OnSceneTap(GameObject obj)
+        {
+        }
+
+        public virtual void OnSceneRightTab(GameObject obj)
+        {
+        }
+
+        public virtual void OnMouseIntervalDetection(GameObject obj)
+        {
+        }
+    }
+
+    public class MainCityScene : GotSceneBase
+    {
+        public override GotSceneType SceneType
+        {
+            get { return GotSceneType.MainCity; }
+        }
+    }
+
+    public class OuterCityScene : GotSceneBase
+    {
+        public override GotSceneType SceneType
+        {
+            get { return GotSceneType.OuterCity; }
+        }
+    }
+
+    public class BattleScene : GotSceneBase
+    {
+        public override GotSceneType SceneType
+        {
+            get { return GotSceneType.Battle; }
+        }
+    }
+
+    public class LordShow : GotSceneBase
+    {
+        public override GotSceneType SceneType
+        {
+            get { return GotSceneType.LordShow; }
+        }
+    }
+
+    public class SoliderSquareScene : GotSceneBase
+    {
+        public override GotSceneType SceneType
+        {
+            get { return GotSceneType.SoliderSquare; }
+        }
+    }
+
+    public class UnlockCommanderShow : GotSceneBase
+    {
+        public override GotSceneType SceneType
+        {
+            get { return GotSceneType.UnlockCommanderShow; }
+        }
+    }
+
+    public class EmptyScene : GotSceneBase
+    {
+        public override GotSceneType SceneType
+        {
+            get { return GotSceneType.Empty; }
+        }
+    }
+
+    public enum ERTSSceneMode
+    {
+        Formal,
+        Preview,
+    }
+
+    public class RTSSceneParam
+    {
+        public com.quareno.got.protocol.AllianceWarTypeEnum WarType;
+    }
+
+    /// <summary>
+    /// The real-time battle scene; the last one made is the instance.
+    /// </summary>
+    public class RTSScene : GotSceneBase
+    {
+        public static RTSScene Instance;
+
+        /// <summary>
+        /// Set when the login goes to the pressure-test servers.
+        /// </summary>
+        public static bool IsInPressureServer;
+
+        public ERTSSceneMode Mode = ERTSSceneMode.Formal;
+
+        public RTSScene()
+        {
+            Instance = this;
+        }
+
+        public override GotSceneType SceneType
+        {
+            get { return GotSceneType.RTS; }
+        }
+    }
+
+    /// <summary>
+    /// Helpers over the world data.
+    /// </summary>
+    public static class WorldHelper
+    {
+        public static int getCurrentWorldID()
+        {
+            return GotGame.Data.AccountData.WorldID;
+        }
+
+        /// <summary>
+        /// The king of the world, 0 while it has none (or its data has not arrived).
+        /// </summary>
+        public static long getKingIdByWorldID(int worldId)
+        {
+            long king;
+            return GotGame.Data.worldKings.TryGetValue(worldId, out king) ? king : 0;
+        }
+    }
+}

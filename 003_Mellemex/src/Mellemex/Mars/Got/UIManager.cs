@@ -1,0 +1,189 @@
+using System;
+using FairyGUI;
+using Mellemex.Mars.WebGameFramework;
+
+namespace Mellemex.Mars.Got
+{
+    public enum NetworkErrorType
+    {
+        ServerNoResponse,
+        ConnectionLost,
+        MultiLogin,
+        AntiAddiction,
+        KICK_PLAYER,
+        KoAntiAddiction2,
+    }
+
+    /// <summary>
+    /// Opens the game's common dialogs.
+    /// </summary>
+    public static class UIManager
+    {
+        public static void ShowNetworkError(NetworkErrorType type, Action callback = null)
+        {
+            GotGame.guiManager.ShowWindow<NetworkErrorWindow>(new NetworkErrorWindow.Param { type = type, callback = callback });
+        }
+
+        public static void ShowConfirmPanel(ConfirmPanelViewParam param)
+        {
+            GotGame.guiManager.ShowWindow<ConfirmPanelView>(param);
+        }
+
+        public static void ShowConfirmPanel(string content, bool showCancel, Action onOk, Action onCancel = null)
+        {
+            var param = new ConfirmPanelViewParam { content = content, showCancel = showCancel };
+            param.onOk += onOk;
+            param.onCancel += onCancel;
+            ShowConfirmPanel(param);
+        }
+    }
+
+    public class ConfirmPanelViewParam : GuiWindowParam
+    {
+        public string panelTitle;
+        public string content;
+        public bool showCancel = true;
+        public Action onOk;
+        public Action onCancel;
+    }
+
+    /// <summary>
+    /// A question with OK and, when asked for, Cancel; either button closes it and calls its
+    /// callback.
+    /// </summary>
+    public class ConfirmPanelView : GuiWindow
+    {
+        private ConfirmPanelViewParam mParam;
+        private GObject mTitle;
+        private GObject mContent;
+        private GObject mCancel;
+
+        public override void InitConfig()
+        {
+            Config.package = "CoreUI";
+            Config.res = "GUI/CoreUI";
+            Config.window = "ConfirmPanel";
+            Config.layer = LayerDefine.WINDOW_LAYER;
+        }
+
+        protected override void OnInitWindow(GComponent root)
+        {
+            mTitle = root.GetChild("title");
+            mContent = root.GetChild("content");
+            mCancel = root.GetChild("btn_cancel");
+            root.GetChild("btn_ok").onClick.Add(() => Close(mParam.onOk));
+            mCancel.onClick.Add(() => Close(mParam.onCancel));
+        }
+
+        protected override void BeforeShow(GuiWindowParam param)
+        {
+            mParam = param as ConfirmPanelViewParam ?? new ConfirmPanelViewParam();
+            mTitle.text = mParam.panelTitle;
+            mContent.text = mParam.content;
+            mCancel.visible = mParam.showCancel;
+        }
+
+        private void Close(Action callback)
+        {
+            GotGame.guiManager.HideWindow<ConfirmPanelView>();
+            if (callback != null)
+            {
+                callback();
+            }
+        }
+    }
+
+    /// <summary>
+    /// Tells the player the connection failed; its button closes it and runs the callback given
+    /// (such as restarting the login).
+    /// </summary>
+    public class NetworkErrorWindow : GuiWindow
+    {
+        public class Param : GuiWindowParam
+        {
+            public NetworkErrorType type;
+            public Action callback;
+        }
+
+        private Param mParam;
+        private GObject mContent;
+
+        public NetworkErrorType ErrorType
+        {
+            get { return mParam == null ? NetworkErrorType.ServerNoResponse : mParam.type; }
+        }
+
+        public override void InitConfig()
+        {
+            Config.package = "CoreUI";
+            Config.res = "GUI/CoreUI";
+            Config.window = "NetworkError";
+            Config.layer = LayerDefine.WINDOW_LAYER;
+        }
+
+        protected override void OnInitWindow(GComponent root)
+        {
+            mContent = root.GetChild("content");
+            root.GetChild("btn_ok").onClick.Add(() =>
+            {
+                var callback = mParam.callback;
+                GotGame.guiManager.HideWindow<NetworkErrorWindow>();
+                if (callback != null)
+                {
+                    callback();
+                }
+            });
+        }
+
+        protected override void BeforeShow(GuiWindowParam param)
+        {
+            mParam = param as Param ?? new Param();
+            mContent.text = GlobalCfg.getGlobalMsg("NetworkError_" + mParam.type);
+        }
+    }
+
+    /// <summary>
+    /// Shown while the client reconnects on its own.
+    /// </summary>
+    public class ReconnectPanelView : GuiWindow
+    {
+        public override void InitConfig()
+        {
+            Config.package = "CoreUI";
+            Config.res = "GUI/CoreUI";
+            Config.window = "ReconnectPanel";
+            Config.layer = LayerDefine.WINDOW_LAYER;
+        }
+    }
+
+    /// <summary>
+    /// Tells the player the account may not log in.
+    /// </summary>
+    public class BannedLoginWindow : GuiWindow
+    {
+        public override void InitConfig()
+        {
+            Config.package = "CoreUI";
+            Config.res = "GUI/CoreUI";
+            Config.window = "BannedLogin";
+            Config.layer = LayerDefine.WINDOW_LAYER;
+        }
+    }
+
+    /// <summary>
+    /// A short message that floats over the screen and goes away after two seconds.
+    /// </summary>
+    public class AnimationManager
+    {
+        public static readonly AnimationManager Instance = new AnimationManager();
+
+        public void FlyTextAni(string msgKey, object[] args)
+        {
+            var text = new GTextField();
+            text.name = "FlyText";
+            text.text = string.Format(GlobalCfg.getGlobalMsg(msgKey), args ?? new object[0]);
+            GRoot.inst.AddChild(text);
+            Timers.inst.Add(2f, 1, param => text.RemoveFromParent());
+        }
+    }
+}

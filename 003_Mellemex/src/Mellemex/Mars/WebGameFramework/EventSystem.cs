@@ -1,0 +1,85 @@
+using System;
+using System.Collections.Generic;
+
+namespace Mellemex.Mars.WebGameFramework
+{
+    /// <summary>
+    /// Handlers are kept per event id; a trigger calls, in the order they were added, the handlers
+    /// of that id whose argument list matches the trigger's. A handler added twice is called twice.
+    /// </summary>
+    public class EventSystem
+    {
+        private readonly Dictionary<int, Delegate> m_Events = new Dictionary<int, Delegate>();
+
+        public void AddEvent(int eventId, Action handler)
+        {
+            Add(eventId, handler);
+        }
+
+        public void AddEvent<T>(int eventId, Action<T> handler)
+        {
+            Add(eventId, handler);
+        }
+
+        public void RemoveEvent(int eventId, Action handler)
+        {
+            Remove(eventId, handler);
+        }
+
+        public void RemoveEvent<T>(int eventId, Action<T> handler)
+        {
+            Remove(eventId, handler);
+        }
+
+        public void TriggerEvent(int eventId)
+        {
+            // The list is copied before the calls, so a handler may add or remove handlers.
+            foreach (var handler in GetHandlers(eventId))
+            {
+                (handler as Action)?.Invoke();
+            }
+        }
+
+        public void TriggerEvent<T>(int eventId, T arg)
+        {
+            foreach (var handler in GetHandlers(eventId))
+            {
+                (handler as Action<T>)?.Invoke(arg);
+            }
+        }
+
+        private void Add(int eventId, Delegate handler)
+        {
+            if (handler == null)
+            {
+                return;
+            }
+
+            m_Events.TryGetValue(eventId, out var handlers);
+            m_Events[eventId] = Delegate.Combine(handlers, handler);
+        }
+
+        private void Remove(int eventId, Delegate handler)
+        {
+            if (handler == null || !m_Events.TryGetValue(eventId, out var handlers))
+            {
+                return;
+            }
+
+            handlers = Delegate.Remove(handlers, handler);
+            if (handlers == null)
+            {
+                m_Events.Remove(eventId);
+            }
+            else
+            {
+                m_Events[eventId] = handlers;
+            }
+        }
+
+        private Delegate[] GetHandlers(int eventId)
+        {
+            return m_Events.TryGetValue(eventId, out var handlers) ? handlers.GetInvocationList() : Array.Empty<Delegate>();
+        }
+    }
+}

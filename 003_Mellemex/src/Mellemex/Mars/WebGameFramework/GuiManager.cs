@@ -1,0 +1,183 @@
+using System;
+using System.Collections.Generic;
+using FairyGUI;
+using UnityEngine;
+
+namespace Mellemex.Mars.WebGameFramework
+{
+    /// <summary>
+    /// Keeps one layer per LayerDefine index under GRoot and one instance per window class; a
+    /// window is shown in the layer its Config names.
+    /// </summary>
+    public class GuiManager
+    {
+        private readonly GuiLayer[] m_Layers;
+        private readonly Dictionary<Type, GuiWindow> m_Windows = new Dictionary<Type, GuiWindow>();
+        private readonly GComponent m_NetLoading = new GComponent();
+        private readonly GComponent m_Loading = new GComponent();
+
+        /// <summary>
+        /// The resource bar shown over the main screen; HideAll brings it back.
+        /// </summary>
+        public GuiResourcePanel ResourcePanel = new GuiResourcePanel();
+
+        public GuiManager()
+        {
+            m_Layers = new GuiLayer[LayerDefine.LAYER_COUNT];
+            for (int i = 0; i < m_Layers.Length; i++)
+            {
+                m_Layers[i] = new GuiLayer(this, i, "GuiLayer" + i);
+            }
+
+            m_Layers[LayerDefine.WINDOW_LAYER].layerMask = new WindowMask("WindowMask");
+            m_NetLoading.name = "NetLoading";
+            m_Loading.name = "Loading";
+        }
+
+        public T ShowWindow<T>(GuiWindowParam param = null) where T : GuiWindow, new()
+        {
+            var window = GetWindowInstance<T>();
+            GetLayer(window).ShowWindow(window, param);
+            return window;
+        }
+
+        /// <summary>
+        /// Shows the window whose class declares the param's class (Window.ShowViewParam shows
+        /// Window).
+        /// </summary>
+        public GuiWindow ShowWindow(GuiWindowParam param)
+        {
+            var windowType = param == null ? null : param.GetType().DeclaringType;
+            if (windowType == null || !typeof(GuiWindow).IsAssignableFrom(windowType))
+            {
+                Debug.LogError("no window declares " + (param == null ? "a null param" : param.GetType().FullName));
+                return null;
+            }
+
+            GuiWindow window;
+            if (!m_Windows.TryGetValue(windowType, out window))
+            {
+                window = (GuiWindow) System.Activator.CreateInstance(windowType);
+                m_Windows.Add(windowType, window);
+            }
+
+            GetLayer(window).ShowWindow(window, param);
+            return window;
+        }
+
+        /// <summary>
+        /// Shows the window and, when top is true, puts it over the other windows of its layer.
+        /// </summary>
+        public T ShowWindow<T>(bool top) where T : GuiWindow, new()
+        {
+            var window = ShowWindow<T>();
+            if (top)
+            {
+                GetLayer(window).SetWindowTop(window);
+            }
+
+            return window;
+        }
+
+        public void HideWindow<T>() where T : GuiWindow
+        {
+            GuiWindow window;
+            if (m_Windows.TryGetValue(typeof(T), out window))
+            {
+                GetLayer(window).HideWindow(window);
+            }
+        }
+
+        /// <summary>
+        /// The shown window of the given class, or null when it is not shown.
+        /// </summary>
+        public GuiWindow CheckUIWindowVisible(Type windowType)
+        {
+            GuiWindow window;
+            if (windowType != null && m_Windows.TryGetValue(windowType, out window) && GetLayer(window).checkWindowOnShow(window))
+            {
+                return window;
+            }
+
+            return null;
+        }
+
+        public T GetWindowInstance<T>() where T : GuiWindow, new()
+        {
+            GuiWindow window;
+            if (!m_Windows.TryGetValue(typeof(T), out window))
+            {
+                window = new T();
+                m_Windows.Add(typeof(T), window);
+            }
+
+            return (T) window;
+        }
+
+        /// <summary>
+        /// Shows or hides the "waiting for the server" cover on the top layer.
+        /// </summary>
+        public void NetLoadingVisible(bool visible)
+        {
+            var top = m_Layers[m_Layers.Length - 1];
+            if (visible)
+            {
+                top.ShowObject(m_NetLoading, true);
+            }
+            else
+            {
+                top.RemoveObject(m_NetLoading);
+            }
+        }
+
+        /// <summary>
+        /// Shows the scene loading screen over everything until StopLoading; its text counts the
+        /// files to load and, with showTips, says that tips are shown.
+        /// </summary>
+        public void StartLoading(int fileTotal, bool showTips, int loadingStatus)
+        {
+            m_Loading.text = fileTotal + (showTips ? " files, tips" : " files");
+            m_Layers[m_Layers.Length - 1].ShowObject(m_Loading, true);
+        }
+
+        public void StopLoading()
+        {
+            m_Layers[m_Layers.Length - 1].RemoveObject(m_Loading);
+        }
+
+        /// <summary>
+        /// Full-screen components take the layer's size; the others keep theirs and are scaled by
+        /// the screen's scale factor.
+        /// </summary>
+        public static void ResizeComponet(GComponent com, bool isFullScreen)
+        {
+            if (isFullScreen)
+            {
+                com.scale = Vector2.one;
+                com.SetSize(GRoot.inst.width, GRoot.inst.height);
+                return;
+            }
+
+            com.scale = Vector2.one * ScreenScaleMonitor.Instance.ScaleFactor;
+        }
+
+        private GuiLayer GetLayer(GuiWindow window)
+        {
+            int layer = Mathf.Clamp(window.Config.layer, 0, m_Layers.Length - 1);
+            return m_Layers[layer];
+        }
+    }
+
+    /// <summary>
+    /// The resource bar over the main screen.
+    /// </summary>
+    public class GuiResourcePanel
+    {
+        public readonly GComponent view = new GComponent();
+
+        public void Show()
+        {
+            view.visible = true;
+        }
+    }
+}

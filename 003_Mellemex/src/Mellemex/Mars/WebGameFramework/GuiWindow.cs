@@ -1,0 +1,267 @@
+using System;
+using System.Collections.Generic;
+using FairyGUI;
+using ResourceManager;
+using UnityEngine;
+
+namespace Mellemex.Mars.WebGameFramework
+{
+    public enum WindowStyle
+    {
+        FixSize,
+        FullScreen,
+    }
+
+    /// <summary>
+    /// Layer indices under GRoot, from the bottom up. Windows of layers 2 and 5 report their stack
+    /// size to the game when it changes.
+    /// </summary>
+    public static class LayerDefine
+    {
+        public const int WINDOW_LAYER = 2;
+        public const int LAYER_COUNT = 6;
+    }
+
+    /// <summary>
+    /// A UI package a window or child window needs: its name and its path under the resources.
+    /// </summary>
+    public class UICfg
+    {
+        public string pkg;
+        public string path;
+    }
+
+    /// <summary>
+    /// How a window is shown, set by the window's InitConfig.
+    /// </summary>
+    public class GuiWindowConfig
+    {
+        public string package;
+        public string res;
+        public string window;
+        public int layer = LayerDefine.WINDOW_LAYER;
+        public WindowStyle style = WindowStyle.FixSize;
+        public bool useMask = true;
+        public bool isHideBottomWindow = true;
+        public bool isNeedHideNotTop;
+        public bool isBigWindow;
+        public bool isFullScreen;
+        public bool nextFrameShow;
+        public bool userSceneTextureMask;
+        public bool userSceneTextureMaskWithFullScreen;
+        public bool forceSceneTextureMask;
+    }
+
+    /// <summary>
+    /// What a window is shown with; windowLoadedCallback gets the window once it is shown.
+    /// </summary>
+    public class GuiWindowParam
+    {
+        public Action<GuiWindow> windowLoadedCallback;
+    }
+
+    /// <summary>
+    /// A screen: its view is created from its package on the first show and kept until the window
+    /// is disposed. Subclasses set Config in InitConfig and bind the view in OnInitWindow.
+    /// </summary>
+    public class GuiWindow
+    {
+        public GuiWindowConfig Config = new GuiWindowConfig();
+
+        /// <summary>
+        /// True from Show until the window is hidden, whether or not the view is visible.
+        /// </summary>
+        public bool isVisibleLogic;
+
+        protected GComponent root;
+
+        public GuiWindow()
+        {
+            InitConfig();
+        }
+
+        public GComponent Root
+        {
+            get { return root; }
+        }
+
+        public virtual void InitConfig()
+        {
+        }
+
+        protected virtual void OnInitWindow(GComponent root)
+        {
+        }
+
+        protected virtual void BeforeShow(GuiWindowParam param)
+        {
+        }
+
+        public virtual void OnHide()
+        {
+        }
+
+        public virtual void OnReShow(GuiWindowParam param)
+        {
+            BeforeShow(param);
+        }
+
+        public virtual void OnTurnShow()
+        {
+        }
+
+        public virtual void Resize(float width, float height)
+        {
+            if (root != null)
+            {
+                GuiManager.ResizeComponet(root, Config.style == WindowStyle.FullScreen);
+            }
+        }
+
+        /// <summary>
+        /// Loads the package and creates the view on the first call, then shows it in layerRoot.
+        /// </summary>
+        public void Show(GuiWindowParam param, GComponent layerRoot, Action showComplete)
+        {
+            isVisibleLogic = true;
+            if (root == null)
+            {
+                ResourceFunc.ReadUIList(new List<UICfg> { new UICfg { pkg = Config.package, path = Config.res } }, null);
+                var view = UIPackage.CreateObject(Config.package, Config.window);
+                root = view != null ? view.asCom : new GComponent();
+                root.name = Config.window;
+                OnInitWindow(root);
+            }
+
+            BeforeShow(param);
+            layerRoot.AddChild(root);
+            Resize(layerRoot.width, layerRoot.height);
+            root.visible = true;
+            if (showComplete != null)
+            {
+                showComplete();
+            }
+
+            if (param != null && param.windowLoadedCallback != null)
+            {
+                param.windowLoadedCallback(this);
+            }
+        }
+
+        public void SetWindowVisible(bool visible)
+        {
+            if (root != null)
+            {
+                root.visible = visible;
+            }
+        }
+
+        public Vector2 GetWindowSize()
+        {
+            return root == null ? Vector2.zero : new Vector2(root.width, root.height);
+        }
+
+        public bool CheckShowScreenTextureDynamic()
+        {
+            return false;
+        }
+
+        public int GetIndex(GComponent layerRoot)
+        {
+            return root == null ? -1 : layerRoot.GetChildIndex(root);
+        }
+
+        public void DoHide(Action<GuiWindow> onHidden)
+        {
+            DoHideImmediatelly(onHidden);
+        }
+
+        public void DoHideImmediatelly(Action<GuiWindow> onHidden)
+        {
+            isVisibleLogic = false;
+            if (root != null)
+            {
+                root.RemoveFromParent();
+            }
+
+            OnHide();
+            if (onHidden != null)
+            {
+                onHidden(this);
+            }
+        }
+    }
+
+    /// <summary>
+    /// The dimmed layer shown under a window that asks for a mask; it keeps which windows hold it.
+    /// </summary>
+    public class WindowMask
+    {
+        private readonly GComponent mView = new GComponent();
+        private readonly List<GuiWindow> mOwners = new List<GuiWindow>();
+
+        public WindowMask(string name)
+        {
+            mView.name = name;
+        }
+
+        public bool IsMaskShow
+        {
+            get { return mView.parent != null; }
+        }
+
+        public float alpha
+        {
+            get { return mView.alpha; }
+            set { mView.alpha = value; }
+        }
+
+        public void Resize(float width, float height)
+        {
+            mView.SetSize(width, height);
+        }
+
+        /// <summary>
+        /// Puts the mask right under win's view, or at insertIndex when that is not negative.
+        /// </summary>
+        public void Show(GComponent layerRoot, GuiWindow win, bool nextFrameShow, bool force, int insertIndex)
+        {
+            if (win != null && !mOwners.Contains(win))
+            {
+                mOwners.Add(win);
+            }
+
+            mView.RemoveFromParent();
+            int index = insertIndex >= 0 ? insertIndex : (win != null ? win.GetIndex(layerRoot) : -1);
+            if (index < 0)
+            {
+                index = layerRoot.numChildren;
+            }
+
+            layerRoot.AddChildAt(mView, Math.Min(index, layerRoot.numChildren));
+        }
+
+        /// <summary>
+        /// Takes win's hold off the mask and hides it once nobody holds it; null hides it outright.
+        /// </summary>
+        public void Hide(GuiWindow win)
+        {
+            if (win != null)
+            {
+                mOwners.Remove(win);
+                if (mOwners.Count > 0)
+                {
+                    return;
+                }
+            }
+
+            ForceHide();
+        }
+
+        public void ForceHide()
+        {
+            mOwners.Clear();
+            mView.RemoveFromParent();
+        }
+    }
+}

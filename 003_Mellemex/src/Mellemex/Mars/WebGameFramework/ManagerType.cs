@@ -1,0 +1,7 @@
+namespace Mellemex.Mars.WebGameFramework
+{
+    public enum ManagerType
+    {
+        Network,
+    }
+}

@@ -1,0 +1,172 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace ResourceManager
+{
+    /// <summary>
+    /// Loads a bundle and the bundles it depends on, one after another in the order added, then
+    /// calls the finished callbacks. One queue runs per bundle name at a time (ResourceLoadQueuePool).
+    /// </summary>
+    public class ResourceLoadQueue
+    {
+        private readonly List<Resource_Item> mJobs = new List<Resource_Item>();
+        private readonly List<WeakReference> mLifeRefs = new List<WeakReference>();
+        private Action<ResourceLoadQueue> mFinished;
+        private IEnumerator mRunning;
+
+        public ResourceLoadQueue(string name)
+        {
+            Name = name;
+        }
+
+        public string Name { get; private set; }
+
+        public bool IsLoading { get; private set; }
+
+        public int JobsNum()
+        {
+            return mJobs.Count;
+        }
+
+        public void AddJob(Resource_Item item)
+        {
+            if (item != null && !mJobs.Contains(item))
+            {
+                mJobs.Add(item);
+            }
+        }
+
+        public void AddDependsLifeRef(object lifeRef)
+        {
+            if (lifeRef != null && !mLifeRefs.Exists(r => ReferenceEquals(r.Target, lifeRef)))
+            {
+                mLifeRefs.Add(new WeakReference(lifeRef));
+            }
+        }
+
+        /// <summary>
+        /// True when every user still alive is the resource manager itself, so nobody else waits
+        /// for the load.
+        /// </summary>
+        public bool JustHasResourceMgrRef()
+        {
+            mLifeRefs.RemoveAll(r => r.Target == null || (r.Target is UnityEngine.Object && (UnityEngine.Object) r.Target == null));
+            return mLifeRefs.TrueForAll(r => ReferenceEquals(r.Target, ResourceMgr.Instance));
+        }
+
+        public void SetFinishedCallBack(Action<ResourceLoadQueue> onFinished)
+        {
+            mFinished += onFinished;
+        }
+
+        public void RunSync()
+        {
+            IsLoading = true;
+            mRunning = Run();
+            ResourceMgr.Instance.StartCoroutine(mRunning);
+        }
+
+        /// <summary>
+        /// Stops loading and drops the jobs and callbacks; the bundles loaded so far stay loaded.
+        /// </summary>
+        public void StopLoad()
+        {
+            if (mRunning != null)
+            {
+                ResourceMgr.Instance.StopCoroutine(mRunning);
+                mRunning = null;
+            }
+
+            IsLoading = false;
+            mJobs.Clear();
+            mFinished = null;
+            ResourceLoadQueuePool.Release(this);
+        }
+
+        private IEnumerator Run()
+        {
+            while (mJobs.Count > 0)
+            {
+                var item = mJobs[0];
+                if (!item.IsLoaded())
+                {
+                    yield return item.LoadSync(null);
+                }
+
+                mJobs.Remove(item);
+            }
+
+            IsLoading = false;
+            mRunning = null;
+            var finished = mFinished;
+            mFinished = null;
+            ResourceLoadQueuePool.Release(this);
+            if (finished != null)
+            {
+                finished(this);
+            }
+        }
+    }
+
+    /// <summary>
+    /// The load queues in use, by the bundle they load.
+    /// </summary>
+    public static class ResourceLoadQueuePool
+    {
+        private static readonly Dictionary<string, ResourceLoadQueue> mOnUse = new Dictionary<string, ResourceLoadQueue>();
+
+        public static Dictionary<string, ResourceLoadQueue> GetQueueOnUse()
+        {
+            return mOnUse;
+        }
+
+        /// <summary>
+        /// The queue loading bundleName, made when there is none.
+        /// </summary>
+        public static ResourceLoadQueue Get(string bundleName)
+        {
+            if (string.IsNullOrEmpty(bundleName))
+            {
+                return null;
+            }
+
+            ResourceLoadQueue queue;
+            if (!mOnUse.TryGetValue(bundleName, out queue))
+            {
+                queue = new ResourceLoadQueue(bundleName);
+                mOnUse.Add(bundleName, queue);
+            }
+
+            return queue;
+        }
+
+        internal static void Release(ResourceLoadQueue queue)
+        {
+            ResourceLoadQueue current;
+            if (mOnUse.TryGetValue(queue.Name, out current) && current == queue)
+            {
+                mOnUse.Remove(queue.Name);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Where the asset bundles and their lists are: "AssetBundles/" under the streaming assets.
+    /// </summary>
+    public static class BundleUtility
+    {
+        public static readonly string AssetBundlePath = System.IO.Path.Combine(Application.streamingAssetsPath, "AssetBundles") + "/";
+        public const string VersionFileName = "version.txt";
+        public const string ResourcesFileName = "resources.txt";
+
+        /// <summary>
+        /// The name of the bundle that holds the manifest: the platform the bundles were built for.
+        /// </summary>
+        public static string GetPlatformName()
+        {
+            return "StandaloneLinux64";
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace com.quareno.got.config
+{
+    /// <summary>
+    /// The Commander_awaken table, its rows in file order.
+    /// </summary>
+    public class Commander_awaken56Config : ConfigList<Commander_awaken, Commander_awaken_LIST_TOOL_RESERVED>
+    {
+        public Commander_awaken56Config() : base("Commander_awaken56", l => l.items)
+        {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace com.quareno.got.config
+{
+    /// <summary>
+    /// The Commander_awaken table, its rows in file order.
+    /// </summary>
+    public class Commander_awaken60Config : ConfigList<Commander_awaken, Commander_awaken_LIST_TOOL_RESERVED>
+    {
+        public Commander_awaken60Config() : base("Commander_awaken60", l => l.items)
+        {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace com.quareno.got.config
+{
+    /// <summary>
+    /// The Commander_pass_reward table, its rows in file order.
+    /// </summary>
+    public class Commander_pass_reward23Config : ConfigList<Commander_pass_reward, Commander_pass_reward_LIST_TOOL_RESERVED>
+    {
+        public Commander_pass_reward23Config() : base("Commander_pass_reward23", l => l.items)
+        {
+        }
+    }
+}

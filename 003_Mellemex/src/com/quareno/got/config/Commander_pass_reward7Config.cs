@@ -1,0 +1,12 @@
+namespace com.quareno.got.config
+{
+    /// <summary>
+    /// The Commander_pass_reward table, its rows in file order.
+    /// </summary>
+    public class Commander_pass_reward7Config : ConfigList<Commander_pass_reward, Commander_pass_reward_LIST_TOOL_RESERVED>
+    {
+        public Commander_pass_reward7Config() : base("Commander_pass_reward7", l => l.items)
+        {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace com.quareno.got.config
+{
+    /// <summary>
+    /// The Commander_rankup table, its rows in file order.
+    /// </summary>
+    public class Commander_rankup101Config : ConfigList<Commander_rankup, Commander_rankup_LIST_TOOL_RESERVED>
+    {
+        public Commander_rankup101Config() : base("Commander_rankup101", l => l.items)
+        {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace com.quareno.got.config
+{
+    /// <summary>
+    /// The Commander_rankup table, its rows in file order.
+    /// </summary>
+    public class Commander_rankup34Config : ConfigList<Commander_rankup, Commander_rankup_LIST_TOOL_RESERVED>
+    {
+        public Commander_rankup34Config() : base("Commander_rankup34", l => l.items)
+        {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace com.quareno.got.config
+{
+    /// <summary>
+    /// The Commander_weapon table, its rows in file order.
+    /// </summary>
+    public class Commander_weapon31Config : ConfigList<Commander_weapon, Commander_weapon_LIST_TOOL_RESERVED>
+    {
+        public Commander_weapon31Config() : base("Commander_weapon31", l => l.items)
+        {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace com.quareno.got.config
+{
+    /// <summary>
+    /// The Commander_weapon table, its rows in file order.
+    /// </summary>
+    public class Commander_weapon38Config : ConfigList<Commander_weapon, Commander_weapon_LIST_TOOL_RESERVED>
+    {
+        public Commander_weapon38Config() : base("Commander_weapon38", l => l.items)
+        {
+        }
+    }
+}

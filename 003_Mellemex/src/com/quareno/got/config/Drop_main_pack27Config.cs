@@ -1,0 +1,12 @@
+namespace com.quareno.got.config
+{
+    /// <summary>
+    /// The Drop_main_pack table grouped by main_pack_id.
+    /// </summary>
+    public class Drop_main_pack27Config : ConfigGroupTable<uint, Drop_main_pack, Drop_main_pack_LIST_TOOL_RESERVED>
+    {
+        public Drop_main_pack27Config() : base("Drop_main_pack27", l => l.items, r => r.main_pack_id)
+        {
+        }
+    }
+}

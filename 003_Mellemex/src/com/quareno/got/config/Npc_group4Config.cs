@@ -1,0 +1,12 @@
+namespace com.quareno.got.config
+{
+    /// <summary>
+    /// The Npc_group table, its rows in file order.
+    /// </summary>
+    public class Npc_group4Config : ConfigList<Npc_group, Npc_group_LIST_TOOL_RESERVED>
+    {
+        public Npc_group4Config() : base("Npc_group4", l => l.items)
+        {
+        }
+    }
+}

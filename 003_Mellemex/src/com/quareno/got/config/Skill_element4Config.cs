@@ -1,0 +1,12 @@
+namespace com.quareno.got.config
+{
+    /// <summary>
+    /// The Skill_element table keyed by id.
+    /// </summary>
+    public class Skill_element4Config : ConfigTable<int, Skill_element, Skill_element_LIST_TOOL_RESERVED>
+    {
+        public Skill_element4Config() : base("Skill_element4", l => l.items, r => r.id)
+        {
+        }
+    }
+}

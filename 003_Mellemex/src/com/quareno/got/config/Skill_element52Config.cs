@@ -1,0 +1,12 @@
+namespace com.quareno.got.config
+{
+    /// <summary>
+    /// The Skill_element table keyed by id.
+    /// </summary>
+    public class Skill_element52Config : ConfigTable<int, Skill_element, Skill_element_LIST_TOOL_RESERVED>
+    {
+        public Skill_element52Config() : base("Skill_element52", l => l.items, r => r.id)
+        {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace com.quareno.got.config
+{
+    /// <summary>
+    /// The Skill_element table keyed by id.
+    /// </summary>
+    public class Skill_element63Config : ConfigTable<int, Skill_element, Skill_element_LIST_TOOL_RESERVED>
+    {
+        public Skill_element63Config() : base("Skill_element63", l => l.items, r => r.id)
+        {
+        }
+    }
+}

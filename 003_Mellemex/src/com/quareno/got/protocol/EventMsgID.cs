@@ -1,0 +1,20 @@
+namespace com.quareno.got.protocol
+{
+    /// <summary>
+    /// Ids the client listens on for SCMessage replies: each is the tag of the reply's slot.
+    /// </summary>
+    public enum EventMsgID
+    {
+        SMID_LoginResponse = 1,
+        SMID_UpdateClientVersion = 5,
+        SMID_ReconnectResponse = 8,
+    }
+
+    /// <summary>
+    /// Ids the login feature listens on for SCMessage_1 replies: each is the tag of the reply's slot.
+    /// </summary>
+    public enum LoginEventMsgID
+    {
+        SMID_LoginPassingRateGameGotResponse = 40606,
+    }
+}
