@@ -1,0 +1,11 @@
+using FairyGUI;
+
+namespace Mellemex.Mars.Got.CountryUIBigMap
+{
+	/// <summary>
+	/// A component of the CountryUIBigMap package that the package binds to this class.
+	/// </summary>
+	public class UI_com_mini_essos_war_map : GComponent
+	{
+	}
+}

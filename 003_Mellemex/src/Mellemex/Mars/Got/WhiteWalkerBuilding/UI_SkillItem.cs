@@ -1,0 +1,11 @@
+using FairyGUI;
+
+namespace Mellemex.Mars.Got.WhiteWalkerBuilding
+{
+	/// <summary>
+	/// A component of the WhiteWalkerBuilding package that the package binds to this class.
+	/// </summary>
+	public class UI_SkillItem : GComponent
+	{
+	}
+}
