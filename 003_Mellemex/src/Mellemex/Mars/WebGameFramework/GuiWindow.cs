@@ -64,7 +64,7 @@ namespace Mellemex.Mars.WebGameFramework
     /// A screen: its view is created from its package on the first show and kept until the window
     /// is disposed. Subclasses set Config in InitConfig and bind the view in OnInitWindow.
     /// </summary>
-    public class GuiWindow
+    public partial class GuiWindow
     {
         public GuiWindowConfig Config = new GuiWindowConfig();
 
