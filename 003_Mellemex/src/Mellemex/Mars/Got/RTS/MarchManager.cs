@@ -3,7 +3,6 @@ using Mellemex.Mars.WebGameFramework;
 using UnityEngine;
 using GameFramework.Battle.Core;
 using Mellemex.Mars.Got.gameplay.data.ConfigData;
-using GotGame.Data;
 
 namespace Mellemex.Mars.Got.RTS
 {
