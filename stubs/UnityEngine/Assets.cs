@@ -242,6 +242,7 @@ namespace UnityEngine
         public float speed { get; set; } = 1f;
         private int m_StateHash;
         public void Play(int stateNameHash, int layer, float normalizedTime) { m_StateHash = stateNameHash; }
+        public void Play(string stateName) { m_StateHash = stateName.GetHashCode(); }
         public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex) => new AnimatorStateInfo { fullPathHash = m_StateHash };
         public void SetTrigger(string name) => m_Params[name] = true;
         public void SetFloat(string name, float value) => m_Params[name] = value;

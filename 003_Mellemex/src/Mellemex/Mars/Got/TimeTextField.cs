@@ -5,8 +5,8 @@ using Mellemex.Mars.Got.Timer;
 namespace Mellemex.Mars.Got
 {
     /// <summary>
-    /// Shows on a text field the time left until an end time (server seconds), once a second, as HH:mm:ss
-    /// (with days in front when over a day). When the time runs out the field shows
+    /// Shows on a text field the time left until an end time (server seconds), once a second, as
+    /// StringUtils.GetLeftTimeStr writes it. When the time runs out the field shows
     /// emptyText and onEnd is called. A format with {0} (format) places the time in a sentence;
     /// formatter, if given, writes the time left instead.
     /// </summary>
@@ -69,15 +69,8 @@ namespace Mellemex.Mars.Got
             {
                 return;
             }
-            string time = _formatter != null ? _formatter(left) : FormatLeftTime(left);
+            string time = _formatter != null ? _formatter(left) : StringUtils.GetLeftTimeStr(left);
             _text.text = string.IsNullOrEmpty(_format) ? time : string.Format(_format, time);
-        }
-
-        private static string FormatLeftTime(long seconds)
-        {
-            long days = seconds / 86400;
-            string hms = string.Format("{0:D2}:{1:D2}:{2:D2}", seconds % 86400 / 3600, seconds % 3600 / 60, seconds % 60);
-            return days > 0 ? days + "d " + hms : hms;
         }
     }
 }

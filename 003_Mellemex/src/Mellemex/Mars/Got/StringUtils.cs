@@ -1,0 +1,65 @@
+using System;
+
+namespace Mellemex.Mars.Got
+{
+    /// <summary>
+    /// Number and time texts shown on screens.
+    /// </summary>
+    public static partial class StringUtils
+    {
+        /// <summary>
+        /// The number with thousands separators: 1234567 gives "1,234,567".
+        /// </summary>
+        public static string NumberFormat(long num)
+        {
+            return num.ToString("#,0");
+        }
+
+        /// <summary>
+        /// The number shortened with K (thousands), M (millions) or B (billions), one decimal kept
+        /// and cut, not rounded: 12345 gives "12.3K"; below 1000 the number itself.
+        /// </summary>
+        public static string NumberBreviary(long num)
+        {
+            long abs = Math.Abs(num);
+            if (abs < 1000)
+            {
+                return num.ToString();
+            }
+            string unit;
+            long div;
+            if (abs < 1000000)
+            {
+                unit = "K";
+                div = 1000;
+            }
+            else if (abs < 1000000000)
+            {
+                unit = "M";
+                div = 1000000;
+            }
+            else
+            {
+                unit = "B";
+                div = 1000000000;
+            }
+            double value = Math.Truncate(num * 10.0 / div) / 10.0;
+            return value.ToString("0.#") + unit;
+        }
+
+        /// <summary>
+        /// Seconds left as HH:mm:ss, with the days in front ("2d 03:04:05") when over a day;
+        /// a negative time shows as 00:00:00.
+        /// </summary>
+        public static string GetLeftTimeStr(long seconds)
+        {
+            if (seconds < 0)
+            {
+                seconds = 0;
+            }
+            long days = seconds / 86400;
+            string hms = string.Format("{0:D2}:{1:D2}:{2:D2}", seconds % 86400 / 3600, seconds % 3600 / 60, seconds % 60);
+            return days > 0 ? days + "d " + hms : hms;
+        }
+    }
+}
