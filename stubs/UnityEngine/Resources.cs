@@ -73,6 +73,33 @@ namespace UnityEngine
             }
             return null;
         }
+        /// <summary>The assets of a folder under root, one per file in name order (a sprite is made from each
+        /// image); an empty array when there is no such folder.</summary>
+        public static T[] LoadAll<T>(string path) where T : Object
+        {
+            var dir = Path.Combine(root, (path ?? string.Empty).Replace('\\', '/'));
+            if (!Directory.Exists(dir)) return new T[0];
+            var files = Directory.GetFiles(dir);
+            Array.Sort(files, StringComparer.Ordinal);
+            var result = new System.Collections.Generic.List<T>();
+            foreach (var file in files)
+            {
+                var assetPath = Path.Combine(path, Path.GetFileName(file));
+                Object asset;
+                if (typeof(T) == typeof(Sprite))
+                {
+                    var tex = (Texture2D)Load(assetPath, typeof(Texture2D));
+                    asset = Sprite.Create(tex, new Rect(0, 0, tex.width, tex.height), new Vector2(0.5f, 0.5f));
+                    asset.name = Path.GetFileNameWithoutExtension(file);
+                }
+                else
+                {
+                    asset = Load(assetPath, typeof(T));
+                }
+                if (asset is T t) result.Add(t);
+            }
+            return result.ToArray();
+        }
         public static AsyncOperation UnloadUnusedAssets() { var op = new AsyncOperation(); op.SetDone(); return op; }
     }
 }
