@@ -1,5 +1,5 @@
 // Stand-in for UnityEngine's asset and rendering types (Texture, Texture2D, RenderTexture, Sprite, Material, Shader,
-// Renderer, Collider, LayerMask, SpriteRenderer, Camera, Light, Animator, ParticleSystem, Graphics, AudioSource, AudioClip): they keep what is
+// Renderer, Collider, LayerMask, SpriteRenderer, Camera, Light, Animator, ParticleSystem, Graphics, GL, AudioSource, AudioClip): they keep what is
 // set on them and draw or play nothing.
 using System;
 using System.Collections.Generic;
@@ -233,6 +233,11 @@ namespace UnityEngine
         public static void Blit(Texture source, RenderTexture dest, Material mat, int pass) { }
         public static void Blit(Texture source, Material mat) { }
         public static void SetRenderTarget(RenderTexture rt) { RenderTexture.active = rt; }
+    }
+
+    public static class GL
+    {
+        public static void Clear(bool clearDepth, bool clearColor, Color backgroundColor) { }
     }
 
     /// <summary>Holds the state and parameters set on it; there are no clips to play.</summary>

@@ -10,7 +10,7 @@ namespace ResourceManager
     /// Loads and unloads the UI packages windows need. A package is added once and removed when
     /// the last window that read it unloads it.
     /// </summary>
-    public static class ResourceFunc
+    public static partial class ResourceFunc
     {
         private static readonly Dictionary<string, int> mPackageRefs = new Dictionary<string, int>();
 

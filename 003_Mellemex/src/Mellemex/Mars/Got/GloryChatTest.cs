@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using com.quareno.got.protocol;
 using ProtoBuf;
+using Mellemex.Mars.Got.Timer;
 using Random = UnityEngine.Random;
 
 namespace Mellemex.Mars.Got

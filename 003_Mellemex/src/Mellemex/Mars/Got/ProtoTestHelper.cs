@@ -6,7 +6,7 @@ namespace Mellemex.Mars.Got
     /// Answers chosen requests inside the client instead of the server, for testing screens
     /// without one. Not initialised, it handles nothing.
     /// </summary>
-    public class ProtoTestHelper
+    public partial class ProtoTestHelper
     {
         private static readonly ProtoTestHelper mInstance = new ProtoTestHelper();
         private Dictionary<int, System.Action> mHandlers;

@@ -5,7 +5,7 @@ namespace Mellemex.Mars.Got.Timer
     /// <summary>
     /// Runs callbacks after a delay on the game's frames.
     /// </summary>
-    public class TimeTool
+    public partial class TimeTool
     {
         public static readonly TimeTool Instance = new TimeTool();
 
