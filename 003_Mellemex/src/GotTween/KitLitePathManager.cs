@@ -274,7 +274,7 @@ namespace GotTween
 			trans.position = _path[0];
 
 			float time = Vector3.Distance(_path[0], _path[1]) / speed;
-			var t = GoKitLite.instance.positionTo(trans, time, _path[1], false).setEaseType(EaseType.Linear);
+			var t = GoKitLite.GoKitLite.instance.positionTo(trans, time, _path[1], false).setEaseType(FairyGUI.EaseType.Linear);
 			for (int i = 2; i < _path.Length; i++)
 			{
 				time = Vector3.Distance(_path[i - 1], _path[i]) / speed;

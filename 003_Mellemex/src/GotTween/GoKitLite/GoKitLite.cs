@@ -9,7 +9,7 @@ namespace GotTween.GoKitLite
     /// One running tween: its action gets the eased progress, from 0 to 1, every frame. ExpoOut
     /// eases out; the other ease types advance linearly.
     /// </summary>
-    public class Tween
+    public partial class Tween
     {
         internal int id;
         internal Transform transform;
@@ -52,7 +52,7 @@ namespace GotTween.GoKitLite
     /// <summary>
     /// Runs tweens on the frames of the object it is on; the first one made is the instance.
     /// </summary>
-    public class GoKitLite : MonoBehaviour
+    public partial class GoKitLite : MonoBehaviour
     {
         public static GoKitLite instance;
 
@@ -128,6 +128,11 @@ namespace GotTween.GoKitLite
             if (tween.onComplete != null)
             {
                 tween.onComplete(tween.transform);
+            }
+
+            if (tween.nextTween != null && tween.owner != null)
+            {
+                tween.owner.mTweens.Add(tween.nextTween);
             }
         }
     }

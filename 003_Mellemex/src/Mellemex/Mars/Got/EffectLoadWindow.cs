@@ -3,6 +3,7 @@ using Mellemex.Mars.Got.Loading;
 using Mellemex.Mars.WebGameFramework;
 using System.Collections.Generic;
 using ResourceManager;
+using Mellemex.Mars.Got.Timer;
 
 namespace Mellemex.Mars.Got
 {

@@ -9,7 +9,7 @@ namespace Mellemex.Mars.WebGameFramework
     /// Keeps one layer per LayerDefine index under GRoot and one instance per window class; a
     /// window is shown in the layer its Config names.
     /// </summary>
-    public class GuiManager
+    public partial class GuiManager
     {
         private readonly GuiLayer[] m_Layers;
         private readonly Dictionary<Type, GuiWindow> m_Windows = new Dictionary<Type, GuiWindow>();
