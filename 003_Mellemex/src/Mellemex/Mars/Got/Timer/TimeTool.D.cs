@@ -9,13 +9,18 @@ namespace Mellemex.Mars.Got.Timer
         private int mNextTimeEventId;
 
         /// <summary>
-        /// Calls onTick once a second, seconds times; the returned id stops it early through
-        /// RemoveTimeEvent.
+        /// Calls onTick once a second, seconds times (never for none); the returned id stops it
+        /// early through RemoveTimeEvent.
         /// </summary>
         public int Countdown(long seconds, Action onTick)
         {
             int id = ++mNextTimeEventId;
             int left = (int) seconds;
+            if (left <= 0)
+            {
+                return id;
+            }
+
             FairyGUI.TimerCallback callback = param =>
             {
                 if (--left <= 0)
