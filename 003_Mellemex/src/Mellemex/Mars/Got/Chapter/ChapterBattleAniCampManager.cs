@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Mellemex.Mars.Got.SpriteAnim;
 using UnityEngine;
 using Mellemex.Mars.Got.ChapterNew;
-using static GotGame;
+using static Mellemex.Mars.Got.GotGame;
 
 namespace Mellemex.Mars.Got.Chapter
 {

@@ -12,7 +12,6 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using Mellemex.Mars.Got.Challenge;
 using Mellemex.Mars.Got.Commander;
-using Mellemex.Mars.WebGameFramework.Tween;
 using GameFramework.Battle.External;
 using Mellemex.Mars.Got.commomPC;
 

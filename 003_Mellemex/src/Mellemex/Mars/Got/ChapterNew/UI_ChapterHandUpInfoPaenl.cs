@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using FairyGUI;
 using FairyGUI.Utils;
-using GotGame.Data;
 using Mellemex.Mars.Got;
 using Mellemex.Mars.Got.Chapter;
 using Mellemex.Mars.Got.commomPC;
@@ -12,7 +11,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using com.quareno.got.config;
 using com.quareno.got.protocol;
-using GotGame;
 using Vector3Int = com.quareno.got.config.Vector3Int;
 
 namespace Mellemex.Mars.Got.ChapterNew

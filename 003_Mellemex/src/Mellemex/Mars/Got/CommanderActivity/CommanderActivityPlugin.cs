@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using com.quareno.got.config;
-using Config;
 using com.quareno.got.protocol;
 using Mellemex.Mars.WebGameFramework;
 using Mellemex.Shell;

@@ -2,7 +2,6 @@ using Mellemex.Managers.GuiManager;
 using Mellemex.Mars.Got.commomPC;
 using Mellemex.Mars.WebGameFramework;
 using Mellemex.Mars.Got.Timer;
-using GotGame;
 using ResourceManager;
 using UnityEngine;
 

@@ -8,8 +8,6 @@ using Mellemex.Mars.Got.Topsrv.Commander;
 using Mellemex.Mars.WebGameFramework;
 using com.quareno.got.config;
 using FairyGUI;
-using GotGame;
-using GotGame.Data;
 using ResourceManager;
 
 namespace Mellemex.Mars.Got.CommanderBattlePass

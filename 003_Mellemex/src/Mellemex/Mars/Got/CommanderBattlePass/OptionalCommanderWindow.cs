@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using com.quareno.got.config;
 using com.quareno.got.protocol;
 using FairyGUI;
-using GotGame.Data;
 using Mellemex.Managers.GuiManager;
 using Mellemex.Mars.Got.commomPC;
 using Mellemex.Mars.Got.Common;

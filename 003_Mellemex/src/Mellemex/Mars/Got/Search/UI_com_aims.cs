@@ -1,10 +1,6 @@
 using FairyGUI;
 using FairyGUI.Utils;
 using Got.Config.Data;
-using GotGame.Base.ExcelData;
-using GotGame.Data;
-using GotGame.Data.Sys;
-using GotGame.GlobalData;
 using Mellemex.Managers.DefinitionManager;
 using Mellemex.Managers.ResourceManager;
 using Mellemex.Managers.SoundManager.Runtime;
