@@ -1,0 +1,11 @@
+namespace Mellemex.Mars.Got.SettingUI
+{
+    using FairyGUI;
+
+    /// <summary>
+    /// Button skin of the settings screen (UI_SettingUI.m_btn_effect); nothing reads children of it.
+    /// </summary>
+    public class UI_btn_opinion : GButton
+    {
+    }
+}
