@@ -97,3 +97,4 @@ namespace UnityEngine { }
 namespace Utils { }
 namespace com.quareno.got.protocol { }
 namespace com.quareno.got.protocol.config { }
+namespace Mellemex.Shell { }

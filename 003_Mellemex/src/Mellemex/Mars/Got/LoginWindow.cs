@@ -100,7 +100,7 @@ namespace Mellemex.Mars.Got
         }
     }
 
-    public static class CommonUtility
+    public static partial class CommonUtility
     {
         /// <summary>
         /// A value the player's client keeps between runs (isColudBackup: also kept by the
