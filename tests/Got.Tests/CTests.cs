@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using com.quareno.got.config;
 using com.quareno.got.protocol;
 using Mellemex.Mars.Got;
+using Mellemex.Mars.Got.CommanderActivity;
 using Mellemex.Mars.Got.DragonEgg;
 using Mellemex.Mars.WebGameFramework;
 using UnityEngine;
@@ -78,6 +79,66 @@ namespace Got.Tests
 
             Assert.Equal(string.Empty, plugin.ownerKey);
             Assert.Empty(raised);
+        }
+    }
+
+    [Collection("GameRun")]
+    public class CommanderActivityTests
+    {
+        private readonly List<int> raised = new List<int>();
+        private readonly CommanderActivityPlugin plugin = new CommanderActivityPlugin();
+
+        public CommanderActivityTests()
+        {
+            var framework = new GameObject("CommanderActivityTests").AddComponent<GameFrameworkEx>();
+            GameBase.gameFramework = framework;
+            GameBase.eventManager = framework.eventSystem;
+            GameBase.eventManager.AddEvent((int)eGlobalEventType.OUT_REFRESH_COMMANDER_ICON, () => raised.Add((int)eGlobalEventType.OUT_REFRESH_COMMANDER_ICON));
+            plugin.Init(null, framework);
+        }
+
+        private static CommanderGuideActivityInfo Info(int id, CommanderGuideTaskStatus status)
+        {
+            var info = new CommanderGuideActivityInfo { id = id };
+            info.taskInfos.Add(new CommanderGuideTaskInfo { taskId = 1, status = (int)status });
+            return info;
+        }
+
+        [Fact]
+        public void InfoRepliesOnTheirSlotTagsSetTheRewardFlagAndClaimClearsIt()
+        {
+            var configs = new SCAllCommanderGuideActivityConfig();
+            configs.configs.Add(new CommanderGuideActivityConfig { id = 7, activityEnter = (int)CommanderGuideActivityEnter.COMMANDER_EGA_ACTIVITY });
+            configs.configs.Add(new CommanderGuideActivityConfig { id = 8, activityEnter = (int)CommanderGuideActivityEnter.COMMANDER_EGA_LOTTERY });
+            GameBase.eventManager.TriggerEvent(24594, new SCMessage_1 { scAllCommanderGuideActivityConfig = configs });
+            Assert.True(plugin.IsCommanderActivityCfg(7));
+            Assert.False(plugin.IsCommanderActivityCfg(8));
+
+            var infos = new SCALLCommanderGuideActivityInfo();
+            infos.Infos.Add(Info(8, CommanderGuideTaskStatus.COMMANDER_EGTS_FINISHING));
+            GameBase.eventManager.TriggerEvent(24596, new SCMessage_1 { scALLCommanderGuideActivityInfo = infos });
+            Assert.False(plugin.hasReward);
+
+            infos.Infos.Add(Info(7, CommanderGuideTaskStatus.COMMANDER_EGTS_FINISHING));
+            GameBase.eventManager.TriggerEvent(24596, new SCMessage_1 { scALLCommanderGuideActivityInfo = infos });
+            Assert.True(plugin.hasReward);
+
+            GameBase.eventManager.TriggerEvent(24592, new SCMessage_1 { commanderGuideActivityGotResponse = new CommanderGuideActivityGotResponse { id = 7, taskId = 1 } });
+            Assert.False(plugin.hasReward);
+            Assert.Equal((int)CommanderGuideTaskStatus.COMMANDER_EGTS_FINISHED, plugin.GetActivityInfo(7).taskInfos[0].status);
+            Assert.Equal(3, raised.Count);
+        }
+
+        [Fact]
+        public void OpeningAnActivityWindowClearsItsOpenPromptOnly()
+        {
+            Assert.True(plugin.IsWindowNeedOpen(901));
+
+            plugin.OpenWindow(901);
+
+            Assert.False(plugin.IsWindowNeedOpen(901));
+            Assert.True(plugin.IsWindowNeedOpen(902));
+            Assert.Single(raised);
         }
     }
 }
