@@ -1,5 +1,5 @@
 // Namespaces that area C's files name in a using directive and that no file in the build declares yet.
-namespace Activity.Swiss { }
+namespace Mellemex.Mars.Got.Activity.Swiss { }
 namespace Assets.Script.Game.moduls.commonPC { }
 namespace DrogonMath { }
 namespace GameFramework.Battle.External { }
@@ -9,8 +9,6 @@ namespace GuideSystem { }
 namespace Mars.Data { }
 namespace Mars.Got.Hero { }
 namespace Mellemex.Biz.ResourceManager { }
-namespace Mellemex.Config { }
-namespace Mellemex.Config.Table { }
 namespace Mellemex.Gameplay { }
 namespace Mellemex.Gameplay.FixedPoint { }
 namespace Mellemex.Gameplay.Liberty { }
@@ -98,3 +96,4 @@ namespace Utils { }
 namespace com.quareno.got.protocol { }
 namespace com.quareno.got.protocol.config { }
 namespace Mellemex.Shell { }
+namespace Mellemex.Mars.Got.DrawWheel { }

@@ -3,8 +3,6 @@ namespace Mellemex.Mars.Got.Smithy
     using Activity.Swiss;
     using com.quareno.got.config;
     using FairyGUI;
-    using Mellemex.Config;
-    using Mellemex.Config.Table;
     using Mellemex.Mars.Got.DrawWheel;
     using Mellemex.Mars.Got.Shop;
     using Mellemex.Mars.WebGameFramework;

@@ -7,7 +7,6 @@ namespace Mellemex.Mars.Got.Smithy
     using System;
     using System.Collections.Generic;
     using UnityEngine;
-    using Mellemex.Config;
     using Mellemex.Mars.Got.commomPC;
     using Mellemex.Mars.WebGameFramework;
 

@@ -1,0 +1,11 @@
+namespace Mellemex.Mars.Got.CommonRewardDisplay
+{
+    using FairyGUI;
+
+    /// <summary>
+    /// Row of the common reward list; CommonRewardDisplayBinder binds it to its package item.
+    /// </summary>
+    public class UI_RewardItem : GComponent
+    {
+    }
+}
