@@ -2,7 +2,6 @@ using ResourceManager;
 using System;
 using UnityEngine;
 using UnityEngine.UI;
-using Mellemex.Mars.Got.CommanderCard;
 using Mellemex.Mars.WebGameFramework;
 
 namespace Mellemex.Mars.Got.BurningCrusade

@@ -5,7 +5,6 @@ using FairyGUI;
 using Mellemex.Gameplay.Work;
 using Mellemex.Mars.Got.ActivityPopGift;
 using Mellemex.Mars.Got.commomPC;
-using Mellemex.Mars.Got.Commander;
 using Mellemex.Mars.WebGameFramework;
 using ConfigVector3Int = com.quareno.got.config.Vector3Int;
 

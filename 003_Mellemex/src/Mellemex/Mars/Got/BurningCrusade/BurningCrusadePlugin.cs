@@ -6,8 +6,6 @@ using GameFramework.Battle.Core;
 using Mellemex.Mars.Got;
 using Mellemex.Mars.Got.ActivityPopGift;
 using Mellemex.Mars.Got.commomPC;
-using Mellemex.Mars.Got.Commander;
-using Mellemex.Mars.Got.Embattle;
 using Mellemex.Mars.WebGameFramework;
 
 #if OPEN_GOT_DEBUG

@@ -4,7 +4,6 @@ namespace Mellemex.Mars.Got.BurningCrusade
     using FairyGUI.Utils;
     using System;
     using System.Collections.Generic;
-    using Mellemex.Mars.Got.Commander;
     using Mellemex.Mars.WebGameFramework;
     using com.quareno.got.protocol;
 

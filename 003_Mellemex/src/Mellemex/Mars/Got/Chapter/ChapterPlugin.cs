@@ -5,13 +5,11 @@ using System.Linq;
 using Mellemex.Mars.WebGameFramework;
 using Mellemex.Mars.WebGameFramework.GuiWindowParam;
 using Mellemex.Mars.Got.Timer;
-using Mellemex.Mars.Got.Embattle;
 using com.quareno.got.protocol;
 using com.quareno.got.config;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Mellemex.Mars.Got.Challenge;
-using Mellemex.Mars.Got.Commander;
 using GameFramework.Battle.External;
 using Mellemex.Mars.Got.commomPC;
 

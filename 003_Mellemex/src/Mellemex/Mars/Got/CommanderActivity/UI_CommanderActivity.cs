@@ -1,6 +1,5 @@
 using FairyGUI;
 using Mellemex.Mars.Got;
-using Mellemex.Mars.Got.LogRecoder;
 using System.Collections.Generic;
 using System.Linq;
 

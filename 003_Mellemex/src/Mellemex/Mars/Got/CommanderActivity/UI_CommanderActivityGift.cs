@@ -1,7 +1,6 @@
 using FairyGUI;
 using Mellemex.Mars.Got;
 using Mellemex.Mars.Got.commomPC;
-using Mellemex.Mars.Got.LogRecoder;
 using Mellemex.Mars.WebGameFramework;
 using System;
 

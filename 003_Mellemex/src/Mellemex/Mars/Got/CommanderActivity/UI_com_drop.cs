@@ -1,7 +1,6 @@
 using System;
 using FairyGUI;
 using Mellemex.Mars.Got.commomPC;
-using Mellemex.Mars.Got.LogRecoder;
 using Mellemex.Mars.WebGameFramework;
 
 namespace Mellemex.Mars.Got.CommanderActivity

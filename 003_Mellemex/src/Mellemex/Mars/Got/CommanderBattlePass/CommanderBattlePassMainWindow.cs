@@ -2,7 +2,6 @@ using com.quareno.got.config;
 using FairyGUI;
 using Mellemex.Managers.GuiManager;
 using Mellemex.Mars.Got.commomPC;
-using Mellemex.Mars.Got.Common;
 using Mellemex.Mars.Got.GuiCore;
 using Mellemex.Mars.Got.Topsrv.Commander;
 using Mellemex.Mars.Got.Topsrv.Commander_secretary;

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using Mellemex.Managers.GuiManager;
 using Mellemex.Mars.Got.commomPC;
-using Mellemex.Mars.Got.Common;
 using Mellemex.Mars.Got.GuiCore;
-using Mellemex.Mars.Got.Resource;
 using Mellemex.Mars.Got.Topsrv.Commander;
 using Mellemex.Mars.WebGameFramework;
 using com.quareno.got.config;

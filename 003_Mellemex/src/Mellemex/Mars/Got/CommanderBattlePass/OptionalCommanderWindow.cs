@@ -5,13 +5,11 @@ using com.quareno.got.protocol;
 using FairyGUI;
 using Mellemex.Managers.GuiManager;
 using Mellemex.Mars.Got.commomPC;
-using Mellemex.Mars.Got.Common;
 using Mellemex.Mars.Got.GuiCore;
 using Mellemex.Mars.Got.Timer;
 using Mellemex.Mars.Got.Topsrv.Commander_secretary;
 using Mellemex.Mars.WebGameFramework;
 using ResourceManager;
-using Mellemex.Mars.Got.Commander;
 using Mellemex.Mars.Got.Topsrv.Commander;
 
 namespace Mellemex.Mars.Got.CommanderBattlePass

@@ -4,7 +4,6 @@ using com.quareno.got.protocol;
 using FairyGUI;
 using Mellemex.Managers.GuiManager;
 using Mellemex.Mars.Got.commomPC;
-using Mellemex.Mars.Got.Common;
 using Mellemex.Mars.Got.GuiCore;
 using Mellemex.Mars.Got.Net;
 using Mellemex.Mars.Got.Timer;

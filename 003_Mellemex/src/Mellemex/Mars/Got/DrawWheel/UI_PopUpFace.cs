@@ -1,6 +1,5 @@
 using FairyGUI;
 using FairyGUI.Utils;
-using Mellemex.Mars.Got.KingdomCelebration;
 using Mellemex.Mars.Got.Timer;
 namespace Mellemex.Mars.Got.DrawWheel
 {

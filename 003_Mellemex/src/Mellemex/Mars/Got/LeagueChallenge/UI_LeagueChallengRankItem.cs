@@ -1,6 +1,5 @@
 using com.quareno.got.protocol;
 using FairyGUI;
-using Mellemex.Mars.Got.BadgeCom;
 
 namespace Mellemex.Mars.Got.LeagueChallenge
 {

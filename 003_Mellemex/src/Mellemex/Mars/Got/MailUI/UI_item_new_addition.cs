@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using FairyGUI;
 using FairyGUI.Utils;
 using UnityEngine;
-using Mellemex.Mars.Got.Commander;
 using GotProtocol = com.quareno.got.protocol;
 using GotConfig = com.quareno.got.config;
 

@@ -7,18 +7,13 @@ using Script.Game.config.AllianceWarLeveConfig;
 using Mellemex.Mars.Got.StagePhoto;
 using Mellemex.Mars.Got.commomPC;
 using Mellemex.Mars.Got.Mission;
-using Mellemex.Mars.Got.Knighthood;
-using Mellemex.Mars.Got.FlowerFestivalActivity;
 using Mellemex.Mars.Got.WhiteWalkerBuilding;
 using Mellemex.Mars.Got.AllianceWarPop;
 using com.quareno.got.config;
 using FairyGUI;
 using UnityEngine;
 using Mellemex.Mars.WebGameFramework;
-using Mellemex.Mars.Got.Commander;
 using Mellemex.Mars.Got.ActiveSkills;
-using Mellemex.Mars.Got.SeaWar;
-using Mellemex.Mars.Got.WhiteWalker;
 using Mellemex.Mars.Got.AllianceWar;
 using Mellemex.Mars.Got.CountryUIBigMap;
 

@@ -14,7 +14,6 @@ using Mellemex.Mars.Got.commomPC;
 using Mellemex.Mars.Got.DigTreasureNew;
 using Mellemex.Mars.Got.DrawWheel;
 using Mellemex.Mars.Got.ExploreTreasure;
-using Mellemex.Mars.Got.LogRecoder;
 using Mellemex.Mars.Got.PowerScore;
 using Mellemex.Mars.Got.Shop;
 using Mellemex.Mars.Got.Timer;

@@ -5,8 +5,6 @@ using FairyGUI.Utils;
 using UnityEngine;
 using UnityEngine.Timeline;
 using Mellemex;
-using Mellemex.Mars.Got.Gta;
-using Mellemex.Mars.Got.Activity.SkinExchangeActivity;
 using DrogonMath;
 using MessagePack;
 using NetworkProto;

@@ -3,7 +3,6 @@ using FairyGUI.Utils;
 using UnityEngine;
 using UnityEngine.Timeline;
 using Mellemex;
-using Mellemex.Mars.Got.Gta;
 using Mellemex.Mars.WebGameFramework;
 using DrogonMath;
 using MessagePack;

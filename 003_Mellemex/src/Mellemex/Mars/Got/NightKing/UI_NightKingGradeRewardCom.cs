@@ -4,7 +4,6 @@ using FairyGUI.Utils;
 using UnityEngine;
 using UnityEngine.Timeline;
 using Mellemex;
-using Mellemex.Mars.Got.Gta;
 using DrogonMath;
 using MessagePack;
 using NetworkProto;

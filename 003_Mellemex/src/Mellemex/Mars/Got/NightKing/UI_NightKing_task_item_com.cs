@@ -4,8 +4,6 @@ using UnityEngine;
 using UnityEngine.Timeline;
 using Mellemex;
 using Mellemex.Mars.Got.ActivityCarnival;
-using Mellemex.Mars.Got.Activity;
-using Mellemex.Mars.Got.Gta;
 using Mellemex.Mars.Got.commomPC;
 using DrogonMath;
 using MessagePack;

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Mellemex.Gameplay.PallyPoints;
-using Mellemex.Mars.Got.KingdomCelebration;
 using Mellemex.Mars.WebGameFramework;
 using Mellemex.Mars.WebGameFramework.Event;
 using Config = com.quareno.got.config;

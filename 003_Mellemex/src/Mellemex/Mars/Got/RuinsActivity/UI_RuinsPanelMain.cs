@@ -14,7 +14,6 @@ using com.quareno.got.config;
 using com.quareno.got.protocol;
 using com.quareno.got.config;
 using Mellemex.Mars.Got;
-using Mellemex.Mars.Got.LogRecoder;
 using Mellemex.Mars.WebGameFramework;
 
 namespace Mellemex.Mars.Got.RuinsActivity

@@ -5,7 +5,6 @@ using UnityEngine;
 using com.quareno.got.config;
 using Mellemex.Mars.Got.commomPC;
 using Mellemex.Mars.Got.CommonListPanel;
-using Mellemex.Mars.Got.LogRecoder;
 using Mellemex.Mars.WebGameFramework;
 namespace Mellemex.Mars.Got.RuinsActivity
 {

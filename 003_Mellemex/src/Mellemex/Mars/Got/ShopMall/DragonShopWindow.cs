@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Mellemex.Mars.Got.commomPC;
 using com.quareno.got.config;
 using com.quareno.got.protocol;
-using Mellemex.Mars.Got.LogRecoder;
 using Mellemex.Mars.Got.Timer;
 using Mellemex.Mars.WebGameFramework;
 

@@ -3,7 +3,6 @@ using com.quareno.got.protocol;
 using FairyGUI;
 using FairyGUI.Utils;
 using Mellemex.Mars.Got.commomPC;
-using Mellemex.Mars.Got.LogRecoder;
 
 namespace Mellemex.Mars.Got.ShopMall
 {

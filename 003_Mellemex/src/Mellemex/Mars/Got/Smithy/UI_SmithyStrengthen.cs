@@ -6,7 +6,6 @@ namespace Mellemex.Mars.Got.Smithy
     using System.Collections.Generic;
     using Mellemex.Mars.Got.Guide.UI;
     using Mellemex.Mars.Got.Shop;
-    using Mellemex.Mars.Got.Utils;
     using Mellemex.Mars.Got.commomPC;
     using Mellemex.Mars.WebGameFramework;
     using Mellemex.Mars.WebGameFramework.Manager;

@@ -1,7 +1,6 @@
 using FairyGUI;
 using com.quareno.got.config;
 using UnityEngine;
-using Mellemex.Mars.Got.Activity;
 
 namespace Mellemex.Mars.Got.commomPC
 {

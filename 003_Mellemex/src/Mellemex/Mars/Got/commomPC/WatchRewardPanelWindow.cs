@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using FairyGUI;
-using Mellemex.Mars.Got.Audio;
 using Mellemex.Mars.Got.Proxy;
 using com.quareno.got.config;
 using Mellemex.Mars.WebGameFramework;
