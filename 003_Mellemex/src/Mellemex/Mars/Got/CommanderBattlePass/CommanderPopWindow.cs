@@ -1,15 +1,11 @@
 using System.Collections.Generic;
 using Mellemex.Managers.GuiManager;
 using Mellemex.Mars.Got.commomPC;
-using Mellemex.Mars.Got.Common;
 using Mellemex.Mars.Got.GuiCore;
-using Mellemex.Mars.Got.Resource;
 using Mellemex.Mars.Got.Topsrv.Commander;
 using Mellemex.Mars.WebGameFramework;
 using com.quareno.got.config;
 using FairyGUI;
-using GotGame;
-using GotGame.Data;
 using ResourceManager;
 
 namespace Mellemex.Mars.Got.CommanderBattlePass
