@@ -49,6 +49,10 @@ namespace Mellemex.Mars.Util
             AddPackages();
 
             mPlugins.Add(new LoginPlugin());
+            mPlugins.Add(new Got.DetainmentUI.DetainmentPlugin());
+            mPlugins.Add(new Got.DragonEgg.DragonEggPlugin());
+            mPlugins.Add(new Got.CommanderActivity.CommanderActivityPlugin());
+            mPlugins.Add(new Got.Chapter.MemoryChapterPlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -117,6 +121,10 @@ namespace Mellemex.Mars.Util
             {
                 UIPackage.AddPackage("GUI/" + Path.GetFileNameWithoutExtension(file));
             }
+
+            // The generated binders tie each package component's URL to its UI_ class.
+            Got.CommonRewardDisplay.CommonRewardDisplayBinder.BindAll();
+            Got.CountryUICrossWorldBattle.CountryUICrossWorldBattleBinder.BindAll();
         }
     }
 }
