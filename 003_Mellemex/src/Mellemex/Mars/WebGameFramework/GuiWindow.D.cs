@@ -10,6 +10,11 @@ namespace Mellemex.Mars.WebGameFramework
         /// How opaque the window's mask is.
         /// </summary>
         public float maskAlpha = 1f;
+
+        /// <summary>
+        /// Whether the window fades in and out when it shows and hides.
+        /// </summary>
+        public bool isEffectFade;
     }
 
     public partial class GuiWindowParam

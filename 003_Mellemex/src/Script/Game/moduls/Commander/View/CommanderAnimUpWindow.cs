@@ -1,6 +1,5 @@
 using Mellemex.Gameplay.ConfigPlugins;
 using Mellemex.Infrastructure;
-using Mellemex.Mars.Guide;
 using FairyGUI;
 using Mellemex;
 using Mellemex.Mars;
