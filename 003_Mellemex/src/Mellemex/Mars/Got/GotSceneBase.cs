@@ -112,7 +112,7 @@ namespace Mellemex.Mars.Got
         }
     }
 
-    public class OuterCityScene : GotSceneBase
+    public partial class OuterCityScene : GotSceneBase
     {
         public override GotSceneType SceneType
         {
