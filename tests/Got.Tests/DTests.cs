@@ -97,7 +97,7 @@ namespace Got.Tests
             Assert.Equal(0, buffer.BufferSize);
             UnityEngine.EngineLoop.Tick(0);
             Assert.True(idle == null);
-            UnityEngine.Object.Destroy(pool.gameObject);
+            UnityEngine.Object.DestroyImmediate(pool.gameObject);
             scene.LeaveScene(null);
         }
     }
