@@ -24,7 +24,7 @@ namespace Mellemex.Mars.Got
         }
     }
 
-    public static class LangUtil
+    public static partial class LangUtil
     {
         /// <summary>
         /// The text with this id in the current language.

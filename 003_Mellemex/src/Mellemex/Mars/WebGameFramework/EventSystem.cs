@@ -7,7 +7,7 @@ namespace Mellemex.Mars.WebGameFramework
     /// Handlers are kept per event id; a trigger calls, in the order they were added, the handlers
     /// of that id whose argument list matches the trigger's. A handler added twice is called twice.
     /// </summary>
-    public class EventSystem
+    public partial class EventSystem
     {
         private readonly Dictionary<int, Delegate> m_Events = new Dictionary<int, Delegate>();
 

@@ -42,12 +42,12 @@ namespace Mellemex.Mars.WebGameFramework
         }
 
         /// <summary>
-        /// Shows the window whose class declares the param's class (Window.ShowViewParam shows
-        /// Window).
+        /// Shows the param's window (by default the class that declares the param's class:
+        /// Window.ShowViewParam shows Window).
         /// </summary>
         public GuiWindow ShowWindow(GuiWindowParam param)
         {
-            var windowType = param == null ? null : param.GetType().DeclaringType;
+            var windowType = param == null ? null : param.windowType;
             if (windowType == null || !typeof(GuiWindow).IsAssignableFrom(windowType))
             {
                 Debug.LogError("no window declares " + (param == null ? "a null param" : param.GetType().FullName));

@@ -23,18 +23,9 @@ namespace Mellemex.Mars.WebGameFramework
     }
 
     /// <summary>
-    /// A UI package a window or child window needs: its name and its path under the resources.
-    /// </summary>
-    public class UICfg
-    {
-        public string pkg;
-        public string path;
-    }
-
-    /// <summary>
     /// How a window is shown, set by the window's InitConfig.
     /// </summary>
-    public class GuiWindowConfig
+    public partial class GuiWindowConfig
     {
         public string package;
         public string res;
@@ -55,7 +46,7 @@ namespace Mellemex.Mars.WebGameFramework
     /// <summary>
     /// What a window is shown with; windowLoadedCallback gets the window once it is shown.
     /// </summary>
-    public class GuiWindowParam
+    public partial class GuiWindowParam
     {
         public Action<GuiWindow> windowLoadedCallback;
     }
@@ -126,7 +117,9 @@ namespace Mellemex.Mars.WebGameFramework
             isVisibleLogic = true;
             if (root == null)
             {
-                ResourceFunc.ReadUIList(new List<UICfg> { new UICfg { pkg = Config.package, path = Config.res } }, null);
+                var cfgs = CreateUICfgs() ?? new List<UICfg>();
+                cfgs.Add(new UICfg { pkg = Config.package, path = Config.res });
+                ResourceFunc.ReadUIList(cfgs, null);
                 var view = UIPackage.CreateObject(Config.package, Config.window);
                 root = view != null ? view.asCom : new GComponent();
                 root.name = Config.window;
@@ -137,6 +130,7 @@ namespace Mellemex.Mars.WebGameFramework
             layerRoot.AddChild(root);
             Resize(layerRoot.width, layerRoot.height);
             root.visible = true;
+            OnShow();
             if (showComplete != null)
             {
                 showComplete();
@@ -185,6 +179,7 @@ namespace Mellemex.Mars.WebGameFramework
             }
 
             OnHide();
+            afterHide();
             if (onHidden != null)
             {
                 onHidden(this);
