@@ -6,7 +6,7 @@ namespace Mellemex.Mars.Got
     /// The game's hub: its data and its managers, set by the boot component (GameStart) before any
     /// plugin is installed.
     /// </summary>
-    public class GotGame : GameBase
+    public partial class GotGame : GameBase
     {
         /// <summary>
         /// True in the build published through the PC launcher, whose sign-in hands over the
