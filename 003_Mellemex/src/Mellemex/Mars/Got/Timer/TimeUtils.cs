@@ -2,7 +2,7 @@ using System;
 
 namespace Mellemex.Mars.Got.Timer
 {
-    public static class TimeUtils
+    public static partial class TimeUtils
     {
         /// <summary>
         /// Milliseconds since 1970-01-01 UTC by this machine's clock.
