@@ -173,11 +173,11 @@ namespace Mellemex.Mars.Got
     /// <summary>
     /// A short message that floats over the screen and goes away after two seconds.
     /// </summary>
-    public class AnimationManager
+    public partial class AnimationManager
     {
         public static readonly AnimationManager Instance = new AnimationManager();
 
-        public void FlyTextAni(string msgKey, object[] args)
+        public void FlyTextAni(string msgKey, params object[] args)
         {
             var text = new GTextField();
             text.name = "FlyText";

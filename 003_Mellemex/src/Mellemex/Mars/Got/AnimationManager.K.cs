@@ -1,0 +1,19 @@
+using FairyGUI;
+
+namespace Mellemex.Mars.Got
+{
+    public partial class AnimationManager
+    {
+        /// <summary>
+        /// Floats content, a text already in the player's language, as FlyTextAni does.
+        /// </summary>
+        public void FlyTextAniNormal(string content)
+        {
+            var text = new GTextField();
+            text.name = "FlyText";
+            text.text = content;
+            GRoot.inst.AddChild(text);
+            Timers.inst.Add(2f, 1, param => text.RemoveFromParent());
+        }
+    }
+}
