@@ -5,6 +5,14 @@ namespace Mellemex.Mars.Got
     public partial class AnimationManager
     {
         /// <summary>
+        /// Floats the text with this language id, its {0}, {1}... filled with args.
+        /// </summary>
+        public void FlyTextAni(int langId, params object[] args)
+        {
+            FlyTextAniNormal(LangUtil.StrFormat(langId, args));
+        }
+
+        /// <summary>
         /// Floats content, a text already in the player's language, as FlyTextAni does.
         /// </summary>
         public void FlyTextAniNormal(string content)
