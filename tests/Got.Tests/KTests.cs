@@ -1,0 +1,85 @@
+using System;
+using System.Collections.Generic;
+using FairyGUI;
+using Mellemex.Mars.WebGameFramework;
+using ResourceManager;
+using Xunit;
+
+namespace Got.Tests
+{
+    /// <summary>
+    /// Area K: the shared window and event pieces the screens rest on.
+    /// </summary>
+    public class KTests
+    {
+        private class SettingsWindow : GuiWindow
+        {
+            public int shows;
+            public int hidden;
+
+            public override void InitConfig()
+            {
+                Config.package = "CoreUI";
+                Config.res = "GUI/CoreUI";
+                Config.window = "ConfirmPanel";
+            }
+
+            protected override List<UICfg> CreateUICfgs()
+            {
+                return new List<UICfg> { new UICfg { pkg = "SettingUI", path = "GUI/SettingUI" } };
+            }
+
+            protected override void OnShow()
+            {
+                shows++;
+            }
+
+            protected override void afterHide()
+            {
+                hidden++;
+            }
+        }
+
+        /// <summary>
+        /// A param declared outside its window, which it names.
+        /// </summary>
+        private class SettingsParam : GuiWindowParam
+        {
+            public override Type windowType
+            {
+                get { return typeof(SettingsWindow); }
+            }
+        }
+
+        [Fact]
+        public void AParamOutsideItsWindowShowsTheWindowItNamesWithItsPackages()
+        {
+            var gui = new GuiManager();
+            var window = gui.ShowWindow(new SettingsParam()) as SettingsWindow;
+
+            Assert.NotNull(window);
+            Assert.Same(window, gui.CheckUIWindowVisible(typeof(SettingsWindow)));
+            Assert.Equal(1, window.shows);
+            Assert.NotNull(UIPackage.GetByName("SettingUI"));
+
+            window.DoHideImmediatelly(null);
+            Assert.Equal(1, window.hidden);
+        }
+
+        [Fact]
+        public void ATwoArgumentEventReachesItsHandlersUntilRemoved()
+        {
+            var events = new EventSystem();
+            var got = new List<string>();
+            Action<int, string> handler = (id, name) => got.Add(id + name);
+            events.AddEvent(7, handler);
+
+            events.TriggerEvent(7, 3, "a");
+            events.TriggerEvent(7, 5);
+            events.RemoveEvent(7, handler);
+            events.TriggerEvent(7, 4, "b");
+
+            Assert.Equal(new[] { "3a" }, got);
+        }
+    }
+}
