@@ -117,8 +117,8 @@ namespace Mellemex.Mars.WebGameFramework
             isVisibleLogic = true;
             if (root == null)
             {
-                var cfgs = CreateUICfgs() ?? new List<UICfg>();
-                cfgs.Add(new UICfg { pkg = Config.package, path = Config.res });
+                var cfgs = new List<UICfg> { new UICfg { pkg = Config.package, path = Config.res } };
+                cfgs.AddRange(CreateUICfgs() ?? new List<UICfg>());
                 ResourceFunc.ReadUIList(cfgs, null);
                 var view = UIPackage.CreateObject(Config.package, Config.window);
                 root = view != null ? view.asCom : new GComponent();
@@ -148,6 +148,8 @@ namespace Mellemex.Mars.WebGameFramework
             {
                 root.visible = visible;
             }
+
+            OnWindowVisibleChange(visible);
         }
 
         public Vector2 GetWindowSize()

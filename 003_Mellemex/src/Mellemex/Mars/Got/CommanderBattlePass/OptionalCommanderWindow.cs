@@ -3,16 +3,13 @@ using System.Collections.Generic;
 using com.quareno.got.config;
 using com.quareno.got.protocol;
 using FairyGUI;
-using GotGame.Data;
 using Mellemex.Managers.GuiManager;
 using Mellemex.Mars.Got.commomPC;
-using Mellemex.Mars.Got.Common;
 using Mellemex.Mars.Got.GuiCore;
 using Mellemex.Mars.Got.Timer;
 using Mellemex.Mars.Got.Topsrv.Commander_secretary;
 using Mellemex.Mars.WebGameFramework;
 using ResourceManager;
-using Mellemex.Mars.Got.Commander;
 using Mellemex.Mars.Got.Topsrv.Commander;
 
 namespace Mellemex.Mars.Got.CommanderBattlePass

@@ -5,7 +5,6 @@ namespace Mellemex.Mars.Got.Timer
 {
     public partial class TimeTool
     {
-        private int _lastTimeEventId;
 
         /// <summary>
         /// Counts seconds down once a second: onTick while time is left, then onComplete, and the
@@ -21,7 +20,7 @@ namespace Mellemex.Mars.Got.Timer
         /// </summary>
         public int Countdown(long seconds, Action<long> onTick, Action<int> onComplete)
         {
-            int id = ++_lastTimeEventId;
+            int id = ++mNextTimeEventId;
             long left = seconds;
             TimerCallback callback = param =>
             {
@@ -42,7 +41,7 @@ namespace Mellemex.Mars.Got.Timer
                     onComplete(id);
                 }
             };
-            _timeEvents[id] = callback;
+            mTimeEvents[id] = callback;
             Timers.inst.Add(1f, 0, callback);
             return id;
         }
@@ -52,9 +51,9 @@ namespace Mellemex.Mars.Got.Timer
         /// </summary>
         public int CountdownByDuration(float interval, Action callback)
         {
-            int id = ++_lastTimeEventId;
+            int id = ++mNextTimeEventId;
             TimerCallback timerCallback = param => callback();
-            _timeEvents[id] = timerCallback;
+            mTimeEvents[id] = timerCallback;
             Timers.inst.Add(interval, 0, timerCallback);
             return id;
         }

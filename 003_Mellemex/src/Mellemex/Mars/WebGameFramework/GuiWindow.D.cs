@@ -7,27 +7,35 @@ namespace Mellemex.Mars.WebGameFramework
     public partial class GuiWindowConfig
     {
         /// <summary>
-        /// How dark the mask under the window is, from 0 (clear) to 1.
+        /// How opaque the window's mask is.
         /// </summary>
         public float maskAlpha = 1f;
     }
 
     public partial class GuiWindowParam
     {
+        public GuiWindowParam()
+        {
+        }
+
+        public GuiWindowParam(Action<GuiWindow> windowLoadedCallback)
+        {
+            this.windowLoadedCallback = windowLoadedCallback;
+        }
+
         /// <summary>
-        /// The window the param shows: by default the class that declares the param's class; a param
-        /// declared outside its window names the window here.
+        /// The window this param shows; null for the window class that declares the param class.
         /// </summary>
         public virtual Type windowType
         {
-            get { return GetType().DeclaringType; }
+            get { return null; }
         }
     }
 
     public partial class GuiWindow
     {
         /// <summary>
-        /// The other packages the window's view uses, loaded before the view is created.
+        /// Packages the window needs besides its own, read before its view is created.
         /// </summary>
         protected virtual List<UICfg> CreateUICfgs()
         {
@@ -35,19 +43,26 @@ namespace Mellemex.Mars.WebGameFramework
         }
 
         /// <summary>
-        /// Called each time the view has been put on screen, after BeforeShow.
+        /// Runs once the view is in its layer and visible.
         /// </summary>
         protected virtual void OnShow()
         {
         }
 
         /// <summary>
-        /// Called after OnHide, once the view is off screen.
+        /// Runs after OnHide, once the view has left its layer.
         /// </summary>
         protected virtual void afterHide()
         {
         }
 
+        public virtual void OnWindowVisibleChange(bool isShow)
+        {
+        }
+
+        /// <summary>
+        /// What a window frees when it is disposed.
+        /// </summary>
         protected virtual void OnDispose()
         {
         }
