@@ -12,7 +12,6 @@ namespace GotTutorial { }
 namespace Mars.Got { }
 namespace Mellemex.Biz.RideProp { }
 namespace Mellemex.Game.Client { }
-namespace Mellemex.GameConfig { }
 namespace Mellemex.Gameplay.Liberty { }
 namespace Mellemex.Gameplay.Liberty.Rte { }
 namespace Mellemex.Gameplay.LiveMap { }
@@ -24,8 +23,6 @@ namespace Mellemex.GtaSerializer { }
 namespace Mellemex.Libs { }
 namespace Mellemex.Managers.HeroManager { }
 namespace Mellemex.Mars.Common.Wordfilter { }
-namespace Mellemex.Mars.Core.Logger { }
-namespace Mellemex.Mars.Core.Resource { }
 namespace Mellemex.Mars.Got.AccountBind { }
 namespace Mellemex.Mars.Got.ActivityEvent { }
 namespace Mellemex.Mars.Got.Bartizan { }
@@ -33,11 +30,9 @@ namespace Mellemex.Mars.Got.BattleEffect { }
 namespace Mellemex.Mars.Got.BattleMovie { }
 namespace Mellemex.Mars.Got.BigMap { }
 namespace Mellemex.Mars.Got.BindAccount { }
-namespace Mellemex.Mars.Got.Camp { }
 namespace Mellemex.Mars.Got.CampPro { }
 namespace Mellemex.Mars.Got.CatapultTower { }
 namespace Mellemex.Mars.Got.Challenge { }
-namespace Mellemex.Mars.Got.Commander { }
 namespace Mellemex.Mars.Got.commomPC { }
 namespace Mellemex.Mars.Got.CommonUI { }
 namespace Mellemex.Mars.Got.CoordinateSearch { }

@@ -27,7 +27,6 @@ using Mellemex.Gta.Security;
 using Mellemex.Gta.SceneProto;
 using Mellemex.GtaSerializer;
 using Mellemex.Mars.Got.CampPro;
-using Mellemex.Mars.Got.Camp;
 using Mellemex.Mars.WebGameFramework.FairyGUIHelper;
 using Mellemex.Smile;
 

@@ -32,7 +32,6 @@ using Mellemex.Mars.Got.Overseas.TeamStrike;
 using Mellemex.Mars.Got.BattleEffect;
 using Mellemex.Mars.Got.BattleMovie;
 using Mellemex.Mars.Got.CampPro;
-using Mellemex.Mars.Got.Camp;
 using Mellemex.Mars.WebGameFramework.FairyGUIHelper;
 using Mellemex.Smile;
 using Mellemex.Mars.Got.RtsLostPlaceMap;

@@ -3,7 +3,6 @@
 using UnityEngine;
 using FairyGUI;
 using System;
-using Mellemex.Mars.Core.Logger;
 using Mellemex.Mars.UILuaBridge;
 using com.proto;
 using System.Collections.Generic;
@@ -13,7 +12,6 @@ using com.quareno.got.protocol;
 using com.quareno.got.config;
 using Mellemex.Mars.Got.Utils;
 using Mellemex.Mars.Got.CountryUI;
-using Mellemex.Mars.Core.Resource;
 using Mellemex.Mars.Got.CoordinateSearch;
 using Mellemex.Mars.Got.RtsMap;
 using Mellemex.Mars.Got.CountryUIMark;

@@ -4,7 +4,6 @@ using System.Linq;
 using FairyGUI;
 using FairyGUI.Utils;
 using UnityEngine;
-using Mellemex.Mars.Got.Commander;
 using Mellemex.Mars.Got.commomPC;
 using Mellemex.Mars.Got.CommonUI;
 using Mellemex.Mars.Got.NewMainUI;

@@ -4,7 +4,6 @@ using FairyGUI;
 using FairyGUI.Utils;
 using UnityEngine;
 using Mellemex.Mars.WebGameFramework;
-using Mellemex.GameConfig;
 
 namespace Mellemex.Mars.Got.DigTreasureNew
 {

@@ -5,7 +5,6 @@ using FairyGUI;
 using FairyGUI.Utils;
 using Script.Game.moduls.Plunder.PayingPlunder;
 using UnityEngine;
-using Mellemex.GameConfig;
 using Mellemex.Mars.Got.Dispatch;
 using Mellemex.Mars.WebGameFramework;
 
