@@ -6,7 +6,7 @@ namespace Mellemex.Mars.Got
     /// <summary>
     /// The player's data the client keeps (GotGame.Data).
     /// </summary>
-    public class GameData
+    public partial class GameData
     {
         public AccountData AccountData = new AccountData();
         public SystemData SystemData = new SystemData();

@@ -1,0 +1,68 @@
+using com.quareno.got.protocol;
+using Mellemex.Mars.WebGameFramework;
+
+namespace Mellemex.Mars.Got.DigTreasureNew
+{
+    /// <summary>
+    /// The new treasure-dig map: asks for a page of mines, keeps it in GotGame.Data.DigTreasureNewData
+    /// and follows mine changes the server pushes.
+    /// </summary>
+    public class DigTreasureNewPlugin : GotLogicPluginBase
+    {
+        private const int NewDigTreasurePageGetResponseId = 41502;
+        private const int SCNewDigTreasureMineInfoId = 41521;
+
+        public static DigTreasureNewPlugin Instance;
+
+        /// <summary>Pos of the mine whose menu is open; 0 when none is selected.</summary>
+        public int curSelectMineId;
+
+        public DigTreasureNewPlugin()
+        {
+            Instance = this;
+        }
+
+        protected override void OnInstall()
+        {
+            GameBase.eventManager.AddEvent<SCMessage_2>(NewDigTreasurePageGetResponseId, OnNewDigTreasurePageGetResponse);
+            GameBase.eventManager.AddEvent<SCMessage_2>(SCNewDigTreasureMineInfoId, OnSCNewDigTreasureMineInfo);
+        }
+
+        protected override void OnUninstall()
+        {
+            GameBase.eventManager.RemoveEvent<SCMessage_2>(NewDigTreasurePageGetResponseId, OnNewDigTreasurePageGetResponse);
+            GameBase.eventManager.RemoveEvent<SCMessage_2>(SCNewDigTreasureMineInfoId, OnSCNewDigTreasureMineInfo);
+        }
+
+        public void SendNewDigTreasurePageGetRequest(int page)
+        {
+            CSMessage_2 msg = new CSMessage_2();
+            msg.newDigTreasurePageGetRequest = new NewDigTreasurePageGetRequest();
+            msg.newDigTreasurePageGetRequest.page = page;
+            GotGame.networkManager.SendMessage(msg);
+        }
+
+        /// <summary>
+        /// A new page replaces the mines on show, so the selection is dropped and the map rebuilt.
+        /// </summary>
+        private void OnNewDigTreasurePageGetResponse(SCMessage_2 msg)
+        {
+            if (msg?.newDigTreasurePageGetResponse == null)
+            {
+                return;
+            }
+            GotGame.Data.DigTreasureNewData.UpdatePage(msg.newDigTreasurePageGetResponse);
+            curSelectMineId = 0;
+            GameBase.eventManager.TriggerEvent((int)DigTreasureNewEvents.DigTreasureNewRefreshMap);
+        }
+
+        private void OnSCNewDigTreasureMineInfo(SCMessage_2 msg)
+        {
+            if (msg?.scNewDigTreasureMineInfo?.mine == null)
+            {
+                return;
+            }
+            GotGame.Data.DigTreasureNewData.UpdateMine(msg.scNewDigTreasureMineInfo.mine);
+        }
+    }
+}
