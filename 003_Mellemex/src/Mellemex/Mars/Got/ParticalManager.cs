@@ -14,7 +14,7 @@ namespace Mellemex.Mars.Got
     /// UI effects: the prefab "Prefabs/Effect/UI/&lt;name&gt;" shown in a graph of a view, one
     /// instance per graph and effect name until it is destroyed.
     /// </summary>
-    public class ParticalManager
+    public partial class ParticalManager
     {
         private const string UI_EFFECT_PATH = "Prefabs/Effect/UI/";
 

@@ -4,6 +4,7 @@ using FairyGUI;
 using FairyGUI.Utils;
 using UnityEngine;
 using Mellemex.Mars.WebGameFramework;
+using Mellemex.Mars.Got.Timer;
 
 namespace Mellemex.Mars.Got.DigTreasureNew
 {
