@@ -4,7 +4,7 @@ using FairyGUI;
 using FairyGUI.Utils;
 using UnityEngine;
 using Mellemex.Mars.WebGameFramework;
-using Mellemex.GameConfig;
+using Mellemex.Mars.Got.Timer;
 
 namespace Mellemex.Mars.Got.DigTreasureNew
 {
