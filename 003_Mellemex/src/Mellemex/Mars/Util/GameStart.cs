@@ -53,6 +53,8 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.DragonEgg.DragonEggPlugin());
             mPlugins.Add(new Got.CommanderActivity.CommanderActivityPlugin());
             mPlugins.Add(new Got.Chapter.MemoryChapterPlugin());
+            mPlugins.Add(new ChooseSeverPlugin());
+            mPlugins.Add(new Got.DigTreasureNew.DigTreasureNewPlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
