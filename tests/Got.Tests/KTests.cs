@@ -10,6 +10,7 @@ namespace Got.Tests
     /// <summary>
     /// Area K: the shared window and event pieces the screens rest on.
     /// </summary>
+    [Collection("GameRun")]
     public class KTests
     {
         private class SettingsWindow : GuiWindow
@@ -54,6 +55,7 @@ namespace Got.Tests
         [Fact]
         public void AParamOutsideItsWindowShowsTheWindowItNamesWithItsPackages()
         {
+            using var run = new GameRun(GameRun.FreePort());
             var gui = new GuiManager();
             var window = gui.ShowWindow(new SettingsParam()) as SettingsWindow;
 
@@ -67,19 +69,20 @@ namespace Got.Tests
         }
 
         [Fact]
-        public void ATwoArgumentEventReachesItsHandlersUntilRemoved()
+        public void AnEventReachesTheHandlersOfItsArgumentListUntilRemoved()
         {
             var events = new EventSystem();
             var got = new List<string>();
             Action<int, string> handler = (id, name) => got.Add(id + name);
             events.AddEvent(7, handler);
+            events.AddEvent<int>(7, id => got.Add("one" + id));
 
             events.TriggerEvent(7, 3, "a");
             events.TriggerEvent(7, 5);
             events.RemoveEvent(7, handler);
             events.TriggerEvent(7, 4, "b");
 
-            Assert.Equal(new[] { "3a" }, got);
+            Assert.Equal(new[] { "3a", "one5" }, got);
         }
     }
 }

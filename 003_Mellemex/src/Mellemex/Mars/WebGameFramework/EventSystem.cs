@@ -9,7 +9,7 @@ namespace Mellemex.Mars.WebGameFramework
     /// </summary>
     public partial class EventSystem
     {
-        private readonly Dictionary<int, Delegate> m_Events = new Dictionary<int, Delegate>();
+        private readonly Dictionary<int, List<Delegate>> m_Events = new Dictionary<int, List<Delegate>>();
 
         public void AddEvent(int eventId, Action handler)
         {
@@ -55,8 +55,13 @@ namespace Mellemex.Mars.WebGameFramework
                 return;
             }
 
-            m_Events.TryGetValue(eventId, out var handlers);
-            m_Events[eventId] = Delegate.Combine(handlers, handler);
+            if (!m_Events.TryGetValue(eventId, out var handlers))
+            {
+                handlers = new List<Delegate>();
+                m_Events[eventId] = handlers;
+            }
+
+            handlers.Add(handler);
         }
 
         private void Remove(int eventId, Delegate handler)
@@ -66,20 +71,22 @@ namespace Mellemex.Mars.WebGameFramework
                 return;
             }
 
-            handlers = Delegate.Remove(handlers, handler);
-            if (handlers == null)
+            // The last one added goes first, as Delegate.Remove does.
+            int index = handlers.LastIndexOf(handler);
+            if (index >= 0)
+            {
+                handlers.RemoveAt(index);
+            }
+
+            if (handlers.Count == 0)
             {
                 m_Events.Remove(eventId);
-            }
-            else
-            {
-                m_Events[eventId] = handlers;
             }
         }
 
         private Delegate[] GetHandlers(int eventId)
         {
-            return m_Events.TryGetValue(eventId, out var handlers) ? handlers.GetInvocationList() : Array.Empty<Delegate>();
+            return m_Events.TryGetValue(eventId, out var handlers) ? handlers.ToArray() : Array.Empty<Delegate>();
         }
     }
 }
