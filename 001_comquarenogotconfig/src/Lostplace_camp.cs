@@ -7,6 +7,22 @@ namespace com.quareno.got.config
   public partial class Lostplace_camp : global::ProtoBuf.IExtensible
   {
     public Lostplace_camp() {}
+    private uint _lostplace_campsid;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"lostplace_campsid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(uint))]
+    public uint lostplace_campsid
+    {
+      get { return _lostplace_campsid; }
+      set { _lostplace_campsid = value; }
+    }
+    private string _camps_flag = "";
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"camps_flag", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue("")]
+    public string camps_flag
+    {
+      get { return _camps_flag; }
+      set { _camps_flag = value; }
+    }
     private int _camps_name;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"camps_name", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]

@@ -1,12 +1,36 @@
 namespace com.quareno.got.config
 {
   /// <summary>
-  /// One row. The client reads none of its fields; fields the data holds are kept in the extension object.
+  /// One row, with the fields the client reads.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"Lostplace_world_history")]
   public partial class Lostplace_world_history : global::ProtoBuf.IExtensible
   {
     public Lostplace_world_history() {}
+    private uint _march_level;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"march_level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(uint))]
+    public uint march_level
+    {
+      get { return _march_level; }
+      set { _march_level = value; }
+    }
+    private long _task_time;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"task_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(long))]
+    public long task_time
+    {
+      get { return _task_time; }
+      set { _task_time = value; }
+    }
+    private int _name;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"name", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int name
+    {
+      get { return _name; }
+      set { _name = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
