@@ -173,7 +173,7 @@ namespace Mellemex.Mars.Got
     /// <summary>
     /// A short message that floats over the screen and goes away after two seconds.
     /// </summary>
-    public class AnimationManager
+    public partial class AnimationManager
     {
         public static readonly AnimationManager Instance = new AnimationManager();
 
