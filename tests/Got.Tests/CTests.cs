@@ -130,6 +130,36 @@ namespace Got.Tests
         }
 
         [Fact]
+        public void LotteryTabIsRedUntilOpenedAndFollowsIconRefreshesWhileShown()
+        {
+            var configs = new SCAllCommanderGuideActivityConfig();
+            configs.configs.Add(new CommanderGuideActivityConfig { id = 7, name = "tab7", activityEnter = (int)CommanderGuideActivityEnter.COMMANDER_EGA_ACTIVITY });
+            GameBase.eventManager.TriggerEvent(24594, new SCMessage_1 { scAllCommanderGuideActivityConfig = configs });
+            var infos = new SCALLCommanderGuideActivityInfo();
+            infos.Infos.Add(Info(7, CommanderGuideTaskStatus.COMMANDER_EGTS_FINISHED));
+            GameBase.eventManager.TriggerEvent(24596, new SCMessage_1 { scALLCommanderGuideActivityInfo = infos });
+
+            var tab = new CommanderActivityLotteryNewBtnData();
+            tab.Init(null, (id, visible) => { }, plugin.GetActivityInfo(7), 7, 7);
+            int redUpdates = 0;
+            tab.redUpdateAction = () => redUpdates++;
+
+            Assert.True(tab.IsVisble);
+            Assert.Equal("CommanderActivityLottery", tab.config.PanelName);
+            Assert.Equal("tab7", tab.config.titleName);
+            Assert.True(tab.IsShowRed);
+
+            tab.OnShow();
+            plugin.OpenWindow(7);
+            Assert.False(tab.IsShowRed);
+            Assert.Equal(2, redUpdates);
+
+            tab.OnHide();
+            plugin.OpenWindow(7);
+            Assert.Equal(2, redUpdates);
+        }
+
+        [Fact]
         public void OpeningAnActivityWindowClearsItsOpenPromptOnly()
         {
             Assert.True(plugin.IsWindowNeedOpen(901));

@@ -14,7 +14,7 @@ namespace FairyGUI
         int _selectedIndex = -1;
         int _previousIndex = -1;
 
-        internal GComponent parent;
+        public GComponent parent;
 
         public EventListener onChanged { get { return GetListener("onChanged"); } }
 

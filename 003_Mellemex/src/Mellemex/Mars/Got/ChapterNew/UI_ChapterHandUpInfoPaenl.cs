@@ -6,7 +6,6 @@ using Mellemex.Mars.Got;
 using Mellemex.Mars.Got.Chapter;
 using Mellemex.Mars.Got.commomPC;
 using Mellemex.Mars.WebGameFramework;
-using Mellemex.Managers.AnimationManager;
 using UnityEngine;
 using UnityEngine.UI;
 using com.quareno.got.config;

@@ -1,6 +1,5 @@
 namespace Mellemex.Mars.Got.Smithy
 {
-    using Activity.Swiss;
     using com.quareno.got.config;
     using FairyGUI;
     using Mellemex.Mars.Got.DrawWheel;

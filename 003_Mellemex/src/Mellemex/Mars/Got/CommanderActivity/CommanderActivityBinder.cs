@@ -1,0 +1,16 @@
+namespace Mellemex.Mars.Got.CommanderActivity
+{
+	/// <summary>
+	/// Registers the package item URLs of the CommanderActivity package with their classes, so the
+	/// window's root is built as UI_CommanderActivity and its tab buttons as UI_activityAnniBtn.
+	/// Call it before the package's items are made.
+	/// </summary>
+	public class CommanderActivityBinder
+	{
+		public static void BindAll()
+		{
+			FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_CommanderActivity.URL, typeof(UI_CommanderActivity));
+			FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_activityAnniBtn.URL, typeof(UI_activityAnniBtn));
+		}
+	}
+}
