@@ -16,14 +16,6 @@ namespace Mellemex.Mars.Got
     public partial class AnimationManager
     {
         /// <summary>
-        /// Floats an already formatted text over the screen; it goes away after two seconds.
-        /// </summary>
-        public void FlyTextAniNormal(string text)
-        {
-            FlyTextAniNormal(text, null);
-        }
-
-        /// <summary>
         /// Floats an already formatted text in the given colour (NORMAL when none is given); it
         /// goes away after two seconds.
         /// </summary>

@@ -177,7 +177,7 @@ namespace Mellemex.Mars.Got
     {
         public static readonly AnimationManager Instance = new AnimationManager();
 
-        public void FlyTextAni(string msgKey, object[] args)
+        public void FlyTextAni(string msgKey, params object[] args)
         {
             var text = new GTextField();
             text.name = "FlyText";

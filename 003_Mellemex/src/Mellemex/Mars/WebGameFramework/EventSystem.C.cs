@@ -24,13 +24,5 @@ namespace Mellemex.Mars.WebGameFramework
         {
             RemoveEvent((int)eventId, handler);
         }
-
-        public void TriggerEvent<T1, T2>(int eventId, T1 arg1, T2 arg2)
-        {
-            foreach (var handler in GetHandlers(eventId))
-            {
-                (handler as Action<T1, T2>)?.Invoke(arg1, arg2);
-            }
-        }
     }
 }
