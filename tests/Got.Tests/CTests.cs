@@ -94,6 +94,7 @@ namespace Got.Tests
             GameBase.gameFramework = framework;
             GameBase.eventManager = framework.eventSystem;
             GameBase.eventManager.AddEvent((int)eGlobalEventType.OUT_REFRESH_COMMANDER_ICON, () => raised.Add((int)eGlobalEventType.OUT_REFRESH_COMMANDER_ICON));
+            CommanderActivityBinder.BindAll();
             plugin.Init(null, framework);
         }
 
@@ -157,6 +158,35 @@ namespace Got.Tests
             tab.OnHide();
             plugin.OpenWindow(7);
             Assert.Equal(2, redUpdates);
+        }
+
+        [Fact]
+        public void EventWindowShowsATabPerCommanderActivityAndTheFirstTabsPanel()
+        {
+            var configs = new SCAllCommanderGuideActivityConfig();
+            configs.configs.Add(new CommanderGuideActivityConfig { id = 7, name = "gift7", activityEnter = (int)CommanderGuideActivityEnter.COMMANDER_EGA_ACTIVITY });
+            configs.configs.Add(new CommanderGuideActivityConfig { id = 8, name = "lottery8", activityEnter = (int)CommanderGuideActivityEnter.COMMANDER_EGA_LOTTERY });
+            GameBase.eventManager.TriggerEvent(24594, new SCMessage_1 { scAllCommanderGuideActivityConfig = configs });
+            var infos = new SCALLCommanderGuideActivityInfo();
+            infos.Infos.Add(new CommanderGuideActivityInfo { id = 7, type = CommanderGuideActivityType.LIMITED_TIME_GIFT });
+            infos.Infos.Add(new CommanderGuideActivityInfo { id = 8, type = CommanderGuideActivityType.LOTTERY_TURNTABLE });
+            GameBase.eventManager.TriggerEvent(24596, new SCMessage_1 { scALLCommanderGuideActivityInfo = infos });
+            FairyGUI.UIPackage.AddPackage("GUI/CommanderActivity");
+
+            var window = new CommanderActivityWindow();
+            window.mainView = UI_CommanderActivity.CreateInstance();
+            window.mainView.Init(window);
+            window.m_panelController = new FairyGUI.Controller();
+            window.mainView.Refresh();
+
+            Assert.Equal(1, window.mainView.m_itemList.numChildren);
+            var tab = (UI_activityAnniBtn)window.mainView.m_itemList.GetChildAt(0);
+            Assert.Equal("gift7", tab.m_txt2.text);
+            Assert.Equal("CommanderActivityGift", window.m_panelController.selectedPage);
+            var panel = window.componentDic[7];
+            Assert.Same(window.mainView.m_container, panel.parent);
+            Assert.True(panel.visible);
+            Assert.False(plugin.IsWindowNeedOpen(7));
         }
 
         [Fact]

@@ -82,9 +82,12 @@ namespace Mellemex.Mars.Got.CommanderActivity
                 PanelName = PanelName,
                 titleName = cfg != null ? cfg.name : string.Empty,
             };
+            // The window sorts and shows the tab buttons of all registered tabs, so each tab has
+            // its button from the start.
+            CreateActiveBtn();
         }
 
-        /// <summary>Makes the tab button once and binds it to this tab.</summary>
+        /// <summary>Makes the tab button once and binds it to this tab (none while the package is not loaded).</summary>
         public void CreateActiveBtn()
         {
             if (activeBtn != null)
