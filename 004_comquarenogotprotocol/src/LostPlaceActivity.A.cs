@@ -46,14 +46,6 @@ namespace com.quareno.got.protocol
         public NewRankData myRank { get; set; }
     }
 
-    public partial class NewRankData
-    {
-        [ProtoMember(100, IsRequired = false, Name = @"rank", DataFormat = DataFormat.TwosComplement)]
-        public int rank { get; set; }
-        [ProtoMember(101, IsRequired = false, Name = @"rankValue", DataFormat = DataFormat.TwosComplement)]
-        public long rankValue { get; set; }
-    }
-
     public partial class GetLostPlaceActivitySettleTopRequest
     {
         [ProtoMember(1, IsRequired = false, Name = @"rankType", DataFormat = DataFormat.TwosComplement)]

@@ -55,6 +55,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.Chapter.MemoryChapterPlugin());
             mPlugins.Add(new ChooseSeverPlugin());
             mPlugins.Add(new Got.DigTreasureNew.DigTreasureNewPlugin());
+            mPlugins.Add(new Got.RtsLostPlace.RtsLostPlacePlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -127,6 +128,7 @@ namespace Mellemex.Mars.Util
             // The generated binders tie each package component's URL to its UI_ class.
             Got.CommonRewardDisplay.CommonRewardDisplayBinder.BindAll();
             Got.CountryUICrossWorldBattle.CountryUICrossWorldBattleBinder.BindAll();
+            Got.CommanderActivity.CommanderActivityBinder.BindAll();
         }
     }
 }
