@@ -8,10 +8,10 @@ using Xunit;
 namespace Got.Tests
 {
     /// <summary>
-    /// Area K: the shared window and event pieces the screens rest on.
+    /// The shared window and event pieces the screens rest on.
     /// </summary>
     [Collection("GameRun")]
-    public class KTests
+    public class GuiWindowAndEventTests
     {
         private class SettingsWindow : GuiWindow
         {

@@ -7,9 +7,9 @@ using Xunit;
 namespace Got.Tests
 {
     /// <summary>
-    /// Area A: the sprite animation pool reads an atlas of frames named "animation-index".
+    /// The sprite animation pool reads an atlas of frames named "animation-index".
     /// </summary>
-    public class ATests
+    public class SpriteAnimationPoolTests
     {
         private static readonly byte[] Png1x1 =
         {
@@ -56,17 +56,17 @@ namespace Got.Tests
     }
 
     /// <summary>
-    /// Area A: the lost-place plugin fills its data from the replies on their ids and raises the
+    /// The lost-place plugin fills its data from the replies on their ids and raises the
     /// screens' events.
     /// </summary>
     [Collection("GameRun")]
-    public class ALostPlaceTests
+    public class LostPlaceTests
     {
         private readonly Mellemex.Mars.WebGameFramework.GameFrameworkEx framework;
         private readonly System.Collections.Generic.List<int> raised = new System.Collections.Generic.List<int>();
         private readonly Mellemex.Mars.Got.RtsLostPlace.RtsLostPlacePlugin plugin = new Mellemex.Mars.Got.RtsLostPlace.RtsLostPlacePlugin();
 
-        public ALostPlaceTests()
+        public LostPlaceTests()
         {
             framework = new GameObject("ALostPlaceTests").AddComponent<Mellemex.Mars.WebGameFramework.GameFrameworkEx>();
             Mellemex.Mars.WebGameFramework.GameBase.gameFramework = framework;

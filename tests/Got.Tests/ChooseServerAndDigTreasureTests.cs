@@ -9,12 +9,12 @@ using Xunit;
 namespace Got.Tests
 {
     [Collection("GameRun")]
-    public class BTests
+    public class ChooseServerAndDigTreasureTests
     {
         private readonly GameFrameworkEx framework;
         private readonly List<int> raised = new List<int>();
 
-        public BTests()
+        public ChooseServerAndDigTreasureTests()
         {
             framework = new GameObject("BTests").AddComponent<GameFrameworkEx>();
             GameBase.gameFramework = framework;

@@ -11,13 +11,13 @@ using Xunit;
 namespace Got.Tests
 {
     [Collection("GameRun")]
-    public class CTests
+    public class DragonEggTests
     {
         private readonly GameFrameworkEx framework;
         private readonly List<int> raised = new List<int>();
         private readonly DragonEggPlugin plugin = new DragonEggPlugin();
 
-        public CTests()
+        public DragonEggTests()
         {
             framework = new GameObject("CTests").AddComponent<GameFrameworkEx>();
             GameBase.gameFramework = framework;
