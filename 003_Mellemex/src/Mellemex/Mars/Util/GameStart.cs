@@ -53,6 +53,9 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.DragonEgg.DragonEggPlugin());
             mPlugins.Add(new Got.CommanderActivity.CommanderActivityPlugin());
             mPlugins.Add(new Got.Chapter.MemoryChapterPlugin());
+            mPlugins.Add(new ChooseSeverPlugin());
+            mPlugins.Add(new Got.DigTreasureNew.DigTreasureNewPlugin());
+            mPlugins.Add(new Got.RtsLostPlace.RtsLostPlacePlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -125,6 +128,7 @@ namespace Mellemex.Mars.Util
             // The generated binders tie each package component's URL to its UI_ class.
             Got.CommonRewardDisplay.CommonRewardDisplayBinder.BindAll();
             Got.CountryUICrossWorldBattle.CountryUICrossWorldBattleBinder.BindAll();
+            Got.CommanderActivity.CommanderActivityBinder.BindAll();
         }
     }
 }
