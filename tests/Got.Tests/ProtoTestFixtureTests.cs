@@ -10,7 +10,7 @@ using Xunit;
 namespace Got.Tests
 {
     [Collection("GameRun")]
-    public class DTests
+    public class ProtoTestFixtureTests
     {
         private static int SlotTag<TEnvelope>(string slot)
         {
