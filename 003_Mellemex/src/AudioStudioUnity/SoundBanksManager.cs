@@ -1,3 +1,4 @@
+// Stand-in for the audio middleware's sound banks: no audio output here.
 using Mellemex.Mars.Got;
 using UnityEngine;
 

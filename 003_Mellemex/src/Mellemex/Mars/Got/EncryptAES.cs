@@ -1,3 +1,4 @@
+// Stand-in for the connection's encryption: bytes pass through unchanged.
 using System;
 
 namespace Mellemex.Mars.Got

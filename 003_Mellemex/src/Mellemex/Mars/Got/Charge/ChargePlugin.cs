@@ -1,3 +1,4 @@
+// Stand-in for the billing service, which can't be had here: every charge ends unpaid.
 using UnityEngine;
 
 namespace Mellemex.Mars.Got.Charge
