@@ -31,8 +31,5 @@ namespace ZenFulcrum.EmbeddedBrowser
             }
             EngineLoop.Frame += Report;
         }
-
-        /// <summary>Host: delivers a console line from the page, as the page's script would.</summary>
-        public void PostConsoleMessage(string message) => onConsoleMessage?.Invoke(message, Url);
     }
 }

@@ -11,7 +11,7 @@ namespace UnityEngine
         public static string persistentDataPath { get; set; } = Path.Combine(Path.GetTempPath(), "UnityPersistentData");
         /// <summary>The folder of the files shipped beside the player's data: "StreamingAssets" in the program's folder.</summary>
         public static string streamingAssetsPath { get; set; } = Path.Combine(AppContext.BaseDirectory.TrimEnd('/', '\\'), "StreamingAssets");
-        public static bool isFocused { get; private set; } = true;
+        public static bool isFocused { get; } = true;
 
         public static event Func<bool> wantsToQuit;
 
@@ -30,12 +30,5 @@ namespace UnityEngine
         public static void OpenURL(string url) => Debug.Log("OpenURL: " + url);
         /// <summary>No page hosts the player: the call is written to the console.</summary>
         public static void ExternalCall(string functionName, params object[] args) => Debug.Log("ExternalCall: " + functionName);
-
-        /// <summary>Host: the window gained or lost focus; components get OnApplicationFocus.</summary>
-        public static void SetFocus(bool focus)
-        {
-            isFocused = focus;
-            foreach (var b in EngineLoop.Behaviours) b.DoApplicationFocus(focus);
-        }
     }
 }

@@ -61,8 +61,6 @@ namespace UnityEngine
             s_Invokes.Add(new InvokeEntry { Target = target, Method = method, At = Time.time + delay, Repeat = repeat });
         internal static void CancelInvoke(MonoBehaviour target, string method) =>
             s_Invokes.RemoveAll(e => e.Target == (object)target && (method == null || e.Method == method));
-        internal static bool IsInvoking(MonoBehaviour target, string method) =>
-            s_Invokes.Exists(e => e.Target == (object)target && e.Method == method);
         private static void RunInvokes()
         {
             foreach (var e in s_Invokes.ToArray())

@@ -29,9 +29,6 @@ namespace UnityEngine
             s_All.Add(this);
         }
 
-        /// <summary>A GameObject whose Transform is a RectTransform (what UI objects get).</summary>
-        internal static GameObject CreateWithRectTransform(string name) => new GameObject(name, new RectTransform());
-
         public Transform transform => m_Transform;
         public GameObject gameObject => this;
         public string tag { get; set; } = "Untagged";

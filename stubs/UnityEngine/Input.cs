@@ -1,6 +1,4 @@
-// Stand-in for UnityEngine.Input: keyboard and mouse state that the host sets; "Down"/"Up" last one frame.
-using System.Collections.Generic;
-
+// Stand-in for UnityEngine.Input: the input devices; none is attached here.
 namespace UnityEngine
 {
     public enum KeyCode
@@ -19,31 +17,13 @@ namespace UnityEngine
 
     public static class Input
     {
-        private static readonly HashSet<KeyCode> s_Held = new HashSet<KeyCode>();
-        private static readonly HashSet<KeyCode> s_Down = new HashSet<KeyCode>();
-        private static readonly HashSet<KeyCode> s_Up = new HashSet<KeyCode>();
-        private static int s_DownFrame = -1;
-
         public static Vector3 mousePosition { get; set; }
 
-        /// <summary>Host: presses or releases a key (or Mouse0..2) for the coming frame.</summary>
-        public static void SetKey(KeyCode key, bool pressed)
-        {
-            Expire();
-            s_DownFrame = Time.frameCount;
-            if (pressed) { if (s_Held.Add(key)) s_Down.Add(key); }
-            else if (s_Held.Remove(key)) s_Up.Add(key);
-        }
-        private static void Expire()
-        {
-            // Presses set before frame N are seen as "down" during frame N+1 only.
-            if (s_DownFrame >= 0 && Time.frameCount > s_DownFrame + 1) { s_Down.Clear(); s_Up.Clear(); s_DownFrame = -1; }
-        }
-
-        public static bool GetKey(KeyCode key) => s_Held.Contains(key);
-        public static bool GetKeyDown(KeyCode key) { Expire(); return s_Down.Contains(key); }
-        public static bool GetKeyUp(KeyCode key) { Expire(); return s_Up.Contains(key); }
-        public static bool GetMouseButton(int button) => GetKey(KeyCode.Mouse0 + button);
-        public static bool GetMouseButtonUp(int button) => GetKeyUp(KeyCode.Mouse0 + button);
+        // No keyboard or mouse is attached here, so no key or button is ever pressed.
+        public static bool GetKey(KeyCode key) => false;
+        public static bool GetKeyDown(KeyCode key) => false;
+        public static bool GetKeyUp(KeyCode key) => false;
+        public static bool GetMouseButton(int button) => false;
+        public static bool GetMouseButtonUp(int button) => false;
     }
 }

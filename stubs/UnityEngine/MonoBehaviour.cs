@@ -11,7 +11,7 @@ namespace UnityEngine
     {
         private sealed class Messages
         {
-            public MethodInfo Awake, OnEnable, Start, Update, LateUpdate, FixedUpdate, OnDisable, OnDestroy, OnApplicationQuit, OnApplicationPause, OnApplicationFocus;
+            public MethodInfo Awake, OnEnable, Start, Update, LateUpdate, FixedUpdate, OnDisable, OnDestroy, OnApplicationQuit;
         }
         private static readonly Dictionary<Type, Messages> s_Messages = new Dictionary<Type, Messages>();
         private const BindingFlags Flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
@@ -35,8 +35,7 @@ namespace UnityEngine
                             Awake = Find(type, "Awake"), OnEnable = Find(type, "OnEnable"), Start = Find(type, "Start"),
                             Update = Find(type, "Update"), LateUpdate = Find(type, "LateUpdate"), FixedUpdate = Find(type, "FixedUpdate"),
                             OnDisable = Find(type, "OnDisable"), OnDestroy = Find(type, "OnDestroy"),
-                            OnApplicationQuit = Find(type, "OnApplicationQuit"), OnApplicationPause = Find(type, "OnApplicationPause"),
-                            OnApplicationFocus = Find(type, "OnApplicationFocus"),
+                            OnApplicationQuit = Find(type, "OnApplicationQuit"),
                         };
                         s_Messages[type] = m_Msg;
                     }
@@ -113,8 +112,6 @@ namespace UnityEngine
         internal void DoLateUpdate() { if (m_Started && RunnableThisFrame) Call(Msg.LateUpdate); }
         internal void DoFixedUpdate() { if (m_Started && RunnableThisFrame) Call(Msg.FixedUpdate); }
         internal void DoApplicationQuit() => Call(Msg.OnApplicationQuit);
-        internal void DoApplicationFocus(bool focus) => Call(Msg.OnApplicationFocus, focus);
-        internal void DoApplicationPause(bool pause) => Call(Msg.OnApplicationPause, pause);
 
         internal void InvokeMessage(string methodName, object value)
         {

@@ -82,19 +82,6 @@ namespace FairyGUI
             return null;
         }
 
-        /// <summary>Finds a descendant by names joined with dots, e.g. "frame.btn_close".</summary>
-        public GObject GetChildByPath(string path)
-        {
-            GObject obj = this;
-            foreach (var part in path.Split('.'))
-            {
-                var com = obj as GComponent;
-                obj = com != null ? com.GetChild(part) : null;
-                if (obj == null) return null;
-            }
-            return obj;
-        }
-
         public GObject[] GetChildren() { return _children.ToArray(); }
         public int GetChildIndex(GObject child) { return _children.IndexOf(child); }
 

@@ -20,7 +20,6 @@ namespace UnityEngine.Networking
     /// <summary>Decides whether a server certificate is accepted; HttpClient's own check is used here.</summary>
     public class CertificateHandler : IDisposable
     {
-        protected virtual bool ValidateCertificate(byte[] certificateData) => false;
         public void Dispose() { }
     }
 

@@ -27,10 +27,10 @@ namespace Mellemex.Mars.Got.DetainmentUI
 
         protected override void OnInitWindow(GComponent root)
         {
-            root.GetChild("btn_stay").onClick.Add(() => GotGame.guiManager.HideWindow<DetainmentPanel>());
+            root.GetChild("btn_stay").onClick.Add(() => GotGame.guiManager.HideWindow(this));
             root.GetChild("btn_exit").onClick.Add(() =>
             {
-                GotGame.guiManager.HideWindow<DetainmentPanel>();
+                GotGame.guiManager.HideWindow(this);
                 mParam.ExitAction?.Invoke();
             });
         }
@@ -42,39 +42,18 @@ namespace Mellemex.Mars.Got.DetainmentUI
     }
 
     /// <summary>
-    /// Offers a player quitting for the first time a reward for staying: exit confirms quitting
-    /// (ExitAction), stay closes the window.
+    /// Offers a player quitting for the first time a reward for staying; behaves as DetainmentPanel.
     /// </summary>
-    public class DetainmentAwardPanel : GuiWindow
+    public class DetainmentAwardPanel : DetainmentPanel
     {
-        public class ShowViewParam : GuiWindowParam
+        public new class ShowViewParam : DetainmentPanel.ShowViewParam
         {
-            public Action ExitAction;
         }
-
-        private ShowViewParam mParam;
 
         public override void InitConfig()
         {
-            Config.package = "CoreUI";
-            Config.res = "GUI/CoreUI";
+            base.InitConfig();
             Config.window = "DetainmentAward";
-            Config.layer = LayerDefine.WINDOW_LAYER;
-        }
-
-        protected override void OnInitWindow(GComponent root)
-        {
-            root.GetChild("btn_stay").onClick.Add(() => GotGame.guiManager.HideWindow<DetainmentAwardPanel>());
-            root.GetChild("btn_exit").onClick.Add(() =>
-            {
-                GotGame.guiManager.HideWindow<DetainmentAwardPanel>();
-                mParam.ExitAction?.Invoke();
-            });
-        }
-
-        protected override void BeforeShow(GuiWindowParam param)
-        {
-            mParam = param as ShowViewParam ?? new ShowViewParam();
         }
     }
 }

@@ -155,13 +155,6 @@ namespace Mellemex.Mars.Got.RtsLostPlace
             return info;
         }
 
-        public void OnGetLostPlaceActivitySettleTopRequest(LostPlaceActivityRankEnum rankType)
-        {
-            var msg = new CSMessage_2();
-            msg.getLostPlaceActivitySettleTopRequest = new GetLostPlaceActivitySettleTopRequest { rankType = (int)rankType };
-            NetworkManager.SendMessage(msg);
-        }
-
         private void OnSettleTopResponse(SCMessage_2 msg)
         {
             var response = msg?.getLostPlaceActivitySettleTopResponse;
