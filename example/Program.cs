@@ -10,7 +10,8 @@
 //              (a line whose object is not shown yet waits for it, up to 300 frames)
 //              show                  print the screen now
 //              quit                  stop
-// A path starts with the name of a shown window (or other top object) and goes down by child name.
+// A path starts with the name of a shown window (or other top object) and goes down by child name;
+// below a list, a step may be an item's index (e.g. "click Window.list.2.btn_get").
 using System;
 using System.Collections.Concurrent;
 using System.Globalization;
@@ -184,7 +185,16 @@ namespace Example
 
             for (int i = 1; found != null && i < names.Length; i++)
             {
-                found = found.asCom != null ? found.asCom.GetChild(names[i]) : null;
+                int item;
+                var list = found as GList;
+                if (list != null && int.TryParse(names[i], NumberStyles.None, CultureInfo.InvariantCulture, out item))
+                {
+                    found = item < list.numChildren ? list.GetChildAt(item) : null;
+                }
+                else
+                {
+                    found = found.asCom != null ? found.asCom.GetChild(names[i]) : null;
+                }
             }
 
             return found;

@@ -2,14 +2,18 @@
 // client's NetworkClientBase (4-byte big-endian length, 1 byte envelope type, protobuf bytes).
 // It answers every request slot xRequest of a CSMessage/CSMessage_1/CSMessage_2 with the reply slot
 // xResponse of SCMessage/SCMessage_1/SCMessage_2, whose fields are copied from the request's fields
-// of the same name. No game rules run here.
+// of the same name. No game rules run here. Reply values (see ReplyValues) are set over the copied
+// fields; reply slots that answer no request are pushed once after the login reply.
 using System;
+using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Text.Json;
 using System.Threading;
 using com.quareno.got.protocol;
 using ProtoBuf;
@@ -25,6 +29,8 @@ namespace GameServer
         private readonly TcpListener mListener;
         private readonly List<TcpClient> mClients = new List<TcpClient>();
         private readonly Dictionary<string, KeyValuePair<int, PropertyInfo>> mReplySlots = new Dictionary<string, KeyValuePair<int, PropertyInfo>>();
+        private readonly Dictionary<string, JsonElement> mReplyValues = new Dictionary<string, JsonElement>();
+        private readonly List<string> mPushed = new List<string>();
         private volatile bool mStopped;
 
         /// <summary>
@@ -35,7 +41,26 @@ namespace GameServer
         /// <summary>
         /// Listens on 127.0.0.1:port; port 0 takes a free one (see Port).
         /// </summary>
-        public StandInServer(int port)
+        public StandInServer(int port) : this(port, default(JsonElement))
+        {
+        }
+
+        /// <summary>
+        /// As StandInServer(port), with the reply values of the JSON file replyFile (see ReplyValues).
+        /// </summary>
+        public StandInServer(int port, string replyFile) : this(port, ReadReplyFile(replyFile))
+        {
+        }
+
+        /// <summary>
+        /// As StandInServer(port), with reply values: a JSON object that maps a reply slot's name
+        /// (e.g. getEggInfoResponse) to field values (a nested message as an object, a repeated
+        /// field as an array, an enum by name or number). Whenever that slot answers a request, the
+        /// values are set over the copied ones; a slot that answers no request (a pushed message)
+        /// is sent once after each login reply. An unknown slot or field name throws
+        /// ArgumentException before the server listens.
+        /// </summary>
+        public StandInServer(int port, JsonElement replyValues)
         {
             for (int i = 0; i < ReplyEnvelopes.Length; i++)
             {
@@ -46,6 +71,11 @@ namespace GameServer
                         mReplySlots.Add(slot.Name, new KeyValuePair<int, PropertyInfo>(i, slot));
                     }
                 }
+            }
+
+            if (replyValues.ValueKind != JsonValueKind.Undefined)
+            {
+                ReadReplyValues(replyValues);
             }
 
             mListener = new TcpListener(IPAddress.Loopback, port);
@@ -151,6 +181,13 @@ namespace GameServer
                         if (TryAnswer(slot.Name, value, out replyType, out reply))
                         {
                             Send(stream, replyType, reply);
+                            if (slot.Name == "loginRequest")
+                            {
+                                foreach (var pushed in mPushed)
+                                {
+                                    Send(stream, mReplySlots[pushed].Key, Envelope(pushed, null));
+                                }
+                            }
                         }
                     }
                 }
@@ -192,18 +229,169 @@ namespace GameServer
                 return false;
             }
 
+            reply = Envelope(replySlot.Value.Name, request);
+            replyType = replySlot.Key;
+            return true;
+        }
+
+        /// <summary>
+        /// The reply envelope holding the slot replyName, its fields copied from request (if any),
+        /// then set from the reply values.
+        /// </summary>
+        private byte[] Envelope(string replyName, object request)
+        {
+            var replySlot = mReplySlots[replyName];
             var response = Activator.CreateInstance(replySlot.Value.PropertyType);
-            CopyFields(request, response);
+            if (request != null)
+            {
+                CopyFields(request, response);
+            }
+
+            JsonElement values;
+            if (mReplyValues.TryGetValue(replyName, out values))
+            {
+                SetFields(response, values, replyName);
+            }
+
             var envelope = Activator.CreateInstance(ReplyEnvelopes[replySlot.Key]);
             replySlot.Value.SetValue(envelope, response, null);
             using (var ms = new MemoryStream())
             {
                 mSerializer.Serialize(ms, envelope);
-                reply = ms.ToArray();
+                return ms.ToArray();
+            }
+        }
+
+        private static JsonElement ReadReplyFile(string replyFile)
+        {
+            using (var document = JsonDocument.Parse(File.ReadAllText(replyFile)))
+            {
+                return document.RootElement.Clone();
+            }
+        }
+
+        /// <summary>
+        /// Keeps the values of each reply slot, trying each once so that a wrong name is reported
+        /// now; a slot that no request's reply is, is pushed after the login reply.
+        /// </summary>
+        private void ReadReplyValues(JsonElement replyValues)
+        {
+            if (replyValues.ValueKind != JsonValueKind.Object)
+            {
+                throw new ArgumentException("reply values: a JSON object of reply slots is needed");
             }
 
-            replyType = replySlot.Key;
-            return true;
+            var requests = new HashSet<string>(RequestEnvelopes.SelectMany(Slots).Select(p => p.Name));
+            foreach (var entry in replyValues.EnumerateObject())
+            {
+                KeyValuePair<int, PropertyInfo> replySlot;
+                if (!mReplySlots.TryGetValue(entry.Name, out replySlot))
+                {
+                    throw new ArgumentException("reply values: no reply slot " + entry.Name);
+                }
+
+                SetFields(Activator.CreateInstance(replySlot.Value.PropertyType), entry.Value, entry.Name);
+                mReplyValues[entry.Name] = entry.Value.Clone();
+                bool answers = entry.Name.EndsWith("Response", StringComparison.Ordinal)
+                    && requests.Contains(entry.Name.Substring(0, entry.Name.Length - "Response".Length) + "Request");
+                if (!answers)
+                {
+                    mPushed.Add(entry.Name);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Sets the fields of message named in values; where tells the place in the reply values.
+        /// </summary>
+        private static void SetFields(object message, JsonElement values, string where)
+        {
+            if (values.ValueKind != JsonValueKind.Object)
+            {
+                throw new ArgumentException("reply values: " + where + " needs an object");
+            }
+
+            foreach (var field in values.EnumerateObject())
+            {
+                var property = message.GetType().GetProperty(field.Name);
+                if (property == null || property.GetCustomAttribute<ProtoMemberAttribute>() == null)
+                {
+                    throw new ArgumentException("reply values: " + message.GetType().Name + " has no field " + field.Name + " (" + where + ")");
+                }
+
+                string at = where + "." + field.Name;
+                var type = property.PropertyType;
+                var itemType = type.IsGenericType && typeof(IList).IsAssignableFrom(type) ? type.GetGenericArguments()[0] : null;
+                if (itemType == null)
+                {
+                    property.SetValue(message, Value(type, field.Value, at), null);
+                    continue;
+                }
+
+                if (field.Value.ValueKind != JsonValueKind.Array)
+                {
+                    throw new ArgumentException("reply values: " + at + " needs an array");
+                }
+
+                var list = (IList) property.GetValue(message, null);
+                if (list == null || property.CanWrite)
+                {
+                    list = (IList) Activator.CreateInstance(type);
+                }
+
+                list.Clear();
+                int index = 0;
+                foreach (var item in field.Value.EnumerateArray())
+                {
+                    list.Add(Value(itemType, item, at + "[" + index++ + "]"));
+                }
+
+                if (property.CanWrite)
+                {
+                    property.SetValue(message, list, null);
+                }
+            }
+        }
+
+        private static object Value(Type type, JsonElement value, string at)
+        {
+            try
+            {
+                if (type == typeof(string))
+                {
+                    return value.GetString();
+                }
+
+                if (type == typeof(bool))
+                {
+                    return value.GetBoolean();
+                }
+
+                if (type == typeof(byte[]))
+                {
+                    return value.GetBytesFromBase64();
+                }
+
+                if (type.IsEnum)
+                {
+                    return value.ValueKind == JsonValueKind.String
+                        ? Enum.Parse(type, value.GetString())
+                        : Enum.ToObject(type, value.GetInt64());
+                }
+
+                if (type.IsPrimitive)
+                {
+                    return Convert.ChangeType(value.GetRawText(), type, CultureInfo.InvariantCulture);
+                }
+
+                var message = Activator.CreateInstance(type);
+                SetFields(message, value, at);
+                return message;
+            }
+            catch (Exception e) when (!e.Message.StartsWith("reply values:", StringComparison.Ordinal))
+            {
+                throw new ArgumentException("reply values: " + at + ": " + e.Message);
+            }
         }
 
         /// <summary>
