@@ -99,9 +99,8 @@ namespace SyleTec.Common
             for (int i = 0; i < blockCount; i++)
             {
                 FileBlock fi = new FileBlock();
-                // When the length is an exact multiple the remainder is 0, so the last block is
-                // given size 0 while a full block of data goes unsent.
-                if (i == blockCount - 1)
+                // Only a remainder makes the last block shorter; an exact multiple ends on a full one.
+                if (i == blockCount - 1 && remainSize > 0)
                     fi.size = remainSize;
                 else
                     fi.size = BLOCK_SIZE;
