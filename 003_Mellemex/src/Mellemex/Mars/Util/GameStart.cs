@@ -129,6 +129,8 @@ namespace Mellemex.Mars.Util
             Got.CommonRewardDisplay.CommonRewardDisplayBinder.BindAll();
             Got.CountryUICrossWorldBattle.CountryUICrossWorldBattleBinder.BindAll();
             Got.CommanderActivity.CommanderActivityBinder.BindAll();
+            Got.commomPC.commomPCBinder.BindAll();
+            Got.WhiteWalkerBuilding.WhiteWalkerBuildingBinder.BindAll();
         }
     }
 }

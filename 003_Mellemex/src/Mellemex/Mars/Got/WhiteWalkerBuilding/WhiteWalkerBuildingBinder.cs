@@ -1,0 +1,21 @@
+using FairyGUI;
+
+namespace Mellemex.Mars.Got.WhiteWalkerBuilding
+{
+	/// <summary>
+	/// Maps the WhiteWalkerBuilding package item URLs to their classes, so the windows' roots and
+	/// parts are built as their UI_ classes. Must run before the package's objects are created.
+	/// </summary>
+	public class WhiteWalkerBuildingBinder
+	{
+		public static void BindAll()
+		{
+			UIObjectFactory.SetPackageItemExtension("ui://mtnnlc86txds1", typeof(UI_txtDesc));
+			UIObjectFactory.SetPackageItemExtension("ui://mtnnlc86ccts1", typeof(UI_ChangChengTipsWin));
+			UIObjectFactory.SetPackageItemExtension("ui://mtnnlc86fbts1", typeof(UI_FireBuildingTipsWin));
+			UIObjectFactory.SetPackageItemExtension("ui://mtnnlc86fnts1", typeof(UI_FuncBuildingTipsWin));
+			UIObjectFactory.SetPackageItemExtension("ui://mtnnlc86mcts1", typeof(UI_MonsterCollectTipsWin));
+			UIObjectFactory.SetPackageItemExtension("ui://mtnnlc86rfts1", typeof(UI_ResFuncTipsWin));
+		}
+	}
+}
