@@ -7,7 +7,6 @@ namespace com.quareno.common { }
 namespace com.quareno.got.protocol.request { }
 namespace FlatBuffers { }
 namespace Google.Protobuf.Collections { }
-namespace GotProtocol { }
 namespace GotTutorial { }
 namespace Mars.Got { }
 namespace Mellemex.Biz.RideProp { }

@@ -28,8 +28,7 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
-        /// Filled by SetDragonTalentPoint without being cleared, so calling it again on the same
-        /// instance appends another set of rows.
+        /// Refilled by SetDragonTalentPoint on each call.
         /// </summary>
         private List<int> counts = new List<int>();
 
@@ -198,6 +197,7 @@ namespace Mellemex.Mars.Got
             this._pointNum = (uint)pointNum;
 
             var dragonInfos = GotGame.configManager.dragonInfoConfig.GetId(dragonId).items.Values.ToList();
+            counts.Clear();
             for (int i = 0; i < dragonInfos.Count - 1; i++)
             {
                 counts.Add(dragonInfos[i].supprot_dragon_item[0].z);

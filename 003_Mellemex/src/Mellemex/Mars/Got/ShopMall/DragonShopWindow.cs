@@ -220,6 +220,7 @@ namespace Mellemex.Mars.Got.ShopMall
             // Reset before numItems is set so OnRenderItem records the rows from this rebuild.
             IceDragonEggCom = null;
             SupportDragonEggCom = null;
+            freshtime = 0;
 
             List<ShopMallPlugin.RefreshShopItemStruct> tempList = new List<ShopMallPlugin.RefreshShopItemStruct>();
 
@@ -316,8 +317,8 @@ namespace Mellemex.Mars.Got.ShopMall
         }
 
         /// <summary>
-        /// Keeps the earliest non-zero refresh time across shops; zero means no refresh. freshtime
-        /// is never reset here, so an earlier value from a previous rebuild still wins.
+        /// Keeps the earliest non-zero refresh time across shops; zero means no refresh. UpdateView
+        /// resets freshtime before each rebuild.
         /// </summary>
         private void CheckNeedShowTime(long freshtime)
         {

@@ -44,8 +44,8 @@ namespace Mellemex.Mars.Got.ShopMall
 
         private void UpdateView()
         {
-            // Unlike the dragon shop row, maxTimes 0 with 0 bought shows the sold-out page here.
-            m_c1.selectedIndex = _refreshShopItem.maxTimes > _refreshShopItem.buyTimes ? 0 : 1;
+            // maxTimes 0 is unlimited: sold out only when a limit is reached.
+            m_c1.selectedIndex = _refreshShopItem.maxTimes > 0 && _refreshShopItem.buyTimes >= _refreshShopItem.maxTimes ? 1 : 0;
             (m_item as UI_Common_Item_all).UpdateData(_refreshShopItem.item);
             var itemData = GotGame.configManager.itemConfig.Get((uint) _refreshShopItem.item.y);
             m_nameTxt.text = LangUtil.Str(itemData.name);

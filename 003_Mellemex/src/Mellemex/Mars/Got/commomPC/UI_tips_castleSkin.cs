@@ -72,10 +72,8 @@ namespace Mellemex.Mars.Got.commomPC
             list.Add(l2);
 
             ResUtils.setSingleTexture(m_loader, ResUtils.getCastleSkinTexturePath(avatarShowCfg.out_model_icon),null,null);
-            // With both skill configs present this counts 4 rows, but the renderer only treats
-            // index == list.Count (2) as a skill row, so index 3 is handed to the plain stat
-            // branch.
-            int count = list.Count + (skillConfig == null ? 0 : 1) + (skillSlg == null ? 0 : 1);
+            // At most one skill row, at index list.Count, as the renderer draws it.
+            int count = list.Count + (skillConfig == null && skillSlg == null ? 0 : 1);
             m_list.numItems = count;
             m_list.ResizeToFit(count);
             m_name.text = LangUtil.Str(item.name);
