@@ -7,8 +7,10 @@ using Xunit;
 namespace Got.Tests
 {
     /// <summary>
-    /// The sprite animation pool reads an atlas of frames named "animation-index".
+    /// The sprite animation pool reads an atlas of frames named "animation-index" (from the files,
+    /// as no resource manager runs here).
     /// </summary>
+    [Collection("GameRun")]
     public class SpriteAnimationPoolTests
     {
         private static readonly byte[] Png1x1 =

@@ -12,8 +12,8 @@ using Xunit;
 namespace Got.Tests
 {
     /// <summary>
-    /// Runs the client as the host example does: the boot object on the engine's frames, the
-    /// login typed into the login screen, the server stand-in on a loopback port.
+    /// Runs the client as the host example does: the boot object on the engine's frames until the
+    /// login screen shows, the login typed into it, the server stand-in on a loopback port.
     /// </summary>
     public sealed class GameRun : IDisposable
     {
@@ -25,8 +25,9 @@ namespace Got.Tests
         {
             mBoot = new GameObject("GameStart");
             mBoot.AddComponent<GameStart>();
-            GameStart.ServerConf.server_list[0].uri = "127.0.0.1:" + port;
             EngineLoop.Tick(FrameSeconds);
+            Assert.True(RunUntil(() => GotGame.guiManager.CheckUIWindowVisible(typeof(LoginWindow)) != null));
+            GameStart.ServerConf.server_list[0].uri = "127.0.0.1:" + port;
         }
 
         public static int FreePort()

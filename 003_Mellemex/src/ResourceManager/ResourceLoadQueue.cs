@@ -6,8 +6,9 @@ using UnityEngine;
 namespace ResourceManager
 {
     /// <summary>
-    /// Loads a bundle and the bundles it depends on, one after another in the order added, then
-    /// calls the finished callbacks. One queue runs per bundle name at a time (ResourceLoadQueuePool).
+    /// Loads a bundle and the bundles it depends on, one after another in the order added, makes
+    /// those who asked for it its users, then calls the finished callbacks. One queue runs per
+    /// bundle name at a time (ResourceLoadQueuePool).
     /// </summary>
     public class ResourceLoadQueue
     {
@@ -96,6 +97,17 @@ namespace ResourceManager
                 }
 
                 mJobs.Remove(item);
+            }
+
+            // Those who asked for the bundle become its users (and so its dependencies' users).
+            var loaded = ResourceMgr.Instance.GetResItem(Name);
+            foreach (var lifeRef in mLifeRefs)
+            {
+                var target = lifeRef.Target;
+                if (loaded != null && target != null)
+                {
+                    loaded.AddDependsLifeRef(target);
+                }
             }
 
             IsLoading = false;

@@ -98,30 +98,72 @@ namespace ResourceManager
         }
 
         /// <summary>
-        /// A user that keeps the bundle while it is alive; the item holds it weakly.
+        /// A user that keeps the bundle, and the bundles it depends on, while it is alive; the items
+        /// hold it weakly.
         /// </summary>
         public void AddDependsLifeRef(object lifeRef)
         {
-            if (lifeRef == null || FindLifeRef(lifeRef) >= 0)
+            if (lifeRef == null)
             {
                 return;
             }
 
-            mLifeRefs.Add(new WeakReference(lifeRef));
+            AddLifeRef(lifeRef);
+            foreach (var dependency in Dependencies())
+            {
+                dependency.AddLifeRef(lifeRef);
+            }
         }
 
         /// <summary>
-        /// Returns true when no user is left after removing this one.
+        /// Drops the user from the bundle and the bundles it depends on. Returns true when no user of
+        /// this bundle is left.
         /// </summary>
         public bool RemoveDependsLifeRef(object lifeRef)
+        {
+            foreach (var dependency in Dependencies())
+            {
+                dependency.RemoveLifeRef(lifeRef);
+            }
+
+            RemoveLifeRef(lifeRef);
+            return !Check();
+        }
+
+        private void AddLifeRef(object lifeRef)
+        {
+            if (FindLifeRef(lifeRef) < 0)
+            {
+                mLifeRefs.Add(new WeakReference(lifeRef));
+            }
+        }
+
+        private void RemoveLifeRef(object lifeRef)
         {
             int index = FindLifeRef(lifeRef);
             if (index >= 0)
             {
                 mLifeRefs.RemoveAt(index);
+                Check();
+            }
+        }
+
+        private IEnumerable<Resource_Item> Dependencies()
+        {
+            var names = ResourceMgr.Instance != null ? ResourceMgr.Instance.GetDependsResName(Data.resName) : null;
+            if (names == null)
+            {
+                yield break;
             }
 
-            return !Check();
+            foreach (var name in names)
+            {
+                var item = ResourceMgr.Instance.GetResItem(name);
+                if (item != null)
+                {
+                    yield return item;
+                }
+            }
         }
 
         /// <summary>

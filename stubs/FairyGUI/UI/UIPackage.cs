@@ -72,8 +72,23 @@ namespace FairyGUI
             if (!file.EndsWith(".xml", StringComparison.OrdinalIgnoreCase)) file += ".xml";
             if (!File.Exists(file))
                 throw new Exception("FairyGUI: package not found in '" + assetPath + "'");
+            return AddPackage(XElement.Load(file));
+        }
+
+        /// <summary>Adds the package whose description is the bundle's text asset (the engine's bundle, read by the
+        /// UnityEngine stand-in). Adding a package twice returns the one already added.</summary>
+        public static UIPackage AddPackage(UnityEngine.AssetBundle bundle)
+        {
+            var descriptions = bundle.LoadAllAssets<UnityEngine.TextAsset>();
+            if (descriptions.Length == 0)
+                throw new Exception("FairyGUI: no package description in bundle '" + bundle.name + "'");
+            return AddPackage(XElement.Parse(descriptions[0].text));
+        }
+
+        static UIPackage AddPackage(XElement description)
+        {
             var pkg = new UIPackage();
-            pkg.Load(new XML(XElement.Load(file)));
+            pkg.Load(new XML(description));
             UIPackage existing;
             if (_packageInstById.TryGetValue(pkg.id, out existing))
                 return existing;

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.IO;
 using FairyGUI;
 using Mellemex.Mars.Got;
 using Mellemex.Mars.WebGameFramework;
@@ -10,10 +9,11 @@ namespace Mellemex.Mars.Util
 {
     /// <summary>
     /// The boot component of the first scene. Awake creates the framework and its event system,
-    /// the game's data and managers (network, scenes, UI), adds the UI packages shipped under
-    /// Resources/GUI, reads the server list (Resources/ServerConf.json) and installs the plugins;
-    /// Start raises GameStart, which leads the login plugin into the sign-in. Update drives the
-    /// network and the scenes.
+    /// the game's data and managers (network, scenes, UI), adds the resource manager and installs
+    /// the plugins. Once the resource manager is ready, the start keeps the bundles read at once
+    /// (the server list, the config tables) loaded, reads the server list, adds the UI packages
+    /// and starts the preload, then raises GameStart, which leads the login plugin into the
+    /// sign-in. Update drives the network, the scenes and the preload.
     /// </summary>
     public class GameStart : MonoBehaviour
     {
@@ -45,7 +45,8 @@ namespace Mellemex.Mars.Util
             sceneRoot.transform.parent = transform;
             GotGame.sceneManager.Init(sceneRoot);
 
-            LoadServerConf();
+            ResourceManager.ResourceMgr.InitCompleteCallBack = OnResourcesReady;
+            gameObject.AddComponent<ResourceManager.ResourceMgr>();
             AddPackages();
 
             mPlugins.Add(new LoginPlugin());
@@ -70,7 +71,6 @@ namespace Mellemex.Mars.Util
         void Start()
         {
             ChannelSDKManager.OnAwake();
-            GameBase.eventManager.TriggerEvent(EventDefine.GameStart);
         }
 
         void Update()
@@ -78,6 +78,27 @@ namespace Mellemex.Mars.Util
             GotGame.networkManager.Update();
             GotGame.sceneManager.Update();
             ChannelSDKManager.Update();
+            ResourceManager.StandlonePreload.Instance.StartPreload();
+        }
+
+        private void OnResourcesReady()
+        {
+            ResourceManager.StandlonePreload.Instance.StartLoadPreloadFile();
+            var held = new[] { "ServerConf", GotGame.configManager.BranchPath.TrimEnd('/') };
+            int pending = held.Length;
+            foreach (var path in held)
+            {
+                string asset = path, bundle = null;
+                ResourceManager.ResourceMgr.Instance.TryGetBundleName(ref asset, ref bundle);
+                ResourceManager.ResourceMgr.Instance.ReadBundleSync(this, bundle, item =>
+                {
+                    if (--pending == 0)
+                    {
+                        LoadServerConf();
+                        ReadPackages(() => GameBase.eventManager.TriggerEvent(EventDefine.GameStart));
+                    }
+                });
+            }
         }
 
         void OnApplicationFocus(bool focus)
@@ -98,7 +119,7 @@ namespace Mellemex.Mars.Util
 
         private static void LoadServerConf()
         {
-            var file = Resources.Load<TextAsset>("ServerConf");
+            var file = ResourceManager.ResourceFunc.LoadBytesAsync(Instance, "ServerConf") as TextAsset;
             if (file == null)
             {
                 Debug.LogError("ServerConf not found in the resources");
@@ -112,19 +133,29 @@ namespace Mellemex.Mars.Util
             }
         }
 
+        /// <summary>
+        /// Adds every UI package the bundles hold (GUI/&lt;package&gt; in the manifest), then calls
+        /// onAdded.
+        /// </summary>
+        private void ReadPackages(System.Action onAdded)
+        {
+            ResourceManager.ResourceMgr.Instance.ReadSync<AssetBundleManifest>(this, ResourceManager.BundleUtility.GetPlatformName(), "AssetBundleManifest", (manifest, id, lifeCycle) =>
+            {
+                var cfgs = new List<ResourceManager.UICfg>();
+                foreach (var bundle in ((AssetBundleManifest) manifest).GetAllAssetBundles())
+                {
+                    if (bundle.StartsWith("GUI/"))
+                    {
+                        cfgs.Add(new ResourceManager.UICfg { pkg = bundle.Substring("GUI/".Length), path = bundle });
+                    }
+                }
+
+                ResourceManager.ResourceFunc.ReadUIList(cfgs, onAdded);
+            }, false, null);
+        }
+
         private static void AddPackages()
         {
-            var folder = Path.Combine(Resources.root, "GUI");
-            if (!Directory.Exists(folder))
-            {
-                return;
-            }
-
-            foreach (var file in Directory.GetFiles(folder, "*.xml"))
-            {
-                UIPackage.AddPackage("GUI/" + Path.GetFileNameWithoutExtension(file));
-            }
-
             // The generated binders tie each package component's URL to its UI_ class.
             Got.CommonRewardDisplay.CommonRewardDisplayBinder.BindAll();
             Got.CountryUICrossWorldBattle.CountryUICrossWorldBattleBinder.BindAll();
