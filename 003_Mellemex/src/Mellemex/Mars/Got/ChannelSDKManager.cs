@@ -688,8 +688,7 @@ namespace Mellemex.Mars.Got
 				AddLoginParam("openid", msg.Value<string>("openid"));
 				AddLoginParam("openkey", msg.Value<string>("openkey"));
 				AddLoginParam("opgameid", msg.Value<string>("opgameid"));
-				// The reply key "opid" is stored as "op_id", which CustomWindowSize reads; Login
-				// reads "opid", a different key.
+				// The reply key "opid" is stored as "op_id", which CustomWindowSize and Login read.
 				AddLoginParam("op_id", msg.Value<string>("opid"));
 				AddLoginParam("packageId", msg.Value<string>("packageId"));
 				AddLoginParam("pf", msg.Value<string>("pf"));
@@ -731,7 +730,7 @@ namespace Mellemex.Mars.Got
 			dic.Add("openid", GetParam("openid"));
 			dic.Add("openkey", GetParam("openkey"));
 			dic.Add("opgameid", GetParam("opgameid"));
-			dic.Add("opid", GetParam("opid"));
+			dic.Add("opid", GetParam("op_id"));
 			dic.Add("packageId", GetParam("packageId"));
 			dic.Add("pf", GetParam("pf"));
 			dic.Add("pfkey", GetParam("pfkey"));
