@@ -15,6 +15,7 @@ namespace FairyGUI
 
         readonly Dictionary<string, TransitionHook> _hooks = new Dictionary<string, TransitionHook>();
         readonly List<string> _labels = new List<string>();
+        string _plays;
         PlayCompleteCallback _onComplete;
 
         public Transition(GComponent owner) { this.owner = owner; }
@@ -30,6 +31,7 @@ namespace FairyGUI
             Stop(true, true);
             _onComplete = onComplete;
             playing = true;
+            PlayChild();
             if (times < 0) return;
             Timers.inst.CallLater(Complete);
         }
@@ -62,10 +64,21 @@ namespace FairyGUI
             if (callback == null) _hooks.Remove(label); else _hooks[label] = callback;
         }
 
-        /// <summary>Reads &lt;transition name="t0" labels="a,b"/&gt;.</summary>
+        // A transition item that plays a child's transition ("child.t0") starts it with this one.
+        void PlayChild()
+        {
+            if (_plays == null) return;
+            int dot = _plays.LastIndexOf('.');
+            var child = owner.GetChild(_plays.Substring(0, dot));
+            var transition = child != null && child.asCom != null ? child.asCom.GetTransition(_plays.Substring(dot + 1)) : null;
+            if (transition != null) transition.Play();
+        }
+
+        /// <summary>Reads &lt;transition name="t0" labels="a,b" plays="child.t1"/&gt;.</summary>
         internal void Setup(XML xml)
         {
             name = xml.GetAttribute("name");
+            _plays = xml.GetAttribute("plays");
             var labels = xml.GetAttributeArray("labels");
             if (labels != null) _labels.AddRange(labels);
         }

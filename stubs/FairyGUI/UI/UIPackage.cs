@@ -35,7 +35,7 @@ namespace FairyGUI
     ///     &lt;component id="p5t72" name="SetEmailPanel" [extension="Button|Label|ProgressBar|Slider|ScrollBar"]
     ///                [mode="Check|Radio"] [title=".."] [icon=".."] [titleType=".."] [size="w,h"] [overflow="scroll"]&gt;
     ///       &lt;controller name="c1" pages="a,b,c" [selected="0"]/&gt;     page ids are "0","1",... in order
-    ///       &lt;transition name="t0" [labels="l1,l2"]/&gt;
+    ///       &lt;transition name="t0" [labels="l1,l2"] [plays="child.t1" (plays that child's transition with it)]/&gt;
     ///       children, in order, tag = kind: component button label text richtext input image loader graph
     ///       group list progressbar slider scrollbar; attributes: name, [src="itemId" [pkg="packageId"]] or
     ///       [url="ui://..."] to make it from a described item (its bound class), [title|text|icon],

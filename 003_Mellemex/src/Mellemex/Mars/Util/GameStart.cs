@@ -162,6 +162,8 @@ namespace Mellemex.Mars.Util
             Got.CommanderActivity.CommanderActivityBinder.BindAll();
             Got.commomPC.commomPCBinder.BindAll();
             Got.WhiteWalkerBuilding.WhiteWalkerBuildingBinder.BindAll();
+            Got.Common.CommonBinder.BindAll();
+            Got.CommanderAnimUp.CommanderAnimUpBinder.BindAll();
         }
     }
 }

@@ -1,0 +1,17 @@
+using FairyGUI;
+
+namespace Mellemex.Mars.Got.Common
+{
+	/// <summary>
+	/// Maps the Common package item URLs to their classes, so the common windows' roots are built
+	/// as their UI_ classes. Must run before the package's objects are created.
+	/// </summary>
+	public class CommonBinder
+	{
+		public static void BindAll()
+		{
+			UIObjectFactory.SetPackageItemExtension("ui://c0mmn001txpnl", typeof(UI_TextPanel));
+			UIObjectFactory.SetPackageItemExtension("ui://c0mmn001tlskp", typeof(UI_TimeLineSkip));
+		}
+	}
+}
