@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.IO.Compression;
 using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
@@ -43,27 +42,27 @@ namespace Got.Tests
         [Fact]
         public void PackageAndTableReachTheirCallersFromTheirBundlesDependenciesFirst()
         {
-            using (WithDependency("GUI/SettingUI", "GUI/CommanderActivity"))
             using (var run = new GameRun(GameRun.FreePort()))
             {
                 Assert.Equal("soldier_1", GotGame.configManager.resource_configConfig.Get(1).name);
                 Assert.True(ResourceMgr.Instance.GetResItem("Config").IsLoaded());
 
-                var package = ResourceMgr.Instance.GetResItem("GUI/SettingUI");
-                var dependency = ResourceMgr.Instance.GetResItem("GUI/CommanderActivity");
-                ResourceFunc.UnLoadUI("SettingUI", "GUI/SettingUI");
-                ResourceFunc.UnLoadUI("CommanderActivity", "GUI/CommanderActivity");
+                // WhiteWalkerBuilding's windows use commomPC's panel, so its bundle needs commomPC's.
+                var package = ResourceMgr.Instance.GetResItem("GUI/WhiteWalkerBuilding");
+                var dependency = ResourceMgr.Instance.GetResItem("GUI/commomPC");
+                ResourceFunc.UnLoadUI("WhiteWalkerBuilding", "GUI/WhiteWalkerBuilding");
+                ResourceFunc.UnLoadUI("commomPC", "GUI/commomPC");
                 Assert.True(run.RunUntil(() => !package.IsLoaded() && !dependency.IsLoaded()));
-                Assert.Null(UIPackage.GetByName("SettingUI"));
+                Assert.Null(UIPackage.GetByName("WhiteWalkerBuilding"));
 
                 bool read = false;
-                ResourceFunc.ReadUIList(SettingUI, () => read = true);
+                ResourceFunc.ReadUIList(new List<UICfg> { new UICfg { pkg = "WhiteWalkerBuilding", path = "GUI/WhiteWalkerBuilding" } }, () => read = true);
                 Assert.True(run.RunUntil(() => read));
-                Assert.NotNull(UIPackage.GetByName("SettingUI"));
+                Assert.NotNull(UIPackage.GetByName("WhiteWalkerBuilding"));
                 Assert.True(dependency.IsLoaded());
                 Assert.True(dependency.ID < package.ID);
-                ResourceFunc.ReadUIList(new List<UICfg> { new UICfg { pkg = "CommanderActivity", path = "GUI/CommanderActivity" } }, null);
-                Assert.True(run.RunUntil(() => UIPackage.GetByName("CommanderActivity") != null));
+                ResourceFunc.ReadUIList(new List<UICfg> { new UICfg { pkg = "commomPC", path = "GUI/commomPC" } }, null);
+                Assert.True(run.RunUntil(() => UIPackage.GetByName("commomPC") != null));
             }
         }
 
@@ -172,52 +171,6 @@ namespace Got.Tests
             }
 
             return errors.ToString();
-        }
-
-        /// <summary>
-        /// Points version.txt at a copy of the built manifest in which bundle also needs dependency,
-        /// until disposed.
-        /// </summary>
-        private static IDisposable WithDependency(string bundle, string dependency)
-        {
-            string dir = BundleUtility.AssetBundlePath;
-            string versions = File.ReadAllText(dir + BundleUtility.VersionFileName);
-            string line = versions.Split('\n').First(l => l.StartsWith(BundleUtility.GetPlatformName() + "\t"));
-            string manifest;
-            using (var zip = ZipFile.OpenRead(dir + line.Split('\t')[1]))
-            using (var reader = new StreamReader(zip.GetEntry("AssetBundleManifest").Open()))
-            {
-                manifest = reader.ReadToEnd().Replace(bundle + "\n", bundle + "\t" + dependency + "\n");
-            }
-
-            File.Delete(dir + "test-manifest");
-            using (var zip = ZipFile.Open(dir + "test-manifest", ZipArchiveMode.Create))
-            using (var writer = new StreamWriter(zip.CreateEntry("AssetBundleManifest").Open()))
-            {
-                writer.Write(manifest);
-            }
-
-            File.WriteAllText(dir + BundleUtility.VersionFileName, versions.Replace(line, BundleUtility.GetPlatformName() + "\ttest-manifest\t1"));
-            return new Restore(() =>
-            {
-                File.WriteAllText(dir + BundleUtility.VersionFileName, versions);
-                File.Delete(dir + "test-manifest");
-            });
-        }
-
-        private sealed class Restore : IDisposable
-        {
-            private readonly Action mRestore;
-
-            public Restore(Action restore)
-            {
-                mRestore = restore;
-            }
-
-            public void Dispose()
-            {
-                mRestore();
-            }
         }
     }
 }
