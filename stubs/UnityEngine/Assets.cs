@@ -273,7 +273,8 @@ namespace UnityEngine
         public bool isPlaying { get; private set; }
         public bool Play() { isPlaying = true; return true; }
     }
-    public sealed class AnimationClip : Object { }
+    public class Motion : Object { }
+    public sealed class AnimationClip : Motion { }
     public sealed class AnimationState
     {
         public float speed { get; set; } = 1f;

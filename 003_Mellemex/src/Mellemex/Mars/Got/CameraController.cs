@@ -8,5 +8,21 @@ namespace Mellemex.Mars.Got
     public partial class CameraController : MonoBehaviour
     {
         public static float ZoomRate = 1f;
+
+        /// <summary>
+        /// The scene's camera controller while one is awake.
+        /// </summary>
+        public static CameraController Instance;
+
+        public Camera mainCamera;
+
+        private void Awake()
+        {
+            Instance = this;
+            if (mainCamera == null)
+            {
+                mainCamera = gameObject.GetComponent<Camera>() ?? gameObject.AddComponent<Camera>();
+            }
+        }
     }
 }

@@ -28,6 +28,11 @@ namespace Mellemex.Mars.Got
             return Get<WorldGObjPool.PoolBuffer.BufferItem>();
         }
 
+        public HUDItem GetHUDItem()
+        {
+            return Get<HUDItem>();
+        }
+
         public void RecoverItem(IMemoryPoolInterface item)
         {
             if (item == null)

@@ -1,0 +1,9 @@
+namespace GotTween
+{
+    /// <summary>
+    /// The play state a sequence is switched to.
+    /// </summary>
+    public enum MoveState
+    {
+    }
+}

@@ -1,0 +1,27 @@
+using FairyGUI;
+using FairyGUI.Utils;
+
+namespace Mellemex.Mars.Got.NewMainUI
+{
+	/// <summary>
+	/// The adventure button of the NewMainUI package: c1 shows its red dot, c2 its state, and the
+	/// two graphs hold its effects.
+	/// </summary>
+	public class UI_adventureNewBtn : GButton
+	{
+		public Controller m_c1;
+		public Controller m_c2;
+		public GGraph m_effect;
+		public GGraph m_effect_plot;
+
+		public override void ConstructFromXML(XML xml)
+		{
+			base.ConstructFromXML(xml);
+
+			m_c1 = GetController("c1");
+			m_c2 = GetController("c2");
+			m_effect = (GGraph)GetChild("effect");
+			m_effect_plot = (GGraph)GetChild("effect_plot");
+		}
+	}
+}

@@ -1,0 +1,27 @@
+using FairyGUI;
+using FairyGUI.Utils;
+
+namespace Mellemex.Mars.Got.NewMainUI
+{
+	/// <summary>
+	/// The war-warning button of the main screen: t0 is its attention animation.
+	/// </summary>
+	public class UI_btn_map_hint : GButton
+	{
+		public Controller m_c1;
+		public Transition m_t0;
+
+		public override void ConstructFromXML(XML xml)
+		{
+			base.ConstructFromXML(xml);
+
+			m_c1 = GetController("c1");
+			m_t0 = GetTransition("t0");
+		}
+
+		public void HideAnimation()
+		{
+			m_t0.Stop();
+		}
+	}
+}

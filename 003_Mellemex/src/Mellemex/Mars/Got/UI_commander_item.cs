@@ -1,0 +1,63 @@
+using FairyGUI;
+using FairyGUI.Utils;
+using com.quareno.got.protocol;
+
+namespace Mellemex.Mars.Got
+{
+	/// <summary>
+	/// A commander or dragon slot of the send-troops panel: locked (with the level that unlocks it),
+	/// empty (add) or filled.
+	/// </summary>
+	public class UI_commander_item : GButton
+	{
+		public const int LOCK_STATE = 0;
+		public const int ADD_STATE = 1;
+		public const int FILL_STATE = 2;
+
+		public Controller m_c1;
+		public GTextField m_txt_lock;
+
+		public bool isShowEff;
+		public WorldMarchDragons dragonInfo;
+		private int state = ADD_STATE;
+
+		public override void ConstructFromXML(XML xml)
+		{
+			base.ConstructFromXML(xml);
+
+			m_c1 = GetController("c1");
+			m_txt_lock = (GTextField)GetChild("txt_lock");
+		}
+
+		public void init()
+		{
+			dragonInfo = null;
+			ToAddState();
+		}
+
+		public int getState()
+		{
+			return state;
+		}
+
+		public void ToLockState(int index)
+		{
+			state = LOCK_STATE;
+			m_c1.selectedIndex = LOCK_STATE;
+			m_txt_lock.text = index.ToString();
+		}
+
+		public void ToAddState()
+		{
+			state = ADD_STATE;
+			m_c1.selectedIndex = ADD_STATE;
+		}
+
+		public void UpdateDragonInfo(WorldMarchDragons info, AllianceWarTypeEnum warType)
+		{
+			dragonInfo = info;
+			state = info == null || info.dragon_id == 0 ? ADD_STATE : FILL_STATE;
+			m_c1.selectedIndex = state;
+		}
+	}
+}

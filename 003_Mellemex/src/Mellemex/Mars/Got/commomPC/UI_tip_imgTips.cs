@@ -1,0 +1,40 @@
+using FairyGUI;
+using FairyGUI.Utils;
+
+namespace Mellemex.Mars.Got.commomPC
+{
+	/// <summary>
+	/// The tip popup of the commomPC package: a title and a text, or another component set in data
+	/// for the richer tips.
+	/// </summary>
+	public class UI_tip_imgTips : GComponent
+	{
+		public Controller m_c1;
+		public GTextField m_title_name;
+		public GTextField m_title_desc;
+
+		public override void ConstructFromXML(XML xml)
+		{
+			base.ConstructFromXML(xml);
+
+			m_c1 = GetController("c1");
+			m_title_name = (GTextField)GetChild("title_name");
+			m_title_desc = (GTextField)GetChild("title_desc");
+		}
+
+		/// <summary>
+		/// Shows a plain text tip; the text is the language entry of the id given.
+		/// </summary>
+		public void ShowTextTips(int langId)
+		{
+			ShowTextTips(LangUtil.Str(langId));
+		}
+
+		public void ShowTextTips(string text)
+		{
+			m_c1.selectedIndex = 0;
+			m_title_name.text = string.Empty;
+			m_title_desc.text = text;
+		}
+	}
+}
