@@ -1606,8 +1606,8 @@ namespace Mellemex.Mars.Got.Dispatch
 
         public virtual void AddEventListners()
         {
-            // Listeners and button handlers are bound once. OnHide removes the event listeners but
-            // does not clear HasEventInit, so they are not bound again on the next show.
+            // Listeners and button handlers are bound once per showing; removeEventListeners clears
+            // HasEventInit, so the next show binds them again.
             if (HasEventInit)
             {
                 return;
@@ -1636,6 +1636,7 @@ namespace Mellemex.Mars.Got.Dispatch
             GameBase.eventManager.RemoveEvent(EventId.REBELREFRESHATTACK, OnRefrshAttackCount);
 
             _mainView.m_auto_btn.onClick.Remove(OnClickCrused);
+            HasEventInit = false;
         }
 
         protected virtual void onChangeFormationName()
