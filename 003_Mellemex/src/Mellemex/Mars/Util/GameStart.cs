@@ -49,6 +49,7 @@ namespace Mellemex.Mars.Util
             AddPackages();
 
             mPlugins.Add(new LoginPlugin());
+            mPlugins.Add(new MainCityPlugin());
             mPlugins.Add(new Got.DetainmentUI.DetainmentPlugin());
             mPlugins.Add(new Got.DragonEgg.DragonEggPlugin());
             mPlugins.Add(new Got.CommanderActivity.CommanderActivityPlugin());

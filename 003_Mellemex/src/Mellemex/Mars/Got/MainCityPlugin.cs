@@ -1,0 +1,36 @@
+using Mellemex.Mars.WebGameFramework;
+
+namespace Mellemex.Mars.Got
+{
+    /// <summary>
+    /// The player's city. Once the login has gone through (ActorDataPreLoad) the client enters its
+    /// city scene.
+    /// </summary>
+    public class MainCityPlugin : GotLogicPluginBase
+    {
+        /// <summary>
+        /// Set by the constructor, so this holds the most recently constructed plugin.
+        /// </summary>
+        public static MainCityPlugin instance;
+
+        public MainCityPlugin()
+        {
+            instance = this;
+        }
+
+        protected override void OnInstall()
+        {
+            EventSystem.AddEvent(EventDefine.ActorDataPreLoad, OnActorDataPreLoad);
+        }
+
+        protected override void OnUninstall()
+        {
+            EventSystem.RemoveEvent(EventDefine.ActorDataPreLoad, OnActorDataPreLoad);
+        }
+
+        private void OnActorDataPreLoad()
+        {
+            GotGame.sceneManager.SwitchScene(GotSceneType.MainCity);
+        }
+    }
+}
