@@ -164,6 +164,7 @@ namespace Mellemex.Mars.Got
     {
         Formal,
         Preview,
+        ClientDemo,
     }
 
     public class RTSSceneParam
@@ -184,6 +185,11 @@ namespace Mellemex.Mars.Got
         public static bool IsInPressureServer;
 
         public ERTSSceneMode Mode = ERTSSceneMode.Formal;
+
+        /// <summary>
+        /// The type of the war the scene shows.
+        /// </summary>
+        public com.quareno.got.protocol.AllianceWarTypeEnum CurWarType;
 
         public RTSScene()
         {

@@ -36,6 +36,19 @@ namespace Mellemex.Mars.Got
             param.onCancel += onCancel;
             ShowConfirmPanel(param);
         }
+
+        /// <summary>
+        /// Shows the rules of a play as a message with an OK button.
+        /// </summary>
+        public static void ShowPlayDescWindow(string content)
+        {
+            ShowConfirmPanel(new ConfirmPanelViewParam { content = content, showCancel = false });
+        }
+
+        public static void ShowInfomationWindow(string title, string content)
+        {
+            ShowConfirmPanel(new ConfirmPanelViewParam { panelTitle = title, content = content, showCancel = false });
+        }
     }
 
     public class ConfirmPanelViewParam : GuiWindowParam
@@ -176,6 +189,15 @@ namespace Mellemex.Mars.Got
     public partial class AnimationManager
     {
         public static readonly AnimationManager Instance = new AnimationManager();
+
+        public void FlyTextAni(int langId)
+        {
+            var text = new GTextField();
+            text.name = "FlyText";
+            text.text = LangUtil.Str(langId);
+            GRoot.inst.AddChild(text);
+            Timers.inst.Add(2f, 1, param => text.RemoveFromParent());
+        }
 
         public void FlyTextAni(string msgKey, params object[] args)
         {

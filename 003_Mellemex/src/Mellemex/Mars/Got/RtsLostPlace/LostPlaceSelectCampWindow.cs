@@ -6,7 +6,7 @@ using System.Collections.Generic;
 using ResourceManager;
 using DG.Tweening;
 using com.quareno.got.protocol;
-using Got.commomPC;
+using Mellemex.Mars.Got.commomPC;
 
 namespace Mellemex.Mars.Got.RtsLostPlace
 {

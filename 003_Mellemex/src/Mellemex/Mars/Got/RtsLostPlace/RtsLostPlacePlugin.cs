@@ -16,6 +16,8 @@ namespace Mellemex.Mars.Got.RtsLostPlace
 
         // Reply ids: the tags of the replies in SCMessage_2.
         private const int ID_APPLY_RESPONSE = 43001;
+        private const int ID_MATCH_CAMP_SETTING_RESPONSE = 43002;
+        private const int ID_MATCH_CAMP_SETTING_GET_RESPONSE = 43003;
         private const int ID_RANK_GET_RESPONSE = 43007;
         private const int ID_SETTLE_TOP_RESPONSE = 43008;
         private const int ID_RULE_REWARD_GOT_RESPONSE = 43077;
@@ -44,7 +46,17 @@ namespace Mellemex.Mars.Got.RtsLostPlace
 
         public int MarchLevel => _baseInfo.marchLevel;
 
+        /// <summary>
+        /// The camp the alliance asked to be matched with, 0 before any reply.
+        /// </summary>
+        public int MatchCampId { get; private set; }
+
         public AllianceWarTypeEnum WarType => AllianceWarTypeEnum.AWTypeLostPlace;
+
+        // The lowest alliance post (R4) that may sign the alliance up.
+        private const int APPLY_ALLIANCE_POST = 4;
+
+        public bool IsOfficeEnoughApply => GotGame.Data.PlayerData.alliancePost >= APPLY_ALLIANCE_POST;
 
         /// <summary>
         /// The sign-up red dot shows in the prepare phase while the player has not signed up and
@@ -66,6 +78,8 @@ namespace Mellemex.Mars.Got.RtsLostPlace
             base.OnInstall();
             EventSystem.AddEvent<SCMessage_2>(ID_BASE_INFO, OnBaseInfo);
             EventSystem.AddEvent<SCMessage_2>(ID_APPLY_RESPONSE, OnApplyResponse);
+            EventSystem.AddEvent<SCMessage_2>(ID_MATCH_CAMP_SETTING_RESPONSE, OnMatchCampSettingResponse);
+            EventSystem.AddEvent<SCMessage_2>(ID_MATCH_CAMP_SETTING_GET_RESPONSE, OnMatchCampSettingGetResponse);
             EventSystem.AddEvent<SCMessage_2>(ID_RANK_GET_RESPONSE, OnLostPlaceRankGetResponse);
             EventSystem.AddEvent<SCMessage_2>(ID_SETTLE_TOP_RESPONSE, OnSettleTopResponse);
             EventSystem.AddEvent<SCMessage_2>(ID_RULE_REWARD_GOT_RESPONSE, OnRuleRewardGotResponse);
@@ -75,6 +89,8 @@ namespace Mellemex.Mars.Got.RtsLostPlace
         {
             EventSystem.RemoveEvent<SCMessage_2>(ID_BASE_INFO, OnBaseInfo);
             EventSystem.RemoveEvent<SCMessage_2>(ID_APPLY_RESPONSE, OnApplyResponse);
+            EventSystem.RemoveEvent<SCMessage_2>(ID_MATCH_CAMP_SETTING_RESPONSE, OnMatchCampSettingResponse);
+            EventSystem.RemoveEvent<SCMessage_2>(ID_MATCH_CAMP_SETTING_GET_RESPONSE, OnMatchCampSettingGetResponse);
             EventSystem.RemoveEvent<SCMessage_2>(ID_RANK_GET_RESPONSE, OnLostPlaceRankGetResponse);
             EventSystem.RemoveEvent<SCMessage_2>(ID_SETTLE_TOP_RESPONSE, OnSettleTopResponse);
             EventSystem.RemoveEvent<SCMessage_2>(ID_RULE_REWARD_GOT_RESPONSE, OnRuleRewardGotResponse);
@@ -104,6 +120,36 @@ namespace Mellemex.Mars.Got.RtsLostPlace
             GameBase.eventManager.TriggerEvent((int)RtsLostPlaceEvent.EVT_LOSTPLACE_APPLY);
             GameBase.eventManager.TriggerEvent((int)RtsLostPlaceEvent.EVT_LOSTPLACE_RED_DOT);
         }
+
+        #region 阵营
+        public void MatchCampSettingGetRequest()
+        {
+            var msg = new CSMessage_2();
+            msg.lostPlaceActivityMatchCampSettingGetRequest = new LostPlaceActivityMatchCampSettingGetRequest();
+            NetworkManager.SendMessage(msg);
+        }
+
+        public void MatchCampSettingRequest(int campId)
+        {
+            var msg = new CSMessage_2();
+            msg.lostPlaceActivityMatchCampSettingRequest = new LostPlaceActivityMatchCampSettingRequest { campId = campId };
+            NetworkManager.SendMessage(msg);
+        }
+
+        private void OnMatchCampSettingGetResponse(SCMessage_2 msg)
+        {
+            if (msg?.lostPlaceActivityMatchCampSettingGetResponse == null) return;
+            MatchCampId = msg.lostPlaceActivityMatchCampSettingGetResponse.campId;
+            GameBase.eventManager.TriggerEvent((int)RtsLostPlaceEvent.EVT_LOSTPLACE_UPDATE_SELECT_CAMP);
+        }
+
+        private void OnMatchCampSettingResponse(SCMessage_2 msg)
+        {
+            if (msg?.lostPlaceActivityMatchCampSettingResponse == null) return;
+            MatchCampId = msg.lostPlaceActivityMatchCampSettingResponse.campId;
+            GameBase.eventManager.TriggerEvent((int)RtsLostPlaceEvent.EVT_LOSTPLACE_UPDATE_SELECT_CAMP);
+        }
+        #endregion
 
         /// <summary>
         /// Marks the sign-up red dot as seen for this season.
@@ -153,6 +199,13 @@ namespace Mellemex.Mars.Got.RtsLostPlace
                 _rankInfos[rankType] = info;
             }
             return info;
+        }
+
+        public void GetLostPlaceActivitySettleTopRequest(LostPlaceActivityRankEnum rankType)
+        {
+            var msg = new CSMessage_2();
+            msg.getLostPlaceActivitySettleTopRequest = new GetLostPlaceActivitySettleTopRequest { rankType = (int)rankType };
+            NetworkManager.SendMessage(msg);
         }
 
         private void OnSettleTopResponse(SCMessage_2 msg)

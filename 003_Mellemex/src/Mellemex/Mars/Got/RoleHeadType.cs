@@ -1,0 +1,8 @@
+namespace Mellemex.Mars.Got
+{
+	// What a UI_Com_roleHead shows the head of.
+	public enum RoleHeadType
+	{
+		Hero
+	}
+}

@@ -1,0 +1,31 @@
+using FairyGUI;
+using FairyGUI.Utils;
+
+namespace Mellemex.Mars.Got
+{
+	/// <summary>
+	/// A common item: its icon part (m_2) shows an item of the config by id and count.
+	/// </summary>
+	public class UI_Common_Item_all : GComponent
+	{
+		public UI_Common_Item m_2;
+		public GGraph m_effQianjing;
+
+		public override void ConstructFromXML(XML xml)
+		{
+			base.ConstructFromXML(xml);
+
+			m_2 = (UI_Common_Item)GetChild("2");
+			m_effQianjing = (GGraph)GetChild("effQianjing");
+		}
+
+		/// <summary>
+		/// data.y is the item id and data.z its count.
+		/// </summary>
+		public void UpdateData(com.quareno.got.config.Vector3Int data)
+		{
+			m_2.title = data.z.ToString();
+			m_2.icon = UIPackage.GetItemURL("ItemIcon", data.y.ToString());
+		}
+	}
+}

@@ -1,0 +1,99 @@
+using System.Linq;
+using com.quareno.got.protocol;
+using FairyGUI;
+using GameServer;
+using Mellemex.Mars.Got;
+using Mellemex.Mars.Got.RtsLostPlace;
+using Mellemex.Mars.WebGameFramework;
+using Xunit;
+
+namespace Got.Tests
+{
+    /// <summary>
+    /// The lost-place war's screens, run as GameStart joins them: the main screen, camp selection
+    /// against the server stand-in.
+    /// </summary>
+    [Collection("GameRun")]
+    public class LostPlaceWarTests
+    {
+        private static T Shown<T>() where T : GObject
+        {
+            return GRoot.inst.GetChildren().OfType<T>().LastOrDefault();
+        }
+
+        private static void BaseInfo(LostPlacePhase phase, bool isApply)
+        {
+            var info = new SCLostPlaceActivityBaseInfo { phase = (int)phase, phaseEndTime = 600, seasonEndTime = 9000, isApply = isApply };
+            GameBase.eventManager.TriggerEvent(43100, new SCMessage_2 { scLostPlaceActivityBaseInfo = info });
+        }
+
+        [Fact]
+        public void MainScreenShowsThePhaseOfTheBaseInfoReply()
+        {
+            using (var run = new GameRun(GameRun.FreePort()))
+            {
+                var window = new RtsLostPlaceMainWindow();
+                window.show(GRoot.inst);
+                var view = Shown<UI_LostPlaceMain>();
+                Assert.Equal((int)LostPlacePhase.NONE, view.m_ctl_phase.selectedIndex);
+                Assert.Equal(LangUtil.Str(10005143), view.m_txt_status.text);
+
+                BaseInfo(LostPlacePhase.SCRAMBLE, true);
+
+                Assert.Equal((int)LostPlacePhase.SCRAMBLE, view.m_ctl_phase.selectedIndex);
+                Assert.Equal(LangUtil.Str(10007142), view.m_txt_status.text);
+                Assert.Equal(1, view.m_ctl_apply.selectedIndex);
+                Assert.Equal(0, view.m_ctl_not_participate.selectedIndex);
+            }
+        }
+
+        [Fact]
+        public void SignUpWithoutAllianceIsRefusedAndSendsNothing()
+        {
+            using (var run = new GameRun(GameRun.FreePort()))
+            {
+                var window = new RtsLostPlaceMainWindow();
+                window.show(GRoot.inst);
+                BaseInfo(LostPlacePhase.PREPARE, false);
+
+                Shown<UI_LostPlaceMain>().m_btn_sign_up.onClick.Call();
+
+                Assert.Equal(LangUtil.Str(10000298), GRoot.inst.GetChild("FlyText").text);
+                Assert.False(RtsLostPlacePlugin.Instance.IsApply);
+            }
+        }
+
+        [Fact]
+        public void CampSelectionAsksForTheCampAndSendsTheChosenOne()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = new GameRun(server.Port))
+            {
+                bool loggedIn = false;
+                GameBase.eventManager.AddEvent(EventDefine.ActorDataPreLoad, () => loggedIn = true);
+                run.Login("alice");
+                Assert.True(run.RunUntil(() => loggedIn));
+                var main = new RtsLostPlaceMainWindow();
+                main.show(GRoot.inst);
+                int updates = 0;
+                GameBase.eventManager.AddEvent((int)RtsLostPlaceEvent.EVT_LOSTPLACE_UPDATE_SELECT_CAMP, () => updates++);
+
+                Shown<UI_LostPlaceMain>().m_btn_select_camp.onClick.Call();
+                Assert.True(run.RunUntil(() => GotGame.guiManager.CheckUIWindowVisible(typeof(LostPlaceSelectCampWindow)) != null));
+                var view = (UI_LostPlaceSelectCamp)GotGame.guiManager.CheckUIWindowVisible(typeof(LostPlaceSelectCampWindow)).Root;
+                Assert.Equal(2, view.m_list_camp.numItems);
+
+                Assert.True(run.RunUntil(() => updates == 1));
+                Assert.Equal(0, RtsLostPlacePlugin.Instance.MatchCampId);
+
+                view.m_list_camp.GetChildAt(1).onClick.Call();
+
+                Assert.True(run.RunUntil(() => updates == 2));
+                Assert.Equal(2, RtsLostPlacePlugin.Instance.MatchCampId);
+                Assert.Equal(1, ((UI_ComSelectCampItem)view.m_list_camp.GetChildAt(1)).m_ctl_select.selectedIndex);
+                Assert.Equal(0, ((UI_ComSelectCampItem)view.m_list_camp.GetChildAt(0)).m_ctl_select.selectedIndex);
+                Assert.Equal(LangUtil.Str(10007142), view.m_com_base_info.m_txt_cur_camp.text);
+            }
+        }
+    }
+}
