@@ -58,6 +58,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new ChooseSeverPlugin());
             mPlugins.Add(new Got.DigTreasureNew.DigTreasureNewPlugin());
             mPlugins.Add(new Got.RtsLostPlace.RtsLostPlacePlugin());
+            mPlugins.Add(new Got.RTS.RTSPlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -163,6 +164,8 @@ namespace Mellemex.Mars.Util
             Got.CommanderActivity.CommanderActivityBinder.BindAll();
             Got.commomPC.commomPCBinder.BindAll();
             Got.WhiteWalkerBuilding.WhiteWalkerBuildingBinder.BindAll();
+            Got.RtsLostPlace.RtsLostPlaceBinder.BindAll();
+            Got.ActivityHall.ActivityHallBinder.BindAll();
         }
     }
 }
