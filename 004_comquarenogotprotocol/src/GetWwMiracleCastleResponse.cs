@@ -19,6 +19,13 @@ namespace com.quareno.got.protocol
             get { return _wallInfo; }
             set { _wallInfo = value; }
         }
+        private WhiteWalkerBuffMiracleInfo _buffInfo;
+        [ProtoMember(3, IsRequired = false, Name = @"buffInfo", DataFormat = DataFormat.Default)]
+        public WhiteWalkerBuffMiracleInfo buffInfo
+        {
+            get { return _buffInfo; }
+            set { _buffInfo = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

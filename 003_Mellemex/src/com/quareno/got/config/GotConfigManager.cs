@@ -1525,5 +1525,35 @@ namespace com.quareno.got.config
 				handler (m_army2Config);
 			}
 		}
+
+		// building_upgrade
+
+		private Building_upgradeConfig m_building_upgradeConfig;
+
+		public Building_upgradeConfig building_upgradeConfig
+		{
+			get{
+				if (m_building_upgradeConfig == null)
+				{
+					m_building_upgradeConfig = new Building_upgradeConfig ();
+				}
+				return m_building_upgradeConfig;
+			}
+		}
+
+		// whitewalkers_cold
+
+		private Whitewalkers_coldConfig m_whitewalkers_coldConfig;
+
+		public Whitewalkers_coldConfig whitewalkers_coldConfig
+		{
+			get{
+				if (m_whitewalkers_coldConfig == null)
+				{
+					m_whitewalkers_coldConfig = new Whitewalkers_coldConfig ();
+				}
+				return m_whitewalkers_coldConfig;
+			}
+		}
 	}
 }
