@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.ComponentModel;
 using ProtoBuf;
 
 namespace com.quareno.got.protocol
@@ -5,6 +7,22 @@ namespace com.quareno.got.protocol
     [ProtoContract(Name = @"AwardTaskActivityResponse")]
     public partial class AwardTaskActivityResponse : IExtensible
     {
+        private int _activityId;
+        [ProtoMember(1, IsRequired = false, Name = @"activityId", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int activityId
+        {
+            get { return _activityId; }
+            set { _activityId = value; }
+        }
+        private int _taskId;
+        [ProtoMember(2, IsRequired = false, Name = @"taskId", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int taskId
+        {
+            get { return _taskId; }
+            set { _taskId = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

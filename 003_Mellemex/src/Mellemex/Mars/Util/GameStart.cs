@@ -56,6 +56,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new ChooseSeverPlugin());
             mPlugins.Add(new Got.DigTreasureNew.DigTreasureNewPlugin());
             mPlugins.Add(new Got.RtsLostPlace.RtsLostPlacePlugin());
+            mPlugins.Add(new Got.ActivityNightKingCommander.ActivityNightKingCommanderPlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);

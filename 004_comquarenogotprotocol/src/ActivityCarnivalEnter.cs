@@ -1,0 +1,13 @@
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+    /// <summary>
+    /// Holds the members the client names. Values it does not name pass through as numbers.
+    /// </summary>
+    [ProtoContract(Name = @"ActivityCarnivalEnter", EnumPassthru = true)]
+    public enum ActivityCarnivalEnter
+    {
+        ActivityCarnivalSpecialGiftNightKingCommander = 12,
+    }
+}
