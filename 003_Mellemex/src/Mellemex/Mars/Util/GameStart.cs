@@ -59,6 +59,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.DigTreasureNew.DigTreasureNewPlugin());
             mPlugins.Add(new Got.RtsLostPlace.RtsLostPlacePlugin());
             mPlugins.Add(new Got.RTS.RTSPlugin());
+            mPlugins.Add(new Got.ActivityNightKingCommander.ActivityNightKingCommanderPlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
