@@ -15,6 +15,14 @@ namespace com.quareno.got.config
       get { return _main_pack_id; }
       set { _main_pack_id = value; }
     }
+    private uint _sub_pack_id;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"sub_pack_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(uint))]
+    public uint sub_pack_id
+    {
+      get { return _sub_pack_id; }
+      set { _sub_pack_id = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

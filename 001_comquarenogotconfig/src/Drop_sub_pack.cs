@@ -15,6 +15,30 @@ namespace com.quareno.got.config
       get { return _sub_pack_id; }
       set { _sub_pack_id = value; }
     }
+    private uint _item_type;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"item_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(uint))]
+    public uint item_type
+    {
+      get { return _item_type; }
+      set { _item_type = value; }
+    }
+    private uint _item_id;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"item_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(uint))]
+    public uint item_id
+    {
+      get { return _item_id; }
+      set { _item_id = value; }
+    }
+    private uint _item_num_max;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"item_num_max", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(uint))]
+    public uint item_num_max
+    {
+      get { return _item_num_max; }
+      set { _item_num_max = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -19,6 +19,8 @@ namespace FairyGUI
 
         public Color color { get { return textFormat.color; } set { textFormat.color = value; } }
 
+        public EventListener onChanged { get { return GetListener("onChanged"); } }
+
         internal override void Setup_BeforeAdd(XML xml)
         {
             base.Setup_BeforeAdd(xml);
@@ -40,8 +42,6 @@ namespace FairyGUI
             displayObject = new InputTextField();
             displayObject.gOwner = this;
         }
-
-        public EventListener onChanged { get { return GetListener("onChanged"); } }
 
         /// <summary>Types the text as a user would: the text (cut to maxLength) replaces the old one, then onChanged runs.</summary>
         public void ReplaceText(string value)

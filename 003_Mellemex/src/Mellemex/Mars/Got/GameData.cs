@@ -13,6 +13,10 @@ namespace Mellemex.Mars.Got
         public GameConfig gameConfig = new GameConfig();
         public BuildData BuildData = new BuildData();
         public AllianceWarData AllianceWarData = new AllianceWarData();
+        public PlayerData PlayerData = new PlayerData();
+        public FriendData FriendData = new FriendData();
+        public BlackListData BlackListData = new BlackListData();
+        public ActivityData ActivityData = new ActivityData();
 
         /// <summary>
         /// The king's player id of each world the server has reported.
@@ -150,6 +154,14 @@ namespace Mellemex.Mars.Got
         {
             return false;
         }
+
+        /// <summary>
+        /// True on the long-running test server, whose links point at the closed beta portal.
+        /// </summary>
+        public bool isForeverTestServer()
+        {
+            return false;
+        }
     }
 
     /// <summary>
@@ -196,6 +208,14 @@ namespace Mellemex.Mars.Got
         public int GetCastleLevel()
         {
             return castleLevel;
+        }
+
+        /// <summary>
+        /// True when the castle is below the given level.
+        /// </summary>
+        public bool CheckCastleLevel(int level)
+        {
+            return castleLevel < level;
         }
     }
 

@@ -6,6 +6,7 @@ namespace Mellemex.Mars.Got
     public enum DebugModul
     {
         NetWork,
+        Normal,
     }
 
     /// <summary>
@@ -41,6 +42,11 @@ namespace Mellemex.Mars.Got
         public static void LogWarning(string message)
         {
             Debug.LogWarning(message);
+        }
+
+        public static void LogErrorFormat(DebugModul modul, string format, params object[] args)
+        {
+            Debug.LogError(string.Format(format, args));
         }
 
         public static void LogWarningFormat(string format, params object[] args)

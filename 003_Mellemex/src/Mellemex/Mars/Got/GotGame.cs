@@ -40,6 +40,11 @@ namespace Mellemex.Mars.Got
         /// </summary>
         public string CurrentLang = "en";
 
+        /// <summary>
+        /// The language's number as the server counts them (1 en, 11 zh, ...); 0 when not known.
+        /// </summary>
+        public int CurrentLangId;
+
         private System.Collections.Generic.Dictionary<int, string> mTexts;
         private string mTextsLang;
 

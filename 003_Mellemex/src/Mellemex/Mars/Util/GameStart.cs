@@ -56,6 +56,9 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new ChooseSeverPlugin());
             mPlugins.Add(new Got.DigTreasureNew.DigTreasureNewPlugin());
             mPlugins.Add(new Got.RtsLostPlace.RtsLostPlacePlugin());
+            mPlugins.Add(new ChatPlugin());
+            mPlugins.Add(new FriendPlugin());
+            mPlugins.Add(new GoToPlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -129,6 +132,8 @@ namespace Mellemex.Mars.Util
             Got.CommonRewardDisplay.CommonRewardDisplayBinder.BindAll();
             Got.CountryUICrossWorldBattle.CountryUICrossWorldBattleBinder.BindAll();
             Got.CommanderActivity.CommanderActivityBinder.BindAll();
+            Got.commomPC.commomPCBinder.BindAll();
+            Got.DragonEgg.DragonEggBinder.BindAll();
         }
     }
 }

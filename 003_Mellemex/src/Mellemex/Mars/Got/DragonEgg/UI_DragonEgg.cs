@@ -8,6 +8,7 @@ namespace Mellemex.Mars.Got.DragonEgg
     using UnityEngine;
     using UnityEngine.Networking;
     using Mellemex.Mars.WebGameFramework;
+    using Mellemex.Mars.Got.Timer;
 
     /// <summary>
     /// Referral panel with three pages: egg hatching with share link and code, the player's own
@@ -236,10 +237,9 @@ namespace Mellemex.Mars.Got.DragonEgg
             this.m_useCount = DragonEggPlugin.Instance.useCount;
             this.m_isOpenUrl = DragonEggPlugin.Instance.isOpenUrl;
             this.m_egg.m_shareId.text = this.m_ownerKey;
-            // Fallback language segment. TryGetValue overwrites str with null when the current
-            // language id is not in langDic, so the link then has an empty language segment.
-            string str = "en";
-            this.langDic.TryGetValue(GotGame.languageManager.CurrentLang, out str);
+            // Fallback language segment, kept when the current language id is not in langDic.
+            string str;
+            if (!this.langDic.TryGetValue(GotGame.languageManager.CurrentLangId, out str)) str = "en";
             this.m_egg.m_c1.selectedIndex = 0;
             this.m_egg.m_c1.selectedIndex = 2;
             // The owner key is URL-escaped as UTF-8 so it can sit safely in the refer query
@@ -256,7 +256,7 @@ namespace Mellemex.Mars.Got.DragonEgg
             this.m_egg.m_shareLink.text = this.shareLink;
             // Any edit to the link text is reverted at once, so the field stays read-only in
             // effect while remaining selectable for copying.
-            this.m_egg.m_shareLink.onChanged.Set(delegate {
+            this.m_egg.m_shareLink.onChanged.Set(delegate () {
                 this.m_egg.m_shareLink.text = this.shareLink;
             });
             // Binding and profit data are requested only when there is an owner key.

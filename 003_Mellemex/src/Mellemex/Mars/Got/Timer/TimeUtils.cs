@@ -11,5 +11,21 @@ namespace Mellemex.Mars.Got.Timer
         {
             return DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
         }
+
+        /// <summary>
+        /// Seconds left from the given time (seconds since 1970, UTC) to the next day's start.
+        /// </summary>
+        public static long GetNextDayZoneTime(long seconds)
+        {
+            return 86400 - seconds % 86400;
+        }
+
+        /// <summary>
+        /// The UTC date and time of the given seconds since 1970.
+        /// </summary>
+        public static DateTime getDateTimeBySeconds(long seconds)
+        {
+            return DateTimeOffset.FromUnixTimeSeconds(seconds).UtcDateTime;
+        }
     }
 }

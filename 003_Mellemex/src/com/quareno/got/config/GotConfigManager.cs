@@ -4,6 +4,36 @@ namespace com.quareno.got.config
 {
 	public partial class GotConfigManager
 	{
+		private Drop_sub_packConfig m_drop_sub_packConfig;
+		private Drop_sub_pack9Config m_drop_sub_pack9Config;
+
+		/// <summary>
+		/// The sub pack rows over all numbered sub pack tables; built on first access.
+		/// </summary>
+		public Drop_sub_packConfig drop_sub_packConfig
+		{
+			get
+			{
+				if (m_drop_sub_packConfig == null)
+				{
+					m_drop_sub_packConfig = new Drop_sub_packConfig(this);
+				}
+				return m_drop_sub_packConfig;
+			}
+		}
+
+		public Drop_sub_pack9Config drop_sub_pack9Config
+		{
+			get
+			{
+				if (m_drop_sub_pack9Config == null)
+				{
+					m_drop_sub_pack9Config = new Drop_sub_pack9Config();
+				}
+				return m_drop_sub_pack9Config;
+			}
+		}
+
 		// activity_treasurecoins_line_pool
 
 		public Activity_treasurecoins_line_poolConfig activity_treasurecoins_line_poolConfig

@@ -1,0 +1,44 @@
+using System.Collections.Generic;
+using com.quareno.got.config;
+
+namespace Mellemex.Mars.Got
+{
+    /// <summary>
+    /// Activity rewards as the config tables give them (GotGame.Data.ActivityData).
+    /// </summary>
+    public class ActivityData
+    {
+        /// <summary>
+        /// The items of a main drop pack as (type, id, max count), sub pack by sub pack; with merge,
+        /// items of the same type and id are added up into one entry.
+        /// </summary>
+        public List<Vector3Int> GetDropItem(uint dropMainId, bool merge)
+        {
+            List<Vector3Int> items = new List<Vector3Int>();
+            Dictionary<int, Drop_main_pack> mainPacks = GotGame.configManager.drop_main_packConfig.Get(dropMainId);
+            if (mainPacks == null)
+            {
+                return items;
+            }
+            foreach (Drop_main_pack mainPack in mainPacks.Values)
+            {
+                Dictionary<int, Drop_sub_pack> subPacks = GotGame.configManager.drop_sub_packConfig.Get(mainPack.sub_pack_id);
+                if (subPacks == null)
+                {
+                    continue;
+                }
+                foreach (Drop_sub_pack subPack in subPacks.Values)
+                {
+                    Vector3Int same = merge ? items.Find(v => v.x == subPack.item_type && v.y == subPack.item_id) : null;
+                    if (same != null)
+                    {
+                        same.z += (int) subPack.item_num_max;
+                        continue;
+                    }
+                    items.Add(new Vector3Int { x = (int) subPack.item_type, y = (int) subPack.item_id, z = (int) subPack.item_num_max });
+                }
+            }
+            return items;
+        }
+    }
+}

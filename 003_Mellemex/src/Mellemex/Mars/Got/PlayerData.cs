@@ -1,0 +1,15 @@
+namespace Mellemex.Mars.Got
+{
+    /// <summary>
+    /// The player's own role as the server reports it (GotGame.Data.PlayerData).
+    /// </summary>
+    public class PlayerData
+    {
+        public string nickName = string.Empty;
+
+        public string getNickName()
+        {
+            return nickName;
+        }
+    }
+}

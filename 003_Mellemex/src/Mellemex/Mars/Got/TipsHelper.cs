@@ -1,0 +1,46 @@
+using FairyGUI;
+
+namespace Mellemex.Mars.Got
+{
+    /// <summary>
+    /// Tips shown while an object is touched: the tip is made from its package URL (or a plain text
+    /// tip) and popped up over the screen.
+    /// </summary>
+    public static class TipsHelper
+    {
+        /// <summary>
+        /// On touch, makes the tip from tipsUrl and hands it to onShow (context.data) before it is shown.
+        /// </summary>
+        public static void SetTipsListener(GObject obj, string tipsUrl, EventCallback1 onShow)
+        {
+            obj.onTouchBegin.Set((EventContext context) =>
+            {
+                GObject tip = UIPackage.CreateObjectFromURL(tipsUrl);
+                if (tip == null)
+                {
+                    return;
+                }
+                if (onShow != null)
+                {
+                    onShow(new EventContext { data = tip });
+                }
+                GRoot.inst.ShowPopup(tip);
+            });
+        }
+
+        /// <summary>
+        /// On touch, shows the text as a tip.
+        /// </summary>
+        public static void SetTextTipsListener(GObject obj, string text, AlignType align)
+        {
+            obj.onTouchBegin.Set((EventContext context) =>
+            {
+                GTextField tip = new GTextField();
+                tip.name = "textTips";
+                tip.text = text;
+                tip.data = align;
+                GRoot.inst.ShowPopup(tip);
+            });
+        }
+    }
+}
