@@ -60,6 +60,9 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.RtsLostPlace.RtsLostPlacePlugin());
             mPlugins.Add(new Got.RTS.RTSPlugin());
             mPlugins.Add(new Got.ActivityNightKingCommander.ActivityNightKingCommanderPlugin());
+            mPlugins.Add(new ChatPlugin());
+            mPlugins.Add(new FriendPlugin());
+            mPlugins.Add(new GoToPlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -167,6 +170,7 @@ namespace Mellemex.Mars.Util
             Got.WhiteWalkerBuilding.WhiteWalkerBuildingBinder.BindAll();
             Got.RtsLostPlace.RtsLostPlaceBinder.BindAll();
             Got.ActivityHall.ActivityHallBinder.BindAll();
+            Got.DragonEgg.DragonEggBinder.BindAll();
         }
     }
 }
