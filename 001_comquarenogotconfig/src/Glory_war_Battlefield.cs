@@ -1,12 +1,36 @@
 namespace com.quareno.got.config
 {
   /// <summary>
-  /// One row. The client reads none of its fields; fields the data holds are kept in the extension object.
+  /// One row, with the fields the client reads.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"Glory_war_Battlefield")]
   public partial class Glory_war_Battlefield : global::ProtoBuf.IExtensible
   {
     public Glory_war_Battlefield() {}
+    private uint _season_id;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"season_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(uint))]
+    public uint season_id
+    {
+      get { return _season_id; }
+      set { _season_id = value; }
+    }
+    private uint _war_id;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"war_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(uint))]
+    public uint war_id
+    {
+      get { return _war_id; }
+      set { _war_id = value; }
+    }
+    private uint _map_id;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"map_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(uint))]
+    public uint map_id
+    {
+      get { return _map_id; }
+      set { _map_id = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -19,6 +19,13 @@ namespace com.quareno.got.protocol
             get { return _giftBag; }
             set { _giftBag = value; }
         }
+        private GvgBattleReport _gvgBattleReport;
+        [ProtoMember(3, IsRequired = false, Name = @"gvgBattleReport", DataFormat = DataFormat.Default)]
+        public GvgBattleReport gvgBattleReport
+        {
+            get { return _gvgBattleReport; }
+            set { _gvgBattleReport = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -13,6 +13,7 @@ namespace Mellemex.Mars.Got
         public GameConfig gameConfig = new GameConfig();
         public BuildData BuildData = new BuildData();
         public AllianceWarData AllianceWarData = new AllianceWarData();
+        public PlayerData PlayerData = new PlayerData();
 
         /// <summary>
         /// The king's player id of each world the server has reported.

@@ -56,6 +56,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new ChooseSeverPlugin());
             mPlugins.Add(new Got.DigTreasureNew.DigTreasureNewPlugin());
             mPlugins.Add(new Got.RtsLostPlace.RtsLostPlacePlugin());
+            mPlugins.Add(new LordUIPlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -129,6 +130,8 @@ namespace Mellemex.Mars.Util
             Got.CommonRewardDisplay.CommonRewardDisplayBinder.BindAll();
             Got.CountryUICrossWorldBattle.CountryUICrossWorldBattleBinder.BindAll();
             Got.CommanderActivity.CommanderActivityBinder.BindAll();
+            Got.LordInfo.LordInfoBinder.BindAll();
+            Got.commomPC.commomPCBinder.BindAll();
         }
     }
 }

@@ -1525,5 +1525,209 @@ namespace com.quareno.got.config
 				handler (m_army2Config);
 			}
 		}
+
+		private CampConfig m_campConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public CampConfig campConfig
+		{
+			get
+			{
+				if (m_campConfig == null)
+				{
+					m_campConfig = new CampConfig();
+				}
+				return m_campConfig;
+			}
+		}
+
+		private Field_armyConfig m_field_armyConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Field_armyConfig field_armyConfig
+		{
+			get
+			{
+				if (m_field_armyConfig == null)
+				{
+					m_field_armyConfig = new Field_armyConfig();
+				}
+				return m_field_armyConfig;
+			}
+		}
+
+		private Glory_war_BattlefieldConfig m_glory_war_BattlefieldConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Glory_war_BattlefieldConfig glory_war_BattlefieldConfig
+		{
+			get
+			{
+				if (m_glory_war_BattlefieldConfig == null)
+				{
+					m_glory_war_BattlefieldConfig = new Glory_war_BattlefieldConfig();
+				}
+				return m_glory_war_BattlefieldConfig;
+			}
+		}
+
+		private Glory_war_buildingConfig m_glory_war_buildingConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Glory_war_buildingConfig glory_war_buildingConfig
+		{
+			get
+			{
+				if (m_glory_war_buildingConfig == null)
+				{
+					m_glory_war_buildingConfig = new Glory_war_buildingConfig();
+				}
+				return m_glory_war_buildingConfig;
+			}
+		}
+
+		private Lostplace_mainConfig m_lostplace_mainConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Lostplace_mainConfig lostplace_mainConfig
+		{
+			get
+			{
+				if (m_lostplace_mainConfig == null)
+				{
+					m_lostplace_mainConfig = new Lostplace_mainConfig();
+				}
+				return m_lostplace_mainConfig;
+			}
+		}
+
+		private Lostplace_cityConfig m_lostplace_cityConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Lostplace_cityConfig lostplace_cityConfig
+		{
+			get
+			{
+				if (m_lostplace_cityConfig == null)
+				{
+					m_lostplace_cityConfig = new Lostplace_cityConfig();
+				}
+				return m_lostplace_cityConfig;
+			}
+		}
+
+		private Lostplace_warchariotConfig m_lostplace_warchariotConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Lostplace_warchariotConfig lostplace_warchariotConfig
+		{
+			get
+			{
+				if (m_lostplace_warchariotConfig == null)
+				{
+					m_lostplace_warchariotConfig = new Lostplace_warchariotConfig();
+				}
+				return m_lostplace_warchariotConfig;
+			}
+		}
+
+		private Kinght_rank_titleConfig m_kinght_rank_titleConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Kinght_rank_titleConfig kinght_rank_titleConfig
+		{
+			get
+			{
+				if (m_kinght_rank_titleConfig == null)
+				{
+					m_kinght_rank_titleConfig = new Kinght_rank_titleConfig();
+				}
+				return m_kinght_rank_titleConfig;
+			}
+		}
+
+		private Kight_training_campConfig m_kight_training_campConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Kight_training_campConfig kight_training_campConfig
+		{
+			get
+			{
+				if (m_kight_training_campConfig == null)
+				{
+					m_kight_training_campConfig = new Kight_training_campConfig();
+				}
+				return m_kight_training_campConfig;
+			}
+		}
+
+		private Castle_infoConfig m_castle_infoConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Castle_infoConfig castle_infoConfig
+		{
+			get
+			{
+				if (m_castle_infoConfig == null)
+				{
+					m_castle_infoConfig = new Castle_infoConfig();
+				}
+				return m_castle_infoConfig;
+			}
+		}
+
+		private Mail_infoConfig m_mail_infoConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Mail_infoConfig mail_infoConfig
+		{
+			get
+			{
+				if (m_mail_infoConfig == null)
+				{
+					m_mail_infoConfig = new Mail_infoConfig();
+				}
+				return m_mail_infoConfig;
+			}
+		}
+
+		private ArmyConfig m_armyConfig;
+
+		/// <summary>
+		/// Looks through the numbered Army tables; created on first read.
+		/// </summary>
+		public ArmyConfig armyConfig
+		{
+			get
+			{
+				if (m_armyConfig == null)
+				{
+					m_armyConfig = new ArmyConfig(this);
+				}
+				return m_armyConfig;
+			}
+		}
 	}
 }

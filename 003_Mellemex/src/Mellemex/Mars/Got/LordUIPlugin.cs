@@ -1,0 +1,54 @@
+using com.quareno.got.protocol;
+
+namespace Mellemex.Mars.Got
+{
+    /// <summary>
+    /// The lord's own data: changes the lord's gender and keeps the server's answer in
+    /// GotGame.Data.PlayerData.PlayerInfo.
+    /// </summary>
+    public class LordUIPlugin : GotLogicPluginBase
+    {
+        public static LordUIPlugin Instance;
+
+        public LordUIPlugin()
+        {
+            Instance = this;
+        }
+
+        protected override void OnInstall()
+        {
+            EventSystem.AddEvent<SCMessage_1>(24350, OnChangeGenderResponse);
+        }
+
+        protected override void OnUninstall()
+        {
+            EventSystem.RemoveEvent<SCMessage_1>(24350, OnChangeGenderResponse);
+        }
+
+        /// <summary>
+        /// isFirst: the lord's first gender, set when the gender window is first opened.
+        /// </summary>
+        public void SendChangeGenderReq(int sex, bool isFirst)
+        {
+            CSMessage_1 msg = new CSMessage_1();
+            msg.changeGenderRequest = new ChangeGenderRequest { sex = sex, isFirst = isFirst };
+            GotGame.networkManager.SendMessage(msg, true, false);
+        }
+
+        private void OnChangeGenderResponse(SCMessage_1 msg)
+        {
+            var response = msg.changeGenderResponse;
+            if (response == null)
+            {
+                return;
+            }
+
+            var info = GotGame.Data.PlayerData.PlayerInfo;
+            info.sex = response.sex;
+            if (response.isFirst)
+            {
+                info.firstChangeGender = response.sex == (int)LordSexType.FEMALE ? (int)LordSwitchGenderType.FEMALE : (int)LordSwitchGenderType.MALE;
+            }
+        }
+    }
+}

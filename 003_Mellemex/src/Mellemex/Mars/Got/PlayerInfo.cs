@@ -1,0 +1,18 @@
+namespace Mellemex.Mars.Got
+{
+    /// <summary>
+    /// The player's lord as the server reports it (GotGame.Data.PlayerData.PlayerInfo).
+    /// </summary>
+    public class PlayerInfo
+    {
+        /// <summary>
+        /// A LordSexType value.
+        /// </summary>
+        public int sex;
+
+        /// <summary>
+        /// A LordSwitchGenderType value.
+        /// </summary>
+        public int firstChangeGender;
+    }
+}

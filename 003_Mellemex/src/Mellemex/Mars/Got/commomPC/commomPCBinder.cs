@@ -1,0 +1,17 @@
+using FairyGUI;
+
+namespace Mellemex.Mars.Got.commomPC
+{
+	/// <summary>
+	/// Maps the commomPC package item URLs to their classes, so the common panels other packages'
+	/// windows hold are built as their UI_ classes. Must run before those objects are created.
+	/// </summary>
+	public class commomPCBinder
+	{
+		public static void BindAll()
+		{
+			UIObjectFactory.SetPackageItemExtension("ui://c0mpc001pnl01", typeof(UI_panel_1));
+			UIObjectFactory.SetPackageItemExtension("ui://c0mpc001pnl31", typeof(UI_panel_3_1));
+		}
+	}
+}

@@ -1,0 +1,28 @@
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+    [ProtoContract(Name = @"GvgBattleLeader")]
+    public partial class GvgBattleLeader : IExtensible
+    {
+        private string _allianceName = "";
+        [ProtoMember(1, IsRequired = false, Name = @"allianceName", DataFormat = DataFormat.Default)]
+        [System.ComponentModel.DefaultValue("")]
+        public string allianceName
+        {
+            get { return _allianceName; }
+            set { _allianceName = value; }
+        }
+        private string _playerName = "";
+        [ProtoMember(2, IsRequired = false, Name = @"playerName", DataFormat = DataFormat.Default)]
+        [System.ComponentModel.DefaultValue("")]
+        public string playerName
+        {
+            get { return _playerName; }
+            set { _playerName = value; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

@@ -1,0 +1,26 @@
+namespace com.quareno.got.protocol
+{
+    /// <summary>
+    /// Mail template numbers (EmailSummary.mailTeamplate, the mail's Mail_info id) that the client
+    /// tells apart; constants, since the summary carries the number as an int.
+    /// </summary>
+    public static class MailTemplateEnum
+    {
+        public const int MailAllianceWarBattleAtk = 1101;
+        public const int MailAllianceWarBattleAtk1 = 1102;
+        public const int MailAllianceWarBattleAtkSucc = 1103;
+        public const int MailAllianceWarBattleAtkSucc1 = 1104;
+        public const int MailAllianceWarBattleAtkFail = 1105;
+        public const int MailAllianceWarBattleAtkFail1 = 1106;
+        public const int MailAllianceWarBattleDef = 1107;
+        public const int MailAllianceWarBattleDef1 = 1108;
+        public const int MailAllianceWarBattlePersonal = 1109;
+        public const int MailAllianceWarBattlePersonal1 = 1110;
+        public const int MailAllianceWarBattlePersonalWin = 1111;
+        public const int MailAllianceWarBattlePersonalWin1 = 1112;
+        public const int MailWhiteWalkerBattle = 1121;
+        public const int MailWhiteWalkerBattleFail = 1122;
+        public const int MailWhiteWalkerBattlePersonalWin = 1123;
+        public const int MailWhiteWalkerBattleMonsterWin = 1124;
+    }
+}
