@@ -10,6 +10,7 @@ namespace Mellemex.Mars.Got
         public long allianceId;
 
         public int alliancePost;
+        public PlayerInfo PlayerInfo = new PlayerInfo();
 
         public string getNickName()
         {
