@@ -50,8 +50,15 @@ namespace Got.Tests
                 // WhiteWalkerBuilding's windows use commomPC's panel, so its bundle needs commomPC's.
                 var package = ResourceMgr.Instance.GetResItem("GUI/WhiteWalkerBuilding");
                 var dependency = ResourceMgr.Instance.GetResItem("GUI/commomPC");
-                ResourceFunc.UnLoadUI("WhiteWalkerBuilding", "GUI/WhiteWalkerBuilding");
-                ResourceFunc.UnLoadUI("commomPC", "GUI/commomPC");
+                foreach (var file in Directory.GetFiles(Path.Combine(Resources.root, "GUI"), "*.xml"))
+                {
+                    // every package that uses commomPC's panel holds its bundle
+                    string name = Path.GetFileNameWithoutExtension(file);
+                    if (File.ReadAllText(file).Contains("c0mpc001"))
+                    {
+                        ResourceFunc.UnLoadUI(name, "GUI/" + name);
+                    }
+                }
                 Assert.True(run.RunUntil(() => !package.IsLoaded() && !dependency.IsLoaded()));
                 Assert.Null(UIPackage.GetByName("WhiteWalkerBuilding"));
 
