@@ -13,6 +13,8 @@ namespace Mellemex.Mars.Got
         public GameConfig gameConfig = new GameConfig();
         public BuildData BuildData = new BuildData();
         public AllianceWarData AllianceWarData = new AllianceWarData();
+        public PlayerData PlayerData = new PlayerData();
+        public LeagueData LeagueData = new LeagueData();
 
         /// <summary>
         /// The king's player id of each world the server has reported.

@@ -1,0 +1,28 @@
+namespace Mellemex.Mars.Got
+{
+    /// <summary>
+    /// The player's alliance (league).
+    /// </summary>
+    public class LeagueData : BaseData
+    {
+        /// <summary>
+        /// The player's alliance id; 0 without an alliance.
+        /// </summary>
+        public int allianceId;
+
+        public int GetSelfAllianceId()
+        {
+            return allianceId;
+        }
+
+        public bool isHasAlliance()
+        {
+            return allianceId > 0;
+        }
+
+        public override void OnClear()
+        {
+            allianceId = 0;
+        }
+    }
+}
