@@ -1525,5 +1525,18 @@ namespace com.quareno.got.config
 				handler (m_army2Config);
 			}
 		}
+
+		private Queue_listConfig m_queue_listConfig;
+
+		public Queue_listConfig queue_listConfig
+		{
+			get{
+				if (m_queue_listConfig == null)
+				{
+					m_queue_listConfig = new Queue_listConfig ();
+				}
+				return m_queue_listConfig;
+			}
+		}
 	}
 }
