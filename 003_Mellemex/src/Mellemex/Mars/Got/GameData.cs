@@ -17,6 +17,7 @@ namespace Mellemex.Mars.Got
         public FriendData FriendData = new FriendData();
         public BlackListData BlackListData = new BlackListData();
         public ActivityData ActivityData = new ActivityData();
+        public LeagueData LeagueData = new LeagueData();
 
         /// <summary>
         /// The king's player id of each world the server has reported.

@@ -1789,5 +1789,18 @@ namespace com.quareno.got.config
 				return m_armyConfig;
 			}
 		}
+
+		private Queue_listConfig m_queue_listConfig;
+
+		public Queue_listConfig queue_listConfig
+		{
+			get{
+				if (m_queue_listConfig == null)
+				{
+					m_queue_listConfig = new Queue_listConfig ();
+				}
+				return m_queue_listConfig;
+			}
+		}
 	}
 }
