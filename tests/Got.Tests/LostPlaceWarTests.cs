@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Text.Json;
 using com.quareno.got.protocol;
 using FairyGUI;
 using GameServer;
@@ -27,10 +28,24 @@ namespace Got.Tests
             GameBase.eventManager.TriggerEvent(43100, new SCMessage_2 { scLostPlaceActivityBaseInfo = info });
         }
 
+        private static void LogIn(GameRun run)
+        {
+            bool loggedIn = false;
+            GameBase.eventManager.AddEvent(EventDefine.ActorDataPreLoad, () => loggedIn = true);
+            run.Login("alice");
+            Assert.True(run.RunUntil(() => loggedIn));
+        }
+
+        private static StandInServer Server(string replies)
+        {
+            return new StandInServer(0, JsonDocument.Parse(replies).RootElement);
+        }
+
         [Fact]
         public void MainScreenShowsThePhaseOfTheBaseInfoReply()
         {
-            using (var run = new GameRun(GameRun.FreePort()))
+            using (var server = Server("{ \"scLostPlaceActivityBaseInfo\": { \"phase\": 3, \"phaseEndTime\": 600, \"isApply\": true } }"))
+            using (var run = new GameRun(server.Port))
             {
                 var window = new RtsLostPlaceMainWindow();
                 window.show(GRoot.inst);
@@ -38,8 +53,9 @@ namespace Got.Tests
                 Assert.Equal((int)LostPlacePhase.NONE, view.m_ctl_phase.selectedIndex);
                 Assert.Equal(LangUtil.Str(10005143), view.m_txt_status.text);
 
-                BaseInfo(LostPlacePhase.SCRAMBLE, true);
+                LogIn(run);
 
+                Assert.True(run.RunUntil(() => view.m_ctl_phase.selectedIndex == (int)LostPlacePhase.SCRAMBLE));
                 Assert.Equal((int)LostPlacePhase.SCRAMBLE, view.m_ctl_phase.selectedIndex);
                 Assert.Equal(LangUtil.Str(10007142), view.m_txt_status.text);
                 Assert.Equal(1, view.m_ctl_apply.selectedIndex);
@@ -69,10 +85,7 @@ namespace Got.Tests
             using (var server = new StandInServer(0))
             using (var run = new GameRun(server.Port))
             {
-                bool loggedIn = false;
-                GameBase.eventManager.AddEvent(EventDefine.ActorDataPreLoad, () => loggedIn = true);
-                run.Login("alice");
-                Assert.True(run.RunUntil(() => loggedIn));
+                LogIn(run);
                 var main = new RtsLostPlaceMainWindow();
                 main.show(GRoot.inst);
                 int updates = 0;
@@ -93,6 +106,36 @@ namespace Got.Tests
                 Assert.Equal(1, ((UI_ComSelectCampItem)view.m_list_camp.GetChildAt(1)).m_ctl_select.selectedIndex);
                 Assert.Equal(0, ((UI_ComSelectCampItem)view.m_list_camp.GetChildAt(0)).m_ctl_select.selectedIndex);
                 Assert.Equal(LangUtil.Str(10007142), view.m_com_base_info.m_txt_cur_camp.text);
+            }
+        }
+    
+        [Fact]
+        public void ResultScreenShowsTheSettlementAndTheRankPanelItsRanks()
+        {
+            using (var server = Server(@"{
+                ""getLostPlaceActivitySettleTopResponse"": { ""topData"": [ { ""rank"": 1, ""campId"": 2, ""rankValue"": 900 }, { ""rank"": 2, ""campId"": 1, ""rankValue"": 700 } ] },
+                ""lostPlaceRankGetResponse"": { ""ranks"": [ { ""rank"": 1, ""name"": ""north"", ""rankValue"": 1500 }, { ""rank"": 2, ""name"": ""south"", ""rankValue"": 1200 } ] } }"))
+            using (var run = new GameRun(server.Port))
+            {
+                LogIn(run);
+                var window = new RtsLostPlaceMainResultWindow();
+                window.show(GRoot.inst);
+                var view = Shown<UI_LostPlaceMainResult>();
+
+                Assert.True(run.RunUntil(() => view.m_com_rank_item_1.m_txt_rank.text == "1"));
+                Assert.Equal(LangUtil.StrFormat(10007154, LangUtil.Str(10007142)), view.m_txt_title.text);
+                Assert.Equal(LangUtil.Str(10007142), view.m_com_rank_item_1.m_txt_name.text);
+                Assert.Equal("700", view.m_com_rank_item_2.m_txt_value.text);
+                Assert.False(view.m_com_rank_item_3.visible);
+
+                view.m_btn_rank.onClick.Call();
+                Assert.True(run.RunUntil(() => GotGame.guiManager.CheckUIWindowVisible(typeof(RtsLostPlaceRankPanelWindow)) != null));
+                var panel = (Mellemex.Mars.Got.Rank.UI_RankPanel)GotGame.guiManager.CheckUIWindowVisible(typeof(RtsLostPlaceRankPanelWindow)).Root;
+                Assert.True(run.RunUntil(() => panel.m_detailList.m_detailList.numItems == 2));
+                var row = (Mellemex.Mars.Got.Rank.UI_RankDetailItem)panel.m_detailList.m_detailList.GetChildAt(1);
+                Assert.Equal("south", row.m_txt_name.text);
+                Assert.Equal("1,200", row.m_txt_value.text);
+                Assert.Equal("1/1", panel.m_text_page.text);
             }
         }
     }

@@ -14,6 +14,7 @@ namespace Mellemex.Mars.Got
         public BuildData BuildData = new BuildData();
         public AllianceWarData AllianceWarData = new AllianceWarData();
         public PlayerData PlayerData = new PlayerData();
+        public LordData LordData = new LordData();
 
         /// <summary>
         /// The king's player id of each world the server has reported.

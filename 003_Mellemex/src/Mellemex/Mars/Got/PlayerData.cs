@@ -11,9 +11,16 @@ namespace Mellemex.Mars.Got
 
         public int alliancePost;
 
+        public string headIcon = string.Empty;
+
         public string getNickName()
         {
             return nickName;
+        }
+
+        public string getHeadIcon()
+        {
+            return headIcon;
         }
 
         public bool isHasAlliance()

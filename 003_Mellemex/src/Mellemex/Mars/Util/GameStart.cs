@@ -164,6 +164,7 @@ namespace Mellemex.Mars.Util
             Got.commomPC.commomPCBinder.BindAll();
             Got.RtsLostPlace.RtsLostPlaceBinder.BindAll();
             Got.ActivityHall.ActivityHallBinder.BindAll();
+            Got.Rank.RankBinder.BindAll();
             Got.WhiteWalkerBuilding.WhiteWalkerBuildingBinder.BindAll();
         }
     }

@@ -10,6 +10,8 @@ namespace Mellemex.Mars.Got.Rank
 	/// </summary>
 	public class UI_RankDetailItem : GComponent
 	{
+		public const string URL = "ui://rnk00001r0006";
+
 		public GTextField m_txt_rank;
 		public GTextField m_txt_name;
 		public GTextField m_txt_value;

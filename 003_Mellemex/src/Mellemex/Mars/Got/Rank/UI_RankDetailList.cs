@@ -8,6 +8,8 @@ namespace Mellemex.Mars.Got.Rank
 	/// </summary>
 	public class UI_RankDetailList : GComponent
 	{
+		public const string URL = "ui://rnk00001r0003";
+
 		public GList m_detailList;
 
 		public override void ConstructFromXML(XML xml)

@@ -10,6 +10,8 @@ namespace Mellemex.Mars.Got.Rank
 	/// </summary>
 	public class UI_RankItem : GButton
 	{
+		public const string URL = "ui://rnk00001r0004";
+
 		public void UpdateView(LostPlaceActivityRankEnum rankEnum, int index)
 		{
 			onClick.Set(() =>

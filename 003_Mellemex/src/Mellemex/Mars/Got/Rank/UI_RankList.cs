@@ -8,6 +8,8 @@ namespace Mellemex.Mars.Got.Rank
 	/// </summary>
 	public class UI_RankList : GComponent
 	{
+		public const string URL = "ui://rnk00001r0002";
+
 		public GList m_list;
 
 		public override void ConstructFromXML(XML xml)

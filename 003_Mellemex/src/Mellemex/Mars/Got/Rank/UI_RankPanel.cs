@@ -32,7 +32,7 @@ namespace Mellemex.Mars.Got.Rank
 		public GTextField m_text_rankName;
 		public GLoader m_campIcon;
 		public GComponent m_loader_mine;
-		public const string URL = "ui://rank0panel";
+		public const string URL = "ui://rnk00001r0001";
 
 		public override void ConstructFromXML(XML xml)
 		{

@@ -10,6 +10,8 @@ namespace Mellemex.Mars.Got.Rank
 	/// </summary>
 	public class UI_RankTitleItem : GButton
 	{
+		public const string URL = "ui://rnk00001r0005";
+
 		public LostPlaceActivityRankEnum RankEnum { get; private set; }
 
 		public void UpdateView(int index, LostPlaceActivityRankEnum rankEnum)

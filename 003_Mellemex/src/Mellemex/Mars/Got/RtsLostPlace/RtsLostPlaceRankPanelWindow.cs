@@ -37,11 +37,9 @@ namespace Mellemex.Mars.Got.RtsLostPlace
         private UnityEngine.GameObject effect = null;
         
         /// <summary>
-        /// Set only by the tab-change event. It stays -1 until that event arrives, and indexing
-        /// rankEnumList with -1 throws, so the detail renderer and OnRankDetailInit depend on the
-        /// event having fired first.
+        /// Set by the tab-change event. It starts on the first kind, the one BeforeShow asks for.
         /// </summary>
-        private int curIndex = -1;
+        private int curIndex = 0;
 
         public override void InitConfig()
         {

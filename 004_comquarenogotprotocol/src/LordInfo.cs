@@ -1,0 +1,17 @@
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+    // The player's lord.
+    [ProtoContract(Name = @"LordInfo")]
+    public partial class LordInfo : IExtensible
+    {
+        [ProtoMember(1, IsRequired = false, Name = @"lordId", DataFormat = DataFormat.TwosComplement)]
+        public long lordId { get; set; }
+        [ProtoMember(2, IsRequired = false, Name = @"iconBox", DataFormat = DataFormat.TwosComplement)]
+        public int iconBox { get; set; }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}
