@@ -1445,15 +1445,14 @@ namespace Mellemex.Mars.Got.RTS
         private List<NotifyData> notifyList = new List<NotifyData>();
         public void UpdateTroopNotify(com.quareno.got.protocol.RtsTroopNotify notify)
         {
-            // A list of march ids replaces the whole notify set. One entry is added per id, but
-            // every entry uses notify.sourceId.
+            // A list of march ids replaces the whole notify set, one entry per id.
             if (notify.marchIds != null && notify.marchIds.Count > 0)
             {
                 ClearNotifyLines();
                 for (int i = 0; i < notify.marchIds.Count; i++)
                 {
-                    MarchObject obj = MarchManager.GetMarchObj(notify.sourceId);
-                    AddSingleTroopNotify(notify.sourceId, obj != null);
+                    MarchObject obj = MarchManager.GetMarchObj(notify.marchIds[i]);
+                    AddSingleTroopNotify(notify.marchIds[i], obj != null);
                 }
             }
             else

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using FairyGUI;
 using FairyGUI.Utils;
 using UnityEngine;
+using UnityEngine.SceneManagement;
 using Mellemex.Managers.ResourceManager.Runtime;
 using Mellemex.Mars.WebGameFramework;
 
