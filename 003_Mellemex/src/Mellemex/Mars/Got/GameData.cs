@@ -18,6 +18,7 @@ namespace Mellemex.Mars.Got
         public BlackListData BlackListData = new BlackListData();
         public ActivityData ActivityData = new ActivityData();
         public LeagueData LeagueData = new LeagueData();
+        public LordData LordData = new LordData();
 
         /// <summary>
         /// The king's player id of each world the server has reported.

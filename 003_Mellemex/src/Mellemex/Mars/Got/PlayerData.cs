@@ -22,6 +22,8 @@ namespace Mellemex.Mars.Got
             return playerId;
         }
 
+        public string headIcon = string.Empty;
+
         public string getNickName()
         {
             return nickname;
@@ -35,6 +37,11 @@ namespace Mellemex.Mars.Got
         public bool checkIsMyself(long id)
         {
             return id != 0 && id == playerId;
+        }
+
+        public string getHeadIcon()
+        {
+            return headIcon;
         }
 
         public bool isHasAlliance()

@@ -175,6 +175,7 @@ namespace Mellemex.Mars.Util
             Got.LordInfo.LordInfoBinder.BindAll();
             Got.Common.CommonBinder.BindAll();
             Got.CommanderAnimUp.CommanderAnimUpBinder.BindAll();
+            Got.Rank.RankBinder.BindAll();
         }
     }
 }
