@@ -22,6 +22,14 @@ namespace com.quareno.got.protocol
             get { return _useLevel; }
             set { _useLevel = value; }
         }
+        private int _buffId;
+        [ProtoMember(3, IsRequired = false, Name = @"buffId", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int buffId
+        {
+            get { return _buffId; }
+            set { _buffId = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -13,6 +13,8 @@ namespace Mellemex.Mars.Got
         public GameConfig gameConfig = new GameConfig();
         public BuildData BuildData = new BuildData();
         public AllianceWarData AllianceWarData = new AllianceWarData();
+        public BagData BagData = new BagData();
+        public Mellemex.Mars.Got.WhiteWalkerBuilding.WhiteWalkerBuildingData WhiteWalkerBuildingData = new Mellemex.Mars.Got.WhiteWalkerBuilding.WhiteWalkerBuildingData();
 
         /// <summary>
         /// The king's player id of each world the server has reported.

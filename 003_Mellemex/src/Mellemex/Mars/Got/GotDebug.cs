@@ -43,6 +43,11 @@ namespace Mellemex.Mars.Got
             Debug.LogWarning(message);
         }
 
+        public static void LogErrorFormat(string format, params object[] args)
+        {
+            Debug.LogError(string.Format(format, args));
+        }
+
         public static void LogWarningFormat(string format, params object[] args)
         {
             Debug.LogWarning(string.Format(format, args));

@@ -57,6 +57,8 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new ChooseSeverPlugin());
             mPlugins.Add(new Got.DigTreasureNew.DigTreasureNewPlugin());
             mPlugins.Add(new Got.RtsLostPlace.RtsLostPlacePlugin());
+            mPlugins.Add(new Got.WhiteWalker.WhiteWalkerPlugin());
+            mPlugins.Add(new Got.WhiteWalkerBuilding.WhiteWalkerBuildingPlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);

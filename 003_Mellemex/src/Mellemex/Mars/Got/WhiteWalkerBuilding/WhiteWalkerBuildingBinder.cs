@@ -16,6 +16,8 @@ namespace Mellemex.Mars.Got.WhiteWalkerBuilding
 			UIObjectFactory.SetPackageItemExtension("ui://mtnnlc86fnts1", typeof(UI_FuncBuildingTipsWin));
 			UIObjectFactory.SetPackageItemExtension("ui://mtnnlc86mcts1", typeof(UI_MonsterCollectTipsWin));
 			UIObjectFactory.SetPackageItemExtension("ui://mtnnlc86rfts1", typeof(UI_ResFuncTipsWin));
+			UIObjectFactory.SetPackageItemExtension(UI_SkillListView.URL, typeof(UI_SkillListView));
+			UIObjectFactory.SetPackageItemExtension("ui://mtnnlc86uski1", typeof(UI_UseSkillItem));
 		}
 	}
 }

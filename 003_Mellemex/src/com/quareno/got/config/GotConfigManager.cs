@@ -1555,5 +1555,50 @@ namespace com.quareno.got.config
 				return m_whitewalkers_coldConfig;
 			}
 		}
+
+		// item
+
+		private ItemConfig m_itemConfig;
+
+		public ItemConfig itemConfig
+		{
+			get{
+				if (m_itemConfig == null)
+				{
+					m_itemConfig = new ItemConfig ();
+				}
+				return m_itemConfig;
+			}
+		}
+
+		// buff
+
+		private BuffConfig m_buffConfig;
+
+		public BuffConfig buffConfig
+		{
+			get{
+				if (m_buffConfig == null)
+				{
+					m_buffConfig = new BuffConfig ();
+				}
+				return m_buffConfig;
+			}
+		}
+
+		// strengthen
+
+		private StrengthenConfig m_strengthenConfig;
+
+		public StrengthenConfig strengthenConfig
+		{
+			get{
+				if (m_strengthenConfig == null)
+				{
+					m_strengthenConfig = new StrengthenConfig ();
+				}
+				return m_strengthenConfig;
+			}
+		}
 	}
 }

@@ -1,0 +1,78 @@
+using System.Collections.Generic;
+using com.quareno.got.protocol;
+using Mellemex.Mars.WebGameFramework;
+
+namespace Mellemex.Mars.Got.WhiteWalker
+{
+    /// <summary>
+    /// The white walker battle: the alliances that take part and the player's carried resources,
+    /// as the server reports them.
+    /// </summary>
+    public class WhiteWalkerPlugin : GotLogicPluginBase
+    {
+        /// <summary>Reply slot of SCMessage_1 that carries SCWhiteWalkerResourceChange.</summary>
+        private const int ResourceChangeId = 23703;
+
+        /// <summary>Reply slot of SCMessage_1 that carries SCWhiteWalkerBaseInfo.</summary>
+        private const int BaseInfoId = 23772;
+
+        /// <summary>
+        /// The most alliances a battle holds; building exp thresholds are scaled by the share of it
+        /// that takes part.
+        /// </summary>
+        public const int MAX_ALLIANCE_NUM = 6;
+
+        public static WhiteWalkerPlugin instance;
+
+        /// <summary>The ids of the alliances in the battle.</summary>
+        public List<long> battleAlliances = new List<long>();
+
+        private readonly Dictionary<int, WhiteWalkerResource> mResources = new Dictionary<int, WhiteWalkerResource>();
+
+        public WhiteWalkerPlugin()
+        {
+            instance = this;
+        }
+
+        protected override void OnInstall()
+        {
+            GameBase.eventManager.AddEvent<SCMessage_1>(ResourceChangeId, OnResourceChange);
+            GameBase.eventManager.AddEvent<SCMessage_1>(BaseInfoId, OnBaseInfo);
+        }
+
+        protected override void OnUninstall()
+        {
+            GameBase.eventManager.RemoveEvent<SCMessage_1>(ResourceChangeId, OnResourceChange);
+            GameBase.eventManager.RemoveEvent<SCMessage_1>(BaseInfoId, OnBaseInfo);
+        }
+
+        /// <summary>
+        /// The carried resource of the type, or null while the server has reported none.
+        /// </summary>
+        public WhiteWalkerResource GetWalkerResByType(int type)
+        {
+            return mResources.GetValue(type);
+        }
+
+        private void OnResourceChange(SCMessage_1 msg)
+        {
+            if (msg?.scWhiteWalkerResourceChange == null)
+            {
+                return;
+            }
+            foreach (var res in msg.scWhiteWalkerResourceChange.resources)
+            {
+                mResources[res.type] = res;
+            }
+        }
+
+        private void OnBaseInfo(SCMessage_1 msg)
+        {
+            if (msg?.scWhiteWalkerBaseInfo == null)
+            {
+                return;
+            }
+            battleAlliances = new List<long>(msg.scWhiteWalkerBaseInfo.battleAlliances);
+        }
+    }
+}
