@@ -1,4 +1,7 @@
 using System;
+using System.Text.Json;
+using com.quareno.got.config;
+using GameServer;
 using FairyGUI;
 using Mellemex.Mars.Got;
 using Mellemex.Mars.Got.commomPC;
@@ -85,6 +88,42 @@ namespace Got.Tests
         public void ResFuncTipsShowsTheResourceRuleAndCloses()
         {
             ShowCheckAndClose<UI_ResFuncTipsWin>(typeof(ResFuncTipsWin), v => Assert.Equal("10002573", v.m_txtDesc.text));
+        }
+            [Fact]
+        public void SkillListAsksForTheSkillBuildingsAndListsTheOnesTheReplyGives()
+        {
+            var replies = JsonDocument.Parse(@"{
+                ""getWhiteWalkerSkillMiracleResponse"": { ""miracleInfo"": [ { ""miracleId"": 7001, ""exp"": 500 }, { ""miracleId"": 7002 } ] },
+                ""scWhiteWalkerBaseInfo"": { ""battleAlliances"": [ 1, 2, 3 ] } }").RootElement;
+            using var server = new StandInServer(0, replies);
+            bool asked = false;
+            server.RequestReceived += name => asked |= name == "getWhiteWalkerSkillMiracleRequest";
+            using var run = new GameRun(server.Port);
+            var buildings = GotGame.configManager.alliance_war_buildingConfig.items;
+            buildings[7001] = new Alliance_war_building { building_id = 7001, building_type = (uint)WhiteWalkerBuildingType.WWBT_Produce, name = 501 };
+            buildings[7002] = new Alliance_war_building { building_id = 7002, building_type = (uint)WhiteWalkerBuildingType.Forest, name = 502 };
+            var levels = GotGame.configManager.building_upgradeConfig.items;
+            foreach (var type in new[] { WhiteWalkerBuildingType.WWBT_Produce, WhiteWalkerBuildingType.Forest })
+            {
+                uint id = (uint)type;
+                levels[id] = new System.Collections.Generic.Dictionary<uint, Building_upgrade>
+                {
+                    { 1, new Building_upgrade { id = id, level = 1, exp = 0 } },
+                    { 2, new Building_upgrade { id = id, level = 2, exp = 600 } },
+                };
+            }
+            run.Login("alice");
+            Assert.True(run.RunUntil(() => Mellemex.Mars.Got.WhiteWalker.WhiteWalkerPlugin.instance.battleAlliances.Count == 3));
+
+            var view = (UI_SkillListView)GotGame.guiManager.ShowWindow(new SkillListWindow.ShowViewParam()).Root;
+
+            Assert.True(run.RunUntil(() => view.m_list.numItems == 1));
+            Assert.True(asked);
+            var row = (UI_UseSkillItem)view.m_list.GetChildAt(0);
+            Assert.Equal("501", row.m_name.text);
+            // 500 exp with 3 of 6 alliances passes level 2's halved threshold of 300.
+            Assert.Equal("2", row.m_level.text);
+            Assert.Equal(1, view.m_c1.selectedIndex);
         }
     }
 }
