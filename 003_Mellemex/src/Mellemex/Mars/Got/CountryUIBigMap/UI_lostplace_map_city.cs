@@ -103,8 +103,8 @@ namespace Mellemex.Mars.Got.CountryUIBigMap
         }
         
         /// <summary>
-        /// The grey tint on both icons is only ever applied, never undone, so a pooled marker keeps
-        /// it after being rebound to a city that should not be tinted.
+        /// Other camps' cities are tinted grey in return-to-city mode; otherwise both icons are set
+        /// back to white, so a pooled marker rebound to another city loses the tint.
         /// </summary>
         public void InitUiByMapType()
         {
@@ -116,12 +116,15 @@ namespace Mellemex.Mars.Got.CountryUIBigMap
                     m_icon2.color = c;
                 }
             }
+            else
+            {
+                m_icon1.color = Color.white;
+                m_icon2.color = Color.white;
+            }
             if (_curmapType == MapType.Big)
             {
-                // onClick.Add appends, so each Update of a Big-map marker adds another handler and
-                // one click then runs OnCityClick once per Update. The other branch uses Set,
-                // which replaces the handler.
-                onClick.Add(o => { OnCityClick(this._curCityVo, this._isSelfCamp); });
+                // Set replaces the handler, so each Update leaves one click running OnCityClick once.
+                onClick.Set(o => { OnCityClick(this._curCityVo, this._isSelfCamp); });
             }
             else
             {
