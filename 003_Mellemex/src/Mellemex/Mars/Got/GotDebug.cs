@@ -6,6 +6,7 @@ namespace Mellemex.Mars.Got
     public enum DebugModul
     {
         NetWork,
+        Normal,
     }
 
     /// <summary>
@@ -44,6 +45,11 @@ namespace Mellemex.Mars.Got
         }
 
         public static void LogErrorFormat(string format, params object[] args)
+        {
+            Debug.LogError(string.Format(format, args));
+        }
+
+        public static void LogErrorFormat(DebugModul modul, string format, params object[] args)
         {
             Debug.LogError(string.Format(format, args));
         }

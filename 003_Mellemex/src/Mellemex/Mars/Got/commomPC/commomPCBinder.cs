@@ -11,6 +11,7 @@ namespace Mellemex.Mars.Got.commomPC
 		public static void BindAll()
 		{
 			UIObjectFactory.SetPackageItemExtension("ui://c0mpc001pnl01", typeof(UI_panel_1));
+			UIObjectFactory.SetPackageItemExtension("ui://c0mpc001pnl31", typeof(UI_panel_3_1));
 		}
 	}
 }
