@@ -13,6 +13,8 @@ namespace Mellemex.Mars.Got
         public GameConfig gameConfig = new GameConfig();
         public BuildData BuildData = new BuildData();
         public AllianceWarData AllianceWarData = new AllianceWarData();
+        public BagData BagData = new BagData();
+        public Mellemex.Mars.Got.WhiteWalkerBuilding.WhiteWalkerBuildingData WhiteWalkerBuildingData = new Mellemex.Mars.Got.WhiteWalkerBuilding.WhiteWalkerBuildingData();
         public PlayerData PlayerData = new PlayerData();
         public FriendData FriendData = new FriendData();
         public BlackListData BlackListData = new BlackListData();

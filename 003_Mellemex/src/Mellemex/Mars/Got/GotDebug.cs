@@ -44,6 +44,11 @@ namespace Mellemex.Mars.Got
             Debug.LogWarning(message);
         }
 
+        public static void LogErrorFormat(string format, params object[] args)
+        {
+            Debug.LogError(string.Format(format, args));
+        }
+
         public static void LogErrorFormat(DebugModul modul, string format, params object[] args)
         {
             Debug.LogError(string.Format(format, args));

@@ -58,6 +58,8 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new ChooseSeverPlugin());
             mPlugins.Add(new Got.DigTreasureNew.DigTreasureNewPlugin());
             mPlugins.Add(new Got.RtsLostPlace.RtsLostPlacePlugin());
+            mPlugins.Add(new Got.WhiteWalker.WhiteWalkerPlugin());
+            mPlugins.Add(new Got.WhiteWalkerBuilding.WhiteWalkerBuildingPlugin());
             mPlugins.Add(new Got.RTS.RTSPlugin());
             mPlugins.Add(new Got.ActivityNightKingCommander.ActivityNightKingCommanderPlugin());
             mPlugins.Add(new ChatPlugin());
