@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.ComponentModel;
 using ProtoBuf;
 
 namespace com.quareno.got.protocol
@@ -5,6 +7,14 @@ namespace com.quareno.got.protocol
     [ProtoContract(Name = @"WorldPlayerInfoRequest")]
     public partial class WorldPlayerInfoRequest : IExtensible
     {
+        private long _playerId;
+        [ProtoMember(1, IsRequired = false, Name = @"playerId", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0L)]
+        public long playerId
+        {
+            get { return _playerId; }
+            set { _playerId = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -1,9 +1,11 @@
+using System.Linq;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using com.quareno.got.protocol;
 using GameServer;
 using Mellemex.Mars.Got;
 using Mellemex.Mars.Got.ActivityNightKingCommander;
+using Mellemex.Mars.Got.NightKing;
 using Mellemex.Mars.WebGameFramework;
 using Xunit;
 
@@ -95,6 +97,38 @@ namespace Got.Tests
                 GameBase.eventManager.TriggerEvent((int)MsgId.awardTaskActivityResponse,
                     new SCMessage_1 { awardTaskActivityResponse = new AwardTaskActivityResponse { activityId = 6, taskId = 1 } });
                 Assert.Equal(0, plugin.TaskVo.Tasks[0].Info.status);
+            }
+        }
+            [Fact]
+        public void GlobalRankListsTheRanksTheReplyCarriesAndARowAsksForThePlayer()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = LoggedIn(server))
+            {
+                var received = new ConcurrentQueue<string>();
+                server.RequestReceived += received.Enqueue;
+                var reply = new InfluenceCampRankResponse();
+                for (int i = 1; i <= 4; i++)
+                {
+                    reply.ranks.Add(new NewRankData { id = 100 + i, name = "p" + i, rank = i, rankValue = 5000 - i, worldId = 7, allianceCode = i == 4 ? "AB" : "" });
+                }
+                GotGame.Data.worldKings[7] = 42;
+
+                var com = UI_NightKingGloableRankCom.CreateInstance();
+                com.RefreshView(reply.ranks);
+
+                Assert.Equal(4, com.m_list.numItems);
+                var first = (UI_NightKingGloableRankItem)com.m_list.GetChildAt(0);
+                var fourth = (UI_NightKingGloableRankItem)com.m_list.GetChildAt(3);
+                Assert.Equal(0, first.m_c1.selectedIndex);
+                Assert.Equal("#42 p1", first.m_name.text);
+                Assert.Equal(3, fourth.m_c1.selectedIndex);
+                Assert.Equal("4", fourth.m_rank_txt.text);
+                Assert.Equal("#42 [AB]p4", fourth.m_name.text);
+                Assert.Equal("4,996", fourth.m_power.text);
+
+                fourth.m_btn_search.onClick.Call();
+                Assert.True(run.RunUntil(() => received.Contains("worldPlayerInfoRequest")));
             }
         }
     }

@@ -16,6 +16,14 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// A kingdom's number as names show it before them: 12 gives "#12".
+        /// </summary>
+        public static string GetKindomFormat(long kingdomId)
+        {
+            return "#" + kingdomId;
+        }
+
+        /// <summary>
         /// The number shortened with K (thousands), M (millions) or B (billions), one decimal kept
         /// and cut, not rounded: 12345 gives "12.3K"; below 1000 the number itself.
         /// </summary>

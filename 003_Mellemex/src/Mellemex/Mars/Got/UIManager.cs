@@ -36,6 +36,17 @@ namespace Mellemex.Mars.Got
             param.onCancel += onCancel;
             ShowConfirmPanel(param);
         }
+
+        /// <summary>
+        /// Asks the server for a player's details (worldPlayerInfoRequest), then runs callback if
+        /// one is given.
+        /// </summary>
+        public static void OpenPlayerDetailWindow(long playerId, Action callback = null)
+        {
+            var message = new com.quareno.got.protocol.CSMessage { worldPlayerInfoRequest = new com.quareno.got.protocol.WorldPlayerInfoRequest { playerId = playerId } };
+            GotGame.networkManager.SendMessage(message);
+            callback?.Invoke();
+        }
     }
 
     public class ConfirmPanelViewParam : GuiWindowParam

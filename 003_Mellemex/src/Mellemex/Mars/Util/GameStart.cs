@@ -130,6 +130,7 @@ namespace Mellemex.Mars.Util
             Got.CommonRewardDisplay.CommonRewardDisplayBinder.BindAll();
             Got.CountryUICrossWorldBattle.CountryUICrossWorldBattleBinder.BindAll();
             Got.CommanderActivity.CommanderActivityBinder.BindAll();
+            Got.NightKing.NightKingBinder.BindAll();
         }
     }
 }

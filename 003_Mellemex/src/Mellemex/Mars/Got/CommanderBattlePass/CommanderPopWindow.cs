@@ -64,6 +64,7 @@ namespace Mellemex.Mars.Got.CommanderBattlePass
             Dictionary<int, Drop_sub_pack> airDropDictionary =
                 GotGame.configManager.drop_sub_packConfig.Get(dropId);
             Vector3Int item = null;
+            this.dropItems.Clear();
             // Each entry shows its minimum count as the quantity.
             foreach (var d in airDropDictionary.Values)
             {
@@ -71,7 +72,6 @@ namespace Mellemex.Mars.Got.CommanderBattlePass
                 item.x = (int) d.item_type;
                 item.y = (int) d.item_id;
                 item.z = (int) d.item_num_min;
-                // dropItems is never cleared, so every later show appends the same entries again.
                 this.dropItems.Add(item);
             }
 

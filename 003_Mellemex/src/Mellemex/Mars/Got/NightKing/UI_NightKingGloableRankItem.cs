@@ -15,6 +15,7 @@ namespace Mellemex.Mars.Got.NightKing
 		public GTextField m_name;
 		public GTextField m_power;
 		public GButton m_btn_search;
+		public const string URL = "ui://418hqta7llrt5s";
 
 		public override void ConstructFromXML(XML xml)
 		{
