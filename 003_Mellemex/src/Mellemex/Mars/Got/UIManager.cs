@@ -38,6 +38,19 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// Shows the rules of a play as a message with an OK button.
+        /// </summary>
+        public static void ShowPlayDescWindow(string content)
+        {
+            ShowConfirmPanel(new ConfirmPanelViewParam { content = content, showCancel = false });
+        }
+
+        public static void ShowInfomationWindow(string title, string content)
+        {
+            ShowConfirmPanel(new ConfirmPanelViewParam { panelTitle = title, content = content, showCancel = false });
+        }
+
+        /// <summary>
         /// Asks the server for a player's details (worldPlayerInfoRequest), then runs callback if
         /// one is given.
         /// </summary>
@@ -187,6 +200,15 @@ namespace Mellemex.Mars.Got
     public partial class AnimationManager
     {
         public static readonly AnimationManager Instance = new AnimationManager();
+
+        public void FlyTextAni(int langId)
+        {
+            var text = new GTextField();
+            text.name = "FlyText";
+            text.text = LangUtil.Str(langId);
+            GRoot.inst.AddChild(text);
+            Timers.inst.Add(2f, 1, param => text.RemoveFromParent());
+        }
 
         public void FlyTextAni(string msgKey, params object[] args)
         {
