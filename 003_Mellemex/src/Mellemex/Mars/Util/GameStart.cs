@@ -63,6 +63,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new ChatPlugin());
             mPlugins.Add(new FriendPlugin());
             mPlugins.Add(new GoToPlugin());
+            mPlugins.Add(new LordUIPlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -171,6 +172,7 @@ namespace Mellemex.Mars.Util
             Got.RtsLostPlace.RtsLostPlaceBinder.BindAll();
             Got.ActivityHall.ActivityHallBinder.BindAll();
             Got.DragonEgg.DragonEggBinder.BindAll();
+            Got.LordInfo.LordInfoBinder.BindAll();
             Got.NightKing.NightKingBinder.BindAll();
         }
     }
