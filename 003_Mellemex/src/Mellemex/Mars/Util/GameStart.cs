@@ -178,6 +178,7 @@ namespace Mellemex.Mars.Util
             Got.Common.CommonBinder.BindAll();
             Got.CommanderAnimUp.CommanderAnimUpBinder.BindAll();
             Got.Rank.RankBinder.BindAll();
+            Got.NightKing.NightKingBinder.BindAll();
         }
     }
 }
