@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using com.quareno.got.protocol;
-using GotGame.Data;
 using ProtoBuf;
 using UnityEngine;
 using Random = UnityEngine.Random;
@@ -70,7 +69,7 @@ namespace Mellemex.Mars.Got
             {
                 // Rank 5 uses the player id as alliance id so the client treats that row as its
                 // own.
-                info.allianceId = PlayerData.getPlayerID();
+                info.allianceId = GotGame.Data.PlayerData.getPlayerID();
                 info.rankChange = 1;
             }
             else

@@ -5,7 +5,13 @@ namespace Mellemex.Mars.Got
     /// </summary>
     public class PlayerData
     {
+        public long playerId;
         public string nickName = string.Empty;
+
+        public long getPlayerID()
+        {
+            return playerId;
+        }
 
         public string getNickName()
         {
