@@ -11,6 +11,12 @@ namespace Mellemex.Mars.Got.DigTreasureNew
         public List<MineVo> DicMineVos { get; private set; }
         public int CurPage { get; private set; }
         public int TotalPage { get; private set; }
+        public List<BattleRecordVo> BattleRecordVos { get; private set; }
+
+        public void UpdateBattleRecords(List<DigTreasureBattleBriefRecord> records)
+        {
+            BattleRecordVos = records.ConvertAll(r => new BattleRecordVo(r));
+        }
 
         public void UpdatePage(NewDigTreasurePageGetResponse page)
         {
@@ -45,6 +51,7 @@ namespace Mellemex.Mars.Got.DigTreasureNew
             DicMineVos = null;
             CurPage = 0;
             TotalPage = 0;
+            BattleRecordVos = null;
         }
     }
 }

@@ -11,11 +11,15 @@ namespace Mellemex.Mars.Got.DigTreasureNew
     {
         private const int NewDigTreasurePageGetResponseId = 41502;
         private const int SCNewDigTreasureMineInfoId = 41521;
+        private const int DigTreasureBattleBriefRecordResponseId = 41504;
 
         public static DigTreasureNewPlugin Instance;
 
         /// <summary>Pos of the mine whose menu is open; 0 when none is selected.</summary>
         public int curSelectMineId;
+
+        /// <summary>True while the battle records hold a record not yet seen.</summary>
+        public bool IsRecordRed;
 
         public DigTreasureNewPlugin()
         {
@@ -26,12 +30,14 @@ namespace Mellemex.Mars.Got.DigTreasureNew
         {
             GameBase.eventManager.AddEvent<SCMessage_2>(NewDigTreasurePageGetResponseId, OnNewDigTreasurePageGetResponse);
             GameBase.eventManager.AddEvent<SCMessage_2>(SCNewDigTreasureMineInfoId, OnSCNewDigTreasureMineInfo);
+            GameBase.eventManager.AddEvent<SCMessage_2>(DigTreasureBattleBriefRecordResponseId, OnDigTreasureBattleBriefRecordResponse);
         }
 
         protected override void OnUninstall()
         {
             GameBase.eventManager.RemoveEvent<SCMessage_2>(NewDigTreasurePageGetResponseId, OnNewDigTreasurePageGetResponse);
             GameBase.eventManager.RemoveEvent<SCMessage_2>(SCNewDigTreasureMineInfoId, OnSCNewDigTreasureMineInfo);
+            GameBase.eventManager.RemoveEvent<SCMessage_2>(DigTreasureBattleBriefRecordResponseId, OnDigTreasureBattleBriefRecordResponse);
         }
 
         public void SendNewDigTreasurePageGetRequest(int page)
@@ -40,6 +46,35 @@ namespace Mellemex.Mars.Got.DigTreasureNew
             msg.newDigTreasurePageGetRequest = new NewDigTreasurePageGetRequest();
             msg.newDigTreasurePageGetRequest.page = page;
             GotGame.networkManager.SendMessage(msg);
+        }
+
+        public void SendDigTreasureBattleBriefRecordRequest()
+        {
+            CSMessage_2 msg = new CSMessage_2();
+            msg.digTreasureBattleBriefRecordRequest = new DigTreasureBattleBriefRecordRequest();
+            GotGame.networkManager.SendMessage(msg);
+        }
+
+        public void SendDigTreasureBattleReportRequest(long recordId)
+        {
+            CSMessage_2 msg = new CSMessage_2();
+            msg.digTreasureBattleReportRequest = new DigTreasureBattleReportRequest();
+            msg.digTreasureBattleReportRequest.recordId = recordId;
+            GotGame.networkManager.SendMessage(msg);
+        }
+
+        /// <summary>
+        /// The records replace those held; the red dot shows whether one is new.
+        /// </summary>
+        private void OnDigTreasureBattleBriefRecordResponse(SCMessage_2 msg)
+        {
+            if (msg?.digTreasureBattleBriefRecordResponse == null)
+            {
+                return;
+            }
+            GotGame.Data.DigTreasureNewData.UpdateBattleRecords(msg.digTreasureBattleBriefRecordResponse.records);
+            IsRecordRed = GotGame.Data.DigTreasureNewData.BattleRecordVos.Exists(v => v.isNew);
+            GameBase.eventManager.TriggerEvent((int)DigTreasureNewEvents.DigTreasureNewLogChange);
         }
 
         /// <summary>

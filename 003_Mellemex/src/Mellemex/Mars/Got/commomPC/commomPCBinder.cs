@@ -12,6 +12,8 @@ namespace Mellemex.Mars.Got.commomPC
 		{
 			UIObjectFactory.SetPackageItemExtension("ui://c0mpc001pnl01", typeof(UI_panel_1));
 			UIObjectFactory.SetPackageItemExtension("ui://c0mpc001pnl31", typeof(UI_panel_3_1));
+			UIObjectFactory.SetPackageItemExtension("ui://c0mpc001rhd01", typeof(UI_Com_roleHead));
+			UIObjectFactory.SetPackageItemExtension("ui://c0mpc001rdt01", typeof(UI_RedDotAllNew));
 		}
 	}
 }
