@@ -20,6 +20,11 @@ namespace Mellemex.Mars.Got
             return playerId;
         }
 
+        public long allianceId;
+
+        public int alliancePost;
+        public PlayerInfo PlayerInfo = new PlayerInfo();
+
         public string getNickName()
         {
             return nickname;
@@ -52,6 +57,11 @@ namespace Mellemex.Mars.Got
             level = 0;
             allianceId = 0;
             SelfCastleTileID = 0;
+        }
+
+        public bool isHasAlliance()
+        {
+            return allianceId > 0;
         }
     }
 }

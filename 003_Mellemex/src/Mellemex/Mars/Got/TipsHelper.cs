@@ -31,7 +31,7 @@ namespace Mellemex.Mars.Got
         /// <summary>
         /// On touch, shows the text as a tip.
         /// </summary>
-        public static void SetTextTipsListener(GObject obj, string text, AlignType align)
+        public static void SetTextTipsListener(GObject obj, string text, AlignType align = AlignType.Left)
         {
             obj.onTouchBegin.Set((EventContext context) =>
             {

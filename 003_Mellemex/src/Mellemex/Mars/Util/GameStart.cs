@@ -50,6 +50,7 @@ namespace Mellemex.Mars.Util
             AddPackages();
 
             mPlugins.Add(new LoginPlugin());
+            mPlugins.Add(new MainCityPlugin());
             mPlugins.Add(new Got.DetainmentUI.DetainmentPlugin());
             mPlugins.Add(new Got.DragonEgg.DragonEggPlugin());
             mPlugins.Add(new Got.CommanderActivity.CommanderActivityPlugin());
@@ -57,9 +58,12 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new ChooseSeverPlugin());
             mPlugins.Add(new Got.DigTreasureNew.DigTreasureNewPlugin());
             mPlugins.Add(new Got.RtsLostPlace.RtsLostPlacePlugin());
+            mPlugins.Add(new Got.RTS.RTSPlugin());
+            mPlugins.Add(new Got.ActivityNightKingCommander.ActivityNightKingCommanderPlugin());
             mPlugins.Add(new ChatPlugin());
             mPlugins.Add(new FriendPlugin());
             mPlugins.Add(new GoToPlugin());
+            mPlugins.Add(new LordUIPlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -165,7 +169,10 @@ namespace Mellemex.Mars.Util
             Got.CommanderActivity.CommanderActivityBinder.BindAll();
             Got.commomPC.commomPCBinder.BindAll();
             Got.WhiteWalkerBuilding.WhiteWalkerBuildingBinder.BindAll();
+            Got.RtsLostPlace.RtsLostPlaceBinder.BindAll();
+            Got.ActivityHall.ActivityHallBinder.BindAll();
             Got.DragonEgg.DragonEggBinder.BindAll();
+            Got.LordInfo.LordInfoBinder.BindAll();
         }
     }
 }
