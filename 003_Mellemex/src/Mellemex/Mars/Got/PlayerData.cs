@@ -1,19 +1,12 @@
 namespace Mellemex.Mars.Got
 {
     /// <summary>
-    /// The signed-in player: id, name, level, alliance and castle tile, as the server reports them.
+    /// The player's own role as the server reports it (GotGame.Data.PlayerData).
     /// </summary>
-    public class PlayerData : BaseData
+    public class PlayerData
     {
         public long playerId;
-        public string nickname = string.Empty;
-        public int level;
-        public int allianceId;
-
-        /// <summary>
-        /// The world-map tile of the player's castle.
-        /// </summary>
-        public int SelfCastleTileID;
+        public string nickName = string.Empty;
 
         public long getPlayerID()
         {
@@ -27,36 +20,7 @@ namespace Mellemex.Mars.Got
 
         public string getNickName()
         {
-            return nickname;
-        }
-
-        public int getLevel()
-        {
-            return level;
-        }
-
-        public bool checkIsMyself(long id)
-        {
-            return id != 0 && id == playerId;
-        }
-
-        public bool isHasAlliance()
-        {
-            return allianceId > 0;
-        }
-
-        public int GetAllianceId()
-        {
-            return allianceId;
-        }
-
-        public override void OnClear()
-        {
-            playerId = 0;
-            nickname = string.Empty;
-            level = 0;
-            allianceId = 0;
-            SelfCastleTileID = 0;
+            return nickName;
         }
 
         public bool isHasAlliance()
