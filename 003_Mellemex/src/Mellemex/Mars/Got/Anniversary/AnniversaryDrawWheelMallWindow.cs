@@ -64,10 +64,6 @@ namespace Mellemex.Mars.Got.Anniversary
 
             // RenderItem draws the entries; ShopBoxRenderer below is never attached.
             m_mainView.m_item_list.itemRenderer = RenderItem;
-            
-            // Both events refresh the view; the activity id passed in is ignored.
-            GotGame.eventManager.AddEvent<int>(18400002, OnUpdateActivityView);
-            GotGame.eventManager.AddEvent<int>(18400010, OnUpdateActivityView);
         }
         
         
@@ -79,6 +75,9 @@ namespace Mellemex.Mars.Got.Anniversary
         protected override void OnShow()
         {
             base.OnShow();
+            // Both events refresh the view; the activity id passed in is ignored.
+            GotGame.eventManager.AddEvent<int>(18400002, OnUpdateActivityView);
+            GotGame.eventManager.AddEvent<int>(18400010, OnUpdateActivityView);
             activityVo = GotGame.Data.DrawWheelData.GetExchangeVoById(AnniversaryPlugin.Instance.LotteryDrawWheelExchangeId);
             // The exchange must exist and use the draw-wheel mall template; otherwise the window
             // stays open with stale content.
@@ -152,8 +151,7 @@ namespace Mellemex.Mars.Got.Anniversary
             
         }
         /// <summary>
-        /// Listeners are added in OnInitWindow but removed here, so after the first hide they are
-        /// not registered again on later shows.
+        /// Removes the listeners OnShow adds.
         /// </summary>
         public override void OnHide()
         {
