@@ -8,10 +8,18 @@ namespace Mellemex.Mars.Got
         public string nickName = string.Empty;
 
         public PlayerInfo PlayerInfo = new PlayerInfo();
+        public long allianceId;
+
+        public int alliancePost;
 
         public string getNickName()
         {
             return nickName;
+        }
+
+        public bool isHasAlliance()
+        {
+            return allianceId > 0;
         }
     }
 }
