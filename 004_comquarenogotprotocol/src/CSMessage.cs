@@ -833,6 +833,24 @@ namespace com.quareno.got.protocol
       get { return _buildApplianceRequest; }
       set { _buildApplianceRequest = value; }
     }
+
+    private YZShopInfoRequest _yzShopInfoRequest = default(YZShopInfoRequest);
+    [global::ProtoBuf.ProtoMember(21204, IsRequired = false, Name = @"yzShopInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(default(YZShopInfoRequest))]
+    public YZShopInfoRequest yzShopInfoRequest
+    {
+      get { return _yzShopInfoRequest; }
+      set { _yzShopInfoRequest = value; }
+    }
+
+    private YZShopBuyRequest _yzShopBuyRequest = default(YZShopBuyRequest);
+    [global::ProtoBuf.ProtoMember(21205, IsRequired = false, Name = @"yzShopBuyRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(default(YZShopBuyRequest))]
+    public YZShopBuyRequest yzShopBuyRequest
+    {
+      get { return _yzShopBuyRequest; }
+      set { _yzShopBuyRequest = value; }
+    }
   }
 
 }

@@ -669,6 +669,33 @@ namespace com.quareno.got.protocol
 			set { _searchWorldMemberResponse = value; }
 		}
 
+		private YZShopInfoResponse _yzShopInfoResponse;
+		[global::ProtoBuf.ProtoMember(21204, IsRequired = false, Name=@"yzShopInfoResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public YZShopInfoResponse yzShopInfoResponse
+		{
+			get { return _yzShopInfoResponse; }
+			set { _yzShopInfoResponse = value; }
+		}
+
+		private YZShopBuyResponse _yzShopBuyResponse;
+		[global::ProtoBuf.ProtoMember(21205, IsRequired = false, Name=@"yzShopBuyResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public YZShopBuyResponse yzShopBuyResponse
+		{
+			get { return _yzShopBuyResponse; }
+			set { _yzShopBuyResponse = value; }
+		}
+
+		private SCYZShopOffShelf _scYZShopOffShelf;
+		[global::ProtoBuf.ProtoMember(21206, IsRequired = false, Name=@"scYZShopOffShelf", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public SCYZShopOffShelf scYZShopOffShelf
+		{
+			get { return _scYZShopOffShelf; }
+			set { _scYZShopOffShelf = value; }
+		}
+
 	}
 	
 }

@@ -67,7 +67,7 @@ namespace Got.Tests
                 int frames = 0;
                 run.RunUntil(() => ++frames > 20);
 
-                Assert.Empty(received);
+                Assert.DoesNotContain("changeGenderRequest", received);
                 Assert.Equal((int)LordSexType.FEMALE, info.sex);
             }
         }

@@ -16,5 +16,32 @@ namespace Mellemex.Mars.Got
             }
             return UIPackage.GetItemURL("CoreUI", "lordHead_" + lordId);
         }
-    }
+
+        /// <summary>
+        /// The icon of a good by its type: a resource's icon or an item's (the item's icon, else its
+        /// id) in the ItemIcon package.
+        /// </summary>
+        public static string GetIconByTypeAndId(ALL_TYPE type, int id)
+        {
+            if (type == ALL_TYPE.RESOURCE)
+            {
+                return FairyGUI.UIPackage.GetItemURL("ItemIcon", "res_" + id);
+            }
+            var item = GotGame.configManager.itemConfig.Get((uint)id);
+            return FairyGUI.UIPackage.GetItemURL("ItemIcon", item != null && !string.IsNullOrEmpty(item.icon) ? item.icon : id.ToString());
+        }
+
+        /// <summary>
+        /// The name of a good by its type: a resource's by its enum name, an item's from its row.
+        /// </summary>
+        public static string GetName(ALL_TYPE type, int id)
+        {
+            if (type == ALL_TYPE.RESOURCE)
+            {
+                return ((com.quareno.got.protocol.Resource)id).ToString();
+            }
+            var item = GotGame.configManager.itemConfig.Get((uint)id);
+            return item != null ? LangUtil.Str(item.name) : string.Empty;
+        }
+}
 }

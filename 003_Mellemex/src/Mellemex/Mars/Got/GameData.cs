@@ -14,6 +14,9 @@ namespace Mellemex.Mars.Got
         public BuildData BuildData = new BuildData();
         public AllianceWarData AllianceWarData = new AllianceWarData();
         public PlayerData PlayerData = new PlayerData();
+        public BagData BagData = new BagData();
+        public ResourceData ResourceData = new ResourceData();
+        public ShopData ShopData = new ShopData();
         public FriendData FriendData = new FriendData();
         public BlackListData BlackListData = new BlackListData();
         public ActivityData ActivityData = new ActivityData();

@@ -15,6 +15,14 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// The message with its {0}, {1}, ... filled from args.
+        /// </summary>
+        public static string getGlobalMsg(string key, params object[] args)
+        {
+            return string.Format(getGlobalMsg(key), args);
+        }
+
+        /// <summary>
         /// The value's number; a key without a row reads as 0.
         /// </summary>
         public static int getCfgValue(string key)

@@ -21,5 +21,13 @@ namespace Mellemex.Mars.Got
         {
             return allianceId > 0;
         }
-    }
+
+        /// <summary>
+        /// The player variable's row (name and kind of a value the player has).
+        /// </summary>
+        public com.quareno.got.config.Player_variables GetPlayerVariables(uint id)
+        {
+            return GotGame.configManager.player_variablesConfig.Get(id);
+        }
+}
 }

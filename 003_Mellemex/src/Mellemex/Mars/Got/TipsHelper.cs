@@ -42,5 +42,21 @@ namespace Mellemex.Mars.Got
                 GRoot.inst.ShowPopup(tip);
             });
         }
+
+        /// <summary>
+        /// On touch, shows the common tip that onShow fills.
+        /// </summary>
+        public static void SetTipsListener(GObject obj, System.Action<CommonTips> onShow)
+        {
+            obj.onTouchBegin.Set((EventContext context) =>
+            {
+                var tip = new CommonTips();
+                if (onShow != null)
+                {
+                    onShow(tip);
+                }
+                GRoot.inst.ShowPopup(tip);
+            });
+        }
     }
 }

@@ -16,5 +16,20 @@ namespace Mellemex.Mars.Got
 
 			m_displayAmount = GetController("displayAmount");
 		}
-	}
+
+		/// <summary>
+		/// The glow of a special good.
+		/// </summary>
+		public void ShowEffect()
+		{
+			showEffect = true;
+		}
+
+		public void HideEffect()
+		{
+			showEffect = false;
+		}
+
+		public bool showEffect;
+}
 }

@@ -64,6 +64,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new FriendPlugin());
             mPlugins.Add(new GoToPlugin());
             mPlugins.Add(new LordUIPlugin());
+            mPlugins.Add(new Got.ShopMall.ShopMallPlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -173,6 +174,8 @@ namespace Mellemex.Mars.Util
             Got.ActivityHall.ActivityHallBinder.BindAll();
             Got.DragonEgg.DragonEggBinder.BindAll();
             Got.LordInfo.LordInfoBinder.BindAll();
+            Got.CommonBinder.BindAll();
+            Got.ShopMall.ShopMallBinder.BindAll();
         }
     }
 }

@@ -5,6 +5,7 @@ using com.quareno.got.config;
 using com.quareno.got.protocol;
 using Mellemex.Mars.Got.Timer;
 using Mellemex.Mars.WebGameFramework;
+using GameStart = Mellemex.Mars.Util.GameStart;
 
 namespace Mellemex.Mars.Got.ShopMall
 {

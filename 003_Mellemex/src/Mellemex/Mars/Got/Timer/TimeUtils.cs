@@ -27,5 +27,13 @@ namespace Mellemex.Mars.Got.Timer
         {
             return DateTimeOffset.FromUnixTimeSeconds(seconds).UtcDateTime;
         }
-    }
+
+        /// <summary>
+        /// Seconds from now (server time) to the given time in seconds; 0 once it has passed.
+        /// </summary>
+        public static long GetLeftTime(long endTime)
+        {
+            return Math.Max(0, endTime - GetServerTime());
+        }
+}
 }

@@ -1583,6 +1583,8 @@ namespace com.quareno.got.config
 					m_whitewalkers_coldConfig = new Whitewalkers_coldConfig ();
 				}
 				return m_whitewalkers_coldConfig;
+			}
+		}
 
 		private CampConfig m_campConfig;
 
@@ -1785,6 +1787,57 @@ namespace com.quareno.got.config
 					m_armyConfig = new ArmyConfig(this);
 				}
 				return m_armyConfig;
+			}
+		}
+
+		private ItemConfig m_itemConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public ItemConfig itemConfig
+		{
+			get
+			{
+				if (m_itemConfig == null)
+				{
+					m_itemConfig = new ItemConfig();
+				}
+				return m_itemConfig;
+			}
+		}
+
+		private TipsConfig m_tipsConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public TipsConfig tipsConfig
+		{
+			get
+			{
+				if (m_tipsConfig == null)
+				{
+					m_tipsConfig = new TipsConfig();
+				}
+				return m_tipsConfig;
+			}
+		}
+
+		private Gta_closeConfig m_gta_closeConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Gta_closeConfig gta_closeConfig
+		{
+			get
+			{
+				if (m_gta_closeConfig == null)
+				{
+					m_gta_closeConfig = new Gta_closeConfig();
+				}
+				return m_gta_closeConfig;
 			}
 		}
 	}

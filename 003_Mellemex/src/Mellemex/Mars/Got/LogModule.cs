@@ -1,0 +1,10 @@
+namespace Mellemex.Mars.Got
+{
+    /// <summary>
+    /// The screens LogRecoderPlugin logs for.
+    /// </summary>
+    public enum LogModule
+    {
+        DragonShop = 1,
+    }
+}

@@ -1,0 +1,33 @@
+namespace Mellemex.Mars.Got
+{
+    /// <summary>
+    /// The guide arrow that points at a UI object by its path ("Window/child/index").
+    /// </summary>
+    public class MultiStepJumpPlugin
+    {
+        public static readonly MultiStepJumpPlugin Instance = new MultiStepJumpPlugin();
+
+        /// <summary>
+        /// Added to the arrow's place; callers set it before showing an arrow.
+        /// </summary>
+        public static UnityEngine.Vector2 arrowEffectOffset;
+
+        /// <summary>
+        /// The path the arrow points at; null while none is shown.
+        /// </summary>
+        public string arrowPath;
+
+        public UnityEngine.Vector2 arrowOffset;
+
+        public void ShowUIArrow(string path, int type, int direction, UnityEngine.Vector2 offset)
+        {
+            arrowPath = path;
+            arrowOffset = offset + arrowEffectOffset;
+        }
+
+        public void DestoryUIArrow()
+        {
+            arrowPath = null;
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using com.quareno.got.config;
+
+namespace Mellemex.Mars.Got
+{
+    /// <summary>
+    /// Shop helpers shared by the shops (GotGame.Data.ShopData).
+    /// </summary>
+    public class ShopData
+    {
+        /// <summary>
+        /// Buying several of a good at once: buys as many as the held count pays for, at most
+        /// max, at least one (no count picker is shown).
+        /// </summary>
+        public void ShowMultiBuyWindow(Action<int> onBuy, Vector3Int item, Vector3Int cost, int count, int max, MulityBuyCoinType coinType)
+        {
+            int affordable = cost == null || cost.z <= 0 ? max : count / cost.z;
+            onBuy(Math.Max(1, Math.Min(affordable, max)));
+        }
+    }
+}
