@@ -21,6 +21,8 @@ namespace Mellemex.Mars.Got
         public ActivityData ActivityData = new ActivityData();
         public LeagueData LeagueData = new LeagueData();
         public LordData LordData = new LordData();
+        public ResourceData ResourceData = new ResourceData();
+        public ShopData ShopData = new ShopData();
 
         /// <summary>
         /// The king's player id of each world the server has reported.

@@ -3,8 +3,8 @@ using FairyGUI;
 namespace Mellemex.Mars.Got.Common
 {
 	/// <summary>
-	/// Maps the Common package item URLs to their classes, so the common windows' roots are built
-	/// as their UI_ classes. Must run before the package's objects are created.
+	/// Maps the Common package item URLs to their classes, so the common windows' roots and the common
+	/// items are built as their UI_ classes. Must run before the package's objects are created.
 	/// </summary>
 	public class CommonBinder
 	{
@@ -12,6 +12,9 @@ namespace Mellemex.Mars.Got.Common
 		{
 			UIObjectFactory.SetPackageItemExtension("ui://c0mmn001txpnl", typeof(UI_TextPanel));
 			UIObjectFactory.SetPackageItemExtension("ui://c0mmn001tlskp", typeof(UI_TimeLineSkip));
+			UIObjectFactory.SetPackageItemExtension("ui://c0mmn001itm01", typeof(UI_Common_Item));
+			UIObjectFactory.SetPackageItemExtension("ui://c0mmn001itm02", typeof(UI_Common_Item_all));
+			UIObjectFactory.SetPackageItemExtension("ui://c0mmn001btn01", typeof(UI_btn_common6_80_buy));
 		}
 	}
 }
