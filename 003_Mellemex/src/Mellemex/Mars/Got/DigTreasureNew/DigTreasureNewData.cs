@@ -12,6 +12,7 @@ namespace Mellemex.Mars.Got.DigTreasureNew
         public int CurPage { get; private set; }
         public int TotalPage { get; private set; }
         public List<BattleRecordVo> BattleRecordVos { get; private set; }
+        public readonly Dictionary<long, DigTreasureNewQueueVo> DigTreasureNewQueueVos = new Dictionary<long, DigTreasureNewQueueVo>();
 
         public void UpdateBattleRecords(List<DigTreasureBattleBriefRecord> records)
         {
@@ -52,6 +53,7 @@ namespace Mellemex.Mars.Got.DigTreasureNew
             CurPage = 0;
             TotalPage = 0;
             BattleRecordVos = null;
+            DigTreasureNewQueueVos.Clear();
         }
     }
 }
