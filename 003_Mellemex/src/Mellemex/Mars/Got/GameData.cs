@@ -13,10 +13,14 @@ namespace Mellemex.Mars.Got
         public GameConfig gameConfig = new GameConfig();
         public BuildData BuildData = new BuildData();
         public AllianceWarData AllianceWarData = new AllianceWarData();
+        public BagData BagData = new BagData();
+        public Mellemex.Mars.Got.WhiteWalkerBuilding.WhiteWalkerBuildingData WhiteWalkerBuildingData = new Mellemex.Mars.Got.WhiteWalkerBuilding.WhiteWalkerBuildingData();
         public PlayerData PlayerData = new PlayerData();
         public FriendData FriendData = new FriendData();
         public BlackListData BlackListData = new BlackListData();
         public ActivityData ActivityData = new ActivityData();
+        public LeagueData LeagueData = new LeagueData();
+        public LordData LordData = new LordData();
 
         /// <summary>
         /// The king's player id of each world the server has reported.

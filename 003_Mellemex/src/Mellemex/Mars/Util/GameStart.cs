@@ -58,6 +58,8 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new ChooseSeverPlugin());
             mPlugins.Add(new Got.DigTreasureNew.DigTreasureNewPlugin());
             mPlugins.Add(new Got.RtsLostPlace.RtsLostPlacePlugin());
+            mPlugins.Add(new Got.WhiteWalker.WhiteWalkerPlugin());
+            mPlugins.Add(new Got.WhiteWalkerBuilding.WhiteWalkerBuildingPlugin());
             mPlugins.Add(new Got.RTS.RTSPlugin());
             mPlugins.Add(new Got.ActivityNightKingCommander.ActivityNightKingCommanderPlugin());
             mPlugins.Add(new ChatPlugin());
@@ -173,6 +175,10 @@ namespace Mellemex.Mars.Util
             Got.ActivityHall.ActivityHallBinder.BindAll();
             Got.DragonEgg.DragonEggBinder.BindAll();
             Got.LordInfo.LordInfoBinder.BindAll();
+            Got.Common.CommonBinder.BindAll();
+            Got.CommanderAnimUp.CommanderAnimUpBinder.BindAll();
+            Got.Rank.RankBinder.BindAll();
+            Got.NightKing.NightKingBinder.BindAll();
         }
     }
 }

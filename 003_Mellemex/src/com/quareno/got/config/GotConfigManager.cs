@@ -1586,6 +1586,51 @@ namespace com.quareno.got.config
 			}
 		}
 
+		// item
+
+		private ItemConfig m_itemConfig;
+
+		public ItemConfig itemConfig
+		{
+			get{
+				if (m_itemConfig == null)
+				{
+					m_itemConfig = new ItemConfig ();
+				}
+				return m_itemConfig;
+			}
+		}
+
+		// buff
+
+		private BuffConfig m_buffConfig;
+
+		public BuffConfig buffConfig
+		{
+			get{
+				if (m_buffConfig == null)
+				{
+					m_buffConfig = new BuffConfig ();
+				}
+				return m_buffConfig;
+			}
+		}
+
+		// strengthen
+
+		private StrengthenConfig m_strengthenConfig;
+
+		public StrengthenConfig strengthenConfig
+		{
+			get{
+				if (m_strengthenConfig == null)
+				{
+					m_strengthenConfig = new StrengthenConfig ();
+				}
+				return m_strengthenConfig;
+			}
+		}
+
 		private CampConfig m_campConfig;
 
 		/// <summary>
@@ -1787,6 +1832,19 @@ namespace com.quareno.got.config
 					m_armyConfig = new ArmyConfig(this);
 				}
 				return m_armyConfig;
+			}
+		}
+
+		private Queue_listConfig m_queue_listConfig;
+
+		public Queue_listConfig queue_listConfig
+		{
+			get{
+				if (m_queue_listConfig == null)
+				{
+					m_queue_listConfig = new Queue_listConfig ();
+				}
+				return m_queue_listConfig;
 			}
 		}
 	}
