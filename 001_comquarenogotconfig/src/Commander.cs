@@ -78,6 +78,23 @@ namespace com.quareno.got.config
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+    private int _id;
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int id
+    {
+      get { return _id; }
+      set { _id = value; }
+    }
+    private string _name_client = "";
+    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name = @"name_client", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue("")]
+    public string name_client
+    {
+      get { return _name_client; }
+      set { _name_client = value; }
+    }
   }
   /// <summary>
   /// Whole-table wrapper for Commander: every row sits under the repeated tag 1, in written order.

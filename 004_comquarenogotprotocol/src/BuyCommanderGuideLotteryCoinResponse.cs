@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using ProtoBuf;
+using System.Collections.Generic;
 
 namespace com.quareno.got.protocol
 {
@@ -25,5 +26,14 @@ namespace com.quareno.got.protocol
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+        private int _buyNum;
+        [ProtoMember(3, IsRequired = false, Name = @"buyNum", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int buyNum
+        {
+            get { return _buyNum; }
+            set { _buyNum = value; }
+        }
     }
 }

@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using ProtoBuf;
+using System.Collections.Generic;
 
 namespace com.quareno.got.protocol
 {
@@ -17,5 +18,14 @@ namespace com.quareno.got.protocol
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+        private int _taskId;
+        [ProtoMember(2, IsRequired = false, Name = @"taskId", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int taskId
+        {
+            get { return _taskId; }
+            set { _taskId = value; }
+        }
     }
 }

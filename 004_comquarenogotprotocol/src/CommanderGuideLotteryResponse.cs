@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using ProtoBuf;
+using System.Collections.Generic;
 
 namespace com.quareno.got.protocol
 {
@@ -33,5 +34,12 @@ namespace com.quareno.got.protocol
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+        private List<int> _giveIds = new List<int>();
+        [ProtoMember(4, Name = @"giveIds", DataFormat = DataFormat.TwosComplement)]
+        public List<int> giveIds
+        {
+            get { return _giveIds; }
+        }
     }
 }

@@ -1,4 +1,5 @@
 using ProtoBuf;
+using System.Collections.Generic;
 
 namespace com.quareno.got.protocol
 {
@@ -8,5 +9,8 @@ namespace com.quareno.got.protocol
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+        [ProtoMember(1, IsRequired = false, Name = @"rankType", DataFormat = DataFormat.TwosComplement)]
+        public int rankType { get; set; }
     }
 }

@@ -15,5 +15,8 @@ namespace com.quareno.got.protocol
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+        [ProtoMember(100, IsRequired = false, Name = @"rankType", DataFormat = DataFormat.TwosComplement)]
+        public int rankType { get; set; }
     }
 }

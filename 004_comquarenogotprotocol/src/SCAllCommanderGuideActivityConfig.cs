@@ -1,4 +1,6 @@
 using ProtoBuf;
+using System.Collections.Generic;
+using System.ComponentModel;
 
 namespace com.quareno.got.protocol
 {
@@ -8,5 +10,12 @@ namespace com.quareno.got.protocol
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+        private List<CommanderGuideActivityConfig> _configs = new List<CommanderGuideActivityConfig>();
+        [ProtoMember(1, Name = @"configs", DataFormat = DataFormat.Default)]
+        public List<CommanderGuideActivityConfig> configs
+        {
+            get { return _configs; }
+        }
     }
 }

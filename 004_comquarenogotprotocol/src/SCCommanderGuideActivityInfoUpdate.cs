@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using ProtoBuf;
+using System.Collections.Generic;
 
 namespace com.quareno.got.protocol
 {
@@ -17,5 +18,13 @@ namespace com.quareno.got.protocol
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+        private CommanderGuideTaskInfo _info = null;
+        [ProtoMember(2, IsRequired = false, Name = @"info", DataFormat = DataFormat.Default)]
+        public CommanderGuideTaskInfo info
+        {
+            get { return _info; }
+            set { _info = value; }
+        }
     }
 }

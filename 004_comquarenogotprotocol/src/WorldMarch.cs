@@ -81,5 +81,14 @@ namespace com.quareno.got.protocol
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+        private string _PlayerName = "";
+        [ProtoMember(10, IsRequired = false, Name = @"PlayerName", DataFormat = DataFormat.Default)]
+        [DefaultValue("")]
+        public string PlayerName
+        {
+            get { return _PlayerName; }
+            set { _PlayerName = value; }
+        }
     }
 }

@@ -43,5 +43,19 @@ namespace Mellemex.Mars.Got
             var item = GotGame.configManager.itemConfig.Get((uint)id);
             return item != null ? LangUtil.Str(item.name) : string.Empty;
         }
+
+        /// <summary>
+        /// A number the player's client keeps between runs, 0 until set (isColudBackup: also kept
+        /// by the publisher's cloud, which is not reached here).
+        /// </summary>
+        public static int GetLocalData(string key, bool isColudBackup = true)
+        {
+            return UnityEngine.PlayerPrefs.GetInt(key, 0);
+        }
+
+        public static void SetLocalData(string key, int value, bool isColudBackup = true)
+        {
+            UnityEngine.PlayerPrefs.SetInt(key, value);
+        }
 }
 }

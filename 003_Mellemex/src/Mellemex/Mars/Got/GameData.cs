@@ -1,5 +1,6 @@
 using System;
 using Newtonsoft.Json.Linq;
+using Mellemex.Mars.Got.DigTreasureNew;
 
 namespace Mellemex.Mars.Got
 {
@@ -92,6 +93,8 @@ namespace Mellemex.Mars.Got
         public void OnClearWhenReConnect()
         {
         }
+
+        public DigTreasureNewData DigTreasureNewData = new DigTreasureNewData();
     }
 
     public class AccountData

@@ -41,5 +41,13 @@ namespace Mellemex.Mars.Got
         {
             return GotGame.languageManager.GetText(id);
         }
+
+        /// <summary>
+        /// The text with this id in the current language, its {0}, {1}... filled with args.
+        /// </summary>
+        public static string StrFormat(int id, params object[] args)
+        {
+            return string.Format(Str(id), args);
+        }
     }
 }

@@ -27,6 +27,8 @@ namespace Mellemex.Mars.Got
         public static GotSceneManager sceneManager;
         public static LanguageManager languageManager;
         public static ClickLimitManager clickLimitManager;
+
+        public static ParticalManager ParticalManager = new ParticalManager();
     }
 
     /// <summary>

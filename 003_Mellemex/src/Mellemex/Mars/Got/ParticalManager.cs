@@ -87,5 +87,13 @@ namespace Mellemex.Mars.Got
 
             UnityEngine.Object.Destroy(effect);
         }
+
+        /// <summary>
+        /// The same removal, for callers that name the effect first.
+        /// </summary>
+        public void DestroyPartical(string name, GObject holder)
+        {
+            DestroyPartical(holder, name);
+        }
     }
 }

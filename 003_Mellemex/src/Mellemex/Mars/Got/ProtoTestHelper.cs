@@ -35,5 +35,18 @@ namespace Mellemex.Mars.Got
             handler();
             return true;
         }
+
+        /// <summary>
+        /// Sets the handler that answers msgId; from then on the helper is initialised.
+        /// </summary>
+        public void AddHandler(int msgId, System.Action handler)
+        {
+            if (mHandlers == null)
+            {
+                mHandlers = new System.Collections.Generic.Dictionary<int, System.Action>();
+            }
+
+            mHandlers[msgId] = handler;
+        }
     }
 }

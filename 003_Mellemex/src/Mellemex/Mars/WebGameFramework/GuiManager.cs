@@ -166,6 +166,22 @@ namespace Mellemex.Mars.WebGameFramework
             int layer = Mathf.Clamp(window.Config.layer, 0, m_Layers.Length - 1);
             return m_Layers[layer];
         }
+
+        /// <summary>
+        /// Hides the window in the layer it is shown in.
+        /// </summary>
+        public void HideWindow(GuiWindow window)
+        {
+            GetLayer(window).HideWindow(window);
+        }
+
+        /// <summary>
+        /// Shows a loose UI object in the layer of the given LayerDefine index.
+        /// </summary>
+        public void ShowObject(FairyGUI.GObject obj, int layer, bool isFullScreen)
+        {
+            m_Layers[layer].ShowObject(obj, isFullScreen);
+        }
     }
 
     /// <summary>

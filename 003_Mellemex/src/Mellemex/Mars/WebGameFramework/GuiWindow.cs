@@ -41,6 +41,16 @@ namespace Mellemex.Mars.WebGameFramework
         public bool userSceneTextureMask;
         public bool userSceneTextureMaskWithFullScreen;
         public bool forceSceneTextureMask;
+
+        /// <summary>
+        /// How opaque the window's mask is.
+        /// </summary>
+        public float maskAlpha = 1f;
+
+        /// <summary>
+        /// Whether the window fades in and out when it shows and hides.
+        /// </summary>
+        public bool isEffectFade;
     }
 
     /// <summary>
@@ -49,6 +59,23 @@ namespace Mellemex.Mars.WebGameFramework
     public partial class GuiWindowParam
     {
         public Action<GuiWindow> windowLoadedCallback;
+
+        public GuiWindowParam()
+        {
+        }
+
+        public GuiWindowParam(Action<GuiWindow> windowLoadedCallback)
+        {
+            this.windowLoadedCallback = windowLoadedCallback;
+        }
+
+        /// <summary>
+        /// The window this param shows; null for the window class that declares the param class.
+        /// </summary>
+        public virtual Type windowType
+        {
+            get { return null; }
+        }
     }
 
     /// <summary>
@@ -186,6 +213,47 @@ namespace Mellemex.Mars.WebGameFramework
             {
                 onHidden(this);
             }
+        }
+
+        /// <summary>
+        /// Hides this window through the manager that shows it.
+        /// </summary>
+        public void Hide()
+        {
+            Mellemex.Mars.Got.GotGame.guiManager.HideWindow(this);
+        }
+
+        /// <summary>
+        /// Packages the window needs besides its own, read before its view is created.
+        /// </summary>
+        protected virtual List<UICfg> CreateUICfgs()
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Runs once the view is in its layer and visible.
+        /// </summary>
+        protected virtual void OnShow()
+        {
+        }
+
+        /// <summary>
+        /// Runs after OnHide, once the view has left its layer.
+        /// </summary>
+        protected virtual void afterHide()
+        {
+        }
+
+        public virtual void OnWindowVisibleChange(bool isShow)
+        {
+        }
+
+        /// <summary>
+        /// What a window frees when it is disposed.
+        /// </summary>
+        protected virtual void OnDispose()
+        {
         }
     }
 

@@ -43,5 +43,16 @@ namespace Mellemex.Mars.Got.Timer
         {
             return Math.Max(0, endTime - GetServerTime());
         }
+
+        /// <summary>
+        /// Seconds since 1970-01-01 UTC by the server's clock.
+        /// </summary>
+        public static long GetServerTime()
+        {
+            return GetServerTimeMs() / 1000;
+        }
+
+        public const long DAY_SECONDS = 24 * 60 * 60;
+        public const long MILLISECOND_A_SECOND = 1000;
 }
 }

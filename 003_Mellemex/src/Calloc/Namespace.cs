@@ -1,5 +1,0 @@
-// Global_variables8Config.cs names this namespace and uses nothing from it; declared so the using
-// resolves.
-namespace Calloc
-{
-}

@@ -1,5 +1,0 @@
-// ResourceVersionBase.cs names this namespace and uses nothing from it; declared so the using
-// resolves.
-namespace Common
-{
-}

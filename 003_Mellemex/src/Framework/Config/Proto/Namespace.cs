@@ -1,4 +1,0 @@
-// ServerConf.cs names this namespace and uses nothing from it; declared so the using resolves.
-namespace Framework.Config.Proto
-{
-}

@@ -1,5 +1,0 @@
-// FlyTextManager.cs names this namespace and uses nothing from it in the build; declared so the using
-// resolves while the namespace's own files are out of the build.
-namespace GnomeEngine
-{
-}

@@ -1,4 +1,0 @@
-// ChannelSDKManager.cs names this namespace and uses nothing from it; declared so the using resolves.
-namespace Mellemex.Gta.UI
-{
-}

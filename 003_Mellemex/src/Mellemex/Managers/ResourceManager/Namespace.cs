@@ -1,5 +1,0 @@
-// Resource_config9Config.cs names this namespace and uses nothing from it; declared so the using
-// resolves.
-namespace Mellemex.Managers.ResourceManager
-{
-}

@@ -1,5 +1,0 @@
-// AllianceWarMainSignWindow.cs, WarChariotUnit.cs name this namespace and use nothing from it in the build; declared so the using
-// resolves while the namespace's own files are out of the build.
-namespace Mellemex.Managers.SoundManager
-{
-}

@@ -1,5 +1,0 @@
-// UI_MidArmyInfoItem.cs names this namespace and uses nothing from it in the build; declared so the using
-// resolves while the namespace's own files are out of the build.
-namespace Mellemex.Mars.Got.DataBundles
-{
-}

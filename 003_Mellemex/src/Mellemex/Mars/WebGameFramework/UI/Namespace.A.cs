@@ -1,5 +1,0 @@
-// LostPlaceRule2Window.cs, LostPlaceRule3Window.cs name this namespace and use nothing from it in the build; declared so the using
-// resolves while the namespace's own files are out of the build.
-namespace Mellemex.Mars.WebGameFramework.UI
-{
-}

@@ -1,5 +1,0 @@
-// UI_com_task_item.cs names this namespace and uses nothing from it in the build; declared so the using
-// resolves while the namespace's own files are out of the build.
-namespace Script.Game.moduls.GloryWar.Misc
-{
-}
