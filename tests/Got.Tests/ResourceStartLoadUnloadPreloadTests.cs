@@ -54,7 +54,7 @@ namespace Got.Tests
                 {
                     // every package that uses commomPC's panel holds its bundle
                     string name = Path.GetFileNameWithoutExtension(file);
-                    if (File.ReadAllText(file).Contains("c0mpc001"))
+                    if (File.ReadAllText(file).Contains("h1he5w9l"))
                     {
                         ResourceFunc.UnLoadUI(name, "GUI/" + name);
                     }

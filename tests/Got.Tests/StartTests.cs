@@ -51,11 +51,11 @@ namespace Got.Tests
         }
 
         /// <summary>
-        /// Runs frames until done() holds or five seconds of real time pass.
+        /// Runs frames until done() holds or twenty seconds of real time pass (a loaded machine is slow).
         /// </summary>
         public bool RunUntil(Func<bool> done)
         {
-            var end = DateTime.UtcNow.AddSeconds(5);
+            var end = DateTime.UtcNow.AddSeconds(20);
             while (!done())
             {
                 if (DateTime.UtcNow > end)

@@ -10,10 +10,10 @@ namespace Mellemex.Mars.Got.commomPC
 	{
 		public static void BindAll()
 		{
-			UIObjectFactory.SetPackageItemExtension("ui://c0mpc001pnl01", typeof(UI_panel_1));
-			UIObjectFactory.SetPackageItemExtension("ui://c0mpc001pnl31", typeof(UI_panel_3_1));
-			UIObjectFactory.SetPackageItemExtension("ui://c0mpc001rhd01", typeof(UI_Com_roleHead));
-			UIObjectFactory.SetPackageItemExtension("ui://c0mpc001rdt01", typeof(UI_RedDotAllNew));
+			UIObjectFactory.SetPackageItemExtension("ui://h1he5w9lpnl01", typeof(UI_panel_1));
+			UIObjectFactory.SetPackageItemExtension("ui://h1he5w9lpnl31", typeof(UI_panel_3_1));
+			UIObjectFactory.SetPackageItemExtension("ui://h1he5w9lrhd01", typeof(UI_Com_roleHead));
+			UIObjectFactory.SetPackageItemExtension("ui://h1he5w9lrdt01", typeof(UI_RedDotAllNew));
 		}
 	}
 }
