@@ -15,6 +15,9 @@ namespace Mellemex.Mars.Got
         public AllianceWarData AllianceWarData = new AllianceWarData();
         public PlayerData PlayerData = new PlayerData();
         public LeagueData LeagueData = new LeagueData();
+        public FriendData FriendData = new FriendData();
+        public BlackListData BlackListData = new BlackListData();
+        public ActivityData ActivityData = new ActivityData();
 
         /// <summary>
         /// The king's player id of each world the server has reported.
@@ -152,6 +155,14 @@ namespace Mellemex.Mars.Got
         {
             return false;
         }
+
+        /// <summary>
+        /// True on the long-running test server, whose links point at the closed beta portal.
+        /// </summary>
+        public bool isForeverTestServer()
+        {
+            return false;
+        }
     }
 
     /// <summary>
@@ -198,6 +209,14 @@ namespace Mellemex.Mars.Got
         public int GetCastleLevel()
         {
             return castleLevel;
+        }
+
+        /// <summary>
+        /// True when the castle is below the given level.
+        /// </summary>
+        public bool CheckCastleLevel(int level)
+        {
+            return castleLevel < level;
         }
     }
 

@@ -1,14 +1,19 @@
 namespace Mellemex.Mars.Got
 {
     /// <summary>
-    /// The signed-in player: id, name, level, alliance and castle tile, as the server reports them.
+    /// The player's own role as the server reports it (GotGame.Data.PlayerData): id, name, level,
+    /// alliance and castle tile.
     /// </summary>
     public class PlayerData : BaseData
     {
         public long playerId;
-        public string nickname = string.Empty;
+        public string nickName = string.Empty;
         public int level;
-        public int allianceId;
+
+        public long allianceId;
+
+        public int alliancePost;
+        public PlayerInfo PlayerInfo = new PlayerInfo();
 
         /// <summary>
         /// The world-map tile of the player's castle.
@@ -22,7 +27,7 @@ namespace Mellemex.Mars.Got
 
         public string getNickName()
         {
-            return nickname;
+            return nickName;
         }
 
         public int getLevel()
@@ -40,18 +45,9 @@ namespace Mellemex.Mars.Got
             return allianceId > 0;
         }
 
-        public int GetAllianceId()
+        public long GetAllianceId()
         {
             return allianceId;
-        }
-
-        public override void OnClear()
-        {
-            playerId = 0;
-            nickname = string.Empty;
-            level = 0;
-            allianceId = 0;
-            SelfCastleTileID = 0;
         }
     }
 }
