@@ -7,13 +7,21 @@ namespace com.quareno.got.config
   public partial class Country_info : global::ProtoBuf.IExtensible
   {
     public Country_info() {}
-    private string _country_name = "";
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"country_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
-    public string country_name
+    private int _country_name;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"country_name", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int country_name
     {
       get { return _country_name; }
       set { _country_name = value; }
+    }
+    private uint _id;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(uint))]
+    public uint id
+    {
+      get { return _id; }
+      set { _id = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

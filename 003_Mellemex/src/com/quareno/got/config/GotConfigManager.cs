@@ -1802,5 +1802,38 @@ namespace com.quareno.got.config
 				return m_armyConfig;
 			}
 		}
+			private Country_infoConfig m_country_infoConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Country_infoConfig country_infoConfig
+		{
+			get
+			{
+				if (m_country_infoConfig == null)
+				{
+					m_country_infoConfig = new Country_infoConfig();
+				}
+				return m_country_infoConfig;
+			}
+		}
+
+		private Terrain_typeConfig m_terrain_typeConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Terrain_typeConfig terrain_typeConfig
+		{
+			get
+			{
+				if (m_terrain_typeConfig == null)
+				{
+					m_terrain_typeConfig = new Terrain_typeConfig();
+				}
+				return m_terrain_typeConfig;
+			}
+		}
 	}
 }

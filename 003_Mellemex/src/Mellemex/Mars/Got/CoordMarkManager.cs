@@ -1,0 +1,34 @@
+using com.quareno.got.config;
+
+namespace Mellemex.Mars.Got
+{
+    /// <summary>
+    /// Looks up what the world map marks a place with: the country of a kingdom and the terrain of
+    /// a tile.
+    /// </summary>
+    public class CoordMarkManager
+    {
+        private static readonly CoordMarkManager _instance = new CoordMarkManager();
+
+        public static CoordMarkManager Instance
+        {
+            get { return _instance; }
+        }
+
+        /// <summary>
+        /// The country row with this id; null for an unknown id.
+        /// </summary>
+        public Country_info GetCountryInfoById(uint countryId)
+        {
+            return GotGame.configManager.country_infoConfig.Get(countryId);
+        }
+
+        /// <summary>
+        /// The terrain row with this id; null for an unknown id.
+        /// </summary>
+        public Terrain_type GetTerrainType(uint terrainId)
+        {
+            return GotGame.configManager.terrain_typeConfig.Get(terrainId);
+        }
+    }
+}

@@ -1,0 +1,31 @@
+namespace Mellemex.Mars.Got
+{
+    /// <summary>
+    /// Texts the screens show, read from the global message table by their key.
+    /// </summary>
+    public static class GameString
+    {
+        public static string rankDetail => GlobalCfg.getGlobalMsg("rankDetail");
+
+        public static string SelfNotRank => GlobalCfg.getGlobalMsg("SelfNotRank");
+
+        public static string RankNoAlliance => GlobalCfg.getGlobalMsg("RankNoAlliance");
+
+        /// <summary>The level prefix put before a level number.</summary>
+        public static string Level => GlobalCfg.getGlobalMsg("Level");
+
+        /// <summary>A format: the materials needed for level {0}.</summary>
+        public static string Mat4Lvl => GlobalCfg.getGlobalMsg("Mat4Lvl");
+
+        /// <summary>The name shown for an unknown place or terrain.</summary>
+        public static string WEIZHIZHIDI => GlobalCfg.getGlobalMsg("WEIZHIZHIDI");
+
+        public static string WATER => GlobalCfg.getGlobalMsg("WATER");
+
+        public static string SNOW => GlobalCfg.getGlobalMsg("SNOW");
+
+        public static string SAND => GlobalCfg.getGlobalMsg("SAND");
+
+        public static string GRASS => GlobalCfg.getGlobalMsg("GRASS");
+    }
+}
