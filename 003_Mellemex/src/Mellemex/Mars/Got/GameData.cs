@@ -15,6 +15,11 @@ namespace Mellemex.Mars.Got
         public AllianceWarData AllianceWarData = new AllianceWarData();
         public PlayerData PlayerData = new PlayerData();
         public LeagueData LeagueData = new LeagueData();
+        public QueueData QueueData = new QueueData();
+        public SoldierData SoldierData = new SoldierData();
+        public CityDefendData CityDefendData = new CityDefendData();
+        public VipData VipData = new VipData();
+        public CollegeData CollegeData = new CollegeData();
         public FriendData FriendData = new FriendData();
         public BlackListData BlackListData = new BlackListData();
         public ActivityData ActivityData = new ActivityData();
@@ -209,6 +214,14 @@ namespace Mellemex.Mars.Got
         public int GetCastleLevel()
         {
             return castleLevel;
+        }
+
+        /// <summary>
+        /// The City_building row with this id; null for an unknown id.
+        /// </summary>
+        public com.quareno.got.config.City_building GetBuildBaseConfig(long id)
+        {
+            return GotGame.configManager.city_buildingConfig.Get((uint)id);
         }
 
         /// <summary>

@@ -207,6 +207,11 @@ namespace Mellemex.Mars.Got
     /// </summary>
     public static class WorldHelper
     {
+        /// <summary>
+        /// The war map the world scene shows; DEFAULT_TYPE on the player's own world.
+        /// </summary>
+        public static com.quareno.got.protocol.AllianceWarTypeEnum curWarType = com.quareno.got.protocol.AllianceWarTypeEnum.DEFAULT_TYPE;
+
         public static int getCurrentWorldID()
         {
             return GotGame.Data.AccountData.WorldID;

@@ -20,6 +20,39 @@ namespace Mellemex.Mars.Got
         /// </summary>
         public int SelfCastleTileID;
 
+        /// <summary>
+        /// The player's parameters by name (e.g. "ExpeditionTeam", the number of march teams).
+        /// </summary>
+        public readonly System.Collections.Generic.Dictionary<string, long> paramDict = new System.Collections.Generic.Dictionary<string, long>();
+
+        /// <summary>
+        /// The player's variables by PlayerVariablesId.
+        /// </summary>
+        public readonly System.Collections.Generic.Dictionary<int, long> variables = new System.Collections.Generic.Dictionary<int, long>();
+
+        private readonly System.Collections.Generic.Dictionary<PlayerEventType, System.Action> listeners = new System.Collections.Generic.Dictionary<PlayerEventType, System.Action>();
+
+        public long GetParamDictValue(string name)
+        {
+            long value;
+            paramDict.TryGetValue(name, out value);
+            return value;
+        }
+
+        public long GetPlayerVariablesValue(int id)
+        {
+            long value;
+            variables.TryGetValue(id, out value);
+            return value;
+        }
+
+        public void AddEventListener(PlayerEventType type, System.Action listener)
+        {
+            System.Action current;
+            listeners.TryGetValue(type, out current);
+            listeners[type] = current + listener;
+        }
+
         public long getPlayerID()
         {
             return playerId;

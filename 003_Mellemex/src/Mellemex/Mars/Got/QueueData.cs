@@ -6,6 +6,8 @@ using UnityEngine;
 using com.quareno.got.protocol;
 using Mellemex.Core;
 using Mellemex.Mars.WebGameFramework;
+using Mellemex.Mars.Got.Timer;
+using Mellemex.Mars.Util;
 
 namespace Mellemex.Mars.Got
 {

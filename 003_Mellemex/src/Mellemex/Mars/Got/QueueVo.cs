@@ -45,6 +45,14 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// True when the time left is within the player's free-finish time.
+        /// </summary>
+        public bool IsFreeTime()
+        {
+            return GotGame.Data.QueueData.CheckButtonFree(GetLeftTime());
+        }
+
+        /// <summary>
         /// A building queue carries its building's position in param1.
         /// </summary>
         public int GetBuildPosIdByQueue()

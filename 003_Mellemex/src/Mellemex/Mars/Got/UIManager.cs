@@ -207,5 +207,14 @@ namespace Mellemex.Mars.Got
             GRoot.inst.AddChild(text);
             Timers.inst.Add(2f, 1, param => text.RemoveFromParent());
         }
+
+        /// <summary>
+        /// Floats the message as FlyTextAni does; the icon beside it is not drawn here, and key
+        /// names the message for its sender.
+        /// </summary>
+        public void FlyTextAniIcon(string msgKey, object[] args, string icon, string key)
+        {
+            FlyTextAni(msgKey, args);
+        }
     }
 }

@@ -1835,5 +1835,38 @@ namespace com.quareno.got.config
 				return m_terrain_typeConfig;
 			}
 		}
+			private Soldiers_exteriorConfig m_soldiers_exteriorConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Soldiers_exteriorConfig soldiers_exteriorConfig
+		{
+			get
+			{
+				if (m_soldiers_exteriorConfig == null)
+				{
+					m_soldiers_exteriorConfig = new Soldiers_exteriorConfig();
+				}
+				return m_soldiers_exteriorConfig;
+			}
+		}
+
+		private City_buildingConfig m_city_buildingConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public City_buildingConfig city_buildingConfig
+		{
+			get
+			{
+				if (m_city_buildingConfig == null)
+				{
+					m_city_buildingConfig = new City_buildingConfig();
+				}
+				return m_city_buildingConfig;
+			}
+		}
 	}
 }

@@ -1,0 +1,29 @@
+using Mellemex.Mars.WebGameFramework;
+
+namespace Mellemex.Mars.Got
+{
+    /// <summary>
+    /// The new player's guide. Guiding is true while a guide step runs.
+    /// </summary>
+    public class GuidePlugin : GotLogicPluginBase
+    {
+        private static GuidePlugin _instance;
+
+        public static GuidePlugin Instance
+        {
+            get { return _instance ?? (_instance = new GuidePlugin()); }
+        }
+
+        public bool Guiding;
+
+        public GuidePlugin()
+        {
+            _instance = this;
+        }
+
+        public bool IsGuideing()
+        {
+            return Guiding;
+        }
+    }
+}

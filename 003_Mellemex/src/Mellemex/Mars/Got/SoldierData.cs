@@ -1,0 +1,24 @@
+using com.quareno.got.config;
+
+namespace Mellemex.Mars.Got
+{
+    /// <summary>
+    /// The player's soldiers; names and looks come from the Soldiers_exterior table.
+    /// </summary>
+    public class SoldierData : BaseData
+    {
+        /// <summary>
+        /// The soldier's look; null for an unknown soldier.
+        /// </summary>
+        public Soldiers_exterior GetExteriorConfig(long soldierId)
+        {
+            return GotGame.configManager.soldiers_exteriorConfig.Get((int)soldierId);
+        }
+
+        public string GetSoldierName(long soldierId)
+        {
+            Soldiers_exterior config = GetExteriorConfig(soldierId);
+            return config == null ? string.Empty : LangUtil.Str(config.soldier_name);
+        }
+    }
+}
