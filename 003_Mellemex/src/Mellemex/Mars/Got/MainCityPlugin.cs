@@ -3,8 +3,8 @@ using Mellemex.Mars.WebGameFramework;
 namespace Mellemex.Mars.Got
 {
     /// <summary>
-    /// The player's city. Once the login has gone through (ActorDataPreLoad) the client enters its
-    /// city scene.
+    /// The player's city. Once the login has gone through (ActorDataPreLoad) the player's queue data
+    /// is set up from the queue table and the client enters its city scene.
     /// </summary>
     public class MainCityPlugin : GotLogicPluginBase
     {
@@ -30,6 +30,7 @@ namespace Mellemex.Mars.Got
 
         private void OnActorDataPreLoad()
         {
+            GotGame.Data.QueueData.OnInit();
             GotGame.sceneManager.SwitchScene(GotSceneType.MainCity);
         }
     }

@@ -8,7 +8,7 @@ namespace Mellemex.Mars.Got
     /// One queue (building, research, march, ...) as QueueData keeps it from the server's queue
     /// data: its kind, its times in server seconds, its parameters and its Queue_list row.
     /// </summary>
-    public class QueueVo
+    public class QueueVo : System.IComparable<QueueVo>
     {
         public long uid;
         public int main_type;
@@ -74,6 +74,15 @@ namespace Mellemex.Mars.Got
         public bool isForceShow()
         {
             return freeQueue == 1;
+        }
+
+        /// <summary>
+        /// The main screen's order: by the row's list position, then the sooner finish first.
+        /// </summary>
+        public int CompareTo(QueueVo other)
+        {
+            int byRank = rank.CompareTo(other.rank);
+            return byRank != 0 ? byRank : GetLeftTime().CompareTo(other.GetLeftTime());
         }
 
         /// <summary>
