@@ -24,6 +24,11 @@ namespace Mellemex.Mars.Got
         public LordData LordData = new LordData();
         public ResourceData ResourceData = new ResourceData();
         public ShopData ShopData = new ShopData();
+        public QueueData QueueData = new QueueData();
+        public SoldierData SoldierData = new SoldierData();
+        public CityDefendData CityDefendData = new CityDefendData();
+        public VipData VipData = new VipData();
+        public CollegeData CollegeData = new CollegeData();
 
         /// <summary>
         /// The king's player id of each world the server has reported.
@@ -217,6 +222,14 @@ namespace Mellemex.Mars.Got
         public int GetCastleLevel()
         {
             return castleLevel;
+        }
+
+        /// <summary>
+        /// The City_building row with this id; null for an unknown id.
+        /// </summary>
+        public com.quareno.got.config.City_building GetBuildBaseConfig(long id)
+        {
+            return GotGame.configManager.city_buildingConfig.Get((uint)id);
         }
 
         /// <summary>

@@ -1,14 +1,17 @@
 namespace Mellemex.Mars.Got
 {
     /// <summary>
-    /// The signed-in player: id, name, level, alliance and castle tile, as the server reports them.
+    /// The player's own role as the server reports it (GotGame.Data.PlayerData): id, name, level,
+    /// alliance and castle tile.
     /// </summary>
     public class PlayerData : BaseData
     {
         public long playerId;
-        public string nickname = string.Empty;
+        public string nickName = string.Empty;
         public int level;
-        public int allianceId;
+
+        public long allianceId;
+
         public int alliancePost;
         public PlayerInfo PlayerInfo = new PlayerInfo();
 
@@ -17,16 +20,47 @@ namespace Mellemex.Mars.Got
         /// </summary>
         public int SelfCastleTileID;
 
+        /// <summary>
+        /// The player's parameters by name (e.g. "ExpeditionTeam", the number of march teams).
+        /// </summary>
+        public readonly System.Collections.Generic.Dictionary<string, long> paramDict = new System.Collections.Generic.Dictionary<string, long>();
+
+        /// <summary>
+        /// The player's variables by PlayerVariablesId.
+        /// </summary>
+        public readonly System.Collections.Generic.Dictionary<int, long> variables = new System.Collections.Generic.Dictionary<int, long>();
+
+        private readonly System.Collections.Generic.Dictionary<PlayerEventType, System.Action> listeners = new System.Collections.Generic.Dictionary<PlayerEventType, System.Action>();
+
+        public long GetParamDictValue(string name)
+        {
+            long value;
+            paramDict.TryGetValue(name, out value);
+            return value;
+        }
+
+        public long GetPlayerVariablesValue(int id)
+        {
+            long value;
+            variables.TryGetValue(id, out value);
+            return value;
+        }
+
+        public void AddEventListener(PlayerEventType type, System.Action listener)
+        {
+            System.Action current;
+            listeners.TryGetValue(type, out current);
+            listeners[type] = current + listener;
+        }
+
         public long getPlayerID()
         {
             return playerId;
         }
 
-        public string headIcon = string.Empty;
-
         public string getNickName()
         {
-            return nickname;
+            return nickName;
         }
 
         public int getLevel()
@@ -39,25 +73,27 @@ namespace Mellemex.Mars.Got
             return id != 0 && id == playerId;
         }
 
-        public string getHeadIcon()
-        {
-            return headIcon;
-        }
-
         public bool isHasAlliance()
         {
             return allianceId > 0;
         }
 
-        public int GetAllianceId()
+        public long GetAllianceId()
         {
             return allianceId;
+        }
+
+        public string headIcon = string.Empty;
+
+        public string getHeadIcon()
+        {
+            return headIcon;
         }
 
         public override void OnClear()
         {
             playerId = 0;
-            nickname = string.Empty;
+            nickName = string.Empty;
             level = 0;
             allianceId = 0;
             SelfCastleTileID = 0;

@@ -2046,5 +2046,73 @@ namespace com.quareno.got.config
                 return m_castle_skin_skillConfig;
             }
         }
+
+		private Country_infoConfig m_country_infoConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Country_infoConfig country_infoConfig
+		{
+			get
+			{
+				if (m_country_infoConfig == null)
+				{
+					m_country_infoConfig = new Country_infoConfig();
+				}
+				return m_country_infoConfig;
+			}
+		}
+
+		private Terrain_typeConfig m_terrain_typeConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Terrain_typeConfig terrain_typeConfig
+		{
+			get
+			{
+				if (m_terrain_typeConfig == null)
+				{
+					m_terrain_typeConfig = new Terrain_typeConfig();
+				}
+				return m_terrain_typeConfig;
+			}
+		}
+
+		private Soldiers_exteriorConfig m_soldiers_exteriorConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Soldiers_exteriorConfig soldiers_exteriorConfig
+		{
+			get
+			{
+				if (m_soldiers_exteriorConfig == null)
+				{
+					m_soldiers_exteriorConfig = new Soldiers_exteriorConfig();
+				}
+				return m_soldiers_exteriorConfig;
+			}
+		}
+
+		private City_buildingConfig m_city_buildingConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public City_buildingConfig city_buildingConfig
+		{
+			get
+			{
+				if (m_city_buildingConfig == null)
+				{
+					m_city_buildingConfig = new City_buildingConfig();
+				}
+				return m_city_buildingConfig;
+			}
+		}
 	}
 }
