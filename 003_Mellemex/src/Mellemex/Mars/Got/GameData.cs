@@ -13,7 +13,13 @@ namespace Mellemex.Mars.Got
         public GameConfig gameConfig = new GameConfig();
         public BuildData BuildData = new BuildData();
         public AllianceWarData AllianceWarData = new AllianceWarData();
+        public BagData BagData = new BagData();
+        public Mellemex.Mars.Got.WhiteWalkerBuilding.WhiteWalkerBuildingData WhiteWalkerBuildingData = new Mellemex.Mars.Got.WhiteWalkerBuilding.WhiteWalkerBuildingData();
         public PlayerData PlayerData = new PlayerData();
+        public FriendData FriendData = new FriendData();
+        public BlackListData BlackListData = new BlackListData();
+        public ActivityData ActivityData = new ActivityData();
+        public LeagueData LeagueData = new LeagueData();
         public LordData LordData = new LordData();
 
         /// <summary>
@@ -152,6 +158,14 @@ namespace Mellemex.Mars.Got
         {
             return false;
         }
+
+        /// <summary>
+        /// True on the long-running test server, whose links point at the closed beta portal.
+        /// </summary>
+        public bool isForeverTestServer()
+        {
+            return false;
+        }
     }
 
     /// <summary>
@@ -198,6 +212,14 @@ namespace Mellemex.Mars.Got
         public int GetCastleLevel()
         {
             return castleLevel;
+        }
+
+        /// <summary>
+        /// True when the castle is below the given level.
+        /// </summary>
+        public bool CheckCastleLevel(int level)
+        {
+            return castleLevel < level;
         }
     }
 

@@ -1,7 +1,8 @@
 namespace Mellemex.Mars.Got
 {
     /// <summary>
-    /// Texts the screens show, read from the global message table by their key.
+    /// Texts the screens show, read from the global message table by their key, and the fixed text
+    /// formats that screens compose names with.
     /// </summary>
     public static class GameString
     {
@@ -10,5 +11,10 @@ namespace Mellemex.Mars.Got
         public static string SelfNotRank => GlobalCfg.getGlobalMsg("SelfNotRank");
 
         public static string RankNoAlliance => GlobalCfg.getGlobalMsg("RankNoAlliance");
+
+        /// <summary>
+        /// An alliance tag before a name: string.Format(AllianceFormat, "ABC") gives "[ABC]".
+        /// </summary>
+        public const string AllianceFormat = "[{0}]";
     }
 }

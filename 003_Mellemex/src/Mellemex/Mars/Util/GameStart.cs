@@ -50,6 +50,7 @@ namespace Mellemex.Mars.Util
             AddPackages();
 
             mPlugins.Add(new LoginPlugin());
+            mPlugins.Add(new MainCityPlugin());
             mPlugins.Add(new Got.DetainmentUI.DetainmentPlugin());
             mPlugins.Add(new Got.DragonEgg.DragonEggPlugin());
             mPlugins.Add(new Got.CommanderActivity.CommanderActivityPlugin());
@@ -57,7 +58,14 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new ChooseSeverPlugin());
             mPlugins.Add(new Got.DigTreasureNew.DigTreasureNewPlugin());
             mPlugins.Add(new Got.RtsLostPlace.RtsLostPlacePlugin());
+            mPlugins.Add(new Got.WhiteWalker.WhiteWalkerPlugin());
+            mPlugins.Add(new Got.WhiteWalkerBuilding.WhiteWalkerBuildingPlugin());
             mPlugins.Add(new Got.RTS.RTSPlugin());
+            mPlugins.Add(new Got.ActivityNightKingCommander.ActivityNightKingCommanderPlugin());
+            mPlugins.Add(new ChatPlugin());
+            mPlugins.Add(new FriendPlugin());
+            mPlugins.Add(new GoToPlugin());
+            mPlugins.Add(new LordUIPlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -162,10 +170,15 @@ namespace Mellemex.Mars.Util
             Got.CountryUICrossWorldBattle.CountryUICrossWorldBattleBinder.BindAll();
             Got.CommanderActivity.CommanderActivityBinder.BindAll();
             Got.commomPC.commomPCBinder.BindAll();
+            Got.WhiteWalkerBuilding.WhiteWalkerBuildingBinder.BindAll();
             Got.RtsLostPlace.RtsLostPlaceBinder.BindAll();
             Got.ActivityHall.ActivityHallBinder.BindAll();
+            Got.DragonEgg.DragonEggBinder.BindAll();
+            Got.LordInfo.LordInfoBinder.BindAll();
+            Got.Common.CommonBinder.BindAll();
+            Got.CommanderAnimUp.CommanderAnimUpBinder.BindAll();
             Got.Rank.RankBinder.BindAll();
-            Got.WhiteWalkerBuilding.WhiteWalkerBuildingBinder.BindAll();
+            Got.NightKing.NightKingBinder.BindAll();
         }
     }
 }
