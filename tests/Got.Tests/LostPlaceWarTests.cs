@@ -138,5 +138,32 @@ namespace Got.Tests
                 Assert.Equal("1/1", panel.m_text_page.text);
             }
         }
+    
+        [Fact]
+        public void HotkeyRulePageListsTheHotkeysAndItsBoxClaimsTheReward()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = new GameRun(server.Port))
+            {
+                LogIn(run);
+                new RtsLostPlaceMainWindow().show(GRoot.inst);
+                Shown<UI_LostPlaceMain>().m_btn_role.onClick.Call();
+                Assert.True(run.RunUntil(() => GotGame.guiManager.CheckUIWindowVisible(typeof(Mellemex.Mars.Got.RtsLostPlaceMapPop.LostPlaceRuleMainWindow)) != null));
+                var rules = (UI_LostPlaceRuleMain)GotGame.guiManager.CheckUIWindowVisible(typeof(Mellemex.Mars.Got.RtsLostPlaceMapPop.LostPlaceRuleMainWindow)).Root;
+
+                rules.m_btn3.onClick.Call();
+
+                var page = rules.m_container.GetChildren().OfType<UI_LostPlaceRule3>().Single();
+                Assert.Equal(2, page.m_list_key_code.numItems);
+                Assert.Equal(LangUtil.Str(10009212), ((UI_warRule3Item)page.m_list_key_code.GetChildAt(1)).m_txt1.text);
+                Assert.Equal(LangUtil.Str(10009221), page.m_com_txt_1.m_txt1.text);
+                Assert.Equal(0, page.m_LostPlaceBox.m_c1.selectedIndex);
+
+                page.m_LostPlaceBox.m_boxBtn.onClick.Call();
+
+                Assert.True(run.RunUntil(() => page.m_LostPlaceBox.m_c1.selectedIndex == 1));
+                Assert.True(RtsLostPlacePlugin.Instance.IsGetReward(LostPlaceRuleRewardEnum.RULE_HOTKEY));
+            }
+        }
     }
 }
