@@ -23,7 +23,6 @@ namespace Mellemex.Libs { }
 namespace Mellemex.Managers.HeroManager { }
 namespace Mellemex.Mars.Common.Wordfilter { }
 namespace Mellemex.Mars.Got.AccountBind { }
-namespace Mellemex.Mars.Got.Audio { }
 namespace Mellemex.Mars.Got.ActivityEvent { }
 namespace Mellemex.Mars.Got.Bartizan { }
 namespace Mellemex.Mars.Got.BattleEffect { }
