@@ -64,5 +64,13 @@ namespace Mellemex.Mars.Got
             alliancePost = 0;
             PlayerInfo = new PlayerInfo();
         }
+
+        /// <summary>
+        /// The player variable's row (name and kind of a value the player has).
+        /// </summary>
+        public com.quareno.got.config.Player_variables GetPlayerVariables(uint id)
+        {
+            return GotGame.configManager.player_variablesConfig.Get(id);
+        }
     }
 }

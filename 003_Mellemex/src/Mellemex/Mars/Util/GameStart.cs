@@ -66,6 +66,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new FriendPlugin());
             mPlugins.Add(new GoToPlugin());
             mPlugins.Add(new LordUIPlugin());
+            mPlugins.Add(new Got.ShopMall.ShopMallPlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -179,6 +180,7 @@ namespace Mellemex.Mars.Util
             Got.CommanderAnimUp.CommanderAnimUpBinder.BindAll();
             Got.Rank.RankBinder.BindAll();
             Got.NightKing.NightKingBinder.BindAll();
+            Got.ShopMall.ShopMallBinder.BindAll();
         }
     }
 }

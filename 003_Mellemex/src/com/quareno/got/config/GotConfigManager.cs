@@ -1847,5 +1847,39 @@ namespace com.quareno.got.config
 				return m_queue_listConfig;
 			}
 		}
+
+		private TipsConfig m_tipsConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public TipsConfig tipsConfig
+		{
+			get
+			{
+				if (m_tipsConfig == null)
+				{
+					m_tipsConfig = new TipsConfig();
+				}
+				return m_tipsConfig;
+			}
+		}
+
+		private Gta_closeConfig m_gta_closeConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Gta_closeConfig gta_closeConfig
+		{
+			get
+			{
+				if (m_gta_closeConfig == null)
+				{
+					m_gta_closeConfig = new Gta_closeConfig();
+				}
+				return m_gta_closeConfig;
+			}
+		}
 	}
 }
