@@ -220,5 +220,29 @@ namespace Mellemex.Mars.Got
             long king;
             return GotGame.Data.worldKings.TryGetValue(worldId, out king) ? king : 0;
         }
+
+        /// <summary>
+        /// Grids in a row of the world map; a grid index is y * GRID_WIDTH + x.
+        /// </summary>
+        public const int GRID_WIDTH = 1200;
+
+        public static long getCurrentServerKingId()
+        {
+            return getKingIdByWorldID(getCurrentWorldID());
+        }
+
+        public static void idxToGirdPos(int idx, out int x, out int y)
+        {
+            x = idx % GRID_WIDTH;
+            y = idx / GRID_WIDTH;
+        }
+
+        /// <summary>
+        /// The player's castle on the world map, null while the world has not reported it.
+        /// </summary>
+        public static com.quareno.got.protocol.WorldCastle getMyCaltleInfo()
+        {
+            return GotGame.Data.myCastle;
+        }
     }
 }

@@ -17,6 +17,20 @@ namespace Mellemex.Mars.Got
             return nickName;
         }
 
+        /// <summary>
+        /// The player variables by id, as the server reports them.
+        /// </summary>
+        public readonly System.Collections.Generic.Dictionary<int, long> playerVariables = new System.Collections.Generic.Dictionary<int, long>();
+
+        /// <summary>
+        /// The value of the player variable, 0 while it has not been reported.
+        /// </summary>
+        public long GetPlayerVariablesValue(int id)
+        {
+            long value;
+            return playerVariables.TryGetValue(id, out value) ? value : 0;
+        }
+
         public bool isHasAlliance()
         {
             return allianceId > 0;

@@ -29,6 +29,22 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// On touch, shows the text of the language id as a tip.
+        /// </summary>
+        public static void SetDoubleTextTipsListener(GObject obj, int langId)
+        {
+            SetTextTipsListener(obj, LangUtil.Str(langId));
+        }
+
+        /// <summary>
+        /// Stops the object showing a tip on touch.
+        /// </summary>
+        public static void RemoveTipsListener(GObject obj)
+        {
+            obj.onTouchBegin.Clear();
+        }
+
+        /// <summary>
         /// On touch, shows the text as a tip.
         /// </summary>
         public static void SetTextTipsListener(GObject obj, string text, AlignType align = AlignType.Left)

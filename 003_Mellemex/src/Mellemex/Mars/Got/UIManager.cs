@@ -199,6 +199,14 @@ namespace Mellemex.Mars.Got
             Timers.inst.Add(2f, 1, param => text.RemoveFromParent());
         }
 
+        /// <summary>
+        /// Floats the global message of the key.
+        /// </summary>
+        public void FlyTextAniByMsgKey(string msgKey)
+        {
+            FlyTextAni(msgKey);
+        }
+
         public void FlyTextAni(string msgKey, params object[] args)
         {
             var text = new GTextField();

@@ -60,6 +60,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.RtsLostPlace.RtsLostPlacePlugin());
             mPlugins.Add(new Got.WhiteWalker.WhiteWalkerPlugin());
             mPlugins.Add(new Got.WhiteWalkerBuilding.WhiteWalkerBuildingPlugin());
+            mPlugins.Add(new Got.CoordPlugin());
             mPlugins.Add(new Got.RTS.RTSPlugin());
             mPlugins.Add(new Got.ActivityNightKingCommander.ActivityNightKingCommanderPlugin());
             mPlugins.Add(new ChatPlugin());

@@ -81,8 +81,13 @@ namespace Mellemex.Mars.WebGameFramework
 
         public void HideWindow<T>() where T : GuiWindow
         {
+            HideWindow(typeof(T));
+        }
+
+        public void HideWindow(System.Type windowType)
+        {
             GuiWindow window;
-            if (m_Windows.TryGetValue(typeof(T), out window))
+            if (m_Windows.TryGetValue(windowType, out window))
             {
                 GetLayer(window).HideWindow(window);
             }
