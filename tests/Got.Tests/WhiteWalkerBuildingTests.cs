@@ -125,5 +125,71 @@ namespace Got.Tests
             Assert.Equal("2", row.m_level.text);
             Assert.Equal(1, view.m_c1.selectedIndex);
         }
+            [Fact]
+        public void BuildingWindowShowsItsBuildingAndItsCarryScreenSendsTheAmountButNotNone()
+        {
+            var replies = JsonDocument.Parse(@"{
+                ""whiteWalkerTransResourceResponse"": { ""miracleInfo"": { ""miracleId"": 7001, ""exp"": 420, ""grid"": 5 } } }").RootElement;
+            using var server = new StandInServer(0, replies);
+            int carries = 0;
+            server.RequestReceived += name => { if (name == "whiteWalkerTransResourceRequest") carries++; };
+            using var run = new GameRun(server.Port);
+            uint wall = (uint)WhiteWalkerBuildingType.Repair_Building;
+            GotGame.configManager.alliance_war_buildingConfig.items[7001] = new Alliance_war_building { building_id = 7001, building_type = wall, name = 501 };
+            GotGame.configManager.building_upgradeConfig.items[wall] = new System.Collections.Generic.Dictionary<uint, Building_upgrade>
+            {
+                { 1, new Building_upgrade { id = wall, level = 1, exp = 0, trans_type = 1, skill_title = 601 } },
+                { 2, new Building_upgrade { id = wall, level = 2, exp = 600, trans_type = 1, skill_title = 601 } },
+            };
+            GotGame.configManager.global_variablesConfig.items["whwk_resource_1"] = new Global_variables { config_name = "whwk_resource_1", config_value = 11414 };
+            GotGame.configManager.itemConfig.items[11414] = new Item { id = 11414, icon = "wood" };
+            GotGame.Data.myCastle = new com.quareno.got.protocol.WorldCastle();
+            bool loggedIn = false;
+            GameBase.eventManager.AddEvent(EventDefine.ActorDataPreLoad, () => loggedIn = true);
+            run.Login("alice");
+            Assert.True(run.RunUntil(() => loggedIn));
+            // The battle's alliances and the carried resources, on their reply slots as the network raises them.
+            var battle = new com.quareno.got.protocol.SCWhiteWalkerBaseInfo();
+            battle.battleAlliances.AddRange(new long[] { 1, 2, 3, 4, 5, 6 });
+            GameBase.eventManager.TriggerEvent(23772, new com.quareno.got.protocol.SCMessage_1 { scWhiteWalkerBaseInfo = battle });
+            var resources = new com.quareno.got.protocol.SCWhiteWalkerResourceChange();
+            resources.resources.Add(new com.quareno.got.protocol.WhiteWalkerResource { type = 1, count = 500 });
+            GameBase.eventManager.TriggerEvent(23703, new com.quareno.got.protocol.SCMessage_1 { scWhiteWalkerResourceChange = resources });
+            GotGame.Data.WhiteWalkerBuildingData.UpdateBuildingBaseInfos(new System.Collections.Generic.List<com.quareno.got.protocol.WhiteWalkerMiracleInfo>
+            {
+                new com.quareno.got.protocol.WhiteWalkerMiracleInfo { miracleId = 7001, exp = 300, grid = 5 },
+            });
+
+            var building = (UI_BuildBase)GotGame.guiManager.ShowWindow(new BuildBaseWindow.ShowViewParam { BuildID = 7001, Grid = 5 }).Root;
+            Assert.Equal("501", building.m_name.text);
+            Assert.Equal(GameString.Level + "1", building.m_level.text);
+            Assert.Equal("300/600", building.m_matNum.text);
+            Assert.Equal("601", building.m_Skill.m_name.text);
+            building.m_btnInfo.onClick.Call();
+            Assert.NotNull(GotGame.guiManager.CheckUIWindowVisible(typeof(ChangChengTipsWin)));
+
+            building.m_btn_trans.onClick.Call();
+            Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(BuildBaseWindow)));
+            var transport = (UI_BuildTransport)GotGame.guiManager.CheckUIWindowVisible(typeof(BuildTransportWindow)).Root;
+            transport.m_btn_transform.onClick.Call();
+            var carry = (UI_BuildingTransport)GotGame.guiManager.CheckUIWindowVisible(typeof(BuildingTransportWindow)).Root;
+            // At most what the player has and the building still takes: min(500, 600 - 300).
+            var input = (UI_com_input)carry.m_input;
+            input.m_tiltle_inputNum.text = "900";
+            input.m_tiltle_inputNum.onChanged.Call();
+            Assert.Equal("300", input.m_tiltle_inputNum.text);
+
+            input.m_tiltle_inputNum.text = "0";
+            input.m_tiltle_inputNum.onChanged.Call();
+            carry.m_btn_transform.onClick.Call();
+            Assert.NotNull(GotGame.guiManager.CheckUIWindowVisible(typeof(BuildingTransportWindow)));
+
+            input.m_tiltle_inputNum.text = "120";
+            input.m_tiltle_inputNum.onChanged.Call();
+            carry.m_btn_transform.onClick.Call();
+            Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(BuildingTransportWindow)));
+            Assert.True(run.RunUntil(() => GotGame.Data.WhiteWalkerBuildingData.GetBuildingInfo(7001).exp == 420));
+            Assert.Equal(1, carries);
+        }
     }
 }

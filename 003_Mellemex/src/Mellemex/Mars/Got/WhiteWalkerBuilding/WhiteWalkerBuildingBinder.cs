@@ -18,6 +18,13 @@ namespace Mellemex.Mars.Got.WhiteWalkerBuilding
 			UIObjectFactory.SetPackageItemExtension("ui://mtnnlc86rfts1", typeof(UI_ResFuncTipsWin));
 			UIObjectFactory.SetPackageItemExtension(UI_SkillListView.URL, typeof(UI_SkillListView));
 			UIObjectFactory.SetPackageItemExtension("ui://mtnnlc86uski1", typeof(UI_UseSkillItem));
+			UIObjectFactory.SetPackageItemExtension(UI_BuildBase.URL, typeof(UI_BuildBase));
+			UIObjectFactory.SetPackageItemExtension(UI_BuildTransport.URL, typeof(UI_BuildTransport));
+			UIObjectFactory.SetPackageItemExtension(UI_BuildingTransport.URL, typeof(UI_BuildingTransport));
+			UIObjectFactory.SetPackageItemExtension("ui://mtnnlc86skit1", typeof(UI_SkillItem));
+			UIObjectFactory.SetPackageItemExtension("ui://mtnnlc86cinp1", typeof(UI_com_input));
+			UIObjectFactory.SetPackageItemExtension("ui://mtnnlc86prlv1", typeof(UI_progressLvl));
+			UIObjectFactory.SetPackageItemExtension("ui://mtnnlc86eftm1", typeof(UI_EffectText_Max));
 		}
 	}
 }
