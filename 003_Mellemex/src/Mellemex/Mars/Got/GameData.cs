@@ -14,6 +14,7 @@ namespace Mellemex.Mars.Got
         public BuildData BuildData = new BuildData();
         public AllianceWarData AllianceWarData = new AllianceWarData();
         public PlayerData PlayerData = new PlayerData();
+        public ResourceData ResourceData = new ResourceData();
         public FriendData FriendData = new FriendData();
         public BlackListData BlackListData = new BlackListData();
         public ActivityData ActivityData = new ActivityData();
