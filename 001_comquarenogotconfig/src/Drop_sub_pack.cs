@@ -39,6 +39,14 @@ namespace com.quareno.got.config
       get { return _item_num_max; }
       set { _item_num_max = value; }
     }
+    private uint _item_num_min;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"item_num_min", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(uint))]
+    public uint item_num_min
+    {
+      get { return _item_num_min; }
+      set { _item_num_min = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -174,6 +174,7 @@ namespace Mellemex.Mars.Util
             Got.DragonEgg.DragonEggBinder.BindAll();
             Got.LordInfo.LordInfoBinder.BindAll();
             Got.NightKing.NightKingBinder.BindAll();
+            Got.CommanderBattlePass.CommanderBattlePassBinder.BindAll();
         }
     }
 }
