@@ -80,5 +80,32 @@ namespace Got.Tests
                 Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(ShopMultiBuyWindow)));
             }
         }
+            [Fact]
+        public void TheBuyWindowsBlackDiamondTabBuysTheMostTheBalanceAllows()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = LoggedIn(server))
+            {
+                SCMessage_1 reply = null;
+                GameBase.eventManager.AddEvent<SCMessage_1>((int)eGlobalEventType.BUY_COMMANDER_GUIDE_LOTTERY_COIN_RESPONSE, m => reply = m);
+                GotGame.Data.ResourceData.SetPlayerResouce(Resource.BlackDiamond, 22);
+                var info = new CommanderGuideActivityInfo { id = 7, lotteryInfo = new CommanderGuideLotteryInfo { goldBuyItemNum = 5, goldBuyItemLimit = 5 } };
+                var window = (CommanderBuyItemWindow)GotGame.guiManager.ShowWindow(new CommanderBuyItemWindow.ShowViewParam { lotteryInfo = info, cfg = new CommanderGuideActivityConfig { id = 7 } });
+                Assert.True(run.RunUntil(() => GotGame.guiManager.CheckUIWindowVisible(typeof(CommanderBuyItemWindow)) != null));
+                var panel = (UI_CommanderBuyItemPanel)window.Root;
+
+                panel.GetChild("tab_black").onClick.Call();
+                Assert.Equal(1, panel.m_c1.selectedIndex);
+                panel.m_drop.m_btn_exchange.onClick.Call();
+                ShopMultiBuyWindow buy = null;
+                Assert.True(run.RunUntil(() => (buy = (ShopMultiBuyWindow)GotGame.guiManager.CheckUIWindowVisible(typeof(ShopMultiBuyWindow))) != null));
+                buy.Root.GetChild("btn_max").onClick.Call();
+                buy.Root.GetChild("btn_buy").onClick.Call();
+
+                Assert.True(run.RunUntil(() => reply != null));
+                Assert.Equal(4, reply.buyCommanderGuideLotteryCoinResponse.buyNum);
+                Assert.True(reply.buyCommanderGuideLotteryCoinResponse.isBlack);
+            }
+        }
     }
 }

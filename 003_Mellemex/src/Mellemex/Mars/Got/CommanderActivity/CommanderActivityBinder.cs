@@ -12,6 +12,7 @@ namespace Mellemex.Mars.Got.CommanderActivity
 			FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_CommanderActivity.URL, typeof(UI_CommanderActivity));
 			FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_activityAnniBtn.URL, typeof(UI_activityAnniBtn));
 			FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_com_drop.URL, typeof(UI_com_drop));
+			FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_CommanderBuyItemPanel.URL, typeof(UI_CommanderBuyItemPanel));
 		}
 	}
 }

@@ -1,0 +1,21 @@
+using FairyGUI;
+using FairyGUI.Utils;
+
+namespace Mellemex.Mars.Got.commomPC
+{
+	/// <summary>
+	/// The commomPC window frame with a close button.
+	/// </summary>
+	public class UI_panel_2 : GLabel
+	{
+		public GButton m_btnClose;
+		public const string URL = "ui://c0mpc001pnl02";
+
+		public override void ConstructFromXML(XML xml)
+		{
+			base.ConstructFromXML(xml);
+
+			m_btnClose = (GButton)GetChild("btnClose");
+		}
+	}
+}
