@@ -1,11 +1,17 @@
 namespace Mellemex.Mars.Got
 {
     /// <summary>
-    /// Fixed text formats that screens compose names with, and named texts of the Global_msgs
-    /// table.
+    /// Texts the screens show, read from the global message table by their key, and the fixed text
+    /// formats that screens compose names with.
     /// </summary>
     public static class GameString
     {
+        public static string rankDetail => GlobalCfg.getGlobalMsg("rankDetail");
+
+        public static string SelfNotRank => GlobalCfg.getGlobalMsg("SelfNotRank");
+
+        public static string RankNoAlliance => GlobalCfg.getGlobalMsg("RankNoAlliance");
+
         /// <summary>
         /// An alliance tag before a name: string.Format(AllianceFormat, "ABC") gives "[ABC]".
         /// </summary>
