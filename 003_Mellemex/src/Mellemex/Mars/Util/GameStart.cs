@@ -182,6 +182,7 @@ namespace Mellemex.Mars.Util
             Got.Rank.RankBinder.BindAll();
             Got.NightKing.NightKingBinder.BindAll();
             Got.ShopMall.ShopMallBinder.BindAll();
+            Got.CommanderBattlePass.CommanderBattlePassBinder.BindAll();
         }
     }
 }
