@@ -3,6 +3,7 @@ using FairyGUI;
 using GameServer;
 using Mellemex.Mars.Got;
 using Mellemex.Mars.Got.LordInfo;
+using Mellemex.Mars.Got.commomPC;
 using Mellemex.Mars.WebGameFramework;
 using Xunit;
 
@@ -69,6 +70,33 @@ namespace Got.Tests
 
                 Assert.DoesNotContain("changeGenderRequest", received);
                 Assert.Equal((int)LordSexType.FEMALE, info.sex);
+            }
+        }
+    }
+
+    [Collection("GameRun")]
+    public class WatchRewardPanelTests
+    {
+        [Fact]
+        public void TheGivenRewardsShowAndConfirmCloses()
+        {
+            using (var run = new GameRun(GameRun.FreePort()))
+            {
+                var rewards = new System.Collections.Generic.List<com.quareno.got.config.Vector3Int>
+                {
+                    new com.quareno.got.config.Vector3Int { x = 2, y = 30001, z = 5 },
+                    new com.quareno.got.config.Vector3Int { x = 1, y = 0, z = 12345 },
+                };
+                var window = GotGame.guiManager.ShowWindow(new WatchRewardPanelWindow.ShowViewParam { panelType = RewardPanelType.UseVector3List, rewardCfgList = rewards });
+
+                var view = (UI_WatchRewardPanel)window.Root;
+                Assert.Equal(2, view.m_rewardList.numItems);
+                var second = (UI_item_common_thing)view.m_rewardList.GetChildAt(1);
+                Assert.Equal(1, second.type);
+                Assert.Equal(12345, second.num);
+
+                view.m_btnConfirm.onClick.Call();
+                Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(WatchRewardPanelWindow)));
             }
         }
     }

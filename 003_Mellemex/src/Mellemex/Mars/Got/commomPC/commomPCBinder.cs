@@ -12,6 +12,8 @@ namespace Mellemex.Mars.Got.commomPC
 		{
 			UIObjectFactory.SetPackageItemExtension("ui://c0mpc001pnl01", typeof(UI_panel_1));
 			UIObjectFactory.SetPackageItemExtension("ui://c0mpc001pnl31", typeof(UI_panel_3_1));
+			UIObjectFactory.SetPackageItemExtension(UI_item_common_thing.URL, typeof(UI_item_common_thing));
+			UIObjectFactory.SetPackageItemExtension(UI_WatchRewardPanel.URL, typeof(UI_WatchRewardPanel));
 		}
 	}
 }
