@@ -1,12 +1,14 @@
 using System.Collections.Generic;
+using com.quareno.got.config;
+using FairyGUI;
 
 namespace Mellemex.Mars.Got
 {
     /// <summary>
-    /// The player's bag: how many of each item the player holds (GotGame.Data.BagData). A change
-    /// of a count raises 550004, and 550005 with the item's id.
+    /// The player's items (GotGame.Data.BagData): item rows and their icons, and how many of each
+    /// the player holds; a change of a count raises 550004, and 550005 with the item's id.
     /// </summary>
-    public class BagData
+    public class BagData : BaseData
     {
         private readonly Dictionary<int, int> mCounts = new Dictionary<int, int>();
 
@@ -23,9 +25,21 @@ namespace Mellemex.Mars.Got
             Mellemex.Mars.WebGameFramework.GameBase.eventManager.TriggerEvent(550005, itemId);
         }
 
+        /// <summary>
+        /// The item's row, or null for an unknown id.
+        /// </summary>
+        public Item GetItemConfig(long itemId)
+        {
+            return GotGame.configManager.itemConfig.Get((uint)itemId);
+        }
+
+        /// <summary>
+        /// The url of the item's icon in the ItemIcon package, empty for an unknown id.
+        /// </summary>
         public string GetItemIcon(int itemId)
         {
-            return CommonUtility.GetIconByTypeAndId(ALL_TYPE.ITEM, itemId);
+            var item = GetItemConfig(itemId);
+            return item == null ? string.Empty : UIPackage.GetItemURL("ItemIcon", item.icon);
         }
     }
 }

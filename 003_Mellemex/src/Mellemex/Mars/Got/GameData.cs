@@ -13,13 +13,16 @@ namespace Mellemex.Mars.Got
         public GameConfig gameConfig = new GameConfig();
         public BuildData BuildData = new BuildData();
         public AllianceWarData AllianceWarData = new AllianceWarData();
-        public PlayerData PlayerData = new PlayerData();
         public BagData BagData = new BagData();
-        public ResourceData ResourceData = new ResourceData();
-        public ShopData ShopData = new ShopData();
+        public Mellemex.Mars.Got.WhiteWalkerBuilding.WhiteWalkerBuildingData WhiteWalkerBuildingData = new Mellemex.Mars.Got.WhiteWalkerBuilding.WhiteWalkerBuildingData();
+        public PlayerData PlayerData = new PlayerData();
         public FriendData FriendData = new FriendData();
         public BlackListData BlackListData = new BlackListData();
         public ActivityData ActivityData = new ActivityData();
+        public LeagueData LeagueData = new LeagueData();
+        public LordData LordData = new LordData();
+        public ResourceData ResourceData = new ResourceData();
+        public ShopData ShopData = new ShopData();
 
         /// <summary>
         /// The king's player id of each world the server has reported.
