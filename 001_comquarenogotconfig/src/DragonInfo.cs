@@ -21,6 +21,12 @@ namespace com.quareno.got.config
       get { return _dragon_id; }
       set { _dragon_id = value; }
     }
+    private readonly global::System.Collections.Generic.List<global::com.quareno.got.config.Vector3Int> _supprot_dragon_item = new global::System.Collections.Generic.List<global::com.quareno.got.config.Vector3Int>();
+    [global::ProtoBuf.ProtoMember(3, Name = @"supprot_dragon_item", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<global::com.quareno.got.config.Vector3Int> supprot_dragon_item
+    {
+      get { return _supprot_dragon_item; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -15,6 +15,34 @@ namespace com.quareno.got.config
       get { return _talent_id; }
       set { _talent_id = value; }
     }
+    private uint _rank;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"rank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(uint))]
+    public uint rank
+    {
+      get { return _rank; }
+      set { _rank = value; }
+    }
+    private readonly global::System.Collections.Generic.List<global::com.quareno.got.config.Vector2Int> _dargon_variables_id = new global::System.Collections.Generic.List<global::com.quareno.got.config.Vector2Int>();
+    [global::ProtoBuf.ProtoMember(3, Name = @"dargon_variables_id", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<global::com.quareno.got.config.Vector2Int> dargon_variables_id
+    {
+      get { return _dargon_variables_id; }
+    }
+    private readonly global::System.Collections.Generic.List<global::com.quareno.got.config.Vector2Int> _variables_id = new global::System.Collections.Generic.List<global::com.quareno.got.config.Vector2Int>();
+    [global::ProtoBuf.ProtoMember(4, Name = @"variables_id", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<global::com.quareno.got.config.Vector2Int> variables_id
+    {
+      get { return _variables_id; }
+    }
+    private int _buff_dec2;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"buff_dec2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int buff_dec2
+    {
+      get { return _buff_dec2; }
+      set { _buff_dec2 = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

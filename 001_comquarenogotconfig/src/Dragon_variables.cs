@@ -15,6 +15,14 @@ namespace com.quareno.got.config
       get { return _id; }
       set { _id = value; }
     }
+    private uint _value_denominator;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"value_denominator", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(uint))]
+    public uint value_denominator
+    {
+      get { return _value_denominator; }
+      set { _value_denominator = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

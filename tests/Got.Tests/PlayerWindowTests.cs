@@ -4,6 +4,10 @@ using GameServer;
 using Mellemex.Mars.Got;
 using Mellemex.Mars.Got.LordInfo;
 using Mellemex.Mars.Got.commomPC;
+using Mellemex.Mars.Got.CityUI;
+using Mellemex.Mars.Got.Talent;
+using com.quareno.got.config;
+using System.Collections.Generic;
 using Mellemex.Mars.WebGameFramework;
 using Xunit;
 
@@ -97,6 +101,59 @@ namespace Got.Tests
 
                 view.m_btnConfirm.onClick.Call();
                 Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(WatchRewardPanelWindow)));
+            }
+        }
+    }
+
+    [Collection("GameRun")]
+    public class TalentInfoPanelTests
+    {
+        [Fact]
+        public void ALordTalentListsItsLevelsAndMarksTheCurrentOne()
+        {
+            using (var run = new GameRun(GameRun.FreePort()))
+            {
+                GotGame.configManager.player_variablesConfig.items[40] = new Player_variables { value_denominator = 10000 };
+                GotGame.configManager.lord_talentConfig.items[5] = new Dictionary<uint, Lord_talent>
+                {
+                    { 1, new Lord_talent { id = 5, level = 1, talent_name = 777, talent_porperty = 40, talent_value = 150 } },
+                    { 2, new Lord_talent { id = 5, level = 2, talent_name = 777, talent_porperty = 40, talent_value = 300 } },
+                };
+                var window = (TalentInfoPanel)GotGame.guiManager.ShowWindow(new TalentInfoPanel.ShowViewParam());
+                window.SetId(5, 2);
+
+                var view = (UI_talentInfoPanel)window.Root;
+                Assert.Equal("777", ((UI_BuildingInform_title)view.m_type).m_text2.text);
+                Assert.Equal(2, view.m_list.numItems);
+                var second = (UI_excel_item)view.m_list.GetChildAt(1);
+                Assert.Equal("2", second.m_text1.text);
+                Assert.Equal(1, second.m_c2.selectedIndex);
+                Assert.Equal(0, ((UI_excel_item)view.m_list.GetChildAt(0)).m_c2.selectedIndex);
+            }
+        }
+
+        [Fact]
+        public void TheDragonPointTableShowsItsRowsOnceOnEveryOpening()
+        {
+            using (var run = new GameRun(GameRun.FreePort()))
+            {
+                var levels = new Dictionary<int, DragonInfo>();
+                for (int i = 1; i <= 4; i++)
+                {
+                    var info = new DragonInfo { dragon_id = 7 };
+                    info.supprot_dragon_item.Add(new Vector3Int { x = 2, y = 1, z = i * 10 });
+                    levels[i] = info;
+                }
+                GotGame.configManager.dragonInfoConfig.citems[7] = new CDragonInfo { main = levels[1], items = levels };
+
+                var window = (TalentInfoPanel)GotGame.guiManager.ShowWindow(new TalentInfoPanel.ShowViewParam());
+                window.SetDragonTalentPoint(7, 3);
+                window.SetDragonTalentPoint(7, 3);
+
+                var view = (UI_talentInfoPanel)window.Root;
+                Assert.Equal(3, view.m_list.numItems);
+                Assert.Equal("30", ((UI_excel_item)view.m_list.GetChildAt(2)).m_text2.text);
+                Assert.Equal(1, ((UI_excel_item)view.m_list.GetChildAt(1)).m_c2.selectedIndex);
             }
         }
     }

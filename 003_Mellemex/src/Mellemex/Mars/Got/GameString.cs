@@ -26,5 +26,9 @@ namespace Mellemex.Mars.Got
         public static string QUALITY_4 => GlobalCfg.getGlobalMsg("QUALITY_4");
 
         public static string QUALITY_5 => GlobalCfg.getGlobalMsg("QUALITY_5");
+
+        public static string TalentDetail => GlobalCfg.getGlobalMsg("TalentDetail");
+
+        public static string Level => GlobalCfg.getGlobalMsg("Level");
     }
 }

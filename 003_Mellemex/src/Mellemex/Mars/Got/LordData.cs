@@ -6,5 +6,21 @@ namespace Mellemex.Mars.Got
     public class LordData
     {
         public com.quareno.got.protocol.LordInfo lordInfo = new com.quareno.got.protocol.LordInfo();
+
+        /// <summary>
+        /// The talent's rows by level; null for an unknown talent.
+        /// </summary>
+        public System.Collections.Generic.Dictionary<uint, com.quareno.got.config.Lord_talent> GetlordTalentInfoDic(uint talentId)
+        {
+            return GotGame.configManager.lord_talentConfig.Get(talentId);
+        }
+
+        /// <summary>
+        /// The talent's first level row (its name and kind); null for an unknown talent.
+        /// </summary>
+        public com.quareno.got.config.Lord_talent GetTalentConfig(uint talentId)
+        {
+            return GotGame.configManager.lord_talentConfig.Get(talentId, 1);
+        }
     }
 }

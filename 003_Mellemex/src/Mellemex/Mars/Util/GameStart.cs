@@ -181,6 +181,8 @@ namespace Mellemex.Mars.Util
             Got.Rank.RankBinder.BindAll();
             Got.NightKing.NightKingBinder.BindAll();
             Got.ShopMall.ShopMallBinder.BindAll();
+            Got.Talent.TalentBinder.BindAll();
+            Got.CityUI.CityUIBinder.BindAll();
         }
     }
 }

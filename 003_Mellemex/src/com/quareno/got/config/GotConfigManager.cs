@@ -1881,5 +1881,22 @@ namespace com.quareno.got.config
 				return m_queue_listConfig;
 			}
 		}
+
+		private Lord_talentConfig m_lord_talentConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Lord_talentConfig lord_talentConfig
+		{
+			get
+			{
+				if (m_lord_talentConfig == null)
+				{
+					m_lord_talentConfig = new Lord_talentConfig();
+				}
+				return m_lord_talentConfig;
+			}
+		}
 	}
 }
