@@ -157,4 +157,32 @@ namespace Got.Tests
             }
         }
     }
+
+    [Collection("GameRun")]
+    public class VitalityTipsTests
+    {
+        [Fact]
+        public void TheTipShowsARecoveryAndTheTimeToFull()
+        {
+            using (var run = new GameRun(GameRun.FreePort()))
+            {
+                bool read = false;
+                ResourceManager.ResourceFunc.ReadUIList(new List<ResourceManager.UICfg> { new ResourceManager.UICfg { pkg = "commomPC", path = "GUI/commomPC" } }, () => read = true);
+                Assert.True(run.RunUntil(() => read));
+                GotGame.Data.PlayerData.SetPlayerVariablesValue(PlayerVariablesId.VatalityMax, 100);
+                GotGame.Data.PlayerData.SetPlayerVariablesValue(PlayerVariablesId.VatalityRecovery, 600);
+                GotGame.Data.ResourceData.SetPlayerResouce(com.quareno.got.protocol.Resource.Vatality, 97);
+                GotGame.Data.ResourceData.SetPlayerResObj(com.quareno.got.protocol.Resource.Vatality,
+                    new SimulateDisplayResource { lastRecoveryTime = Mellemex.Mars.Got.Timer.TimeUtils.GetServerTimeMs() - 120000 });
+
+                var tips = UI_VitalityTips.CreateInstance();
+                tips.Refresh();
+
+                Assert.Equal(StringUtils.GetLeftTimeStr(600), tips.m_txtRecoverOne.text);
+                Assert.Equal(StringUtils.GetLeftTimeStr(3 * 600 - 120), tips.m_txtRecoverAll.text);
+                tips.Dispose();
+                ResourceManager.ResourceFunc.UnLoadUI("commomPC", "GUI/commomPC");
+            }
+        }
+    }
 }

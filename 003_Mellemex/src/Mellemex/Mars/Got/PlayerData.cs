@@ -11,6 +11,7 @@ namespace Mellemex.Mars.Got
         public int allianceId;
         public int alliancePost;
         public PlayerInfo PlayerInfo = new PlayerInfo();
+        private readonly System.Collections.Generic.Dictionary<PlayerVariablesId, long> mVariables = new System.Collections.Generic.Dictionary<PlayerVariablesId, long>();
 
         /// <summary>
         /// The world-map tile of the player's castle.
@@ -62,6 +63,20 @@ namespace Mellemex.Mars.Got
             return GotGame.configManager.player_variablesConfig.Get(id);
         }
 
+        /// <summary>
+        /// The value the player has of a player variable; 0 until the server has sent it.
+        /// </summary>
+        public long GetPlayerVariablesValue(PlayerVariablesId id)
+        {
+            long value;
+            return mVariables.TryGetValue(id, out value) ? value : 0;
+        }
+
+        public void SetPlayerVariablesValue(PlayerVariablesId id, long value)
+        {
+            mVariables[id] = value;
+        }
+
         public override void OnClear()
         {
             playerId = 0;
@@ -71,6 +86,7 @@ namespace Mellemex.Mars.Got
             SelfCastleTileID = 0;
             alliancePost = 0;
             PlayerInfo = new PlayerInfo();
+            mVariables.Clear();
         }
     }
 }

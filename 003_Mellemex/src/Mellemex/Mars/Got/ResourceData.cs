@@ -9,6 +9,7 @@ namespace Mellemex.Mars.Got
     public class ResourceData
     {
         private readonly Dictionary<Resource, long> mResources = new Dictionary<Resource, long>();
+        private readonly Dictionary<Resource, SimulateDisplayResource> mRecovering = new Dictionary<Resource, SimulateDisplayResource>();
 
         public long GetPlayerResouceById(Resource resource)
         {
@@ -19,6 +20,28 @@ namespace Mellemex.Mars.Got
         public void SetPlayerResouce(Resource resource, long value)
         {
             mResources[resource] = value;
+        }
+
+        /// <summary>
+        /// The amount the player holds, as GetPlayerResouceById.
+        /// </summary>
+        public long GetPlayerParamById(Resource resource)
+        {
+            return GetPlayerResouceById(resource);
+        }
+
+        /// <summary>
+        /// The recovery state of a resource that recovers over time; null for any other.
+        /// </summary>
+        public SimulateDisplayResource GetPlayerResObjByType(Resource resource)
+        {
+            SimulateDisplayResource value;
+            return mRecovering.TryGetValue(resource, out value) ? value : null;
+        }
+
+        public void SetPlayerResObj(Resource resource, SimulateDisplayResource value)
+        {
+            mRecovering[resource] = value;
         }
     }
 }

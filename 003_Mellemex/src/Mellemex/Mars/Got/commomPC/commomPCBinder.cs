@@ -16,6 +16,7 @@ namespace Mellemex.Mars.Got.commomPC
 			UIObjectFactory.SetPackageItemExtension("ui://c0mpc001rdt01", typeof(UI_RedDotAllNew));
 			UIObjectFactory.SetPackageItemExtension(UI_item_common_thing.URL, typeof(UI_item_common_thing));
 			UIObjectFactory.SetPackageItemExtension(UI_WatchRewardPanel.URL, typeof(UI_WatchRewardPanel));
+			UIObjectFactory.SetPackageItemExtension("ui://c0mpc001vtt01", typeof(UI_VitalityTips));
 		}
 	}
 }
