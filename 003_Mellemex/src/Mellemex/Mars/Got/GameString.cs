@@ -39,5 +39,7 @@ namespace Mellemex.Mars.Got
         public static string SAND => GlobalCfg.getGlobalMsg("SAND");
 
         public static string GRASS => GlobalCfg.getGlobalMsg("GRASS");
+
+        public static string TalentDetail => GlobalCfg.getGlobalMsg("TalentDetail");
     }
 }

@@ -108,5 +108,15 @@ namespace Mellemex.Mars.Got
         {
             return GotGame.configManager.player_variablesConfig.Get(id);
         }
+
+        public long GetPlayerVariablesValue(PlayerVariablesId id)
+        {
+            return GetPlayerVariablesValue((int)id);
+        }
+
+        public void SetPlayerVariablesValue(PlayerVariablesId id, long value)
+        {
+            variables[(int)id] = value;
+        }
     }
 }

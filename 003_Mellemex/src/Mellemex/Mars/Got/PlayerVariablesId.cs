@@ -1,13 +1,26 @@
 namespace Mellemex.Mars.Got
 {
     /// <summary>
-    /// Ids of the player's variables (PlayerData.GetPlayerVariablesValue).
+    /// The player variables (Player_variables ids) the client reads by name.
     /// </summary>
-    public class PlayerVariablesId
+    public enum PlayerVariablesId
     {
-        /// <summary>
-        /// Seconds within which a queue may be finished free.
-        /// </summary>
-        public const int QUEUE_FREE_TIME = 1;
+        VatalityMax = 1,
+        VatalityRecovery = 2,
+        EnergyMax = 3,
+        EnergyRecover = 4,
+        MiningShovelMax = 5,
+        MiningShovelRecover = 6,
+        CrusadeTokenMax = 7,
+        CrusadeTokenRecover = 8,
+        FoodProtect = 9,
+        IronProtect = 10,
+        StoneProtect = 11,
+        TimberProtect = 12,
+        CopperProtect = 13,
+        CureSpeedPercent = 14,
+        AllianceWarBuffCureSpeed = 15,
+        LostPlaceBuffCureSpeed = 16,
+        QUEUE_FREE_TIME = 17,
     }
 }

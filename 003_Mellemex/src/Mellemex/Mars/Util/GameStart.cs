@@ -183,6 +183,8 @@ namespace Mellemex.Mars.Util
             Got.NightKing.NightKingBinder.BindAll();
             Got.ShopMall.ShopMallBinder.BindAll();
             Got.CommanderBattlePass.CommanderBattlePassBinder.BindAll();
+            Got.Talent.TalentBinder.BindAll();
+            Got.CityUI.CityUIBinder.BindAll();
         }
     }
 }
