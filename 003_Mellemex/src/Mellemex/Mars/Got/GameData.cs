@@ -1,5 +1,6 @@
 using System;
 using Newtonsoft.Json.Linq;
+using Mellemex.Mars.Got.DigTreasureNew;
 
 namespace Mellemex.Mars.Got
 {
@@ -13,6 +14,8 @@ namespace Mellemex.Mars.Got
         public GameConfig gameConfig = new GameConfig();
         public BuildData BuildData = new BuildData();
         public AllianceWarData AllianceWarData = new AllianceWarData();
+        public BagData BagData = new BagData();
+        public Mellemex.Mars.Got.WhiteWalkerBuilding.WhiteWalkerBuildingData WhiteWalkerBuildingData = new Mellemex.Mars.Got.WhiteWalkerBuilding.WhiteWalkerBuildingData();
         public PlayerData PlayerData = new PlayerData();
         public LeagueData LeagueData = new LeagueData();
         public QueueData QueueData = new QueueData();
@@ -23,6 +26,9 @@ namespace Mellemex.Mars.Got
         public FriendData FriendData = new FriendData();
         public BlackListData BlackListData = new BlackListData();
         public ActivityData ActivityData = new ActivityData();
+        public LordData LordData = new LordData();
+        public ResourceData ResourceData = new ResourceData();
+        public ShopData ShopData = new ShopData();
 
         /// <summary>
         /// The king's player id of each world the server has reported.
@@ -92,6 +98,8 @@ namespace Mellemex.Mars.Got
         public void OnClearWhenReConnect()
         {
         }
+
+        public DigTreasureNewData DigTreasureNewData = new DigTreasureNewData();
     }
 
     public class AccountData

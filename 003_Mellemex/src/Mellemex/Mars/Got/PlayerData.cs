@@ -1,17 +1,14 @@
 namespace Mellemex.Mars.Got
 {
     /// <summary>
-    /// The player's own role as the server reports it (GotGame.Data.PlayerData): id, name, level,
-    /// alliance and castle tile.
+    /// The signed-in player: id, name, level, alliance and castle tile, as the server reports them.
     /// </summary>
     public class PlayerData : BaseData
     {
         public long playerId;
-        public string nickName = string.Empty;
+        public string nickname = string.Empty;
         public int level;
-
-        public long allianceId;
-
+        public int allianceId;
         public int alliancePost;
         public PlayerInfo PlayerInfo = new PlayerInfo();
 
@@ -58,9 +55,11 @@ namespace Mellemex.Mars.Got
             return playerId;
         }
 
+        public string headIcon = string.Empty;
+
         public string getNickName()
         {
-            return nickName;
+            return nickname;
         }
 
         public int getLevel()
@@ -73,14 +72,38 @@ namespace Mellemex.Mars.Got
             return id != 0 && id == playerId;
         }
 
+        public string getHeadIcon()
+        {
+            return headIcon;
+        }
+
         public bool isHasAlliance()
         {
             return allianceId > 0;
         }
 
-        public long GetAllianceId()
+        public int GetAllianceId()
         {
             return allianceId;
+        }
+
+        public override void OnClear()
+        {
+            playerId = 0;
+            nickname = string.Empty;
+            level = 0;
+            allianceId = 0;
+            SelfCastleTileID = 0;
+            alliancePost = 0;
+            PlayerInfo = new PlayerInfo();
+        }
+
+        /// <summary>
+        /// The player variable's row (name and kind of a value the player has).
+        /// </summary>
+        public com.quareno.got.config.Player_variables GetPlayerVariables(uint id)
+        {
+            return GotGame.configManager.player_variablesConfig.Get(id);
         }
     }
 }

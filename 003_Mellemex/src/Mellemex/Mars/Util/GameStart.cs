@@ -58,12 +58,15 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new ChooseSeverPlugin());
             mPlugins.Add(new Got.DigTreasureNew.DigTreasureNewPlugin());
             mPlugins.Add(new Got.RtsLostPlace.RtsLostPlacePlugin());
+            mPlugins.Add(new Got.WhiteWalker.WhiteWalkerPlugin());
+            mPlugins.Add(new Got.WhiteWalkerBuilding.WhiteWalkerBuildingPlugin());
             mPlugins.Add(new Got.RTS.RTSPlugin());
             mPlugins.Add(new Got.ActivityNightKingCommander.ActivityNightKingCommanderPlugin());
             mPlugins.Add(new ChatPlugin());
             mPlugins.Add(new FriendPlugin());
             mPlugins.Add(new GoToPlugin());
             mPlugins.Add(new LordUIPlugin());
+            mPlugins.Add(new Got.ShopMall.ShopMallPlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -173,6 +176,11 @@ namespace Mellemex.Mars.Util
             Got.ActivityHall.ActivityHallBinder.BindAll();
             Got.DragonEgg.DragonEggBinder.BindAll();
             Got.LordInfo.LordInfoBinder.BindAll();
+            Got.Common.CommonBinder.BindAll();
+            Got.CommanderAnimUp.CommanderAnimUpBinder.BindAll();
+            Got.Rank.RankBinder.BindAll();
+            Got.NightKing.NightKingBinder.BindAll();
+            Got.ShopMall.ShopMallBinder.BindAll();
         }
     }
 }

@@ -5,6 +5,14 @@ namespace Mellemex.Mars.Got.Timer
     public static partial class TimeUtils
     {
         /// <summary>
+        /// Whole days in a span of seconds.
+        /// </summary>
+        public static int TimeToDay(long seconds)
+        {
+            return (int)(seconds / 86400);
+        }
+
+        /// <summary>
         /// Milliseconds since 1970-01-01 UTC by this machine's clock.
         /// </summary>
         public static long GetServerTimeMs()
@@ -27,5 +35,24 @@ namespace Mellemex.Mars.Got.Timer
         {
             return DateTimeOffset.FromUnixTimeSeconds(seconds).UtcDateTime;
         }
-    }
+
+        /// <summary>
+        /// Seconds from now (server time) to the given time in seconds; 0 once it has passed.
+        /// </summary>
+        public static long GetLeftTime(long endTime)
+        {
+            return Math.Max(0, endTime - GetServerTime());
+        }
+
+        /// <summary>
+        /// Seconds since 1970-01-01 UTC by the server's clock.
+        /// </summary>
+        public static long GetServerTime()
+        {
+            return GetServerTimeMs() / 1000;
+        }
+
+        public const long DAY_SECONDS = 24 * 60 * 60;
+        public const long MILLISECOND_A_SECOND = 1000;
+}
 }
