@@ -32,6 +32,18 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// How much of a good the player has: a resource's amount or an item's count in the bag.
+        /// </summary>
+        public static long GetValue(int type, int id)
+        {
+            if (type == (int)ALL_TYPE.RESOURCE)
+            {
+                return GotGame.Data.ResourceData.GetPlayerResouceById((com.quareno.got.protocol.Resource)id);
+            }
+            return GotGame.Data.BagData.GetItemCount(id);
+        }
+
+        /// <summary>
         /// The name of a good by its type: a resource's by its enum name, an item's from its row.
         /// </summary>
         public static string GetName(ALL_TYPE type, int id)

@@ -14,6 +14,11 @@ namespace Mellemex.Mars.Got
         public BuildData BuildData = new BuildData();
         public AllianceWarData AllianceWarData = new AllianceWarData();
         public BagData BagData = new BagData();
+
+        /// <summary>
+        /// The player's castle on the world map, as the world reports it.
+        /// </summary>
+        public com.quareno.got.protocol.WorldCastle myCastle;
         public Mellemex.Mars.Got.WhiteWalkerBuilding.WhiteWalkerBuildingData WhiteWalkerBuildingData = new Mellemex.Mars.Got.WhiteWalkerBuilding.WhiteWalkerBuildingData();
         public PlayerData PlayerData = new PlayerData();
         public FriendData FriendData = new FriendData();

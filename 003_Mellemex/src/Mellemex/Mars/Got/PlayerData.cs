@@ -72,5 +72,21 @@ namespace Mellemex.Mars.Got
         {
             return GotGame.configManager.player_variablesConfig.Get(id);
         }
+
+        /// <summary>
+        /// The player's parameters by name as the server reports them, each an integer scaled by a
+        /// power of ten.
+        /// </summary>
+        public readonly System.Collections.Generic.Dictionary<string, long> paramDict = new System.Collections.Generic.Dictionary<string, long>();
+
+        /// <summary>
+        /// The parameter's value with its last dec digits as decimals (1234 with dec 2 is 12.34);
+        /// 0 for a parameter the server has not reported.
+        /// </summary>
+        public float GetParamDictRealValue(string key, int dec)
+        {
+            long value;
+            return paramDict.TryGetValue(key, out value) ? (float)(value / System.Math.Pow(10, dec)) : 0f;
+        }
     }
 }

@@ -5,6 +5,7 @@ using Mellemex.Mars.Got.commomPC;
 using Mellemex.Mars.WebGameFramework;
 using com.quareno.got.config;
 using FairyGUI;
+using Mellemex.Mars.Got.Timer;
 
 namespace Mellemex.Mars.Got
 {

@@ -67,6 +67,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new GoToPlugin());
             mPlugins.Add(new LordUIPlugin());
             mPlugins.Add(new Got.ShopMall.ShopMallPlugin());
+            mPlugins.Add(new WorldManager());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -181,6 +182,7 @@ namespace Mellemex.Mars.Util
             Got.Rank.RankBinder.BindAll();
             Got.NightKing.NightKingBinder.BindAll();
             Got.ShopMall.ShopMallBinder.BindAll();
+            Got.CountryUI.CountryUIBinder.BindAll();
         }
     }
 }

@@ -43,5 +43,14 @@ namespace Mellemex.Mars.Got.Timer
         {
             return Math.Max(0, endTime - GetServerTime());
         }
+
+        /// <summary>
+        /// Seconds as mm:ss (the minutes in full, e.g. 125:05); a negative time shows as 00:00.
+        /// </summary>
+        public static string GetMinuteTimeStr(long seconds)
+        {
+            seconds = Math.Max(0, seconds);
+            return string.Format("{0:D2}:{1:D2}", seconds / 60, seconds % 60);
+        }
 }
 }

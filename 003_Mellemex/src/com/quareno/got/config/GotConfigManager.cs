@@ -1881,5 +1881,22 @@ namespace com.quareno.got.config
 				return m_gta_closeConfig;
 			}
 		}
+
+		private Spy_costConfig m_spy_costConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Spy_costConfig spy_costConfig
+		{
+			get
+			{
+				if (m_spy_costConfig == null)
+				{
+					m_spy_costConfig = new Spy_costConfig();
+				}
+				return m_spy_costConfig;
+			}
+		}
 	}
 }

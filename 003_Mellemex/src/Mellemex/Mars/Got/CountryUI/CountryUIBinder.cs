@@ -1,0 +1,17 @@
+namespace Mellemex.Mars.Got.CountryUI
+{
+    /// <summary>
+    /// Maps each package URL to its component class so FairyGUI builds typed instances.
+    /// </summary>
+    public class CountryUIBinder
+    {
+        /// <summary>
+        /// This must run before the package objects are created, or the casts in CreateInstance and
+        /// ConstructFromXML fail.
+        /// </summary>
+        public static void BindAll()
+        {
+            FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_DetectPanel.URL, typeof(UI_DetectPanel));
+        }
+    }
+}

@@ -1,0 +1,17 @@
+namespace Mellemex.Mars.Got
+{
+    /// <summary>
+    /// Opens the shops that sell what a panel lacks.
+    /// </summary>
+    public static class ShopManager
+    {
+        /// <summary>
+        /// The resource shop for the resource of this shop type, buying count of it; its window is
+        /// not part of this client, so the request is only logged.
+        /// </summary>
+        public static void OpenResourceShopWindow(ShopType type, bool isShowBuy, int count)
+        {
+            GotDebug.LogError("resource shop " + type + " (" + count + ") has no window in this client");
+        }
+    }
+}

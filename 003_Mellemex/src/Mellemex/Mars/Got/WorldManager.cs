@@ -1,0 +1,56 @@
+using com.quareno.got.protocol;
+using Mellemex.Mars.WebGameFramework;
+
+namespace Mellemex.Mars.Got
+{
+    /// <summary>
+    /// The world map's requests: sends marches and asks for a march's time; the server's march time
+    /// (marchTimeResponse) is passed on to the windows as event 610013.
+    /// </summary>
+    public class WorldManager : GotLogicPluginBase
+    {
+        /// <summary>
+        /// The event that carries the server's MarchTimeResponse to the windows.
+        /// </summary>
+        public const int MarchTimeEvent = 610013;
+
+        public static WorldManager Instance;
+
+        public WorldManager()
+        {
+            Instance = this;
+        }
+
+        protected override void OnInstall()
+        {
+            EventSystem.AddEvent<SCMessage>(20018, OnMarchTimeResponse);
+        }
+
+        protected override void OnUninstall()
+        {
+            EventSystem.RemoveEvent<SCMessage>(20018, OnMarchTimeResponse);
+        }
+
+        /// <summary>
+        /// Asks the server how long a march of this type takes from srcGrid to targetGrid.
+        /// </summary>
+        public void refreshMarchTime(MARCH_TYPE_HASH type, int srcGrid, int targetGrid, AllianceWarTypeEnum warType)
+        {
+            var request = new MarchTimeRequest { Type = (int)type, SourceGrid = srcGrid, TargetGrid = targetGrid, warType = warType };
+            GotGame.networkManager.SendMessage(new CSMessage { marchTimeRequest = request }, true, false);
+        }
+
+        public void WorldMarch(WorldMarchRequest request)
+        {
+            GotGame.networkManager.SendMessage(new CSMessage { worldmarchRequest = request }, true, false);
+        }
+
+        private void OnMarchTimeResponse(SCMessage msg)
+        {
+            if (msg.marchTimeResponse != null)
+            {
+                GameBase.eventManager.TriggerEvent<MarchTimeResponse>(MarchTimeEvent, msg.marchTimeResponse);
+            }
+        }
+    }
+}
