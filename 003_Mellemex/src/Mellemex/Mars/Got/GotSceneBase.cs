@@ -118,6 +118,33 @@ namespace Mellemex.Mars.Got
         {
             get { return GotSceneType.OuterCity; }
         }
+
+        /// <summary>
+        /// The outer city scene while it is entered; null once it is left.
+        /// </summary>
+        public static OuterCityScene Instance { get; private set; }
+
+        /// <summary>
+        /// The node the world map objects are put under.
+        /// </summary>
+        public Transform ObjsRootNodeTrans;
+
+        public OuterCityMap outerCityMap;
+
+        public override void EnterScene(Action onComplete, LoadSceneMode mode)
+        {
+            Instance = this;
+            base.EnterScene(onComplete, mode);
+        }
+
+        public override void LeaveScene(Action onComplete)
+        {
+            if (Instance == this)
+            {
+                Instance = null;
+            }
+            base.LeaveScene(onComplete);
+        }
     }
 
     public class BattleScene : GotSceneBase
@@ -207,6 +234,11 @@ namespace Mellemex.Mars.Got
     /// </summary>
     public static class WorldHelper
     {
+        /// <summary>
+        /// The war map the world scene shows; DEFAULT_TYPE on the player's own world.
+        /// </summary>
+        public static com.quareno.got.protocol.AllianceWarTypeEnum curWarType = com.quareno.got.protocol.AllianceWarTypeEnum.DEFAULT_TYPE;
+
         public static int getCurrentWorldID()
         {
             return GotGame.Data.AccountData.WorldID;
@@ -244,11 +276,6 @@ namespace Mellemex.Mars.Got
         {
             return GotGame.Data.myCastle;
         }
-
-        /// <summary>
-        /// The war whose map is shown; the normal world map unless a war's map is entered.
-        /// </summary>
-        public static com.quareno.got.protocol.AllianceWarTypeEnum curWarType { get; set; } = com.quareno.got.protocol.AllianceWarTypeEnum.NORMAL;
 
         /// <summary>
         /// The current server's king for the map of this war type (every map of a server has one).

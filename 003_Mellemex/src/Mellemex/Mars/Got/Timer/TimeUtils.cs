@@ -52,5 +52,16 @@ namespace Mellemex.Mars.Got.Timer
             seconds = Math.Max(0, seconds);
             return string.Format("{0:D2}:{1:D2}", seconds / 60, seconds % 60);
         }
+
+        /// <summary>
+        /// Seconds since 1970-01-01 UTC by the server's clock.
+        /// </summary>
+        public static long GetServerTime()
+        {
+            return GetServerTimeMs() / 1000;
+        }
+
+        public const long DAY_SECONDS = 24 * 60 * 60;
+        public const long MILLISECOND_A_SECOND = 1000;
 }
 }
