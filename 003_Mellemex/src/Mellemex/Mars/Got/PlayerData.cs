@@ -118,5 +118,15 @@ namespace Mellemex.Mars.Got
         {
             variables[(int)id] = value;
         }
+
+        /// <summary>
+        /// The parameter's value with its last dec digits as decimals (1234 with dec 2 is 12.34);
+        /// 0 for a parameter the server has not reported.
+        /// </summary>
+        public float GetParamDictRealValue(string key, int dec)
+        {
+            long value;
+            return paramDict.TryGetValue(key, out value) ? (float)(value / System.Math.Pow(10, dec)) : 0f;
+        }
     }
 }

@@ -68,6 +68,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new GoToPlugin());
             mPlugins.Add(new LordUIPlugin());
             mPlugins.Add(new Got.ShopMall.ShopMallPlugin());
+            mPlugins.Add(new WorldManager());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -182,6 +183,7 @@ namespace Mellemex.Mars.Util
             Got.Rank.RankBinder.BindAll();
             Got.NightKing.NightKingBinder.BindAll();
             Got.ShopMall.ShopMallBinder.BindAll();
+            Got.CountryUI.CountryUIBinder.BindAll();
             Got.CommanderBattlePass.CommanderBattlePassBinder.BindAll();
             Got.Talent.TalentBinder.BindAll();
             Got.CityUI.CityUIBinder.BindAll();
