@@ -31,7 +31,7 @@ namespace Got.Tests
 
                 GRoot.inst.GetChildren().OfType<UI_LostPlaceMain>().Last().m_btn_go.onClick.Call();
 
-                Assert.True(run.RunUntil(() => GotGame.sceneManager.SceneType == GotSceneType.RTS));
+                Assert.True(run.RunUntil(() => GotGame.sceneManager.SceneType == GotSceneType.RTS && GotGame.sceneManager.SwitchSceneComplete));
                 Assert.Equal(1, joins);
                 Assert.Equal(AllianceWarTypeEnum.AWTypeLostPlace, RTSScene.Instance.CurWarType);
                 Assert.Equal(ERTSSceneMode.Formal, RTSScene.Instance.Mode);
