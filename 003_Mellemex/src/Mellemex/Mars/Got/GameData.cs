@@ -1,5 +1,6 @@
 using System;
 using Newtonsoft.Json.Linq;
+using Mellemex.Mars.Got.DigTreasureNew;
 
 namespace Mellemex.Mars.Got
 {
@@ -14,6 +15,11 @@ namespace Mellemex.Mars.Got
         public BuildData BuildData = new BuildData();
         public AllianceWarData AllianceWarData = new AllianceWarData();
         public BagData BagData = new BagData();
+
+        /// <summary>
+        /// The player's castle on the world map, as the world reports it.
+        /// </summary>
+        public com.quareno.got.protocol.WorldCastle myCastle;
         public Mellemex.Mars.Got.WhiteWalkerBuilding.WhiteWalkerBuildingData WhiteWalkerBuildingData = new Mellemex.Mars.Got.WhiteWalkerBuilding.WhiteWalkerBuildingData();
         public PlayerData PlayerData = new PlayerData();
         public FriendData FriendData = new FriendData();
@@ -23,6 +29,11 @@ namespace Mellemex.Mars.Got
         public LordData LordData = new LordData();
         public ResourceData ResourceData = new ResourceData();
         public ShopData ShopData = new ShopData();
+        public QueueData QueueData = new QueueData();
+        public SoldierData SoldierData = new SoldierData();
+        public CityDefendData CityDefendData = new CityDefendData();
+        public VipData VipData = new VipData();
+        public CollegeData CollegeData = new CollegeData();
 
         /// <summary>
         /// The king's player id of each world the server has reported.
@@ -92,6 +103,8 @@ namespace Mellemex.Mars.Got
         public void OnClearWhenReConnect()
         {
         }
+
+        public DigTreasureNewData DigTreasureNewData = new DigTreasureNewData();
     }
 
     public class AccountData
@@ -214,6 +227,14 @@ namespace Mellemex.Mars.Got
         public int GetCastleLevel()
         {
             return castleLevel;
+        }
+
+        /// <summary>
+        /// The City_building row with this id; null for an unknown id.
+        /// </summary>
+        public com.quareno.got.config.City_building GetBuildBaseConfig(long id)
+        {
+            return GotGame.configManager.city_buildingConfig.Get((uint)id);
         }
 
         /// <summary>

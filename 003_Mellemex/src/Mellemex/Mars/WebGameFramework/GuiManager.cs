@@ -81,8 +81,13 @@ namespace Mellemex.Mars.WebGameFramework
 
         public void HideWindow<T>() where T : GuiWindow
         {
+            HideWindow(typeof(T));
+        }
+
+        public void HideWindow(System.Type windowType)
+        {
             GuiWindow window;
-            if (m_Windows.TryGetValue(typeof(T), out window))
+            if (m_Windows.TryGetValue(windowType, out window))
             {
                 GetLayer(window).HideWindow(window);
             }
@@ -165,6 +170,22 @@ namespace Mellemex.Mars.WebGameFramework
         {
             int layer = Mathf.Clamp(window.Config.layer, 0, m_Layers.Length - 1);
             return m_Layers[layer];
+        }
+
+        /// <summary>
+        /// Hides the window in the layer it is shown in.
+        /// </summary>
+        public void HideWindow(GuiWindow window)
+        {
+            GetLayer(window).HideWindow(window);
+        }
+
+        /// <summary>
+        /// Shows a loose UI object in the layer of the given LayerDefine index.
+        /// </summary>
+        public void ShowObject(FairyGUI.GObject obj, int layer, bool isFullScreen)
+        {
+            m_Layers[layer].ShowObject(obj, isFullScreen);
         }
     }
 
