@@ -238,11 +238,11 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
-        /// True when the castle is below the given level.
+        /// True when the castle has reached the given level.
         /// </summary>
         public bool CheckCastleLevel(int level)
         {
-            return castleLevel < level;
+            return castleLevel >= level;
         }
     }
 
