@@ -220,5 +220,16 @@ namespace Mellemex.Mars.Got
             long king;
             return GotGame.Data.worldKings.TryGetValue(worldId, out king) ? king : 0;
         }
+
+        /// <summary>
+        /// Grids in a row of the world map; a grid index is y * GRID_WIDTH + x.
+        /// </summary>
+        public const int GRID_WIDTH = 1200;
+
+        public static void idxToGirdPos(int idx, out int x, out int y)
+        {
+            x = idx % GRID_WIDTH;
+            y = idx / GRID_WIDTH;
+        }
     }
 }

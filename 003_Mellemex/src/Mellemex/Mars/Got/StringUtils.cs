@@ -8,6 +8,14 @@ namespace Mellemex.Mars.Got
     public static partial class StringUtils
     {
         /// <summary>
+        /// The number rounded to pointKeep decimals: 12.3456 with 2 gives 12.35.
+        /// </summary>
+        public static double KeepPoint(double num, int pointKeep)
+        {
+            return System.Math.Round(num, pointKeep);
+        }
+
+        /// <summary>
         /// The number with thousands separators: 1234567 gives "1,234,567".
         /// </summary>
         public static string NumberFormat(long num)

@@ -60,6 +60,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.RtsLostPlace.RtsLostPlacePlugin());
             mPlugins.Add(new Got.WhiteWalker.WhiteWalkerPlugin());
             mPlugins.Add(new Got.WhiteWalkerBuilding.WhiteWalkerBuildingPlugin());
+            mPlugins.Add(new Got.CoordPlugin());
             mPlugins.Add(new Got.RTS.RTSPlugin());
             mPlugins.Add(new Got.ActivityNightKingCommander.ActivityNightKingCommanderPlugin());
             mPlugins.Add(new ChatPlugin());
@@ -181,6 +182,8 @@ namespace Mellemex.Mars.Util
             Got.Rank.RankBinder.BindAll();
             Got.NightKing.NightKingBinder.BindAll();
             Got.ShopMall.ShopMallBinder.BindAll();
+            Got.WorldHud.WorldHudBinder.BindAll();
+            Got.CountryUIMark.CountryUIMarkBinder.BindAll();
         }
     }
 }

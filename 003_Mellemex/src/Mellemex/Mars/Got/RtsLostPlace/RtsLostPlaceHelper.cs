@@ -1,4 +1,5 @@
 using FairyGUI;
+using UnityEngine;
 
 namespace Mellemex.Mars.Got.RtsLostPlace
 {
@@ -13,6 +14,20 @@ namespace Mellemex.Mars.Got.RtsLostPlace
         public static string GetCampIcon(string campFlag)
         {
             return UIPackage.GetItemURL("CommonIcon_GloryAndLostPlace", campFlag);
+        }
+
+        // Fill colours of the camps, in camp id order from 1; a further camp takes them again.
+        private static readonly Color[] CampColors =
+        {
+            new Color(0.8f, 0.2f, 0.2f), new Color(0.2f, 0.4f, 0.8f), new Color(0.2f, 0.7f, 0.3f), new Color(0.9f, 0.8f, 0.2f)
+        };
+
+        /// <summary>
+        /// A camp's colours: One fills its mark, Two (black) edges it.
+        /// </summary>
+        public static TwoEntry<Color, Color> GetCampColor(int campId)
+        {
+            return new TwoEntry<Color, Color>(CampColors[(campId - 1 + CampColors.Length) % CampColors.Length], Color.black);
         }
     }
 }

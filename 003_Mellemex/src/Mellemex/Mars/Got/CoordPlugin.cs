@@ -1,0 +1,36 @@
+using Mellemex.Mars.WebGameFramework;
+
+namespace Mellemex.Mars.Got
+{
+    /// <summary>
+    /// World coordinates as the screens show them: a kingdom and the x, y of a grid index.
+    /// </summary>
+    public class CoordPlugin : GotLogicPluginBase
+    {
+        public static CoordPlugin Instance;
+
+        public CoordPlugin()
+        {
+            Instance = this;
+        }
+
+        /// <summary>
+        /// "K:kingdom X:x Y:y" of the grid index in the king's kingdom.
+        /// </summary>
+        public string GetCoordInfoStr(long kingId, int idx)
+        {
+            int x, y;
+            WorldHelper.idxToGirdPos(idx, out x, out y);
+            return string.Format("K:{0} X:{1} Y:{2}", kingId, x, y);
+        }
+
+        /// <summary>
+        /// The text a map label of this type shows while its owner wrote no description: the
+        /// type's number.
+        /// </summary>
+        public string GetLeagueMarkStr(AllianceLabelType type)
+        {
+            return ((int)type).ToString();
+        }
+    }
+}
