@@ -118,6 +118,33 @@ namespace Mellemex.Mars.Got
         {
             get { return GotSceneType.OuterCity; }
         }
+
+        /// <summary>
+        /// The outer city scene while it is entered; null once it is left.
+        /// </summary>
+        public static OuterCityScene Instance { get; private set; }
+
+        /// <summary>
+        /// The node the world map objects are put under.
+        /// </summary>
+        public Transform ObjsRootNodeTrans;
+
+        public OuterCityMap outerCityMap;
+
+        public override void EnterScene(Action onComplete, LoadSceneMode mode)
+        {
+            Instance = this;
+            base.EnterScene(onComplete, mode);
+        }
+
+        public override void LeaveScene(Action onComplete)
+        {
+            if (Instance == this)
+            {
+                Instance = null;
+            }
+            base.LeaveScene(onComplete);
+        }
     }
 
     public class BattleScene : GotSceneBase
@@ -207,6 +234,11 @@ namespace Mellemex.Mars.Got
     /// </summary>
     public static class WorldHelper
     {
+        /// <summary>
+        /// The war map the world scene shows; DEFAULT_TYPE on the player's own world.
+        /// </summary>
+        public static com.quareno.got.protocol.AllianceWarTypeEnum curWarType = com.quareno.got.protocol.AllianceWarTypeEnum.DEFAULT_TYPE;
+
         public static int getCurrentWorldID()
         {
             return GotGame.Data.AccountData.WorldID;
@@ -226,10 +258,23 @@ namespace Mellemex.Mars.Got
         /// </summary>
         public const int GRID_WIDTH = 1200;
 
+        public static long getCurrentServerKingId()
+        {
+            return getKingIdByWorldID(getCurrentWorldID());
+        }
+
         public static void idxToGirdPos(int idx, out int x, out int y)
         {
             x = idx % GRID_WIDTH;
             y = idx / GRID_WIDTH;
+        }
+
+        /// <summary>
+        /// The player's castle on the world map, null while the world has not reported it.
+        /// </summary>
+        public static com.quareno.got.protocol.WorldCastle getMyCaltleInfo()
+        {
+            return GotGame.Data.myCastle;
         }
     }
 }
