@@ -1,15 +1,21 @@
+using System.Linq;
 using com.quareno.got.protocol;
 using FairyGUI;
+using GameServer;
+using Mellemex.Mars.Got;
 using Mellemex.Mars.Got.CountryUIMark;
+using Mellemex.Mars.Got.RtsLostPlace;
+using Mellemex.Mars.Got.RtsLostPlaceMapPop;
 using Mellemex.Mars.Got.RtsLostPlaceMap;
 using Mellemex.Mars.Got.WorldHud;
+using Mellemex.Mars.WebGameFramework;
 using Xunit;
 
 namespace Got.Tests
 {
     /// <summary>
     /// The lost-place map's parts, run as GameStart joins them: the alliance marks the server
-    /// sends.
+    /// sends, and the map's rule page opened from the rule window.
     /// </summary>
     [Collection("GameRun")]
     public class LostPlaceMapTests
@@ -47,6 +53,38 @@ namespace Got.Tests
 
                 Assert.Equal(1, ((UI_com_markIcon)view.m_mark).m_c1.selectedIndex);
                 Assert.Equal(Mellemex.Mars.Got.CoordPlugin.Instance.GetLeagueMarkStr((Mellemex.Mars.Got.AllianceLabelType)2), view.m_m_txt_markDes.text);
+            }
+        }
+
+        [Fact]
+        public void MapRulePageListsCitiesAndEnduranceAndItsBoxClaimsTheReward()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = new GameRun(server.Port))
+            {
+                bool loggedIn = false;
+                GameBase.eventManager.AddEvent(EventDefine.ActorDataPreLoad, () => loggedIn = true);
+                run.Login("alice");
+                Assert.True(run.RunUntil(() => loggedIn));
+                new RtsLostPlaceMainWindow().show(GRoot.inst);
+                GRoot.inst.GetChildren().OfType<UI_LostPlaceMain>().Last().m_btn_role.onClick.Call();
+                Assert.True(run.RunUntil(() => GotGame.guiManager.CheckUIWindowVisible(typeof(LostPlaceRuleMainWindow)) != null));
+                var rules = (UI_LostPlaceRuleMain)GotGame.guiManager.CheckUIWindowVisible(typeof(LostPlaceRuleMainWindow)).Root;
+
+                rules.m_btn2.onClick.Call();
+
+                var page = rules.m_container.GetChildren().OfType<UI_LostPlaceRule2>().Single();
+                Assert.Equal(LangUtil.Str(10009301), page.m_com_txt_1.m_txt1.text);
+                Assert.Equal(1, page.m_list_city.numItems);
+                var city = (UI_warRule2CommonItem)page.m_list_city.GetChildAt(0);
+                Assert.Equal(LangUtil.Str(10009401), city.m_txt1.text);
+                Assert.Equal("1,200", city.m_txt2.text);
+                Assert.Equal("12.35%", ((UI_warRule2EnduranceItem)page.m_list_endurance.GetChildAt(0)).m_txt2.text);
+
+                page.m_LostPlaceBox.m_boxBtn.onClick.Call();
+
+                Assert.True(run.RunUntil(() => page.m_LostPlaceBox.m_c1.selectedIndex == 1));
+                Assert.True(RtsLostPlacePlugin.Instance.IsGetReward(LostPlaceRuleRewardEnum.RULE_MATCH_DES));
             }
         }
     }
