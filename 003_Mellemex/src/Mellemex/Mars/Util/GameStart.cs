@@ -182,6 +182,9 @@ namespace Mellemex.Mars.Util
             Got.Rank.RankBinder.BindAll();
             Got.NightKing.NightKingBinder.BindAll();
             Got.ShopMall.ShopMallBinder.BindAll();
+            Got.CommanderBattlePass.CommanderBattlePassBinder.BindAll();
+            Got.Talent.TalentBinder.BindAll();
+            Got.CityUI.CityUIBinder.BindAll();
             Got.WorldHud.WorldHudBinder.BindAll();
             Got.CountryUIMark.CountryUIMarkBinder.BindAll();
         }
