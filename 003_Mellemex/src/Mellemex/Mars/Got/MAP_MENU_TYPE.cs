@@ -7,5 +7,9 @@ namespace Mellemex.Mars.Got
     {
         NONE,
         FIELD,
+        OTHERCASTLE,
+        WONDER,
+        CAMPOBJECT,
+        PARKMARCH,
     }
 }
