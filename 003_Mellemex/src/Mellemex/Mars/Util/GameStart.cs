@@ -187,6 +187,8 @@ namespace Mellemex.Mars.Util
             Got.CommanderBattlePass.CommanderBattlePassBinder.BindAll();
             Got.Talent.TalentBinder.BindAll();
             Got.CityUI.CityUIBinder.BindAll();
+            Got.WorldHud.WorldHudBinder.BindAll();
+            Got.CountryUIMark.CountryUIMarkBinder.BindAll();
         }
     }
 }
