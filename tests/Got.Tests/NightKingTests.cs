@@ -7,6 +7,8 @@ using Mellemex.Mars.Got;
 using Mellemex.Mars.Got.ActivityNightKingCommander;
 using Mellemex.Mars.Got.NightKing;
 using Mellemex.Mars.WebGameFramework;
+using com.quareno.got.config;
+using FairyGUI;
 using Xunit;
 
 namespace Got.Tests
@@ -129,6 +131,37 @@ namespace Got.Tests
 
                 fourth.m_btn_search.onClick.Call();
                 Assert.True(run.RunUntil(() => received.Contains("worldPlayerInfoRequest")));
+            }
+        }
+            [Fact]
+        public void RewardTiersListTheConfiguredRanksWithTheirPricesAndRewards()
+        {
+            using (var run = new GameRun(GameRun.FreePort()))
+            {
+                Assert.True(run.RunUntil(() => UIPackage.GetByName("NightKing") != null));
+                var tiers = new Dictionary<uint, Night_king_rank>();
+                for (uint i = 1; i <= 4; i++)
+                {
+                    var row = new Night_king_rank { season_id = 4, rankid = i, rank_price = 100 * i, rank_range = new com.quareno.got.config.Vector2Int { x = i == 4 ? 100 : (int)i, y = (int)i } };
+                    row.reward.Add(new com.quareno.got.config.Vector3Int { x = 2, y = 501, z = (int)i });
+                    tiers[i] = row;
+                }
+                GotGame.configManager.night_king_rankConfig.items[4u] = tiers;
+
+                var com = (UI_NightKingGradeRewardCom)UIPackage.CreateObject("NightKing", "NightKingGradeRewardCom");
+                com.RefreshView();
+
+                Assert.Equal(4, com.m_list.numItems);
+                var first = (UI_RewardComItem)com.m_list.GetChildAt(0);
+                var fourth = (UI_RewardComItem)com.m_list.GetChildAt(3);
+                Assert.Equal(0, first.m_c1.selectedIndex);
+                Assert.Equal(3, fourth.m_c1.selectedIndex);
+                Assert.Equal("100+", fourth.m_rank_txt.text);
+                Assert.Equal("400", fourth.m_title_value.text);
+                var reward = (UI_Common_Item_all)fourth.m_listRewards.GetChildAt(0);
+                Assert.Equal(2, reward.m_itemType.selectedIndex);
+                Assert.Equal("4", reward.m_2.title);
+                Assert.Equal(1, reward.m_2.m_displayAmount.selectedIndex);
             }
         }
     }

@@ -31,5 +31,19 @@ namespace Mellemex.Mars.Got
 		}
 
 		public bool showEffect;
+
+		/// <summary>
+		/// Shows an item of the config: data.y its id, data.z its count; showAmount picks the
+		/// displayAmount page (1 shows the count), touchable whether it takes clicks, showEffect its
+		/// glow.
+		/// </summary>
+		public void updateByConfig(com.quareno.got.config.Vector3Int data, bool showAmount, bool touchable, bool showEffect)
+		{
+			title = data.z.ToString();
+			icon = UIPackage.GetItemURL("ItemIcon", data.y.ToString());
+			m_displayAmount.selectedIndex = showAmount ? 1 : 0;
+			this.touchable = touchable;
+			this.showEffect = showEffect;
+		}
 }
 }

@@ -8,6 +8,7 @@ namespace Mellemex.Mars.Got
 	/// </summary>
 	public class UI_Common_Item_all : GComponent
 	{
+		public Controller m_itemType;
 		public UI_Common_Item m_2;
 		public GGraph m_effQianjing;
 
@@ -15,6 +16,7 @@ namespace Mellemex.Mars.Got
 		{
 			base.ConstructFromXML(xml);
 
+			m_itemType = GetController("itemType");
 			m_2 = (UI_Common_Item)GetChild("2");
 			m_effQianjing = (GGraph)GetChild("effQianjing");
 		}

@@ -2,7 +2,7 @@ namespace Mellemex.Mars.Got.NightKing
 {
 	/// <summary>
 	/// Registers the package item URLs of the NightKing package with their classes, so the global
-	/// rank list and its rows are built as UI_NightKingGloableRankCom and UI_NightKingGloableRankItem.
+	/// rank list, its rows, the reward tiers and their rows are built as their UI_ classes.
 	/// Call it before the package's items are made.
 	/// </summary>
 	public class NightKingBinder
@@ -11,6 +11,8 @@ namespace Mellemex.Mars.Got.NightKing
 		{
 			FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_NightKingGloableRankCom.URL, typeof(UI_NightKingGloableRankCom));
 			FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_NightKingGloableRankItem.URL, typeof(UI_NightKingGloableRankItem));
+			FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_NightKingGradeRewardCom.URL, typeof(UI_NightKingGradeRewardCom));
+			FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_RewardComItem.URL, typeof(UI_RewardComItem));
 		}
 	}
 }
