@@ -164,5 +164,58 @@ namespace Got.Tests
                 Assert.Equal(1, reward.m_2.m_displayAmount.selectedIndex);
             }
         }
+            [Fact]
+        public void PickerPicksCancelsAndSavesTheGiftItems()
+        {
+            var replies = System.Text.Json.JsonDocument.Parse(@"{ ""saveCommonSelectGiftIndexResponse"": { ""activityId"": 9, ""index"": [ 3, 4 ] } }").RootElement;
+            using (var server = new StandInServer(0, replies))
+            using (var run = LoggedIn(server))
+            {
+                var received = new ConcurrentQueue<string>();
+                server.RequestReceived += received.Enqueue;
+                int saved = 0;
+                GameBase.eventManager.AddEvent<int>((int)EventId.OnNightKingCommanderSave, id => saved = id);
+                var config = new CommonSelectGiftConfig
+                {
+                    activityId = 9,
+                    template = Template,
+                    carnivalConfig = new CarnivalConfig { activityEnter = ActivityCarnivalEnter.ActivityCarnivalSpecialGiftNightKingCommander },
+                    limit = 3,
+                    selectNum = 2,
+                };
+                for (int i = 0; i < 5; i++)
+                {
+                    config.items.Add(new DisplayAsset { id = (600 + i).ToString(), num = i + 1 });
+                }
+                var all = new SCCommonSelectGiftConfig { isAll = true };
+                all.configs.Add(config);
+                GameBase.eventManager.TriggerEvent((int)MsgId.scCommonSelectGiftConfig, new SCMessage_2 { scCommonSelectGiftConfig = all });
+
+                var window = GotGame.guiManager.ShowWindow<NightKingCommanderSelectedGiftWindow>();
+                Assert.True(run.RunUntil(() => GotGame.guiManager.CheckUIWindowVisible(typeof(NightKingCommanderSelectedGiftWindow)) != null));
+                var list = (GList)window.Root.GetChild("list_items");
+                var box0 = (UI_btn_selecte_box)window.Root.GetChild("box_0");
+                Assert.Equal(5, list.numItems);
+                Assert.Equal(0, box0.m_c1.selectedIndex);
+
+                list.GetChildAt(1).onClick.Call();
+                list.GetChildAt(3).onClick.Call();
+                list.GetChildAt(4).onClick.Call();
+                Assert.Equal(new[] { 1, 3 }, ActivityNightKingCommanderPlugin.Instance.SelectGiftVo.Info.saveIndex);
+                Assert.Equal(1, box0.m_c1.selectedIndex);
+                Assert.Equal("2", ((UI_Common_Item_all)box0.m_com_item).m_2.title);
+
+                box0.m_btn_cancel.onClick.Call();
+                list.GetChildAt(4).onClick.Call();
+                Assert.Equal(new[] { 3, 4 }, ActivityNightKingCommanderPlugin.Instance.SelectGiftVo.Info.saveIndex);
+                window.Root.GetChild("btn_save").onClick.Call();
+                ActivityNightKingCommanderPlugin.Instance.SelectGiftVo.Info.saveIndex.Clear();
+
+                Assert.True(run.RunUntil(() => saved == 9));
+                Assert.Contains("saveCommonSelectGiftIndexRequest", received);
+                Assert.Equal(new[] { 3, 4 }, ActivityNightKingCommanderPlugin.Instance.SelectGiftVo.Info.saveIndex);
+                Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(NightKingCommanderSelectedGiftWindow)));
+            }
+        }
     }
 }

@@ -29,5 +29,14 @@ namespace Mellemex.Mars.Got
 			m_2.title = data.z.ToString();
 			m_2.icon = UIPackage.GetItemURL("ItemIcon", data.y.ToString());
 		}
+	
+		/// <summary>
+		/// An item of a reply: asset.id its id, asset.num its count.
+		/// </summary>
+		public void UpdateData(com.quareno.got.protocol.DisplayAsset asset)
+		{
+			m_2.title = asset.num.ToString();
+			m_2.icon = UIPackage.GetItemURL("ItemIcon", asset.id);
+		}
 	}
 }

@@ -181,6 +181,7 @@ namespace Mellemex.Mars.Util
             Got.CommanderAnimUp.CommanderAnimUpBinder.BindAll();
             Got.Rank.RankBinder.BindAll();
             Got.NightKing.NightKingBinder.BindAll();
+            Got.ActivityNightKingCommander.ActivityNightKingCommanderBinder.BindAll();
             Got.ShopMall.ShopMallBinder.BindAll();
             Got.CommanderBattlePass.CommanderBattlePassBinder.BindAll();
         }
