@@ -217,5 +217,52 @@ namespace Got.Tests
                 Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(NightKingCommanderSelectedGiftWindow)));
             }
         }
+            [Fact]
+        public void GiftTabBuysThePickedGiftAfterConfirmingItsPrice()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = LoggedIn(server))
+            {
+                var received = new ConcurrentQueue<string>();
+                server.RequestReceived += received.Enqueue;
+                var config = new CommonSelectGiftConfig
+                {
+                    activityId = 9,
+                    template = Template,
+                    carnivalConfig = new CarnivalConfig { activityEnter = ActivityCarnivalEnter.ActivityCarnivalSpecialGiftNightKingCommander },
+                    limit = 3,
+                    selectNum = 1,
+                    bigGift = new DisplayAsset { id = "700", num = 1 },
+                };
+                config.items.Add(new DisplayAsset { id = "600", num = 5 });
+                config.cost.Add(new DisplayAsset { id = ((int)Resource.Diamond).ToString(), num = 50 });
+                var all = new SCCommonSelectGiftConfig { isAll = true };
+                all.configs.Add(config);
+                GameBase.eventManager.TriggerEvent((int)MsgId.scCommonSelectGiftConfig, new SCMessage_2 { scCommonSelectGiftConfig = all });
+                var vo = ActivityNightKingCommanderPlugin.Instance.SelectGiftVo;
+                GotGame.Data.ResourceData.SetPlayerResouce(Resource.Diamond, 60);
+
+                var view = (UI_com_selecte_view)UIPackage.CreateObject("ActivityNightKingCommander", "com_selecte_view");
+                view.OnBeforeShow();
+                view.OnShow(vo);
+                Assert.Equal("50", view.m_btn_buy.title);
+                Assert.Equal("1", ((UI_Common_Item_all)view.m_com_big_reward.m_com_item).m_2.title);
+
+                // Nothing picked yet: the buy is refused before any confirm.
+                view.m_btn_buy.onClick.Call();
+                Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(ConfirmPanelView)));
+
+                GameBase.eventManager.TriggerEvent((int)EventId.NightKingCommanderSelectBox, 9, 0);
+                Assert.Equal(1, view.m_com_box_0.m_c1.selectedIndex);
+                view.m_btn_buy.onClick.Call();
+                ConfirmPanelView confirm = null;
+                Assert.True(run.RunUntil(() => (confirm = (ConfirmPanelView)GotGame.guiManager.CheckUIWindowVisible(typeof(ConfirmPanelView))) != null));
+                confirm.Root.GetChild("btn_ok").onClick.Call();
+
+                Assert.True(run.RunUntil(() => vo.Info.buyNum == 1));
+                Assert.Contains("commonSelectGiftBuyRequest", received);
+                view.OnHide();
+            }
+        }
     }
 }

@@ -6,5 +6,6 @@ namespace Mellemex.Mars.Got
     public enum LogModule
     {
         DragonShop = 1,
+        ActivityNightKingCommander = 2,
     }
 }
