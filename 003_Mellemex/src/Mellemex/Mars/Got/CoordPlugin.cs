@@ -23,5 +23,14 @@ namespace Mellemex.Mars.Got
             WorldHelper.idxToGirdPos(idx, out x, out y);
             return string.Format("K:{0} X:{1} Y:{2}", kingId, x, y);
         }
+
+        /// <summary>
+        /// The text a map label of this type shows while its owner wrote no description: the
+        /// type's number.
+        /// </summary>
+        public string GetLeagueMarkStr(AllianceLabelType type)
+        {
+            return ((int)type).ToString();
+        }
     }
 }

@@ -276,5 +276,29 @@ namespace Mellemex.Mars.Got
         {
             return GotGame.Data.myCastle;
         }
+
+        /// <summary>
+        /// The current server's king for the map of this war type (every map of a server has one).
+        /// </summary>
+        public static long getCurrentServerKingId(com.quareno.got.protocol.AllianceWarTypeEnum warType)
+        {
+            return getCurrentServerKingId();
+        }
+
+        /// <summary>
+        /// The (x, y) of a small-grid index.
+        /// </summary>
+        public static void ConvertSmallIndexToSmallGridPos(int idx, out int x, out int y)
+        {
+            idxToGirdPos(idx, out x, out y);
+        }
+
+        /// <summary>
+        /// A place as the panels write it: "K:k X:x Y:y".
+        /// </summary>
+        public static string FormatGridWithK(long k, long x, long y)
+        {
+            return string.Format("K:{0} X:{1} Y:{2}", k, x, y);
+        }
     }
 }

@@ -68,6 +68,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new GoToPlugin());
             mPlugins.Add(new LordUIPlugin());
             mPlugins.Add(new Got.ShopMall.ShopMallPlugin());
+            mPlugins.Add(new WorldManager());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -183,7 +184,12 @@ namespace Mellemex.Mars.Util
             Got.NightKing.NightKingBinder.BindAll();
             Got.ActivityNightKingCommander.ActivityNightKingCommanderBinder.BindAll();
             Got.ShopMall.ShopMallBinder.BindAll();
+            Got.CountryUI.CountryUIBinder.BindAll();
             Got.CommanderBattlePass.CommanderBattlePassBinder.BindAll();
+            Got.Talent.TalentBinder.BindAll();
+            Got.CityUI.CityUIBinder.BindAll();
+            Got.WorldHud.WorldHudBinder.BindAll();
+            Got.CountryUIMark.CountryUIMarkBinder.BindAll();
         }
     }
 }

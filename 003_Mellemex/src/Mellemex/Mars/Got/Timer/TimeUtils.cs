@@ -45,6 +45,15 @@ namespace Mellemex.Mars.Got.Timer
         }
 
         /// <summary>
+        /// Seconds as mm:ss (the minutes in full, e.g. 125:05); a negative time shows as 00:00.
+        /// </summary>
+        public static string GetMinuteTimeStr(long seconds)
+        {
+            seconds = Math.Max(0, seconds);
+            return string.Format("{0:D2}:{1:D2}", seconds / 60, seconds % 60);
+        }
+
+        /// <summary>
         /// Seconds since 1970-01-01 UTC by the server's clock.
         /// </summary>
         public static long GetServerTime()

@@ -2114,5 +2114,39 @@ namespace com.quareno.got.config
 				return m_city_buildingConfig;
 			}
 		}
+
+		private Lord_talentConfig m_lord_talentConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Lord_talentConfig lord_talentConfig
+		{
+			get
+			{
+				if (m_lord_talentConfig == null)
+				{
+					m_lord_talentConfig = new Lord_talentConfig();
+				}
+				return m_lord_talentConfig;
+			}
+		}
+
+		private Spy_costConfig m_spy_costConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Spy_costConfig spy_costConfig
+		{
+			get
+			{
+				if (m_spy_costConfig == null)
+				{
+					m_spy_costConfig = new Spy_costConfig();
+				}
+				return m_spy_costConfig;
+			}
+		}
 	}
 }
