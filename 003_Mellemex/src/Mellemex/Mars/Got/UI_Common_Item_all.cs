@@ -8,6 +8,7 @@ namespace Mellemex.Mars.Got
 	/// </summary>
 	public class UI_Common_Item_all : GComponent
 	{
+		public Controller m_itemType;
 		public UI_Common_Item m_2;
 		public GGraph m_effQianjing;
 
@@ -15,6 +16,7 @@ namespace Mellemex.Mars.Got
 		{
 			base.ConstructFromXML(xml);
 
+			m_itemType = GetController("itemType");
 			m_2 = (UI_Common_Item)GetChild("2");
 			m_effQianjing = (GGraph)GetChild("effQianjing");
 		}
@@ -26,6 +28,15 @@ namespace Mellemex.Mars.Got
 		{
 			m_2.title = data.z.ToString();
 			m_2.icon = UIPackage.GetItemURL("ItemIcon", data.y.ToString());
+		}
+	
+		/// <summary>
+		/// An item of a reply: asset.id its id, asset.num its count.
+		/// </summary>
+		public void UpdateData(com.quareno.got.protocol.DisplayAsset asset)
+		{
+			m_2.title = asset.num.ToString();
+			m_2.icon = UIPackage.GetItemURL("ItemIcon", asset.id);
 		}
 	}
 }

@@ -182,6 +182,7 @@ namespace Mellemex.Mars.Util
             Got.CommanderAnimUp.CommanderAnimUpBinder.BindAll();
             Got.Rank.RankBinder.BindAll();
             Got.NightKing.NightKingBinder.BindAll();
+            Got.ActivityNightKingCommander.ActivityNightKingCommanderBinder.BindAll();
             Got.ShopMall.ShopMallBinder.BindAll();
             Got.CountryUI.CountryUIBinder.BindAll();
             Got.CommanderBattlePass.CommanderBattlePassBinder.BindAll();
