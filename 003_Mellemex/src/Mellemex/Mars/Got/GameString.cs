@@ -17,15 +17,11 @@ namespace Mellemex.Mars.Got
         /// </summary>
         public const string AllianceFormat = "[{0}]";
 
-        public static string QUALITY_1 => GlobalCfg.getGlobalMsg("QUALITY_1");
-
-        public static string QUALITY_2 => GlobalCfg.getGlobalMsg("QUALITY_2");
-
-        public static string QUALITY_3 => GlobalCfg.getGlobalMsg("QUALITY_3");
-
-        public static string QUALITY_4 => GlobalCfg.getGlobalMsg("QUALITY_4");
-
-        public static string QUALITY_5 => GlobalCfg.getGlobalMsg("QUALITY_5");
+        public static string QUALITY_1 { get { return GlobalCfg.getGlobalMsg("QUALITY_1"); } }
+        public static string QUALITY_2 { get { return GlobalCfg.getGlobalMsg("QUALITY_2"); } }
+        public static string QUALITY_3 { get { return GlobalCfg.getGlobalMsg("QUALITY_3"); } }
+        public static string QUALITY_4 { get { return GlobalCfg.getGlobalMsg("QUALITY_4"); } }
+        public static string QUALITY_5 { get { return GlobalCfg.getGlobalMsg("QUALITY_5"); } }
 
         public static string TalentDetail => GlobalCfg.getGlobalMsg("TalentDetail");
 

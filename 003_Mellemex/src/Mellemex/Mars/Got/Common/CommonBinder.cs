@@ -3,8 +3,8 @@ using FairyGUI;
 namespace Mellemex.Mars.Got.Common
 {
 	/// <summary>
-	/// Maps the Common package item URLs to their classes, so the common windows' roots are built
-	/// as their UI_ classes. Must run before the package's objects are created.
+	/// Maps the Common package item URLs to their classes, so the common windows' roots and the common
+	/// items are built as their UI_ classes. Must run before the package's objects are created.
 	/// </summary>
 	public class CommonBinder
 	{

@@ -12,7 +12,7 @@ namespace Mellemex.Mars.Got.commomPC
 		public GList m_rewardList;
 		public GButton m_btnConfirm;
 
-		public const string URL = "ui://c0mpc001wrp01";
+		public const string URL = "ui://h1he5w9lwrp01";
 
 		public override void ConstructFromXML(XML xml)
 		{

@@ -11,7 +11,7 @@ namespace Mellemex.Mars.Got.commomPC
 		public int type;
 		public int id;
 		public long num;
-		public const string URL = "ui://c0mpc001itct1";
+		public const string URL = "ui://h1he5w9litct1";
 
 		/// <summary>
 		/// numStyle 0 shows the count shortened (12.3K), any other value in full (12,345).
