@@ -185,4 +185,37 @@ namespace Got.Tests
             }
         }
     }
+
+    [Collection("GameRun")]
+    public class AppearanceTitleTests
+    {
+        [Fact]
+        public void TheServersListMarksATitleOwnedWornAndNewOnItsRow()
+        {
+            using (var run = new GameRun(GameRun.FreePort()))
+            {
+                GotGame.configManager.titleConfig.items[5] = new Title { title_id = 5, title_name = 901, title_icon = "t5" };
+                GotGame.configManager.titleConfig.items[6] = new Title { title_id = 6, title_name = 902, title_icon = "t6" };
+                var notify = new com.quareno.got.protocol.SCAllAppearanceInfoNotify();
+                notify.appearances.Add(new com.quareno.got.protocol.AppearanceInfo { type = com.quareno.got.protocol.AppearanceType.TITLE_TYPE, id = 5, isUsing = true, redPoint = true });
+                GameBase.eventManager.TriggerEvent(23187, new com.quareno.got.protocol.SCMessage_1 { scAllAppearanceInfoNotify = notify });
+                bool read = false;
+                ResourceManager.ResourceFunc.ReadUIList(new List<ResourceManager.UICfg> { new ResourceManager.UICfg { pkg = "Appearance", path = "GUI/Appearance" } }, () => read = true);
+                Assert.True(run.RunUntil(() => read));
+
+                var owned = Mellemex.Mars.Got.Appearance.UI_titleCom.CreateInstance();
+                owned.UpdateView(5, com.quareno.got.protocol.AppearanceType.TITLE_TYPE);
+                var other = Mellemex.Mars.Got.Appearance.UI_titleCom.CreateInstance();
+                other.UpdateView(6, com.quareno.got.protocol.AppearanceType.TITLE_TYPE);
+
+                Assert.False(owned.grayed);
+                Assert.Equal(1, owned.m_c1.selectedIndex);
+                Assert.Equal(1, owned.m_c2.selectedIndex);
+                Assert.Equal("901", owned.m_txtDesc.text);
+                Assert.True(other.grayed);
+                Assert.Equal(0, other.m_c1.selectedIndex);
+                ResourceManager.ResourceFunc.UnLoadUI("Appearance", "GUI/Appearance");
+            }
+        }
+    }
 }

@@ -67,6 +67,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new GoToPlugin());
             mPlugins.Add(new LordUIPlugin());
             mPlugins.Add(new Got.ShopMall.ShopMallPlugin());
+            mPlugins.Add(new Got.Appearance.AppearancePlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -183,6 +184,7 @@ namespace Mellemex.Mars.Util
             Got.ShopMall.ShopMallBinder.BindAll();
             Got.Talent.TalentBinder.BindAll();
             Got.CityUI.CityUIBinder.BindAll();
+            Got.Appearance.AppearanceBinder.BindAll();
         }
     }
 }

@@ -2063,5 +2063,22 @@ namespace com.quareno.got.config
                 return m_castle_skin_skillConfig;
             }
         }
+
+		private TitleConfig m_titleConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public TitleConfig titleConfig
+		{
+			get
+			{
+				if (m_titleConfig == null)
+				{
+					m_titleConfig = new TitleConfig();
+				}
+				return m_titleConfig;
+			}
+		}
 	}
 }
