@@ -218,4 +218,33 @@ namespace Got.Tests
             }
         }
     }
+
+    [Collection("GameRun")]
+    public class SmithyBuffTests
+    {
+        [Fact]
+        public void ABuffShowsItsValueAndItsSetCountAgainstTheNeed()
+        {
+            using (var run = new GameRun(GameRun.FreePort()))
+            {
+                bool read = false;
+                ResourceManager.ResourceFunc.ReadUIList(new List<ResourceManager.UICfg> { new ResourceManager.UICfg { pkg = "Smithy", path = "GUI/Smithy" } }, () => read = true);
+                Assert.True(run.RunUntil(() => read));
+                GotGame.configManager.player_variablesConfig.items[40] = new Player_variables { value_denominator = 10000 };
+                GotGame.Data.SmithyData.wornSuits[1] = 9;
+                GotGame.Data.SmithyData.wornSuits[2] = 9;
+
+                var buff = Mellemex.Mars.Got.Smithy.UI_com_buff.CreateInstance();
+                buff.Refresh(40, 150);
+                Assert.Equal("[color=#ffffff]" + (150 * 1.0f / 10000).ToString("0.##%") + "[/color]", buff.m_txtValue.text);
+
+                buff.RefreshSuitProp(40, 150, 9, 3);
+                Assert.Equal(1, buff.m_c1.selectedIndex);
+                Assert.Equal("[color=#e9410d]2[/color]/3", buff.m_txtEquipGoupNum.text);
+                buff.RefreshSuitProp(40, 150, 9, 2);
+                Assert.Equal("[color=#00904b]2/2[/color]", buff.m_txtEquipGoupNum.text);
+                ResourceManager.ResourceFunc.UnLoadUI("Smithy", "GUI/Smithy");
+            }
+        }
+    }
 }

@@ -24,6 +24,7 @@ namespace Mellemex.Mars.Got
         public LordData LordData = new LordData();
         public ResourceData ResourceData = new ResourceData();
         public ShopData ShopData = new ShopData();
+        public SmithyData SmithyData = new SmithyData();
 
         /// <summary>
         /// The king's player id of each world the server has reported.

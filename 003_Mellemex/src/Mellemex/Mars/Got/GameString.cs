@@ -17,6 +17,16 @@ namespace Mellemex.Mars.Got
         /// </summary>
         public const string AllianceFormat = "[{0}]";
 
+        /// <summary>
+        /// A count against a need: string.Format(Compare, 1, 2) gives "1/2".
+        /// </summary>
+        public const string Compare = "{0}/{1}";
+
+        /// <summary>
+        /// As Compare, the count drawn in the colour {1}.
+        /// </summary>
+        public const string CompareColor = "[color={1}]{0}[/color]/{2}";
+
         public static string QUALITY_1 { get { return GlobalCfg.getGlobalMsg("QUALITY_1"); } }
         public static string QUALITY_2 { get { return GlobalCfg.getGlobalMsg("QUALITY_2"); } }
         public static string QUALITY_3 { get { return GlobalCfg.getGlobalMsg("QUALITY_3"); } }

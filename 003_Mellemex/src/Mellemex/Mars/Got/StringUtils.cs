@@ -69,5 +69,13 @@ namespace Mellemex.Mars.Got
             string hms = string.Format("{0:D2}:{1:D2}:{2:D2}", seconds % 86400 / 3600, seconds % 3600 / 60, seconds % 60);
             return days > 0 ? days + "d " + hms : hms;
         }
+
+        /// <summary>
+        /// The text in the colour ("#rrggbb") as the UI's markup draws it.
+        /// </summary>
+        public static string FormatColor(string text, string color)
+        {
+            return "[color=" + color + "]" + text + "[/color]";
+        }
     }
 }

@@ -185,6 +185,7 @@ namespace Mellemex.Mars.Util
             Got.Talent.TalentBinder.BindAll();
             Got.CityUI.CityUIBinder.BindAll();
             Got.Appearance.AppearanceBinder.BindAll();
+            Got.Smithy.SmithyBinder.BindAll();
         }
     }
 }
