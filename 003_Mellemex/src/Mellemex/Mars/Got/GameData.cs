@@ -15,6 +15,11 @@ namespace Mellemex.Mars.Got
         public BuildData BuildData = new BuildData();
         public AllianceWarData AllianceWarData = new AllianceWarData();
         public BagData BagData = new BagData();
+
+        /// <summary>
+        /// The player's castle on the world map, as the world reports it.
+        /// </summary>
+        public com.quareno.got.protocol.WorldCastle myCastle;
         public Mellemex.Mars.Got.WhiteWalkerBuilding.WhiteWalkerBuildingData WhiteWalkerBuildingData = new Mellemex.Mars.Got.WhiteWalkerBuilding.WhiteWalkerBuildingData();
         public PlayerData PlayerData = new PlayerData();
         public FriendData FriendData = new FriendData();
@@ -25,6 +30,11 @@ namespace Mellemex.Mars.Got
         public ResourceData ResourceData = new ResourceData();
         public ShopData ShopData = new ShopData();
         public SmithyData SmithyData = new SmithyData();
+        public QueueData QueueData = new QueueData();
+        public SoldierData SoldierData = new SoldierData();
+        public CityDefendData CityDefendData = new CityDefendData();
+        public VipData VipData = new VipData();
+        public CollegeData CollegeData = new CollegeData();
 
         /// <summary>
         /// The king's player id of each world the server has reported.
@@ -221,11 +231,19 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
-        /// True when the castle is below the given level.
+        /// The City_building row with this id; null for an unknown id.
+        /// </summary>
+        public com.quareno.got.config.City_building GetBuildBaseConfig(long id)
+        {
+            return GotGame.configManager.city_buildingConfig.Get((uint)id);
+        }
+
+        /// <summary>
+        /// True when the castle has reached the given level.
         /// </summary>
         public bool CheckCastleLevel(int level)
         {
-            return castleLevel < level;
+            return castleLevel >= level;
         }
     }
 

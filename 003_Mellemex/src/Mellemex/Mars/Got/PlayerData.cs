@@ -1,33 +1,66 @@
 namespace Mellemex.Mars.Got
 {
     /// <summary>
-    /// The signed-in player: id, name, level, alliance and castle tile, as the server reports them.
+    /// The player's own role as the server reports it (GotGame.Data.PlayerData): id, name, level,
+    /// alliance and castle tile.
     /// </summary>
     public class PlayerData : BaseData
     {
         public long playerId;
-        public string nickname = string.Empty;
+        public string nickName = string.Empty;
         public int level;
-        public int allianceId;
+
+        public long allianceId;
+
         public int alliancePost;
         public PlayerInfo PlayerInfo = new PlayerInfo();
-        private readonly System.Collections.Generic.Dictionary<PlayerVariablesId, long> mVariables = new System.Collections.Generic.Dictionary<PlayerVariablesId, long>();
 
         /// <summary>
         /// The world-map tile of the player's castle.
         /// </summary>
         public int SelfCastleTileID;
 
+        /// <summary>
+        /// The player's parameters by name (e.g. "ExpeditionTeam", the number of march teams).
+        /// </summary>
+        public readonly System.Collections.Generic.Dictionary<string, long> paramDict = new System.Collections.Generic.Dictionary<string, long>();
+
+        /// <summary>
+        /// The player's variables by PlayerVariablesId.
+        /// </summary>
+        public readonly System.Collections.Generic.Dictionary<int, long> variables = new System.Collections.Generic.Dictionary<int, long>();
+
+        private readonly System.Collections.Generic.Dictionary<PlayerEventType, System.Action> listeners = new System.Collections.Generic.Dictionary<PlayerEventType, System.Action>();
+
+        public long GetParamDictValue(string name)
+        {
+            long value;
+            paramDict.TryGetValue(name, out value);
+            return value;
+        }
+
+        public long GetPlayerVariablesValue(int id)
+        {
+            long value;
+            variables.TryGetValue(id, out value);
+            return value;
+        }
+
+        public void AddEventListener(PlayerEventType type, System.Action listener)
+        {
+            System.Action current;
+            listeners.TryGetValue(type, out current);
+            listeners[type] = current + listener;
+        }
+
         public long getPlayerID()
         {
             return playerId;
         }
 
-        public string headIcon = string.Empty;
-
         public string getNickName()
         {
-            return nickname;
+            return nickName;
         }
 
         public int getLevel()
@@ -40,19 +73,32 @@ namespace Mellemex.Mars.Got
             return id != 0 && id == playerId;
         }
 
-        public string getHeadIcon()
-        {
-            return headIcon;
-        }
-
         public bool isHasAlliance()
         {
             return allianceId > 0;
         }
 
-        public int GetAllianceId()
+        public long GetAllianceId()
         {
             return allianceId;
+        }
+
+        public string headIcon = string.Empty;
+
+        public string getHeadIcon()
+        {
+            return headIcon;
+        }
+
+        public override void OnClear()
+        {
+            playerId = 0;
+            nickName = string.Empty;
+            level = 0;
+            allianceId = 0;
+            SelfCastleTileID = 0;
+            alliancePost = 0;
+            PlayerInfo = new PlayerInfo();
         }
 
         /// <summary>
@@ -63,30 +109,24 @@ namespace Mellemex.Mars.Got
             return GotGame.configManager.player_variablesConfig.Get(id);
         }
 
-        /// <summary>
-        /// The value the player has of a player variable; 0 until the server has sent it.
-        /// </summary>
         public long GetPlayerVariablesValue(PlayerVariablesId id)
         {
-            long value;
-            return mVariables.TryGetValue(id, out value) ? value : 0;
+            return GetPlayerVariablesValue((int)id);
         }
 
         public void SetPlayerVariablesValue(PlayerVariablesId id, long value)
         {
-            mVariables[id] = value;
+            variables[(int)id] = value;
         }
 
-        public override void OnClear()
+        /// <summary>
+        /// The parameter's value with its last dec digits as decimals (1234 with dec 2 is 12.34);
+        /// 0 for a parameter the server has not reported.
+        /// </summary>
+        public float GetParamDictRealValue(string key, int dec)
         {
-            playerId = 0;
-            nickname = string.Empty;
-            level = 0;
-            allianceId = 0;
-            SelfCastleTileID = 0;
-            alliancePost = 0;
-            PlayerInfo = new PlayerInfo();
-            mVariables.Clear();
+            long value;
+            return paramDict.TryGetValue(key, out value) ? (float)(value / System.Math.Pow(10, dec)) : 0f;
         }
     }
 }

@@ -210,6 +210,14 @@ namespace Mellemex.Mars.Got
             Timers.inst.Add(2f, 1, param => text.RemoveFromParent());
         }
 
+        /// <summary>
+        /// Floats the global message of the key.
+        /// </summary>
+        public void FlyTextAniByMsgKey(string msgKey)
+        {
+            FlyTextAni(msgKey);
+        }
+
         public void FlyTextAni(string msgKey, params object[] args)
         {
             var text = new GTextField();
@@ -261,6 +269,15 @@ namespace Mellemex.Mars.Got
             text.text = content;
             GRoot.inst.AddChild(text);
             Timers.inst.Add(2f, 1, param => text.RemoveFromParent());
+        }
+
+        /// <summary>
+        /// Floats the message as FlyTextAni does; the icon beside it is not drawn here, and key
+        /// names the message for its sender.
+        /// </summary>
+        public void FlyTextAniIcon(string msgKey, object[] args, string icon, string key)
+        {
+            FlyTextAni(msgKey, args);
         }
     }
 }

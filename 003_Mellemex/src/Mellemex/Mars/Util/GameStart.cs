@@ -60,6 +60,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.RtsLostPlace.RtsLostPlacePlugin());
             mPlugins.Add(new Got.WhiteWalker.WhiteWalkerPlugin());
             mPlugins.Add(new Got.WhiteWalkerBuilding.WhiteWalkerBuildingPlugin());
+            mPlugins.Add(new Got.CoordPlugin());
             mPlugins.Add(new Got.RTS.RTSPlugin());
             mPlugins.Add(new Got.ActivityNightKingCommander.ActivityNightKingCommanderPlugin());
             mPlugins.Add(new ChatPlugin());
@@ -68,6 +69,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new LordUIPlugin());
             mPlugins.Add(new Got.ShopMall.ShopMallPlugin());
             mPlugins.Add(new Got.Appearance.AppearancePlugin());
+            mPlugins.Add(new WorldManager());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -182,10 +184,14 @@ namespace Mellemex.Mars.Util
             Got.Rank.RankBinder.BindAll();
             Got.NightKing.NightKingBinder.BindAll();
             Got.ShopMall.ShopMallBinder.BindAll();
+            Got.CountryUI.CountryUIBinder.BindAll();
+            Got.CommanderBattlePass.CommanderBattlePassBinder.BindAll();
             Got.Talent.TalentBinder.BindAll();
             Got.CityUI.CityUIBinder.BindAll();
             Got.Appearance.AppearanceBinder.BindAll();
             Got.Smithy.SmithyBinder.BindAll();
+            Got.WorldHud.WorldHudBinder.BindAll();
+            Got.CountryUIMark.CountryUIMarkBinder.BindAll();
         }
     }
 }
