@@ -191,5 +191,52 @@ namespace Got.Tests
             Assert.True(run.RunUntil(() => GotGame.Data.WhiteWalkerBuildingData.GetBuildingInfo(7001).exp == 420));
             Assert.Equal(1, carries);
         }
+            [Fact]
+        public void BuffBuildingAsksForItsBuildingAndOffersThePendingBuffsToChoose()
+        {
+            var replies = JsonDocument.Parse(@"{ ""getWwMiracleCastleResponse"": {
+                ""miracleInfo"": { ""miracleId"": 7003, ""exp"": 30, ""grid"": 9 },
+                ""buffInfo"": { ""waitBuffInfo"": [ { ""level"": 2, ""buffIds"": [ 11, 12 ] } ] } } }").RootElement;
+            using var server = new StandInServer(0, replies);
+            using var run = new GameRun(server.Port);
+            uint forest = (uint)WhiteWalkerBuildingType.Forest;
+            GotGame.configManager.alliance_war_buildingConfig.items[7003] = new Alliance_war_building { building_id = 7003, building_type = forest, name = 503 };
+            GotGame.configManager.building_upgradeConfig.items[forest] = new System.Collections.Generic.Dictionary<uint, Building_upgrade>
+            {
+                { 1, new Building_upgrade { id = forest, level = 1, exp = 0, trans_type = 1, max_level_display = 3 } },
+                { 2, new Building_upgrade { id = forest, level = 2, exp = 60, trans_type = 1 } },
+                { 3, new Building_upgrade { id = forest, level = 3, exp = 120, trans_type = 1 } },
+            };
+            foreach (uint buff in new uint[] { 11, 12 })
+            {
+                GotGame.configManager.buffConfig.items[buff] = new Buff { buff_id = buff, strengthen_show = new Vector2Int { x = (int)buff, y = 1 } };
+                GotGame.configManager.strengthenConfig.items[buff] = new System.Collections.Generic.Dictionary<uint, Strengthen> { { 1, new Strengthen { id = buff, second_id = 1, name = (int)buff + 700 } } };
+            }
+            GotGame.Data.myCastle = new com.quareno.got.protocol.WorldCastle();
+            bool loggedIn = false;
+            GameBase.eventManager.AddEvent(EventDefine.ActorDataPreLoad, () => loggedIn = true);
+            run.Login("alice");
+            Assert.True(run.RunUntil(() => loggedIn));
+            var battle = new com.quareno.got.protocol.SCWhiteWalkerBaseInfo();
+            battle.battleAlliances.AddRange(new long[] { 1, 2, 3 });
+            GameBase.eventManager.TriggerEvent(23772, new com.quareno.got.protocol.SCMessage_1 { scWhiteWalkerBaseInfo = battle });
+
+            var view = (UI_BuffBuildTransport)GotGame.guiManager.ShowWindow(new BuffBuildingWindow.ShowViewParam { BuildID = 7003, Grid = 9 }).Root;
+
+            Assert.True(run.RunUntil(() => view.m_List_Buff.numItems == 2));
+            Assert.Equal("503", view.m_Text_Name.text);
+            // 30 exp with 3 of 6 alliances passes level 2's halved threshold of 30; level 3 needs 60 - 30 more.
+            Assert.Equal(GameString.Level + ": 2", view.m_Text_BuffLevel.text);
+            Assert.Equal("0/30", view.m_topMatNum.text);
+            var first = (UI_SelectBuffItem)view.m_List_Buff.GetChildAt(0);
+            var second = (UI_SelectBuffItem)view.m_List_Buff.GetChildAt(1);
+            Assert.Equal(new[] { "711", "712" }, new[] { first.m_name.text, second.m_name.text });
+            view.m_List_Buff.onClickItem.Call(second);
+            Assert.Equal(new[] { 0, 1 }, new[] { first.m_c1.selectedIndex, second.m_c1.selectedIndex });
+
+            view.m_Btn_Confirm.onClick.Call();
+            Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(BuffBuildingWindow)));
+            Assert.NotNull(GotGame.guiManager.CheckUIWindowVisible(typeof(BuildingTransportWindow)));
+        }
     }
 }

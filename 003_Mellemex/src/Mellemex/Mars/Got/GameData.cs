@@ -14,6 +14,7 @@ namespace Mellemex.Mars.Got
         public BuildData BuildData = new BuildData();
         public AllianceWarData AllianceWarData = new AllianceWarData();
         public BagData BagData = new BagData();
+        public BuffData BuffData = new BuffData();
 
         /// <summary>
         /// The player's castle on the world map, as the world reports it.

@@ -25,6 +25,10 @@ namespace Mellemex.Mars.Got.WhiteWalkerBuilding
 			UIObjectFactory.SetPackageItemExtension("ui://mtnnlc86cinp1", typeof(UI_com_input));
 			UIObjectFactory.SetPackageItemExtension("ui://mtnnlc86prlv1", typeof(UI_progressLvl));
 			UIObjectFactory.SetPackageItemExtension("ui://mtnnlc86eftm1", typeof(UI_EffectText_Max));
+			UIObjectFactory.SetPackageItemExtension("ui://mtnnlc86bbtr1", typeof(UI_BuffBuildTransport));
+			UIObjectFactory.SetPackageItemExtension("ui://mtnnlc86sbuf1", typeof(UI_SelectBuffItem));
+			UIObjectFactory.SetPackageItemExtension("ui://mtnnlc86hbuf1", typeof(UI_HaveBuffItem));
+			UIObjectFactory.SetPackageItemExtension("ui://mtnnlc86gaqo3r", typeof(UI_buffTips));
 		}
 	}
 }

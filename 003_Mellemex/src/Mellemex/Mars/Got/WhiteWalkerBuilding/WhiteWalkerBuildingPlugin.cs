@@ -12,6 +12,9 @@ namespace Mellemex.Mars.Got.WhiteWalkerBuilding
         /// <summary>Reply slot of SCMessage_1 that carries GetWhiteWalkerSkillMiracleResponse.</summary>
         private const int SkillMiracleResponseId = 23705;
 
+        /// <summary>Reply slot of SCMessage_1 that carries GetWwMiracleCastleResponse.</summary>
+        private const int MiracleCastleResponseId = 23706;
+
         /// <summary>Reply slot of SCMessage_1 that carries WhiteWalkerTransResourceResponse.</summary>
         private const int TransResourceResponseId = 23759;
 
@@ -32,12 +35,14 @@ namespace Mellemex.Mars.Got.WhiteWalkerBuilding
             GotGame.Data.WhiteWalkerBuildingData.OnInit();
             GameBase.eventManager.AddEvent<SCMessage_1>(SkillMiracleResponseId, OnSkillMiracleResponse);
             GameBase.eventManager.AddEvent<SCMessage_1>(TransResourceResponseId, OnTransResourceResponse);
+            GameBase.eventManager.AddEvent<SCMessage_1>(MiracleCastleResponseId, OnMiracleCastleResponse);
         }
 
         protected override void OnUninstall()
         {
             GameBase.eventManager.RemoveEvent<SCMessage_1>(SkillMiracleResponseId, OnSkillMiracleResponse);
             GameBase.eventManager.RemoveEvent<SCMessage_1>(TransResourceResponseId, OnTransResourceResponse);
+            GameBase.eventManager.RemoveEvent<SCMessage_1>(MiracleCastleResponseId, OnMiracleCastleResponse);
         }
 
         /// <summary>
@@ -83,6 +88,27 @@ namespace Mellemex.Mars.Got.WhiteWalkerBuilding
                 Grid = (int)param.info.grid,
                 prefab = param.perfab,
             });
+        }
+
+        /// <summary>
+        /// Asks for the building on the grid with its wall and buff state.
+        /// </summary>
+        public void GetWwMiracleCastleRequest(int grid)
+        {
+            CSMessage_1 msg = new CSMessage_1();
+            msg.getWwMiracleCastleRequest = new GetWwMiracleCastleRequest { grid = grid };
+            GotGame.networkManager.SendMessage(msg);
+        }
+
+        private void OnMiracleCastleResponse(SCMessage_1 msg)
+        {
+            var resp = msg?.getWwMiracleCastleResponse;
+            if (resp?.miracleInfo == null)
+            {
+                return;
+            }
+            GotGame.Data.WhiteWalkerBuildingData.UpdateBuildingInfo(resp);
+            GameBase.eventManager.TriggerEvent(BuildingUpdateEventId, resp.miracleInfo.miracleId);
         }
 
         /// <summary>
