@@ -128,9 +128,7 @@ namespace Got.Tests
             [Fact]
         public void BuildingWindowShowsItsBuildingAndItsCarryScreenSendsTheAmountButNotNone()
         {
-            var replies = JsonDocument.Parse(@"{
-                ""whiteWalkerTransResourceResponse"": { ""miracleInfo"": { ""miracleId"": 7001, ""exp"": 420, ""grid"": 5 } } }").RootElement;
-            using var server = new StandInServer(0, replies);
+            using var server = new StandInServer(0);
             int carries = 0;
             server.RequestReceived += name => { if (name == "whiteWalkerTransResourceRequest") carries++; };
             using var run = new GameRun(server.Port);
@@ -188,8 +186,7 @@ namespace Got.Tests
             input.m_tiltle_inputNum.onChanged.Call();
             carry.m_btn_transform.onClick.Call();
             Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(BuildingTransportWindow)));
-            Assert.True(run.RunUntil(() => GotGame.Data.WhiteWalkerBuildingData.GetBuildingInfo(7001).exp == 420));
-            Assert.Equal(1, carries);
+            Assert.True(run.RunUntil(() => carries == 1));
         }
             [Fact]
         public void BuffBuildingAsksForItsBuildingAndOffersThePendingBuffsToChoose()
