@@ -1,5 +1,6 @@
 using System;
 using Newtonsoft.Json.Linq;
+using Mellemex.Mars.Got.DigTreasureNew;
 
 namespace Mellemex.Mars.Got
 {
@@ -25,6 +26,15 @@ namespace Mellemex.Mars.Got
         public FriendData FriendData = new FriendData();
         public BlackListData BlackListData = new BlackListData();
         public ActivityData ActivityData = new ActivityData();
+        public LeagueData LeagueData = new LeagueData();
+        public LordData LordData = new LordData();
+        public ResourceData ResourceData = new ResourceData();
+        public ShopData ShopData = new ShopData();
+        public QueueData QueueData = new QueueData();
+        public SoldierData SoldierData = new SoldierData();
+        public CityDefendData CityDefendData = new CityDefendData();
+        public VipData VipData = new VipData();
+        public CollegeData CollegeData = new CollegeData();
 
         /// <summary>
         /// The king's player id of each world the server has reported.
@@ -94,6 +104,8 @@ namespace Mellemex.Mars.Got
         public void OnClearWhenReConnect()
         {
         }
+
+        public DigTreasureNewData DigTreasureNewData = new DigTreasureNewData();
     }
 
     public class AccountData
@@ -216,6 +228,14 @@ namespace Mellemex.Mars.Got
         public int GetCastleLevel()
         {
             return castleLevel;
+        }
+
+        /// <summary>
+        /// The City_building row with this id; null for an unknown id.
+        /// </summary>
+        public com.quareno.got.config.City_building GetBuildBaseConfig(long id)
+        {
+            return GotGame.configManager.city_buildingConfig.Get((uint)id);
         }
 
         /// <summary>

@@ -1,7 +1,8 @@
 namespace Mellemex.Mars.Got
 {
     /// <summary>
-    /// Texts the screens show, read from the global message table by their key.
+    /// Texts the screens show, read from the global message table by their key, and the fixed text
+    /// formats that screens compose names with.
     /// </summary>
     public static class GameString
     {
@@ -11,10 +12,32 @@ namespace Mellemex.Mars.Got
 
         public static string RankNoAlliance => GlobalCfg.getGlobalMsg("RankNoAlliance");
 
+        /// <summary>
+        /// An alliance tag before a name: string.Format(AllianceFormat, "ABC") gives "[ABC]".
+        /// </summary>
+        public const string AllianceFormat = "[{0}]";
+
+        public static string QUALITY_1 { get { return GlobalCfg.getGlobalMsg("QUALITY_1"); } }
+        public static string QUALITY_2 { get { return GlobalCfg.getGlobalMsg("QUALITY_2"); } }
+        public static string QUALITY_3 { get { return GlobalCfg.getGlobalMsg("QUALITY_3"); } }
+        public static string QUALITY_4 { get { return GlobalCfg.getGlobalMsg("QUALITY_4"); } }
+        public static string QUALITY_5 { get { return GlobalCfg.getGlobalMsg("QUALITY_5"); } }
+
         /// <summary>The level prefix put before a level number.</summary>
         public static string Level => GlobalCfg.getGlobalMsg("Level");
 
         /// <summary>A format: the materials needed for level {0}.</summary>
         public static string Mat4Lvl => GlobalCfg.getGlobalMsg("Mat4Lvl");
+
+        /// <summary>The name shown for an unknown place or terrain.</summary>
+        public static string WEIZHIZHIDI => GlobalCfg.getGlobalMsg("WEIZHIZHIDI");
+
+        public static string WATER => GlobalCfg.getGlobalMsg("WATER");
+
+        public static string SNOW => GlobalCfg.getGlobalMsg("SNOW");
+
+        public static string SAND => GlobalCfg.getGlobalMsg("SAND");
+
+        public static string GRASS => GlobalCfg.getGlobalMsg("GRASS");
     }
 }

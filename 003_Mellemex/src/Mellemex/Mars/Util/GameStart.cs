@@ -67,6 +67,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new FriendPlugin());
             mPlugins.Add(new GoToPlugin());
             mPlugins.Add(new LordUIPlugin());
+            mPlugins.Add(new Got.ShopMall.ShopMallPlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -176,6 +177,12 @@ namespace Mellemex.Mars.Util
             Got.ActivityHall.ActivityHallBinder.BindAll();
             Got.DragonEgg.DragonEggBinder.BindAll();
             Got.LordInfo.LordInfoBinder.BindAll();
+            Got.Common.CommonBinder.BindAll();
+            Got.CommanderAnimUp.CommanderAnimUpBinder.BindAll();
+            Got.Rank.RankBinder.BindAll();
+            Got.NightKing.NightKingBinder.BindAll();
+            Got.ShopMall.ShopMallBinder.BindAll();
+            Got.CommanderBattlePass.CommanderBattlePassBinder.BindAll();
         }
     }
 }

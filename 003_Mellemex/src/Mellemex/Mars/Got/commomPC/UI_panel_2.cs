@@ -9,6 +9,7 @@ namespace Mellemex.Mars.Got.commomPC
 	public class UI_panel_2 : GLabel
 	{
 		public GButton m_btnClose;
+		public const string URL = "ui://h1he5w9lpnl02";
 
 		public override void ConstructFromXML(XML xml)
 		{
