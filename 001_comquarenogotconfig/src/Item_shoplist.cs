@@ -15,6 +15,14 @@ namespace com.quareno.got.config
       get { return _tag_type; }
       set { _tag_type = value; }
     }
+    private global::com.quareno.got.config.Vector3Int _cost = null;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"cost", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public global::com.quareno.got.config.Vector3Int cost
+    {
+      get { return _cost; }
+      set { _cost = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

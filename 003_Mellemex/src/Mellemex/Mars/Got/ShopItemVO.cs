@@ -1,0 +1,17 @@
+using com.quareno.got.config;
+
+namespace Mellemex.Mars.Got
+{
+    /// <summary>
+    /// A good of a shop as the shops show it: its shop row (price in cost: type, id, amount), the
+    /// item it sells and how many of that item the player holds.
+    /// </summary>
+    public class ShopItemVO
+    {
+        public Item_shoplist itemshopData;
+
+        public Item Item;
+
+        public int ItemCount;
+    }
+}
