@@ -17,6 +17,45 @@ namespace Mellemex.Mars.Got
 
         public static ChooseSeverPlugin instance;
 
+        /// <summary>
+        /// A kingdom (server) as the kingdom lists show it: its brief info from the server.
+        /// </summary>
+        public class ServerVO
+        {
+            /// <summary>The grid a move to the kingdom lands on when none is chosen: its centre.</summary>
+            private const int DefaultGridX = WorldHelper.GRID_WIDTH / 2;
+
+            public WorldBriefInfo BriefInfo;
+
+            public int GetWorldID()
+            {
+                return BriefInfo.WorldID;
+            }
+
+            /// <summary>The kingdom's king, 0 while it has none.</summary>
+            public long GetKingID()
+            {
+                return WorldHelper.getKingIdByWorldID(GetWorldID());
+            }
+
+            public int GetDefaultIdx()
+            {
+                return DefaultGridX * WorldHelper.GRID_WIDTH + DefaultGridX;
+            }
+
+            /// <summary>The kingdom's icon in the kingdom list.</summary>
+            public string GetIconUrl()
+            {
+                return UIPackage.GetItemURL("CountryUIPlaceInfoPanel", "icon_country");
+            }
+
+            /// <summary>The kingdom's icon when it is the enemy of the cross-kingdom war.</summary>
+            public string GetEnemyIconUrl()
+            {
+                return UIPackage.GetItemURL("CountryUIPlaceInfoPanel", "icon_country_enemy");
+            }
+        }
+
         /// <summary>Skin id the player's kingdom shows; 0 is the plain kingdom icon.</summary>
         public int UsingSkillID { get; private set; }
 
