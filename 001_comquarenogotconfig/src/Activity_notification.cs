@@ -29,6 +29,14 @@ namespace com.quareno.got.config
     {
       get { return _reward; }
     }
+    private string _pic = "";
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"pic", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue("")]
+    public string pic
+    {
+      get { return _pic; }
+      set { _pic = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -69,6 +69,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new LordUIPlugin());
             mPlugins.Add(new Got.ShopMall.ShopMallPlugin());
             mPlugins.Add(new WorldManager());
+            mPlugins.Add(new Got.DrawWheelPlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -189,6 +190,7 @@ namespace Mellemex.Mars.Util
             Got.CityUI.CityUIBinder.BindAll();
             Got.WorldHud.WorldHudBinder.BindAll();
             Got.CountryUIMark.CountryUIMarkBinder.BindAll();
+            Got.DrawWheel.DrawWheelBinder.BindAll();
         }
     }
 }

@@ -3,6 +3,7 @@ using com.quareno.got.config;
 using com.quareno.got.protocol;
 using FairyGUI;
 using FairyGUI.Utils;
+using Mellemex.Mars.Got.Timer;
 
 namespace Mellemex.Mars.Got.DrawWheel
 {

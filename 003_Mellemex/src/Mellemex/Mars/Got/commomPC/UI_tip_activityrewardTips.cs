@@ -27,6 +27,11 @@ namespace Mellemex.Mars.Got.commomPC
 			m_list.numItems = _rewards.Count;
 		}
 
+		public void UpdateView(List<Vector3Int> rewards)
+		{
+			Refresh(rewards);
+		}
+
 		private void RenderReward(int index, GObject item)
 		{
 			item.text = string.Format("{0}:{1} x{2}", _rewards[index].x, _rewards[index].y, _rewards[index].z);

@@ -2148,5 +2148,22 @@ namespace com.quareno.got.config
 				return m_spy_costConfig;
 			}
 		}
+
+		private Activity_notificationConfig m_activity_notificationConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Activity_notificationConfig activity_notificationConfig
+		{
+			get
+			{
+				if (m_activity_notificationConfig == null)
+				{
+					m_activity_notificationConfig = new Activity_notificationConfig();
+				}
+				return m_activity_notificationConfig;
+			}
+		}
 	}
 }

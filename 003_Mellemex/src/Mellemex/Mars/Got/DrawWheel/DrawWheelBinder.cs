@@ -1,0 +1,17 @@
+using FairyGUI;
+
+namespace Mellemex.Mars.Got.DrawWheel
+{
+	/// <summary>
+	/// Registers the DrawWheel package's component classes with FairyGUI, so objects built from
+	/// those items are created as these classes.
+	/// </summary>
+	public class DrawWheelBinder
+	{
+		public static void BindAll()
+		{
+			UIObjectFactory.SetPackageItemExtension(UI_NotifyPanel.URL, typeof(UI_NotifyPanel));
+			UIObjectFactory.SetPackageItemExtension(UI_notity_box_btn.URL, typeof(UI_notity_box_btn));
+		}
+	}
+}
