@@ -2165,5 +2165,22 @@ namespace com.quareno.got.config
 				return m_activity_notificationConfig;
 			}
 		}
+
+		private TitleConfig m_titleConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public TitleConfig titleConfig
+		{
+			get
+			{
+				if (m_titleConfig == null)
+				{
+					m_titleConfig = new TitleConfig();
+				}
+				return m_titleConfig;
+			}
+		}
 	}
 }
