@@ -191,7 +191,7 @@ namespace GotTween
         {
             bool reversed=false;
             // Any tween already running on this transform is stopped before the moves are rebuilt.
-            GoKitLite.instance.stopTweenForTransform(this.transform,true);
+            GotTween.GoKitLite.GoKitLite.instance.stopTweenForTransform(this.transform,true);
             for (int i = 0; i < m_count; i++)
             {
                 reversed=false;

@@ -113,6 +113,17 @@ namespace GotTween.GoKitLite
             }
         }
 
+        /// <summary>
+        /// Stops every tween running on trans, as stopTween does each.
+        /// </summary>
+        public void stopTweenForTransform(Transform trans, bool bringToCompletion)
+        {
+            foreach (var tween in mTweens.FindAll(t => t.transform == trans))
+            {
+                stopTween(tween.id, bringToCompletion);
+            }
+        }
+
         void Update()
         {
             foreach (var tween in mTweens.ToArray())

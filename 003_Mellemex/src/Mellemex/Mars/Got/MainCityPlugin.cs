@@ -13,9 +13,16 @@ namespace Mellemex.Mars.Got
         /// </summary>
         public static MainCityPlugin instance;
 
+        private readonly CityObjectFactory m_cityObjectFactory = new CityObjectFactory();
+
         public MainCityPlugin()
         {
             instance = this;
+        }
+
+        public CityObjectFactory GetCityObjectFactory()
+        {
+            return m_cityObjectFactory;
         }
 
         protected override void OnInstall()
