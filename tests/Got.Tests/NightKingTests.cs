@@ -7,6 +7,8 @@ using Mellemex.Mars.Got;
 using Mellemex.Mars.Got.ActivityNightKingCommander;
 using Mellemex.Mars.Got.NightKing;
 using Mellemex.Mars.WebGameFramework;
+using com.quareno.got.config;
+using FairyGUI;
 using Xunit;
 
 namespace Got.Tests
@@ -129,6 +131,137 @@ namespace Got.Tests
 
                 fourth.m_btn_search.onClick.Call();
                 Assert.True(run.RunUntil(() => received.Contains("worldPlayerInfoRequest")));
+            }
+        }
+            [Fact]
+        public void RewardTiersListTheConfiguredRanksWithTheirPricesAndRewards()
+        {
+            using (var run = new GameRun(GameRun.FreePort()))
+            {
+                Assert.True(run.RunUntil(() => UIPackage.GetByName("NightKing") != null));
+                var tiers = new Dictionary<uint, Night_king_rank>();
+                for (uint i = 1; i <= 4; i++)
+                {
+                    var row = new Night_king_rank { season_id = 4, rankid = i, rank_price = 100 * i, rank_range = new com.quareno.got.config.Vector2Int { x = i == 4 ? 100 : (int)i, y = (int)i } };
+                    row.reward.Add(new com.quareno.got.config.Vector3Int { x = 2, y = 501, z = (int)i });
+                    tiers[i] = row;
+                }
+                GotGame.configManager.night_king_rankConfig.items[4u] = tiers;
+
+                var com = (UI_NightKingGradeRewardCom)UIPackage.CreateObject("NightKing", "NightKingGradeRewardCom");
+                com.RefreshView();
+
+                Assert.Equal(4, com.m_list.numItems);
+                var first = (UI_RewardComItem)com.m_list.GetChildAt(0);
+                var fourth = (UI_RewardComItem)com.m_list.GetChildAt(3);
+                Assert.Equal(0, first.m_c1.selectedIndex);
+                Assert.Equal(3, fourth.m_c1.selectedIndex);
+                Assert.Equal("100+", fourth.m_rank_txt.text);
+                Assert.Equal("400", fourth.m_title_value.text);
+                var reward = (UI_Common_Item_all)fourth.m_listRewards.GetChildAt(0);
+                Assert.Equal(2, reward.m_itemType.selectedIndex);
+                Assert.Equal("4", reward.m_2.title);
+                Assert.Equal(1, reward.m_2.m_displayAmount.selectedIndex);
+            }
+        }
+            [Fact]
+        public void PickerPicksCancelsAndSavesTheGiftItems()
+        {
+            var replies = System.Text.Json.JsonDocument.Parse(@"{ ""saveCommonSelectGiftIndexResponse"": { ""activityId"": 9, ""index"": [ 3, 4 ] } }").RootElement;
+            using (var server = new StandInServer(0, replies))
+            using (var run = LoggedIn(server))
+            {
+                var received = new ConcurrentQueue<string>();
+                server.RequestReceived += received.Enqueue;
+                int saved = 0;
+                GameBase.eventManager.AddEvent<int>((int)EventId.OnNightKingCommanderSave, id => saved = id);
+                var config = new CommonSelectGiftConfig
+                {
+                    activityId = 9,
+                    template = Template,
+                    carnivalConfig = new CarnivalConfig { activityEnter = ActivityCarnivalEnter.ActivityCarnivalSpecialGiftNightKingCommander },
+                    limit = 3,
+                    selectNum = 2,
+                };
+                for (int i = 0; i < 5; i++)
+                {
+                    config.items.Add(new DisplayAsset { id = (600 + i).ToString(), num = i + 1 });
+                }
+                var all = new SCCommonSelectGiftConfig { isAll = true };
+                all.configs.Add(config);
+                GameBase.eventManager.TriggerEvent((int)MsgId.scCommonSelectGiftConfig, new SCMessage_2 { scCommonSelectGiftConfig = all });
+
+                var window = GotGame.guiManager.ShowWindow<NightKingCommanderSelectedGiftWindow>();
+                Assert.True(run.RunUntil(() => GotGame.guiManager.CheckUIWindowVisible(typeof(NightKingCommanderSelectedGiftWindow)) != null));
+                var list = (GList)window.Root.GetChild("list_items");
+                var box0 = (UI_btn_selecte_box)window.Root.GetChild("box_0");
+                Assert.Equal(5, list.numItems);
+                Assert.Equal(0, box0.m_c1.selectedIndex);
+
+                list.GetChildAt(1).onClick.Call();
+                list.GetChildAt(3).onClick.Call();
+                list.GetChildAt(4).onClick.Call();
+                Assert.Equal(new[] { 1, 3 }, ActivityNightKingCommanderPlugin.Instance.SelectGiftVo.Info.saveIndex);
+                Assert.Equal(1, box0.m_c1.selectedIndex);
+                Assert.Equal("2", ((UI_Common_Item_all)box0.m_com_item).m_2.title);
+
+                box0.m_btn_cancel.onClick.Call();
+                list.GetChildAt(4).onClick.Call();
+                Assert.Equal(new[] { 3, 4 }, ActivityNightKingCommanderPlugin.Instance.SelectGiftVo.Info.saveIndex);
+                window.Root.GetChild("btn_save").onClick.Call();
+                ActivityNightKingCommanderPlugin.Instance.SelectGiftVo.Info.saveIndex.Clear();
+
+                Assert.True(run.RunUntil(() => saved == 9));
+                Assert.Contains("saveCommonSelectGiftIndexRequest", received);
+                Assert.Equal(new[] { 3, 4 }, ActivityNightKingCommanderPlugin.Instance.SelectGiftVo.Info.saveIndex);
+                Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(NightKingCommanderSelectedGiftWindow)));
+            }
+        }
+            [Fact]
+        public void GiftTabBuysThePickedGiftAfterConfirmingItsPrice()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = LoggedIn(server))
+            {
+                var received = new ConcurrentQueue<string>();
+                server.RequestReceived += received.Enqueue;
+                var config = new CommonSelectGiftConfig
+                {
+                    activityId = 9,
+                    template = Template,
+                    carnivalConfig = new CarnivalConfig { activityEnter = ActivityCarnivalEnter.ActivityCarnivalSpecialGiftNightKingCommander },
+                    limit = 3,
+                    selectNum = 1,
+                    bigGift = new DisplayAsset { id = "700", num = 1 },
+                };
+                config.items.Add(new DisplayAsset { id = "600", num = 5 });
+                config.cost.Add(new DisplayAsset { id = ((int)Resource.Diamond).ToString(), num = 50 });
+                var all = new SCCommonSelectGiftConfig { isAll = true };
+                all.configs.Add(config);
+                GameBase.eventManager.TriggerEvent((int)MsgId.scCommonSelectGiftConfig, new SCMessage_2 { scCommonSelectGiftConfig = all });
+                var vo = ActivityNightKingCommanderPlugin.Instance.SelectGiftVo;
+                GotGame.Data.ResourceData.SetPlayerResouce(Resource.Diamond, 60);
+
+                var view = (UI_com_selecte_view)UIPackage.CreateObject("ActivityNightKingCommander", "com_selecte_view");
+                view.OnBeforeShow();
+                view.OnShow(vo);
+                Assert.Equal("50", view.m_btn_buy.title);
+                Assert.Equal("1", ((UI_Common_Item_all)view.m_com_big_reward.m_com_item).m_2.title);
+
+                // Nothing picked yet: the buy is refused before any confirm.
+                view.m_btn_buy.onClick.Call();
+                Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(ConfirmPanelView)));
+
+                GameBase.eventManager.TriggerEvent((int)EventId.NightKingCommanderSelectBox, 9, 0);
+                Assert.Equal(1, view.m_com_box_0.m_c1.selectedIndex);
+                view.m_btn_buy.onClick.Call();
+                ConfirmPanelView confirm = null;
+                Assert.True(run.RunUntil(() => (confirm = (ConfirmPanelView)GotGame.guiManager.CheckUIWindowVisible(typeof(ConfirmPanelView))) != null));
+                confirm.Root.GetChild("btn_ok").onClick.Call();
+
+                Assert.True(run.RunUntil(() => vo.Info.buyNum == 1));
+                Assert.Contains("commonSelectGiftBuyRequest", received);
+                view.OnHide();
             }
         }
     }

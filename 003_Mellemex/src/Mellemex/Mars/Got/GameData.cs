@@ -29,6 +29,7 @@ namespace Mellemex.Mars.Got
         public LordData LordData = new LordData();
         public ResourceData ResourceData = new ResourceData();
         public ShopData ShopData = new ShopData();
+        public SmithyData SmithyData = new SmithyData();
         public QueueData QueueData = new QueueData();
         public SoldierData SoldierData = new SoldierData();
         public CityDefendData CityDefendData = new CityDefendData();
@@ -238,11 +239,11 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
-        /// True when the castle is below the given level.
+        /// True when the castle has reached the given level.
         /// </summary>
         public bool CheckCastleLevel(int level)
         {
-            return castleLevel < level;
+            return castleLevel >= level;
         }
     }
 

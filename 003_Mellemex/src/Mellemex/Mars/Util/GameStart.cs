@@ -68,6 +68,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new GoToPlugin());
             mPlugins.Add(new LordUIPlugin());
             mPlugins.Add(new Got.ShopMall.ShopMallPlugin());
+            mPlugins.Add(new Got.Appearance.AppearancePlugin());
             mPlugins.Add(new WorldManager());
             foreach (var plugin in mPlugins)
             {
@@ -182,11 +183,16 @@ namespace Mellemex.Mars.Util
             Got.CommanderAnimUp.CommanderAnimUpBinder.BindAll();
             Got.Rank.RankBinder.BindAll();
             Got.NightKing.NightKingBinder.BindAll();
+            Got.ActivityNightKingCommander.ActivityNightKingCommanderBinder.BindAll();
             Got.ShopMall.ShopMallBinder.BindAll();
             Got.CountryUI.CountryUIBinder.BindAll();
             Got.CommanderBattlePass.CommanderBattlePassBinder.BindAll();
             Got.Talent.TalentBinder.BindAll();
             Got.CityUI.CityUIBinder.BindAll();
+            Got.Appearance.AppearanceBinder.BindAll();
+            Got.Smithy.SmithyBinder.BindAll();
+            Got.WorldHud.WorldHudBinder.BindAll();
+            Got.CountryUIMark.CountryUIMarkBinder.BindAll();
         }
     }
 }
