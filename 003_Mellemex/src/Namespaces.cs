@@ -109,6 +109,7 @@ namespace Mellemex.Mars.Got.ActivityEvent { }
 namespace Mellemex.Mars.Got.ActivityPopGift { }
 namespace Mellemex.Mars.Got.ActivityROI { }
 namespace Mellemex.Mars.Got.ActivityTrialForKOL { }
+namespace Mellemex.Mars.Got.Audio { }
 namespace Mellemex.Mars.Got.AdventureEasterEgg { }
 namespace Mellemex.Mars.Got.AdventureGift { }
 namespace Mellemex.Mars.Got.AllianceWar { }

@@ -8,6 +8,27 @@ namespace Mellemex.Mars.Got.RTS
     public static class BattleUtils
     {
         /// <summary>
+        /// Whether the effects of other sides are shown; the player's own always are.
+        /// </summary>
+        public static bool Global_Effect_Switch = true;
+
+        /// <summary>
+        /// Whether every effect is loaded with the battle; when false, each is loaded the first time
+        /// it is asked for.
+        /// </summary>
+        public static bool Load_All_Effect = false;
+
+        /// <summary>
+        /// Whether the projectiles of other sides are fired.
+        /// </summary>
+        public static bool Global_Throwable_Switch = true;
+
+        /// <summary>
+        /// The most effects of other sides shown at once.
+        /// </summary>
+        public static int GLOBAL_SOLDIER_EFFECT_MAX_COUNT = 30;
+
+        /// <summary>
         /// The server's time in milliseconds, as the battle's countdowns read it.
         /// </summary>
         public static long GetServerTimeMs()

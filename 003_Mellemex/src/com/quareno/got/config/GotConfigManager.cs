@@ -2148,5 +2148,39 @@ namespace com.quareno.got.config
 				return m_spy_costConfig;
 			}
 		}
+
+		private Effect_rtsConfig m_effect_rtsConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Effect_rtsConfig effect_rtsConfig
+		{
+			get
+			{
+				if (m_effect_rtsConfig == null)
+				{
+					m_effect_rtsConfig = new Effect_rtsConfig();
+				}
+				return m_effect_rtsConfig;
+			}
+		}
+
+		private Skill_area_rtsConfig m_skill_area_rtsConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Skill_area_rtsConfig skill_area_rtsConfig
+		{
+			get
+			{
+				if (m_skill_area_rtsConfig == null)
+				{
+					m_skill_area_rtsConfig = new Skill_area_rtsConfig();
+				}
+				return m_skill_area_rtsConfig;
+			}
+		}
 	}
 }
