@@ -1,3 +1,4 @@
+using GameFramework.Battle.Core;
 using Mellemex.Mars.Got.RTS;
 using UnityEngine;
 using Xunit;
@@ -58,6 +59,30 @@ namespace Got.Tests
             Assert.Equal(1, ArmyManager.GlobalLowPriorityNormalEffectCount);
             manager.Dispose();
             Assert.Equal(0, ArmyManager.GlobalLowPriorityNormalEffectCount);
+        }
+
+        [Fact]
+        public void AnAreaSkillPlaysItsEffectsAtTheTargetHalfASecondLaterAndEndsAfterItsDuration()
+        {
+            using (new GameRun(GameRun.FreePort()))
+            {
+                ArmyManager.LoadSingleEffect(1);
+                var area = ClassManager.Get<SkillArea>(EClassType.RTS_SkillArea);
+                area.Start(1, 10, Vector3.zero, new Vector3(2, 0, 0));
+                Assert.Equal(ERtsSkillState.NotPlay, area.Status);
+
+                EngineLoop.Tick(0.6f);
+                area.Update();
+                Assert.Equal(ERtsSkillState.Playing, area.Status);
+                var effect = GameObject.Find("skillEffect_1");
+                Assert.Equal(new Vector3(2, 0, 0), effect.transform.position);
+
+                EngineLoop.Tick(3f);
+                area.Update();
+                Assert.Equal(ERtsSkillState.End, area.Status);
+                Assert.Null(GameObject.Find("skillEffect_1"));
+                Assert.True(area.CheckIsSameArea(1, 10, new Vector3(0.01f, 0, 0), new Vector3(2, 0, 0)));
+            }
         }
     }
 }

@@ -80,7 +80,9 @@ namespace Mellemex.Mars.Got.RTS
             Stack<GameObject> pool;
             if (pools.TryGetValue(id, out pool) && pool.Count > 0)
             {
-                return pool.Pop();
+                GameObject obj = pool.Pop();
+                obj.SetActive(true);
+                return obj;
             }
             return null;
         }
