@@ -24,6 +24,15 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// A resource amount as resource texts show it, with thousands separators: 1234567 gives
+        /// "1,234,567".
+        /// </summary>
+        public static string FormatResNum(long num)
+        {
+            return NumberFormat(num);
+        }
+
+        /// <summary>
         /// A kingdom's number as names show it before them: 12 gives "#12".
         /// </summary>
         public static string GetKindomFormat(long kingdomId)

@@ -175,6 +175,7 @@ namespace Mellemex.Mars.Util
             Got.commomPC.commomPCBinder.BindAll();
             Got.WhiteWalkerBuilding.WhiteWalkerBuildingBinder.BindAll();
             Got.RtsLostPlace.RtsLostPlaceBinder.BindAll();
+            Got.RTS.RTSBinder.BindAll();
             Got.ActivityHall.ActivityHallBinder.BindAll();
             Got.DragonEgg.DragonEggBinder.BindAll();
             Got.LordInfo.LordInfoBinder.BindAll();

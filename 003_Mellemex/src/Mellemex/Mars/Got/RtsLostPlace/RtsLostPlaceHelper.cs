@@ -29,5 +29,24 @@ namespace Mellemex.Mars.Got.RtsLostPlace
         {
             return new TwoEntry<Color, Color>(CampColors[(campId - 1 + CampColors.Length) % CampColors.Length], Color.black);
         }
+
+        /// <summary>
+        /// The URL of a resource type's icon, named by the resources table, in the camp icon
+        /// package; null for a type the table does not hold.
+        /// </summary>
+        public static string GetResIcon(int type)
+        {
+            var row = GotGame.configManager.lostplace_resourcesConfig.Get(type);
+            return row == null ? null : UIPackage.GetItemURL("CommonIcon_GloryAndLostPlace", row.icon);
+        }
+
+        /// <summary>
+        /// A resource type's name; empty for a type the table does not hold.
+        /// </summary>
+        public static string GetResName(int type)
+        {
+            var row = GotGame.configManager.lostplace_resourcesConfig.Get(type);
+            return row == null ? string.Empty : LangUtil.Str(row.name);
+        }
     }
 }

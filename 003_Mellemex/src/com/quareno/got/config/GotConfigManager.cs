@@ -2182,5 +2182,22 @@ namespace com.quareno.got.config
 				return m_skill_area_rtsConfig;
 			}
 		}
+
+		private Lostplace_resourcesConfig m_lostplace_resourcesConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Lostplace_resourcesConfig lostplace_resourcesConfig
+		{
+			get
+			{
+				if (m_lostplace_resourcesConfig == null)
+				{
+					m_lostplace_resourcesConfig = new Lostplace_resourcesConfig();
+				}
+				return m_lostplace_resourcesConfig;
+			}
+		}
 	}
 }
