@@ -1,10 +1,21 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
 using ProtoBuf;
 
 namespace com.quareno.got.protocol
 {
-    [ProtoContract(Name = @"CommanderPassFinishTaskRequest")]
+    [Serializable, ProtoContract(Name = @"CommanderPassFinishTaskRequest")]
     public partial class CommanderPassFinishTaskRequest : IExtensible
     {
+        private int _taskId = default(int);
+        [ProtoMember(1, IsRequired = false, Name = @"taskId", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(default(int))]
+        public int taskId
+        {
+            get { return _taskId; }
+            set { _taskId = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -22,6 +22,7 @@ namespace Mellemex.Mars.Got
         public com.quareno.got.protocol.WorldCastle myCastle;
         public Mellemex.Mars.Got.WhiteWalkerBuilding.WhiteWalkerBuildingData WhiteWalkerBuildingData = new Mellemex.Mars.Got.WhiteWalkerBuilding.WhiteWalkerBuildingData();
         public PlayerData PlayerData = new PlayerData();
+        public Mellemex.Mars.Got.CommanderBattlePass.CommanderBattlePassData CommanderBattlePassData = new Mellemex.Mars.Got.CommanderBattlePass.CommanderBattlePassData();
         public FriendData FriendData = new FriendData();
         public BlackListData BlackListData = new BlackListData();
         public ActivityData ActivityData = new ActivityData();

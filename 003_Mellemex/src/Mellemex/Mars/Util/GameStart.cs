@@ -69,6 +69,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new LordUIPlugin());
             mPlugins.Add(new Got.ShopMall.ShopMallPlugin());
             mPlugins.Add(new Got.Appearance.AppearancePlugin());
+            mPlugins.Add(new Got.CommanderBattlePass.CommanderBattlePassPlugin());
             mPlugins.Add(new WorldManager());
             foreach (var plugin in mPlugins)
             {

@@ -1,0 +1,87 @@
+using com.quareno.got.protocol;
+using Mellemex.Mars.WebGameFramework;
+
+namespace Mellemex.Mars.Got.CommanderBattlePass
+{
+    /// <summary>
+    /// The commander battle pass: asks for the pass state, claims finished tasks and changes the
+    /// chosen commander; each reply updates CommanderBattlePassData and raises its event
+    /// (23100003 pass info, 23100004 task claimed, 23100005 commander changed).
+    /// </summary>
+    public class CommanderBattlePassPlugin : GotLogicPluginBase
+    {
+        public static CommanderBattlePassPlugin Instance;
+
+        public CommanderBattlePassPlugin()
+        {
+            Instance = this;
+        }
+
+        protected override void OnInstall()
+        {
+            base.OnInstall();
+            EventSystem.AddEvent<SCMessage_1>(24641, OnCommanderPassInfoResponse);
+            EventSystem.AddEvent<SCMessage_1>(24644, OnCommanderPassChangeHeroResponse);
+            EventSystem.AddEvent<SCMessage_1>(24648, OnCommanderPassFinishTaskResponse);
+        }
+
+        protected override void OnUninstall()
+        {
+            base.OnUninstall();
+            EventSystem.RemoveEvent<SCMessage_1>(24641, OnCommanderPassInfoResponse);
+            EventSystem.RemoveEvent<SCMessage_1>(24644, OnCommanderPassChangeHeroResponse);
+            EventSystem.RemoveEvent<SCMessage_1>(24648, OnCommanderPassFinishTaskResponse);
+        }
+
+        public void SendCommanderPassInfoRequest()
+        {
+            CSMessage_1 message = new CSMessage_1();
+            message.commanderPassInfoRequest = new CommanderPassInfoRequest();
+            NetworkManager.SendMessage(message, true, false);
+        }
+
+        public void SendCommanderPassChangeHeroRequest(int heroId)
+        {
+            CSMessage_1 message = new CSMessage_1();
+            message.commanderPassChangeHeroRequest = new CommanderPassChangeHeroRequest { heroId = heroId };
+            NetworkManager.SendMessage(message, true, false);
+        }
+
+        public void FinishTask(int taskId)
+        {
+            CSMessage_1 message = new CSMessage_1();
+            message.commanderPassFinishTaskRequest = new CommanderPassFinishTaskRequest { taskId = taskId };
+            NetworkManager.SendMessage(message, true, false);
+        }
+
+        private void OnCommanderPassInfoResponse(SCMessage_1 message)
+        {
+            if (message == null || message.commanderPassInfoResponse == null)
+            {
+                return;
+            }
+            GotGame.Data.CommanderBattlePassData.UpdateInfo(message.commanderPassInfoResponse);
+            EventSystem.TriggerEvent(23100003);
+        }
+
+        private void OnCommanderPassChangeHeroResponse(SCMessage_1 message)
+        {
+            if (message == null || message.commanderPassChangeHeroResponse == null)
+            {
+                return;
+            }
+            GotGame.Data.CommanderBattlePassData.ChangeHero(message.commanderPassChangeHeroResponse.heroId);
+            EventSystem.TriggerEvent(23100005);
+        }
+
+        private void OnCommanderPassFinishTaskResponse(SCMessage_1 message)
+        {
+            if (message == null || message.commanderPassFinishTaskResponse == null)
+            {
+                return;
+            }
+            GotGame.Data.CommanderBattlePassData.FinishTask(message.commanderPassFinishTaskResponse.taskId);
+            EventSystem.TriggerEvent(23100004);
+        }
+    }
+}
