@@ -71,6 +71,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.Appearance.AppearancePlugin());
             mPlugins.Add(new Got.CommanderBattlePass.CommanderBattlePassPlugin());
             mPlugins.Add(new WorldManager());
+            mPlugins.Add(new Got.DrawWheelPlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -194,6 +195,7 @@ namespace Mellemex.Mars.Util
             Got.Smithy.SmithyBinder.BindAll();
             Got.WorldHud.WorldHudBinder.BindAll();
             Got.CountryUIMark.CountryUIMarkBinder.BindAll();
+            Got.DrawWheel.DrawWheelBinder.BindAll();
         }
     }
 }

@@ -2149,6 +2149,23 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Activity_notificationConfig m_activity_notificationConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Activity_notificationConfig activity_notificationConfig
+		{
+			get
+			{
+				if (m_activity_notificationConfig == null)
+				{
+					m_activity_notificationConfig = new Activity_notificationConfig();
+				}
+				return m_activity_notificationConfig;
+			}
+		}
+
 		private TitleConfig m_titleConfig;
 
 		/// <summary>
