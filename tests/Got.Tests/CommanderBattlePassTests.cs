@@ -81,5 +81,16 @@ namespace Got.Tests
                 Assert.Equal(205, GotGame.Data.CommanderBattlePassData.CmdBpInfo.SelectHeroId);
             }
         }
+
+        [Fact]
+        public void APassPastItsEndTimeIsNotRunning()
+        {
+            using (var server = new StandInServer(0, System.Text.Json.JsonDocument.Parse(PassReply.Replace("4102444800", "1000")).RootElement))
+            using (var run = LoggedIn(server))
+            {
+                Assert.NotNull(GotGame.Data.CommanderBattlePassData.CmdBpInfo);
+                Assert.False(GotGame.Data.CommanderBattlePassData.HaveBattlePassAct);
+            }
+        }
     }
 }
