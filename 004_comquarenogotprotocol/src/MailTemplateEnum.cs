@@ -6,6 +6,17 @@ namespace com.quareno.got.protocol
     /// </summary>
     public static class MailTemplateEnum
     {
+        public const int MailSpy = 1001;
+        public const int MailBeSpy = 1002;
+        public const int MailBattle = 1003;
+        public const int MailBattleCountry = 1004;
+        public const int MailBattleTeam = 1005;
+        public const int MailBattleStation = 1006;
+        public const int MailGvgBattle = 1007;
+        public const int MailGvgBattle2 = 1008;
+        public const int MailAttackWonder = 1009;
+        public const int MailDefenceWonder = 1010;
+        public const int MailPersonalAttackWonder = 1011;
         public const int MailAllianceWarBattleAtk = 1101;
         public const int MailAllianceWarBattleAtk1 = 1102;
         public const int MailAllianceWarBattleAtkSucc = 1103;

@@ -15,6 +15,16 @@ namespace Mellemex.Mars.Got
             get { return _instance; }
         }
 
+        private readonly Field_buildingConfig fieldBuildingConfig = new Field_buildingConfig();
+
+        /// <summary>
+        /// The field building table.
+        /// </summary>
+        public Field_buildingConfig GetFieldBuildingInfoConfig()
+        {
+            return fieldBuildingConfig;
+        }
+
         /// <summary>
         /// The country row with this id; null for an unknown id.
         /// </summary>

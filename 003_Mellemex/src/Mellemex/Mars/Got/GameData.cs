@@ -29,6 +29,7 @@ namespace Mellemex.Mars.Got
         public LordData LordData = new LordData();
         public ResourceData ResourceData = new ResourceData();
         public ShopData ShopData = new ShopData();
+        public MailData MailData = new MailData();
         public SmithyData SmithyData = new SmithyData();
         public QueueData QueueData = new QueueData();
         public SoldierData SoldierData = new SoldierData();

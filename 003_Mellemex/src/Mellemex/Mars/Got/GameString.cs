@@ -6,6 +6,16 @@ namespace Mellemex.Mars.Got
     /// </summary>
     public static class GameString
     {
+        public static string mail_SpyType_1 => GlobalCfg.getGlobalMsg("mail_SpyType_1");
+        public static string mail_SpyType_2 => GlobalCfg.getGlobalMsg("mail_SpyType_2");
+        public static string mail_SpyType_3 => GlobalCfg.getGlobalMsg("mail_SpyType_3");
+        public static string mail_SpyType_4 => GlobalCfg.getGlobalMsg("mail_SpyType_4");
+        public static string mail_SpyType_5 => GlobalCfg.getGlobalMsg("mail_SpyType_5");
+        public static string WARRIORSREBEL => GlobalCfg.getGlobalMsg("WARRIORSREBEL");
+        public static string REBELNAME => GlobalCfg.getGlobalMsg("REBELNAME");
+        public static string Spy_Succ => GlobalCfg.getGlobalMsg("Spy_Succ");
+        public static string Spy_Failed => GlobalCfg.getGlobalMsg("Spy_Failed");
+
         public static string rankDetail => GlobalCfg.getGlobalMsg("rankDetail");
 
         public static string SelfNotRank => GlobalCfg.getGlobalMsg("SelfNotRank");

@@ -294,6 +294,14 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// The (x, y) of a small-grid index on the map of a war type; every map has the same grid.
+        /// </summary>
+        public static void ConvertSmallIndexToSmallGridPos(int idx, com.quareno.got.protocol.AllianceWarTypeEnum warType, out int x, out int y)
+        {
+            idxToGirdPos(idx, out x, out y);
+        }
+
+        /// <summary>
         /// A place as the panels write it: "K:k X:x Y:y".
         /// </summary>
         public static string FormatGridWithK(long k, long x, long y)

@@ -1,11 +1,158 @@
 #define OPEN_GOT_DEBUG
 using Mellemex.Mars.Got.GloryWar;
-using Config = com.quareno.got.config;
-using Protocol = com.quareno.got.protocol;
+using Mellemex.Mars.Got.Timer;
 namespace Mellemex.Mars.Got
 {
+    using Config = com.quareno.got.config;
+    using Protocol = com.quareno.got.protocol;
     public partial class MailUIPlugin : GotLogicPluginBase
     {
+        public static MailUIPlugin Instance;
+
+        /// <summary>
+        /// The mail being read, and what its render method makes of it.
+        /// </summary>
+        private MailVO mailVo;
+        private string sender;
+        private string title;
+        private string content;
+
+        public MailUIPlugin()
+        {
+            Instance = this;
+        }
+
+        protected override void OnInstall()
+        {
+            EventSystem.AddEvent<Protocol.SCMessage>(10100, OnEmailBoxResponse);
+        }
+
+        protected override void OnUninstall()
+        {
+            EventSystem.RemoveEvent<Protocol.SCMessage>(10100, OnEmailBoxResponse);
+        }
+
+        /// <summary>
+        /// The mail list reply: each mail joins the mail box with its sender, title and content.
+        /// </summary>
+        private void OnEmailBoxResponse(Protocol.SCMessage msg)
+        {
+            if (msg.emailBoxResponse == null)
+            {
+                return;
+            }
+
+            foreach (Protocol.EmailSummary summary in msg.emailBoxResponse.emails)
+            {
+                MailVO vo = new MailVO();
+                vo.EMailsummary = summary;
+                vo.mailInfoRow = GotGame.Data.MailData.mailInfoConfig.Get((uint)summary.mailTeamplate);
+                if (vo.mailInfoRow == null)
+                {
+                    GotDebug.LogError("!!!!!!!!!!!!! mail error,ID: " + summary.mailTeamplate);
+                    continue;
+                }
+
+                RenderMail(vo);
+                GotGame.Data.MailData.AddMail(vo);
+            }
+        }
+
+        /// <summary>
+        /// Sets the mail's sender, title and content by its template. A template with no render of
+        /// its own shows the texts of its Mail_info row as they are.
+        /// </summary>
+        private void RenderMail(MailVO vo)
+        {
+            mailVo = vo;
+            sender = LangUtil.Str(vo.mailInfoRow.source);
+            title = LangUtil.Str(vo.mailInfoRow.title);
+            content = LangUtil.Str(vo.mailInfoRow.summary);
+
+            int id = vo.EMailsummary.mailTeamplate;
+            switch (id)
+            {
+                case Protocol.MailTemplateEnum.MailSpy: SpyRender(); break;
+                case Protocol.MailTemplateEnum.MailBeSpy: BeSpyRender(); break;
+                case Protocol.MailTemplateEnum.MailBattle: BattleRender(); break;
+                case Protocol.MailTemplateEnum.MailBattleCountry: BattleCountryRender(); break;
+                case Protocol.MailTemplateEnum.MailBattleTeam: BattleTeamRender(); break;
+                case Protocol.MailTemplateEnum.MailBattleStation: BattleStationRender(); break;
+                case Protocol.MailTemplateEnum.MailGvgBattle: GVG_BattleRender(); break;
+                case Protocol.MailTemplateEnum.MailGvgBattle2: GVG_BattleRender2(); break;
+                case Protocol.MailTemplateEnum.MailAttackWonder: AttackWonderRender(); break;
+                case Protocol.MailTemplateEnum.MailDefenceWonder: DefenceWonderRender(); break;
+                case Protocol.MailTemplateEnum.MailPersonalAttackWonder: PersonalAttackWonderRender(); break;
+                default:
+                    if (id >= Protocol.MailTemplateEnum.MailAllianceWarBattleAtk && id <= Protocol.MailTemplateEnum.MailAllianceWarBattlePersonalWin1)
+                    {
+                        AllianceWarBattleRender();
+                    }
+                    else if (id >= Protocol.MailTemplateEnum.MailWhiteWalkerBattle && id <= Protocol.MailTemplateEnum.MailWhiteWalkerBattleMonsterWin)
+                    {
+                        WhiteWalkerBattleRender();
+                    }
+                    else if (id >= 1074 && id <= 1077)
+                    {
+                        GloryWarBattleRender();
+                    }
+                    else if (id >= 1179 && id <= 1209)
+                    {
+                        LostPlaceWarBattleRender();
+                    }
+                    else if (id >= 1233 && id <= 1244)
+                    {
+                        KnighthoodRenderer();
+                    }
+                    break;
+            }
+
+            vo.sender = sender;
+            vo.title = title;
+            vo.content = content;
+        }
+
+        /// <summary>
+        /// A player name with its alliance tag before it when it has one.
+        /// </summary>
+        public string GetPlayerName(string allianceName, string playerName)
+        {
+            return StringUtils.GetPlayerName(playerName, allianceName);
+        }
+
+        /// <summary>
+        /// A player name from three mail parameters: kingdom id (empty or 0 for none), alliance tag
+        /// and name.
+        /// </summary>
+        public string GetPlayerName(string kingdomId, string allianceName, string playerName)
+        {
+            long kingdom;
+            string name = GetPlayerName(allianceName, playerName);
+            if (long.TryParse(kingdomId, out kingdom) && kingdom != 0)
+            {
+                name = StringUtils.GetKindomFormat(kingdom) + name;
+            }
+            return name;
+        }
+
+        /// <summary>
+        /// Whether the player (or, for a shared mail, the player of playerId) was the attacker of
+        /// the battle report.
+        /// </summary>
+        public bool GetSelfAtk(MailVO vo, bool isShare, long playerId, Protocol.GvgBattleReport battleReport)
+        {
+            long selfId = isShare ? playerId : GotGame.Data.PlayerData.getPlayerID();
+            return battleReport.att.leader.playerId == selfId;
+        }
+
+        /// <summary>
+        /// The name of a country title code; empty for none (-1).
+        /// </summary>
+        public string GetTitleStr(int titleCode)
+        {
+            return titleCode < 0 ? string.Empty : GlobalCfg.getGlobalMsg("CountryTitle_" + titleCode);
+        }
+
         private void SpyRender()  // 侦察投放
         {
             // Parameter 4 is the spy target type: 1 player city, 2 castle, 3 rebels, 4 building, 5

@@ -26,6 +26,15 @@ namespace Mellemex.Mars.Got
         /// <summary>
         /// A kingdom's number as names show it before them: 12 gives "#12".
         /// </summary>
+        /// <summary>
+        /// A player name with its alliance tag before it: GetPlayerName("Bob", "ABC") gives
+        /// "[ABC]Bob"; without a tag the name alone.
+        /// </summary>
+        public static string GetPlayerName(string playerName, string allianceName = null)
+        {
+            return string.IsNullOrEmpty(allianceName) ? playerName : string.Format(GameString.AllianceFormat, allianceName) + playerName;
+        }
+
         public static string GetKindomFormat(long kingdomId)
         {
             return "#" + kingdomId;

@@ -7,6 +7,14 @@ namespace Mellemex.Mars.Got.Timer
         /// <summary>
         /// Whole days in a span of seconds.
         /// </summary>
+        /// <summary>
+        /// A time in seconds as a date and time: "2026-12-13 18:00".
+        /// </summary>
+        public static string ParseDate4(long seconds)
+        {
+            return getDateTimeBySeconds(seconds).ToString("yyyy-MM-dd HH:mm");
+        }
+
         public static int TimeToDay(long seconds)
         {
             return (int)(seconds / 86400);
