@@ -72,6 +72,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.ShopMall.ShopMallPlugin());
             mPlugins.Add(new Got.Appearance.AppearancePlugin());
             mPlugins.Add(new WorldManager());
+            mPlugins.Add(new Got.DrawWheelPlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -195,6 +196,7 @@ namespace Mellemex.Mars.Util
             Got.Smithy.SmithyBinder.BindAll();
             Got.WorldHud.WorldHudBinder.BindAll();
             Got.CountryUIMark.CountryUIMarkBinder.BindAll();
+            Got.DrawWheel.DrawWheelBinder.BindAll();
         }
     }
 }
