@@ -71,6 +71,7 @@ namespace Got.Tests
                 finally
                 {
                     GotGame.languageManager.CurrentLang = "en";
+                    File.Delete(Path.Combine(UnityEngine.Resources.root, "Lang", Lang + ".txt"));
                 }
             }
         }
@@ -96,6 +97,7 @@ namespace Got.Tests
                 finally
                 {
                     GotGame.languageManager.CurrentLang = "en";
+                    File.Delete(Path.Combine(UnityEngine.Resources.root, "Lang", Lang + ".txt"));
                 }
             }
         }
