@@ -67,8 +67,6 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new FriendPlugin());
             mPlugins.Add(new GoToPlugin());
             mPlugins.Add(new LordUIPlugin());
-            mPlugins.Add(new MailUIPlugin());
-            mPlugins.Add(new Got.GloryWar.GloryWarPlugin());
             mPlugins.Add(new Got.ShopMall.ShopMallPlugin());
             mPlugins.Add(new Got.Appearance.AppearancePlugin());
             mPlugins.Add(new Got.CommanderBattlePass.CommanderBattlePassPlugin());
