@@ -7,8 +7,8 @@ namespace Assets.Script.Game.moduls.commonPC { }
 namespace AudioEnum { }
 namespace Calloc { }
 namespace Client.Assets { }
-namespace com.proto { }
 namespace Com.Proto { }
+namespace com.proto { }
 namespace com.quareno.common { }
 namespace com.quareno.commons.basis { }
 namespace com.quareno.commons.config.manager.config { }
@@ -109,12 +109,12 @@ namespace Mellemex.Mars.Got.ActivityEvent { }
 namespace Mellemex.Mars.Got.ActivityPopGift { }
 namespace Mellemex.Mars.Got.ActivityROI { }
 namespace Mellemex.Mars.Got.ActivityTrialForKOL { }
-namespace Mellemex.Mars.Got.Audio { }
 namespace Mellemex.Mars.Got.AdventureEasterEgg { }
 namespace Mellemex.Mars.Got.AdventureGift { }
 namespace Mellemex.Mars.Got.AllianceWar { }
 namespace Mellemex.Mars.Got.AllianceWarPop { }
 namespace Mellemex.Mars.Got.Arena { }
+namespace Mellemex.Mars.Got.Audio { }
 namespace Mellemex.Mars.Got.BadgeCom { }
 namespace Mellemex.Mars.Got.Bartizan { }
 namespace Mellemex.Mars.Got.BattleEffect { }
@@ -125,7 +125,6 @@ namespace Mellemex.Mars.Got.CampPro { }
 namespace Mellemex.Mars.Got.CastleSurge { }
 namespace Mellemex.Mars.Got.CatapultTower { }
 namespace Mellemex.Mars.Got.Challenge { }
-namespace Mellemex.Mars.Got.CityUI { }
 namespace Mellemex.Mars.Got.College { }
 namespace Mellemex.Mars.Got.Commander { }
 namespace Mellemex.Mars.Got.CommanderWeaons { }
@@ -140,7 +139,6 @@ namespace Mellemex.Mars.Got.CountryUIBigMapNarrowSea { }
 namespace Mellemex.Mars.Got.CountryUIBigMapPop { }
 namespace Mellemex.Mars.Got.CountryUICommon { }
 namespace Mellemex.Mars.Got.CountryUIEditar { }
-namespace Mellemex.Mars.Got.CountryUIMark { }
 namespace Mellemex.Mars.Got.CountryUIRegion { }
 namespace Mellemex.Mars.Got.CrossWar { }
 namespace Mellemex.Mars.Got.Data { }
@@ -150,13 +148,11 @@ namespace Mellemex.Mars.Got.DigTreasureNewJump { }
 namespace Mellemex.Mars.Got.Dispatch { }
 namespace Mellemex.Mars.Got.Dragon { }
 namespace Mellemex.Mars.Got.DragonShadow { }
-namespace Mellemex.Mars.Got.DrawWheel { }
 namespace Mellemex.Mars.Got.EmbattleSLG { }
 namespace Mellemex.Mars.Got.ExploreTreasure { }
 namespace Mellemex.Mars.Got.FightReport { }
 namespace Mellemex.Mars.Got.framework.DataStore { }
 namespace Mellemex.Mars.Got.gameplay.data.ConfigData { }
-namespace Mellemex.Mars.Got.GiftBag { }
 namespace Mellemex.Mars.Got.GlobalColiseum.View { }
 namespace Mellemex.Mars.Got.GloryWar { }
 namespace Mellemex.Mars.Got.GuiCore { }
@@ -195,7 +191,6 @@ namespace Mellemex.Mars.Got.SceneWar { }
 namespace Mellemex.Mars.Got.Script.Game.moduls.Embassy.Views { }
 namespace Mellemex.Mars.Got.Shop { }
 namespace Mellemex.Mars.Got.StagePhoto { }
-namespace Mellemex.Mars.Got.Talent { }
 namespace Mellemex.Mars.Got.TeamUp { }
 namespace Mellemex.Mars.Got.TenCountryUI { }
 namespace Mellemex.Mars.Got.TerritoryRolling { }

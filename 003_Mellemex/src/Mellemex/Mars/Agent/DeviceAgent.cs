@@ -1,10 +1,5 @@
 namespace Mellemex.Mars.Agent
 {
-    public enum QualityEnum
-    {
-        High,
-    }
-
     /// <summary>
     /// What the client knows of the device it runs on: the graphics quality it runs at.
     /// </summary>

@@ -4,22 +4,6 @@ using UnityEngine;
 namespace Mellemex.Mars.Got
 {
     /// <summary>
-    /// Ids of the sounds in the audio table (audioConfig); the table names them, not code.
-    /// </summary>
-    public enum AudioId
-    {
-    }
-
-    /// <summary>
-    /// The sound settings the player switches: music, and the short sounds of UI and models.
-    /// </summary>
-    public enum AudioSetType
-    {
-        Music,
-        Short,
-    }
-
-    /// <summary>
     /// One audio source of a pool and the sound it plays. A sound's clip is "Audios/&lt;audio_id&gt;"
     /// under the resources; music (the Bgm pool's type) loops.
     /// </summary>
@@ -111,22 +95,6 @@ namespace Mellemex.Mars.Got
         public override string ToString()
         {
             return AudioSouce.gameObject.name + ": " + PlayingAudioId + (IsPlaying ? " playing, " + LeftTime + " s left" : " idle");
-        }
-    }
-
-    public static class TypeUtils
-    {
-        public static int GetEnumCount<T>() where T : struct, Enum
-        {
-            return Enum.GetValues(typeof(T)).Length;
-        }
-
-        /// <summary>
-        /// Whether the value is one of its enum's members.
-        /// </summary>
-        public static bool IsEnumDefined(this Enum value)
-        {
-            return Enum.IsDefined(value.GetType(), value);
         }
     }
 }

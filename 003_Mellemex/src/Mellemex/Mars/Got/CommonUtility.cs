@@ -1,4 +1,6 @@
 using FairyGUI;
+using Mellemex.Mars.WebGameFramework;
+using GameStart = Mellemex.Mars.Util.GameStart;
 
 namespace Mellemex.Mars.Got
 {
@@ -68,6 +70,15 @@ namespace Mellemex.Mars.Got
         public static void SetLocalData(string key, int value, bool isColudBackup = true)
         {
             UnityEngine.PlayerPrefs.SetInt(key, value);
+        }
+
+        /// <summary>
+        /// A value the player's client keeps between runs (isColudBackup: also kept by the
+        /// publisher's cloud, which is not reached here).
+        /// </summary>
+        public static string GetPlayerData(string key, bool isColudBackup = false)
+        {
+            return UnityEngine.PlayerPrefs.GetString(key, string.Empty);
         }
 }
 }

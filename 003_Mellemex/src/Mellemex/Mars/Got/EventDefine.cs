@@ -12,12 +12,4 @@ namespace Mellemex.Mars.Got
         public const int AccountAuthFailed = 510004;
         public const int RemoveLoginTimeout = 510005;
     }
-
-    /// <summary>
-    /// Ids of the events the channel SDK raises on GameBase.eventManager.
-    /// </summary>
-    public enum SDKEventMsgID
-    {
-        OnXunLeiAuthGame = 590001,
-    }
 }

@@ -3,12 +3,6 @@ using UnityEngine;
 
 namespace Mellemex.Mars.Got
 {
-    public enum DebugModul
-    {
-        NetWork,
-        Normal,
-    }
-
     /// <summary>
     /// The game's log, written through UnityEngine.Debug; some modules log more when enabled.
     /// </summary>

@@ -7,17 +7,6 @@ using GameStart = Mellemex.Mars.Util.GameStart;
 
 namespace Mellemex.Mars.Got
 {
-    public enum ErrcodeDefine
-    {
-        Success,
-        Fail,
-    }
-
-    public enum ErrorState
-    {
-        None,
-    }
-
     /// <summary>
     /// Stands in for the PC launcher's sign-in SDK. No launcher runs here: nothing hands over
     /// login parameters (GetParam reads as empty until AddLoginParam sets a key), the launcher
@@ -221,38 +210,6 @@ namespace Mellemex.Mars.Got
 
         protected void SetWindowSize()
         {
-        }
-    }
-
-    /// <summary>
-    /// Stands in for the socket to the local launcher; there is none, so connecting fails.
-    /// </summary>
-    public class SocketClient
-    {
-        public void OnRegister()
-        {
-        }
-
-        public void SendConnect(Action<bool> onConnect)
-        {
-            onConnect?.Invoke(false);
-        }
-    }
-
-    /// <summary>
-    /// Stands in for the launcher's key exchange; nothing is encrypted on the way to a launcher
-    /// that is not there, so keys are random and data passes unchanged.
-    /// </summary>
-    public static class AESEncryption
-    {
-        public static string Random16AESCode()
-        {
-            return Guid.NewGuid().ToString("N").Substring(0, 16);
-        }
-
-        public static byte[] RSAEncrypt(byte[] data, string publicKey)
-        {
-            return data;
         }
     }
 }

@@ -5,11 +5,6 @@ using UnityEngine;
 
 namespace Mellemex.Mars.Got
 {
-    public enum ParticalLevel
-    {
-        Normal,
-    }
-
     /// <summary>
     /// UI effects: the prefab "Prefabs/Effect/UI/&lt;name&gt;" shown in a graph of a view, one
     /// instance per graph and effect name until it is destroyed.

@@ -188,17 +188,4 @@ namespace Mellemex.Mars.WebGameFramework
             m_Layers[layer].ShowObject(obj, isFullScreen);
         }
     }
-
-    /// <summary>
-    /// The resource bar over the main screen.
-    /// </summary>
-    public class GuiResourcePanel
-    {
-        public readonly GComponent view = new GComponent();
-
-        public void Show()
-        {
-            view.visible = true;
-        }
-    }
 }

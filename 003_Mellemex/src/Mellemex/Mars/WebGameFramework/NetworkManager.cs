@@ -134,27 +134,4 @@ namespace Mellemex.Mars.WebGameFramework
             onDone?.Invoke(null);
         }
     }
-
-    /// <summary>
-    /// A received message and the id it is dispatched under.
-    /// </summary>
-    public class MessageResponse
-    {
-        public int messageId;
-        public IExtensible message;
-    }
-
-    /// <summary>
-    /// A request that could not be sent, kept to be sent again once connected. isFromMessage tells
-    /// which envelope is set: 0 message, 1 message1, 2 message2.
-    /// </summary>
-    public class ReSendMessageRequest
-    {
-        public com.quareno.got.protocol.CSMessage message;
-        public com.quareno.got.protocol.CSMessage_1 message1;
-        public com.quareno.got.protocol.CSMessage_2 message2;
-        public long msgId;
-        public long timeStamp;
-        public int isFromMessage;
-    }
 }

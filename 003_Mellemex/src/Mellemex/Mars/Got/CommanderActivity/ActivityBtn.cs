@@ -7,16 +7,6 @@ using com.quareno.got.protocol;
 namespace Mellemex.Mars.Got.CommanderActivity
 {
     /// <summary>
-    /// What a tab of the commander event window shows: the name of its panel (a component of the
-    /// CommanderActivity package, also the name of its controller page) and its title.
-    /// </summary>
-    public class ActivityBtnConfig
-    {
-        public string PanelName;
-        public string titleName;
-    }
-
-    /// <summary>
     /// One tab of the commander event window for one activity: it makes the tab button
     /// (UI_activityAnniBtn), tells whether the tab is shown and whether it carries a red point,
     /// and on a click selects its controller page and shows its panel in the window's container,
@@ -202,52 +192,6 @@ namespace Mellemex.Mars.Got.CommanderActivity
             _onVisibleUpdate = null;
             activeBtn = null;
             window = null;
-        }
-    }
-
-    /// <summary>Daily mission tab: red while a mission reward waits to be claimed.</summary>
-    public class CommanderActivityTaskBtnData : ActivityBtn
-    {
-        public override string IconPath { get { return "commander_activity_task"; } }
-
-        protected override string PanelName { get { return "CommanderActivityTask"; } }
-
-        public override bool IsShowRed
-        {
-            get { return CommanderActivityPlugin.Instance != null && CommanderActivityPlugin.Instance.IsHasTaskReward(activityId); }
-        }
-    }
-
-    /// <summary>Limited time gift tab: red while a gift task reward waits to be claimed.</summary>
-    public class CommanderActivityGiftBtnData : ActivityBtn
-    {
-        public override string IconPath { get { return "commander_activity_gift"; } }
-
-        protected override string PanelName { get { return "CommanderActivityGift"; } }
-
-        public override bool IsShowRed
-        {
-            get { return CommanderActivityPlugin.Instance != null && CommanderActivityPlugin.Instance.IsHasTaskReward(activityId); }
-        }
-    }
-
-    /// <summary>
-    /// Gold or lottery turntable tab: red until the activity is first opened or while a reward
-    /// waits to be claimed.
-    /// </summary>
-    public class CommanderActivityLotteryNewBtnData : ActivityBtn
-    {
-        public override string IconPath { get { return "commander_activity_lottery"; } }
-
-        protected override string PanelName { get { return "CommanderActivityLottery"; } }
-
-        public override bool IsShowRed
-        {
-            get
-            {
-                var plugin = CommanderActivityPlugin.Instance;
-                return plugin != null && (plugin.IsWindowNeedOpen(activityId) || plugin.IsHasTaskReward(activityId));
-            }
         }
     }
 }

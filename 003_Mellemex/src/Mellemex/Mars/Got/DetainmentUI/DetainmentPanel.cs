@@ -40,20 +40,4 @@ namespace Mellemex.Mars.Got.DetainmentUI
             mParam = param as ShowViewParam ?? new ShowViewParam();
         }
     }
-
-    /// <summary>
-    /// Offers a player quitting for the first time a reward for staying; behaves as DetainmentPanel.
-    /// </summary>
-    public class DetainmentAwardPanel : DetainmentPanel
-    {
-        public new class ShowViewParam : DetainmentPanel.ShowViewParam
-        {
-        }
-
-        public override void InitConfig()
-        {
-            base.InitConfig();
-            Config.window = "DetainmentAward";
-        }
-    }
 }

@@ -10,8 +10,4 @@ namespace Mellemex.Mars.Got.RtsLostPlace
     }
 
     // Game-wide events the lost-place screens listen to.
-    public enum GameEvent
-    {
-        EVT_UPDATE_LOSTPLACE_RANK = 310000005
-    }
 }

@@ -9,12 +9,4 @@ namespace com.quareno.got.protocol
         SMID_UpdateClientVersion = 5,
         SMID_ReconnectResponse = 8,
     }
-
-    /// <summary>
-    /// Ids the login feature listens on for SCMessage_1 replies: each is the tag of the reply's slot.
-    /// </summary>
-    public enum LoginEventMsgID
-    {
-        SMID_LoginPassingRateGameGotResponse = 40606,
-    }
 }

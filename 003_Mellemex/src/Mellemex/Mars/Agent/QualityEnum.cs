@@ -1,0 +1,7 @@
+namespace Mellemex.Mars.Agent
+{
+    public enum QualityEnum
+    {
+        High,
+    }
+}

@@ -1,0 +1,52 @@
+using System;
+using FairyGUI;
+using Mellemex.Mars.WebGameFramework;
+
+namespace Mellemex.Mars.Got
+{
+    /// <summary>
+    /// A question with OK and, when asked for, Cancel; either button closes it and calls its
+    /// callback.
+    /// </summary>
+    public class ConfirmPanelView : GuiWindow
+    {
+        private ConfirmPanelViewParam mParam;
+        private GObject mTitle;
+        private GObject mContent;
+        private GObject mCancel;
+
+        public override void InitConfig()
+        {
+            Config.package = "CoreUI";
+            Config.res = "GUI/CoreUI";
+            Config.window = "ConfirmPanel";
+            Config.layer = LayerDefine.WINDOW_LAYER;
+        }
+
+        protected override void OnInitWindow(GComponent root)
+        {
+            mTitle = root.GetChild("title");
+            mContent = root.GetChild("content");
+            mCancel = root.GetChild("btn_cancel");
+            root.GetChild("btn_ok").onClick.Add(() => Close(mParam.onOk));
+            mCancel.onClick.Add(() => Close(mParam.onCancel));
+        }
+
+        protected override void BeforeShow(GuiWindowParam param)
+        {
+            mParam = param as ConfirmPanelViewParam ?? new ConfirmPanelViewParam();
+            mTitle.text = mParam.panelTitle;
+            mContent.text = mParam.content;
+            mCancel.visible = mParam.showCancel;
+        }
+
+        private void Close(Action callback)
+        {
+            GotGame.guiManager.HideWindow<ConfirmPanelView>();
+            if (callback != null)
+            {
+                callback();
+            }
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace Mellemex.Mars.Got
+{
+    public enum DebugModul
+    {
+        NetWork,
+        Normal,
+    }
+}

@@ -1,0 +1,49 @@
+using Mellemex.Mars.WebGameFramework;
+
+namespace Mellemex.Mars.Got
+{
+    /// <summary>
+    /// The texts of the current language, read from "Lang/&lt;CurrentLang&gt;" under the resources:
+    /// one "id&lt;TAB&gt;text" a line. An id without a text reads as the id.
+    /// </summary>
+    public class LanguageManager
+    {
+        /// <summary>
+        /// The language code the client shows and tells the server at login.
+        /// </summary>
+        public string CurrentLang = "en";
+
+        /// <summary>
+        /// The language's number as the server counts them (1 en, 11 zh, ...); 0 when not known.
+        /// </summary>
+        public int CurrentLangId;
+
+        private System.Collections.Generic.Dictionary<int, string> mTexts;
+        private string mTextsLang;
+
+        public string GetText(int id)
+        {
+            if (mTexts == null || mTextsLang != CurrentLang)
+            {
+                mTextsLang = CurrentLang;
+                mTexts = new System.Collections.Generic.Dictionary<int, string>();
+                var file = UnityEngine.Resources.Load<UnityEngine.TextAsset>("Lang/" + CurrentLang);
+                if (file != null)
+                {
+                    foreach (var line in file.text.Split('\n'))
+                    {
+                        var parts = line.TrimEnd('\r').Split(new[] { '\t' }, 2);
+                        int key;
+                        if (parts.Length == 2 && int.TryParse(parts[0], out key))
+                        {
+                            mTexts[key] = parts[1];
+                        }
+                    }
+                }
+            }
+
+            string text;
+            return mTexts.TryGetValue(id, out text) ? text : id.ToString();
+        }
+    }
+}
