@@ -188,6 +188,35 @@ namespace Got.Tests
             Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(BuildingTransportWindow)));
             Assert.True(run.RunUntil(() => carries == 1));
         }
+        [Fact]
+        public void GreatWallDetailAsksForTheWallsBattleLogShowsTheWallAndCloses()
+        {
+            using var server = new StandInServer(0);
+            bool asked = false;
+            server.RequestReceived += name => asked |= name == "getWallBattleLogRequest";
+            using var run = new GameRun(server.Port);
+            uint wall = (uint)WhiteWalkerBuildingType.Repair_Building;
+            GotGame.configManager.alliance_war_buildingConfig.items[7001] = new Alliance_war_building { building_id = 7001, building_type = wall, name = 501 };
+            GotGame.configManager.building_upgradeConfig.items[wall] = new System.Collections.Generic.Dictionary<uint, Building_upgrade>
+            {
+                { 1, new Building_upgrade { id = wall, level = 1, exp = 0 } },
+            };
+            bool loggedIn = false;
+            GameBase.eventManager.AddEvent(EventDefine.ActorDataPreLoad, () => loggedIn = true);
+            run.Login("alice");
+            Assert.True(run.RunUntil(() => loggedIn));
+            GotGame.Data.WhiteWalkerBuildingData.UpdateBuildingBaseInfos(new System.Collections.Generic.List<com.quareno.got.protocol.WhiteWalkerMiracleInfo>
+            {
+                new com.quareno.got.protocol.WhiteWalkerMiracleInfo { miracleId = 7001, grid = 5 },
+            });
+
+            var view = (UI_WallDetialView)GotGame.guiManager.ShowWindow(new GreatWallDetialViewWindow.ShowViewParam { BuildID = 7001, Grid = 5 }).Root;
+            Assert.Equal("501", view.m_name.text);
+            Assert.True(run.RunUntil(() => asked));
+
+            ((UI_panel_2)view.m_panel).m_btnClose.onClick.Call();
+            Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(GreatWallDetialViewWindow)));
+        }
             [Fact]
         public void BuffBuildingAsksForItsBuildingAndOffersThePendingBuffsToChoose()
         {

@@ -100,6 +100,16 @@ namespace Mellemex.Mars.Got.WhiteWalkerBuilding
             GotGame.networkManager.SendMessage(msg);
         }
 
+        /// <summary>
+        /// Asks for the battle log of the wall building.
+        /// </summary>
+        public void GetWallBattleLogRequest(int buildID)
+        {
+            CSMessage_1 msg = new CSMessage_1();
+            msg.getWallBattleLogRequest = new GetWallBattleLogRequest { miracleId = buildID };
+            GotGame.networkManager.SendMessage(msg);
+        }
+
         private void OnMiracleCastleResponse(SCMessage_1 msg)
         {
             var resp = msg?.getWwMiracleCastleResponse;
