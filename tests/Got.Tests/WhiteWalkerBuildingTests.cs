@@ -217,6 +217,33 @@ namespace Got.Tests
             ((UI_panel_2)view.m_panel).m_btnClose.onClick.Call();
             Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(GreatWallDetialViewWindow)));
         }
+        [Fact]
+        public void TorchTransportShowsTheTorchsMaterialsAndOpensTheCarryScreen()
+        {
+            using var run = new GameRun(GameRun.FreePort());
+            uint torch = (uint)WhiteWalkerBuildingType.Transfor_Building;
+            GotGame.configManager.alliance_war_buildingConfig.items[7003] = new Alliance_war_building { building_id = 7003, building_type = torch, name = 503 };
+            GotGame.configManager.building_upgradeConfig.items[torch] = new System.Collections.Generic.Dictionary<uint, Building_upgrade>
+            {
+                { 1, new Building_upgrade { id = torch, level = 1, exp = 0 } },
+                { 2, new Building_upgrade { id = torch, level = 2, exp = 400 } },
+            };
+            var battle = new com.quareno.got.protocol.SCWhiteWalkerBaseInfo();
+            battle.battleAlliances.AddRange(new long[] { 1, 2, 3, 4, 5, 6 });
+            GameBase.eventManager.TriggerEvent(23772, new com.quareno.got.protocol.SCMessage_1 { scWhiteWalkerBaseInfo = battle });
+            GotGame.Data.WhiteWalkerBuildingData.UpdateBuildingBaseInfos(new System.Collections.Generic.List<com.quareno.got.protocol.WhiteWalkerMiracleInfo>
+            {
+                new com.quareno.got.protocol.WhiteWalkerMiracleInfo { miracleId = 7003, exp = 100, grid = 9 },
+            });
+
+            var view = (UI_TorchTransport)GotGame.guiManager.ShowWindow(new TorchTransportWindow.ShowViewParam { BuildID = 7003, Grid = 9 }).Root;
+            Assert.Equal("503", view.m_name.text);
+            Assert.Equal("100/400", view.m_matNum.text);
+
+            view.m_btn_transform.onClick.Call();
+            Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(TorchTransportWindow)));
+            Assert.NotNull(GotGame.guiManager.CheckUIWindowVisible(typeof(BuildingTransportWindow)));
+        }
             [Fact]
         public void BuffBuildingAsksForItsBuildingAndOffersThePendingBuffsToChoose()
         {

@@ -20,6 +20,7 @@ namespace Mellemex.Mars.Got.WhiteWalkerBuilding
 			UIObjectFactory.SetPackageItemExtension("ui://mtnnlc86uski1", typeof(UI_UseSkillItem));
 			UIObjectFactory.SetPackageItemExtension(UI_BuildBase.URL, typeof(UI_BuildBase));
 			UIObjectFactory.SetPackageItemExtension(UI_WallDetialView.URL, typeof(UI_WallDetialView));
+			UIObjectFactory.SetPackageItemExtension(UI_TorchTransport.URL, typeof(UI_TorchTransport));
 			UIObjectFactory.SetPackageItemExtension(UI_BuildTransport.URL, typeof(UI_BuildTransport));
 			UIObjectFactory.SetPackageItemExtension(UI_BuildingTransport.URL, typeof(UI_BuildingTransport));
 			UIObjectFactory.SetPackageItemExtension("ui://mtnnlc86skit1", typeof(UI_SkillItem));
