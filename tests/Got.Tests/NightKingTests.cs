@@ -164,6 +164,41 @@ namespace Got.Tests
                 Assert.Equal(1, reward.m_2.m_displayAmount.selectedIndex);
             }
         }
+        [Fact]
+        public void DataChartShowsTwoBarsADayWithEmptyDaysAndScrolls()
+        {
+            using (var run = new GameRun(GameRun.FreePort()))
+            {
+                Assert.True(run.RunUntil(() => UIPackage.GetByName("NightKing") != null));
+                var reply = new NkInvadeCasualtyResponse { totalKill = 155, totalLost = 70 };
+                foreach (int day in new[] { 4, 1, 3 })
+                {
+                    var stat = new StatCasualty { dayIndex = day };
+                    stat.points.Add(new SamplingPoint { playerLost = 10 * day, whiteWalkerLost = day == 3 ? 100 : 5 });
+                    if (day != 3)
+                        stat.points.Add(new SamplingPoint { playerLost = 20, whiteWalkerLost = 25 });
+                    reply.casualties.Add(stat);
+                }
+
+                var com = (UI_NightKingDataCom)UIPackage.CreateObject("NightKing", "NightKingDataCom");
+                com.UpdateData(reply);
+
+                // Days 1..4 at two points each; day 2 has no data and day 3 one point.
+                Assert.Equal(8, com.m_data.m_list_data.numItems);
+                Assert.Equal(4, com.m_data.m_list_x.numItems);
+                Assert.Equal("4", ((GLabel)com.m_data.m_list_x.GetChildAt(3)).title);
+                var full = (UI_histogram)com.m_data.m_list_data.GetChildAt(4);
+                Assert.Equal(300f, full.m_bar_kill.height);
+                Assert.Equal(90f, full.m_bar_lost.height);
+                Assert.Equal(0f, ((UI_histogram)com.m_data.m_list_data.GetChildAt(2)).m_bar_kill.height);
+                Assert.Equal(0f, ((UI_histogram)com.m_data.m_list_data.GetChildAt(5)).m_bar_lost.height);
+
+                com.m_btn_right.onClick.Call();
+                Assert.Equal(1, com.m_data.scrollPane.currentPageX);
+                com.m_btn_left.onClick.Call();
+                Assert.Equal(0, com.m_data.scrollPane.currentPageX);
+            }
+        }
             [Fact]
         public void PickerPicksCancelsAndSavesTheGiftItems()
         {

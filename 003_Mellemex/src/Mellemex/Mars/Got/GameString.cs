@@ -16,6 +16,8 @@ namespace Mellemex.Mars.Got
         public static string Spy_Succ => GlobalCfg.getGlobalMsg("Spy_Succ");
         public static string Spy_Failed => GlobalCfg.getGlobalMsg("Spy_Failed");
 
+        public static string timeStr_day => GlobalCfg.getGlobalMsg("timeStr_day");
+
         public static string rankDetail => GlobalCfg.getGlobalMsg("rankDetail");
 
         public static string SelfNotRank => GlobalCfg.getGlobalMsg("SelfNotRank");

@@ -13,6 +13,10 @@ namespace Mellemex.Mars.Got.NightKing
 			FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_NightKingGloableRankItem.URL, typeof(UI_NightKingGloableRankItem));
 			FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_NightKingGradeRewardCom.URL, typeof(UI_NightKingGradeRewardCom));
 			FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_RewardComItem.URL, typeof(UI_RewardComItem));
+			FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_NightKingDataCom.URL, typeof(UI_NightKingDataCom));
+			FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_btn_move.URL, typeof(UI_btn_move));
+			FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_DataCom.URL, typeof(UI_DataCom));
+			FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_histogram.URL, typeof(UI_histogram));
 		}
 	}
 }
