@@ -19,6 +19,7 @@ namespace com.quareno.got.hotfix { }
 namespace com.quareno.got.opcode { }
 namespace com.quareno.got.preload { }
 namespace com.quareno.got.protocol.config { }
+namespace com.quareno.got.protocolV2 { }
 namespace com.quareno.got.protocol.enums { }
 namespace com.quareno.got.protocol.request { }
 namespace com.quareno.got.pub.api.proto.config { }

@@ -32,6 +32,7 @@ namespace Mellemex.Mars.Got
         public ResourceData ResourceData = new ResourceData();
         public ShopData ShopData = new ShopData();
         public MailData MailData = new MailData();
+        public SeaWarData SeaWarData = new SeaWarData();
         public SmithyData SmithyData = new SmithyData();
         public QueueData QueueData = new QueueData();
         public SoldierData SoldierData = new SoldierData();

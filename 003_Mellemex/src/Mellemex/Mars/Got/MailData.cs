@@ -11,12 +11,22 @@ namespace Mellemex.Mars.Got
     {
         public Mail_infoConfig mailInfoConfig = new Mail_infoConfig();
         public Castle_infoConfig castleInfoConfig = new Castle_infoConfig();
+        public Field_monsterConfig fieldMonsterConfig = new Field_monsterConfig();
 
         private readonly Dictionary<int, MailVO> mails = new Dictionary<int, MailVO>();
 
         public Castle_info GetCastleInfoCfgByID(int id)
         {
             return castleInfoConfig.Get((uint)id);
+        }
+
+        /// <summary>
+        /// A world monster's full HP, from its Field_monster row; 0 when the table has none.
+        /// </summary>
+        public int GetMonsterHp(int monsterId)
+        {
+            Field_monster cfg = fieldMonsterConfig.Get((uint)monsterId);
+            return cfg == null ? 0 : (int)cfg.hp;
         }
 
         /// <summary>

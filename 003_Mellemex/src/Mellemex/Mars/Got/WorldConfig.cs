@@ -18,7 +18,7 @@ namespace Mellemex.Mars.Got
     /// </summary>
     public class WorldConfig
     {
-        public com.quareno.got.config.Resource_configConfig resourceConfig
+        public com.quareno.got.config.Resource_config9Config resourceConfig
         {
             get { return GotGame.configManager.resource_configConfig; }
         }

@@ -3513,5 +3513,390 @@ namespace com.quareno.got.config
                 return m_skill_element33Config;
             }
         }
+	
+		private Field_buildingConfig m_field_buildingConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Field_buildingConfig field_buildingConfig
+		{
+			get
+			{
+				if (m_field_buildingConfig == null)
+				{
+					m_field_buildingConfig = new Field_buildingConfig();
+				}
+				return m_field_buildingConfig;
+			}
+		}
+
+		private Whitewalkers_terrain_typeConfig m_whitewalkers_terrain_typeConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Whitewalkers_terrain_typeConfig whitewalkers_terrain_typeConfig
+		{
+			get
+			{
+				if (m_whitewalkers_terrain_typeConfig == null)
+				{
+					m_whitewalkers_terrain_typeConfig = new Whitewalkers_terrain_typeConfig();
+				}
+				return m_whitewalkers_terrain_typeConfig;
+			}
+		}
+
+		private World2objectConfig m_world2objectConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public World2objectConfig world2objectConfig
+		{
+			get
+			{
+				if (m_world2objectConfig == null)
+				{
+					m_world2objectConfig = new World2objectConfig();
+				}
+				return m_world2objectConfig;
+			}
+		}
+
+		private Castle_avatarConfig m_castle_avatarConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Castle_avatarConfig castle_avatarConfig
+		{
+			get
+			{
+				if (m_castle_avatarConfig == null)
+				{
+					m_castle_avatarConfig = new Castle_avatarConfig();
+				}
+				return m_castle_avatarConfig;
+			}
+		}
+
+		private Field_monsterConfig m_field_monsterConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Field_monsterConfig field_monsterConfig
+		{
+			get
+			{
+				if (m_field_monsterConfig == null)
+				{
+					m_field_monsterConfig = new Field_monsterConfig();
+				}
+				return m_field_monsterConfig;
+			}
+		}
+
+		private World_hudConfig m_world_hudConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public World_hudConfig world_hudConfig
+		{
+			get
+			{
+				if (m_world_hudConfig == null)
+				{
+					m_world_hudConfig = new World_hudConfig();
+				}
+				return m_world_hudConfig;
+			}
+		}
+
+		private MarchConfig m_marchConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public MarchConfig marchConfig
+		{
+			get
+			{
+				if (m_marchConfig == null)
+				{
+					m_marchConfig = new MarchConfig();
+				}
+				return m_marchConfig;
+			}
+		}
+
+		private BattleConfig m_battleConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public BattleConfig battleConfig
+		{
+			get
+			{
+				if (m_battleConfig == null)
+				{
+					m_battleConfig = new BattleConfig();
+				}
+				return m_battleConfig;
+			}
+		}
+
+		private Mapdata_configConfig m_mapdata_configConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Mapdata_configConfig mapdata_configConfig
+		{
+			get
+			{
+				if (m_mapdata_configConfig == null)
+				{
+					m_mapdata_configConfig = new Mapdata_configConfig();
+				}
+				return m_mapdata_configConfig;
+			}
+		}
+
+		private KingdomConfig m_kingdomConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public KingdomConfig kingdomConfig
+		{
+			get
+			{
+				if (m_kingdomConfig == null)
+				{
+					m_kingdomConfig = new KingdomConfig();
+				}
+				return m_kingdomConfig;
+			}
+		}
+
+		private Map_infoConfig m_map_infoConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Map_infoConfig map_infoConfig
+		{
+			get
+			{
+				if (m_map_infoConfig == null)
+				{
+					m_map_infoConfig = new Map_infoConfig();
+				}
+				return m_map_infoConfig;
+			}
+		}
+
+		private Weather_groupConfig m_weather_groupConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Weather_groupConfig weather_groupConfig
+		{
+			get
+			{
+				if (m_weather_groupConfig == null)
+				{
+					m_weather_groupConfig = new Weather_groupConfig();
+				}
+				return m_weather_groupConfig;
+			}
+		}
+
+		private Stronghold_armyConfig m_stronghold_armyConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Stronghold_armyConfig stronghold_armyConfig
+		{
+			get
+			{
+				if (m_stronghold_armyConfig == null)
+				{
+					m_stronghold_armyConfig = new Stronghold_armyConfig();
+				}
+				return m_stronghold_armyConfig;
+			}
+		}
+
+		private Strengthen_warfever_showConfig m_strengthen_warfever_showConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Strengthen_warfever_showConfig strengthen_warfever_showConfig
+		{
+			get
+			{
+				if (m_strengthen_warfever_showConfig == null)
+				{
+					m_strengthen_warfever_showConfig = new Strengthen_warfever_showConfig();
+				}
+				return m_strengthen_warfever_showConfig;
+			}
+		}
+
+		private Hunt_damage_additionConfig m_hunt_damage_additionConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Hunt_damage_additionConfig hunt_damage_additionConfig
+		{
+			get
+			{
+				if (m_hunt_damage_additionConfig == null)
+				{
+					m_hunt_damage_additionConfig = new Hunt_damage_additionConfig();
+				}
+				return m_hunt_damage_additionConfig;
+			}
+		}
+
+		private Field_dragonConfig m_field_dragonConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Field_dragonConfig field_dragonConfig
+		{
+			get
+			{
+				if (m_field_dragonConfig == null)
+				{
+					m_field_dragonConfig = new Field_dragonConfig();
+				}
+				return m_field_dragonConfig;
+			}
+		}
+
+		private Attack_positionConfig m_attack_positionConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Attack_positionConfig attack_positionConfig
+		{
+			get
+			{
+				if (m_attack_positionConfig == null)
+				{
+					m_attack_positionConfig = new Attack_positionConfig();
+				}
+				return m_attack_positionConfig;
+			}
+		}
+
+		/// <summary>
+		/// Reads the table now, then calls onLoaded when one is given.
+		/// </summary>
+		public void LoadWorld2objectConfig(System.Action onLoaded)
+		{
+			world2objectConfig.Load();
+			if (onLoaded != null)
+			{
+				onLoaded();
+			}
+		}
+
+		/// <summary>
+		/// Reads the table now, then calls onLoaded when one is given.
+		/// </summary>
+		public void LoadCastle_avatarConfig(System.Action onLoaded)
+		{
+			castle_avatarConfig.Load();
+			if (onLoaded != null)
+			{
+				onLoaded();
+			}
+		}
+
+		/// <summary>
+		/// Reads the table now, then calls onLoaded when one is given.
+		/// </summary>
+		public void LoadCastle_infoConfig(System.Action onLoaded)
+		{
+			castle_infoConfig.Load();
+			if (onLoaded != null)
+			{
+				onLoaded();
+			}
+		}
+
+		/// <summary>
+		/// Reads the table now, then calls onLoaded when one is given.
+		/// </summary>
+		public void LoadField_monsterConfig(System.Action onLoaded)
+		{
+			field_monsterConfig.Load();
+			if (onLoaded != null)
+			{
+				onLoaded();
+			}
+		}
+
+		/// <summary>
+		/// Reads the table now, then calls onLoaded when one is given.
+		/// </summary>
+		public void LoadWorld_hudConfig(System.Action onLoaded)
+		{
+			world_hudConfig.Load();
+			if (onLoaded != null)
+			{
+				onLoaded();
+			}
+		}
+
+		/// <summary>
+		/// Reads the table now, then calls onLoaded when one is given.
+		/// </summary>
+		public void LoadTitleConfig(System.Action onLoaded)
+		{
+			titleConfig.Load();
+			if (onLoaded != null)
+			{
+				onLoaded();
+			}
+		}
+
+		/// <summary>
+		/// Reads the table now, then calls onLoaded when one is given.
+		/// </summary>
+		public void LoadMarchConfig(System.Action onLoaded)
+		{
+			marchConfig.Load();
+			if (onLoaded != null)
+			{
+				onLoaded();
+			}
+		}
+
+		/// <summary>
+		/// Reads the table now, then calls onLoaded when one is given.
+		/// </summary>
+		public void LoadField_armyConfig(System.Action onLoaded)
+		{
+			field_armyConfig.Load();
+			if (onLoaded != null)
+			{
+				onLoaded();
+			}
+		}
 	}
 }
