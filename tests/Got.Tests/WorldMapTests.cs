@@ -46,5 +46,30 @@ namespace Got.Tests
 
             Assert.Equal(GameString.WEIZHIZHIDI, view.m_typeTxt.text);
         }
+
+        [Fact]
+        public void WorldDataLoadsTheWorldTablesAndCallsBackOnce()
+        {
+            using var run = new GameRun(GameRun.FreePort());
+            WorldData world = GotGame.Data.worldData;
+            int calls = 0;
+
+            world.config.LoadRes(() => calls++);
+
+            Assert.Same(world.config, world.serverData.config);
+            Assert.Equal(1, calls);
+            Assert.True(GotGame.configManager.world2objectConfig.isLoaded);
+            Assert.True(GotGame.configManager.field_monsterConfig.isLoaded);
+        }
+
+        [Fact]
+        public void TileTerrainIsTheTableTypeLessOneAndUnknownWithoutARow()
+        {
+            using var run = new GameRun(GameRun.FreePort());
+            GotGame.configManager.terrain_typeConfig.items[70001] = new Terrain_type { id = 70001, type = 3 };
+
+            Assert.Equal((WORLD_TERRAIN_TYPE)2, GotGame.Data.worldData.config.GetTerrainTypeByTildID(70001));
+            Assert.Equal(WORLD_TERRAIN_TYPE.Unknow, GotGame.Data.worldData.config.GetTerrainTypeByTildID(70002));
+        }
     }
 }

@@ -33,6 +33,7 @@ namespace Mellemex.Mars.Got
         public ShopData ShopData = new ShopData();
         public MailData MailData = new MailData();
         public SeaWarData SeaWarData = new SeaWarData();
+        public WorldData worldData = new WorldData();
         public SmithyData SmithyData = new SmithyData();
         public QueueData QueueData = new QueueData();
         public SoldierData SoldierData = new SoldierData();
