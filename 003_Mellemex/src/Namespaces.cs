@@ -19,9 +19,9 @@ namespace com.quareno.got.hotfix { }
 namespace com.quareno.got.opcode { }
 namespace com.quareno.got.preload { }
 namespace com.quareno.got.protocol.config { }
-namespace com.quareno.got.protocolV2 { }
 namespace com.quareno.got.protocol.enums { }
 namespace com.quareno.got.protocol.request { }
+namespace com.quareno.got.protocolV2 { }
 namespace com.quareno.got.pub.api.proto.config { }
 namespace com.quareno.got.scene { }
 namespace com.quareno.got3.client.config { }
@@ -55,7 +55,6 @@ namespace Mellemex.APIModels.PublicDatas { }
 namespace Mellemex.Biz.ResourceManager { }
 namespace Mellemex.Biz.RideProp { }
 namespace Mellemex.Config { }
-namespace Mellemex.Core { }
 namespace Mellemex.Framework { }
 namespace Mellemex.Game { }
 namespace Mellemex.Game.Client { }
