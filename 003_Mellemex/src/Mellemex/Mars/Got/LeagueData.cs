@@ -24,5 +24,15 @@ namespace Mellemex.Mars.Got
         {
             allianceId = 0;
         }
+
+        /// <summary>
+        /// The players of the player's alliance, by id.
+        /// </summary>
+        public readonly System.Collections.Generic.HashSet<long> memberIds = new System.Collections.Generic.HashSet<long>();
+
+        public bool IsAllianceMember(long playerId)
+        {
+            return memberIds.Contains(playerId);
+        }
     }
 }

@@ -50,5 +50,13 @@ namespace Mellemex.Mars.Got
             GotGame.networkManager.SendMessage(message);
             callback?.Invoke();
         }
+
+        /// <summary>
+        /// Closes the open windows, back to the main screen.
+        /// </summary>
+        public static void BackToMainMenu()
+        {
+            GotGame.guiManager.BackToMainMenu();
+        }
     }
 }

@@ -7,9 +7,18 @@ namespace Mellemex.Mars.Got
 	/// </summary>
 	public class UI_Com_roleHead : GLabel
 	{
+		public GLoader m_iconBox;
+
 		public void updateData(long id, string headIcon, int iconBox, long lordId, RoleHeadType headType, bool showBox = true, bool clickable = false)
 		{
 			icon = headIcon;
+		}
+
+		public override void ConstructFromXML(FairyGUI.Utils.XML xml)
+		{
+			base.ConstructFromXML(xml);
+
+			m_iconBox = (GLoader)GetChild("iconBox");
 		}
 	}
 }

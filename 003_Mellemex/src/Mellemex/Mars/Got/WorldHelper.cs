@@ -83,5 +83,32 @@ namespace Mellemex.Mars.Got
         {
             return string.Format("K:{0} X:{1} Y:{2}", k, x, y);
         }
+
+        public static int gridPosToIdx(int x, int y)
+        {
+            return y * GRID_WIDTH + x;
+        }
+
+        /// <summary>
+        /// A place without its kingdom: "X:x Y:y".
+        /// </summary>
+        public static string FormatGridNoK(long x, long y)
+        {
+            return string.Format("X:{0} Y:{1}", x, y);
+        }
+
+        /// <summary>
+        /// Goes to a grid of the world map: the world scene shows it on entering (targetToGoTileIdx),
+        /// so the scene is entered unless it is shown already.
+        /// </summary>
+        public static void GoToIdx(int idx, com.quareno.got.protocol.AllianceWarTypeEnum warType)
+        {
+            curWarType = warType;
+            GotGame.Data.worldData.targetToGoTileIdx = idx;
+            if (!GotGame.sceneManager.IsInScene(GotSceneType.OuterCity))
+            {
+                GotGame.sceneManager.SwitchScene(GotSceneType.OuterCity);
+            }
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using Mellemex.Mars.Got.Timer;
 
 namespace Mellemex.Mars.Got.CommonMarch
 {

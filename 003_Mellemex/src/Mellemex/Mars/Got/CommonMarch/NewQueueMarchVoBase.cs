@@ -81,7 +81,7 @@ namespace Mellemex.Mars.Got.CommonMarch
                     beginGrid = (int)GotGame.Data.AllianceWarData.crossServerCastleIndex;
                     if (beginGrid <= 0)
                     {
-                        beginGrid = Script.Game.moduls.AllianceWar.AllianceWarDataPlugin.Instance.CastleGrid;
+                        beginGrid = global::Script.Game.moduls.AllianceWar.AllianceWarDataPlugin.Instance.CastleGrid;
                     }
                 }
                 return beginGrid;

@@ -1,3 +1,4 @@
+using Mellemex.Mars.Got.Timer;
 namespace Mellemex.Mars.Got.CommonMarch
 {
     /// <summary>
