@@ -7,10 +7,10 @@ namespace com.quareno.got.config
   public partial class World2object : global::ProtoBuf.IExtensible
   {
     public World2object() {}
-    private int _model;
+    private uint _model;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"model", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(default(int))]
-    public int model
+    [global::System.ComponentModel.DefaultValue(default(uint))]
+    public uint model
     {
       get { return _model; }
       set { _model = value; }

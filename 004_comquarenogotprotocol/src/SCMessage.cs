@@ -4,6 +4,14 @@ namespace com.quareno.got.protocol
 	public partial class SCMessage : global::ProtoBuf.IExtensible
 	{
 		/// <summary>
+		/// The reply slots by their tag, the event id the network raises them on.
+		/// </summary>
+		public enum MsgType
+		{
+			SMT_SC_MIRACLE_NOTIFY = 20005,
+		}
+
+		/// <summary>
 		/// The parameterless constructor is what protobuf-net uses to create an instance before
 		/// filling slots during deserialization. Every slot starts as null, so an empty input
 		/// stream yields a message with all slots null.

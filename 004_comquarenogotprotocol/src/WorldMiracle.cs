@@ -78,6 +78,14 @@ namespace com.quareno.got.protocol
             get { return _playerId; }
             set { _playerId = value; }
         }
+        private int _status;
+        [ProtoMember(10, IsRequired = false, Name = @"status", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

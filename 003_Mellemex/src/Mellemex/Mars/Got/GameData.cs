@@ -14,6 +14,8 @@ namespace Mellemex.Mars.Got
         public GameConfig gameConfig = new GameConfig();
         public BuildData BuildData = new BuildData();
         public AllianceWarData AllianceWarData = new AllianceWarData();
+        public NightKingInvadeData NightKingInvadeData = new NightKingInvadeData();
+        public Mellemex.Mars.Got.OverLordWar.OverLordWarData OverLordWarData = new Mellemex.Mars.Got.OverLordWar.OverLordWarData();
         public BagData BagData = new BagData();
         public BuffData BuffData = new BuffData();
 

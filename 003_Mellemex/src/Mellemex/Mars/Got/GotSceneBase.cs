@@ -16,6 +16,14 @@ namespace Mellemex.Mars.Got
 
         private GameObject mResHandlerObj;
 
+        /// <summary>
+        /// The object the scene's loads are counted on (made by initResHandlerObj).
+        /// </summary>
+        public GameObject ResHandlerObj
+        {
+            get { return mResHandlerObj; }
+        }
+
         public abstract GotSceneType SceneType { get; }
 
         public virtual string SceneName

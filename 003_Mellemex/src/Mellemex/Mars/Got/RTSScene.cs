@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using Mellemex.Mars.Got.RTS;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 
@@ -23,6 +25,14 @@ namespace Mellemex.Mars.Got
         /// </summary>
         public com.quareno.got.protocol.AllianceWarTypeEnum CurWarType;
 
+        public RTSMap RTSMap { get; private set; }
+
+        /// <summary>
+        /// The labels over the battle map's world objects by handle (from 1; 0 is no label).
+        /// </summary>
+        private readonly Dictionary<int, WorldObjectBase> worldHuds = new Dictionary<int, WorldObjectBase>();
+        private int worldHudSeed;
+
         public RTSScene()
         {
             Instance = this;
@@ -31,6 +41,21 @@ namespace Mellemex.Mars.Got
         public override GotSceneType SceneType
         {
             get { return GotSceneType.RTS; }
+        }
+
+        /// <summary>
+        /// Puts a label over a world object of the battle map; returns its handle for RemoveHUD.
+        /// </summary>
+        public int CreateHUD(WorldObjectBase worldObject)
+        {
+            int handle = ++worldHudSeed;
+            worldHuds[handle] = worldObject;
+            return handle;
+        }
+
+        public void RemoveHUD(int handle)
+        {
+            worldHuds.Remove(handle);
         }
     }
 }

@@ -110,5 +110,27 @@ namespace Mellemex.Mars.Got
                 GotGame.sceneManager.SwitchScene(GotSceneType.OuterCity);
             }
         }
+
+        /// <summary>
+        /// On a war map the objects of a map object type may have their own hit box there, the map
+        /// setting "WAR_BOX_SIZE_&lt;warType&gt;_&lt;type&gt;" ("x;y;z"); elsewhere boxSize stays.
+        /// </summary>
+        public static void GetCrrentWarBoxSize(int type, ref Vector3 boxSize)
+        {
+            if (curWarType == com.quareno.got.protocol.AllianceWarTypeEnum.DEFAULT_TYPE)
+            {
+                return;
+            }
+            string text = string.Format("{0};{1};{2}", boxSize.x.ToString(System.Globalization.CultureInfo.InvariantCulture), boxSize.y.ToString(System.Globalization.CultureInfo.InvariantCulture), boxSize.z.ToString(System.Globalization.CultureInfo.InvariantCulture));
+            boxSize = GotGame.Data.worldData.config.KVCfgMgr.GetVector3Value("WAR_BOX_SIZE_" + (int)curWarType + "_" + type, text);
+        }
+
+        /// <summary>
+        /// Whether a landmark city's status says its fireworks are on.
+        /// </summary>
+        public static bool IsFireworks(int status)
+        {
+            return status > 0;
+        }
     }
 }

@@ -14,6 +14,11 @@ namespace Mellemex.Mars.Got
         /// </summary>
         public const int MarchTimeEvent = 610013;
 
+        /// <summary>
+        /// The reply slot that carries the server's view of the map (worldMapViewResponse).
+        /// </summary>
+        public const int MapViewResponseId = 9001;
+
         public static WorldManager Instance;
 
         public WorldManager()
@@ -24,11 +29,13 @@ namespace Mellemex.Mars.Got
         protected override void OnInstall()
         {
             EventSystem.AddEvent<SCMessage>(20018, OnMarchTimeResponse);
+            EventSystem.AddEvent<SCMessage>(MapViewResponseId, OnWorldMapViewResponse);
         }
 
         protected override void OnUninstall()
         {
             EventSystem.RemoveEvent<SCMessage>(20018, OnMarchTimeResponse);
+            EventSystem.RemoveEvent<SCMessage>(MapViewResponseId, OnWorldMapViewResponse);
         }
 
         /// <summary>
@@ -50,6 +57,23 @@ namespace Mellemex.Mars.Got
             if (msg.marchTimeResponse != null)
             {
                 GameBase.eventManager.TriggerEvent<MarchTimeResponse>(MarchTimeEvent, msg.marchTimeResponse);
+            }
+        }
+
+        /// <summary>
+        /// Asks the server for the map around a grid of the map the world shows.
+        /// </summary>
+        public void SendWorldMapViewRequest(int grid)
+        {
+            var request = new WorldMapViewRequest { grid = grid, warType = WorldHelper.curWarType };
+            GotGame.networkManager.SendMessage(new CSMessage { worldmapviewRequest = request }, true, false);
+        }
+
+        private void OnWorldMapViewResponse(SCMessage msg)
+        {
+            if (msg.worldMapViewResponse != null)
+            {
+                GotGame.Data.worldData.serverData.UpdateMapView(msg.worldMapViewResponse);
             }
         }
     }

@@ -31,6 +31,32 @@ namespace Mellemex.Mars.WebGameFramework
             Remove(eventId, handler);
         }
 
+        /// <summary>
+        /// A handler given as a method of one argument (its delegate type is the method's own).
+        /// </summary>
+        public void AddEvent(int eventId, Delegate handler)
+        {
+            Add(eventId, handler);
+        }
+
+        public void RemoveEvent(int eventId, Delegate handler)
+        {
+            Remove(eventId, handler);
+        }
+
+        /// <summary>
+        /// An event named by an enum member (a reply slot's MsgType) is the member's number.
+        /// </summary>
+        public void AddEvent(Enum eventId, Delegate handler)
+        {
+            Add(Convert.ToInt32(eventId), handler);
+        }
+
+        public void RemoveEvent(Enum eventId, Delegate handler)
+        {
+            Remove(Convert.ToInt32(eventId), handler);
+        }
+
         public void TriggerEvent(int eventId)
         {
             // The list is copied before the calls, so a handler may add or remove handlers.
