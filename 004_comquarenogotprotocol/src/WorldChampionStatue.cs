@@ -14,6 +14,14 @@ namespace com.quareno.got.protocol
             get { return _statueId; }
             set { _statueId = value; }
         }
+        private int _grid;
+        [ProtoMember(2, IsRequired = false, Name = @"grid", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int grid
+        {
+            get { return _grid; }
+            set { _grid = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -78,6 +78,14 @@ namespace com.quareno.got.protocol
             get { return _StartTime; }
             set { _StartTime = value; }
         }
+        private int _Source;
+        [ProtoMember(11, IsRequired = false, Name = @"Source", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int Source
+        {
+            get { return _Source; }
+            set { _Source = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

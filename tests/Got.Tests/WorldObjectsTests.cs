@@ -14,25 +14,50 @@ namespace Got.Tests
     [Collection("GameRun")]
     public class WorldObjectsTests
     {
-        private const string ViewReply = "{\"worldMapViewResponse\": {\"allviewobjects\": [{\"ID\": 101, \"grid\": 2405}, {\"ID\": 999, \"grid\": 2406}]}}";
+        private const string ViewReply = "{\"worldMapViewResponse\": {\"allviewobjects\": [{\"ID\": 101, \"grid\": 2405}, {\"ID\": 999, \"grid\": 2406}, {\"ID\": 101, \"grid\": 2430}]}}";
+
+        private static WorldObjsMgr EnterTheWorld(GameRun run)
+        {
+            run.Login("alice");
+            Assert.True(run.RunUntil(() => GotGame.sceneManager.SceneType == GotSceneType.MainCity));
+            WorldObjsMgr objects = GotGame.Data.worldData.serverData.objectMgr;
+            GotGame.sceneManager.SwitchScene(GotSceneType.OuterCity);
+            Assert.True(run.RunUntil(() => objects.MinesAndMonstersAndCamps.Count == 2 && objects.MinesAndMonstersAndCamps[2430].ObjTrans != null));
+            return objects;
+        }
 
         [Fact]
         public void EnteringTheWorldMakesTheMonstersOfTheServersViewEachWithItsLabel()
         {
             using var server = new StandInServer(0, JsonDocument.Parse(ViewReply).RootElement);
             using var run = new GameRun(server.Port);
-            run.Login("alice");
-            Assert.True(run.RunUntil(() => GotGame.sceneManager.SceneType == GotSceneType.MainCity));
-            WorldObjsMgr objects = GotGame.Data.worldData.serverData.objectMgr;
 
-            GotGame.sceneManager.SwitchScene(GotSceneType.OuterCity);
+            WorldObjsMgr objects = EnterTheWorld(run);
 
-            Assert.True(run.RunUntil(() => objects.MinesAndMonstersAndCamps.TryGetValue(2405, out var made) && made.ObjTrans != null));
-            var monster = Assert.IsType<WorldMonsterObject>(Assert.Single(objects.MinesAndMonstersAndCamps).Value);
+            var monster = Assert.IsType<WorldMonsterObject>(objects.MinesAndMonstersAndCamps[2405]);
+            Assert.False(objects.MinesAndMonstersAndCamps.ContainsKey(2406));
             Assert.Equal(3, monster.objLevel);
             Assert.Equal(new Vector3(5, 0, 2), monster.ObjTrans.position);
             Assert.Equal(1.5f, monster.ObjTrans.localScale.x);
             Assert.Equal(MonsterControl.MonsterState.Patrol, monster.monsterCtl.State);
+            Assert.Equal(2, OuterCityScene.Instance.HUDCount);
+        }
+
+        [Fact]
+        public void DraggingTheViewTakesTheMonstersLeftOutOfItOffTheMapBackToTheirPool()
+        {
+            using var server = new StandInServer(0, JsonDocument.Parse(ViewReply).RootElement);
+            using var run = new GameRun(server.Port);
+            WorldObjsMgr objects = EnterTheWorld(run);
+            var far = (WorldMonsterObject)objects.MinesAndMonstersAndCamps[2430];
+            int free = WorldMonsterObject.pool.FreeCount;
+
+            GotGame.Data.worldData.outerCityMap.MoveView(new Vector2(0, 0), new Vector2(20, 10));
+
+            Assert.Equal(new long[] { 2405 }, objects.MinesAndMonstersAndCamps.Keys);
+            Assert.False(GotGame.Data.worldData.serverData.worldMapObjects.ContainsKey(2430));
+            Assert.Null(far.ObjTrans);
+            Assert.Equal(free + 1, WorldMonsterObject.pool.FreeCount);
             Assert.Equal(1, OuterCityScene.Instance.HUDCount);
         }
     }

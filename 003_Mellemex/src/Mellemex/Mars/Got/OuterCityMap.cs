@@ -16,6 +16,54 @@ namespace Mellemex.Mars.Got
         public bool isDebug;
 
         /// <summary>
+        /// The part of the map in view, in grids (left-bottom to right-top corner), and the
+        /// vision manager that unloads what leaves it.
+        /// </summary>
+        private Rect viewRect;
+        public WorldVisionMgr visionMgr;
+
+        /// <summary>
+        /// The map was dragged: the view now spans these grids, and the objects out of it are taken
+        /// off the map.
+        /// </summary>
+        public void MoveView(Vector2 leftBottom, Vector2 rightTop)
+        {
+            viewRect = new Rect(leftBottom.x, leftBottom.y, rightTop.x - leftBottom.x, rightTop.y - leftBottom.y);
+            if (visionMgr != null)
+            {
+                visionMgr.UpdateVision(leftBottom.x, leftBottom.y, rightTop.x, rightTop.y);
+                visionMgr.OnDragEvent();
+            }
+        }
+
+        public bool IsInVision(int idx)
+        {
+            Vector2 grid = WorldTool.IdxToGirdPos(idx);
+            return grid.x >= viewRect.xMin && grid.x <= viewRect.xMax && grid.y >= viewRect.yMin && grid.y <= viewRect.yMax;
+        }
+
+        /// <summary>
+        /// Landmark cities of the overlord war are seen as the rest of the map is.
+        /// </summary>
+        public bool IsOverlordMiracleInVision(int idx)
+        {
+            return IsInVision(idx);
+        }
+
+        public bool IsChurchMiracleInVision(int idx)
+        {
+            return IsInVision(idx);
+        }
+
+        /// <summary>
+        /// Whether the map shown is the night king's (where his nature stays).
+        /// </summary>
+        public bool IsShowHangwWuAear()
+        {
+            return GotGame.Data.worldData.config.load_map == WorldConfig.NIGHT_KING_MAP;
+        }
+
+        /// <summary>
         /// Loads the model of a Resource_config row (a copy, for the caller to place).
         /// </summary>
         public void GetWorldPrefab(uint resId, Action<GameObject> onLoaded)

@@ -24,6 +24,13 @@ namespace Mellemex.Mars.Got
 
         public OuterCityMap outerCityMap;
 
+        public WorldVisionMgr visionMgr;
+
+        /// <summary>
+        /// True while a camera timeline plays over the map (landmark cities then stay loaded).
+        /// </summary>
+        public bool IsPlayingCameraTimeline { get; set; }
+
         /// <summary>
         /// The labels over the world map's objects by handle (from 1; 0 is no label), with the point
         /// each stands over.
@@ -55,6 +62,8 @@ namespace Mellemex.Mars.Got
             initResHandlerObj();
             outerCityMap = new OuterCityMap();
             GotGame.Data.worldData.outerCityMap = outerCityMap;
+            visionMgr = new WorldVisionMgr { objectMgr = GotGame.Data.worldData.serverData.objectMgr, worldData = GotGame.Data.worldData, outerCityMap = outerCityMap };
+            outerCityMap.visionMgr = visionMgr;
             base.EnterScene(onComplete, mode);
 
             WorldData worldData = GotGame.Data.worldData;

@@ -22,6 +22,18 @@ namespace Mellemex.Mars.Got
         public Dictionary<long, WorldMiracleObject> MiracleObjects = new Dictionary<long, WorldMiracleObject>();
 
         /// <summary>
+        /// The nature objects by the hash of their data.
+        /// </summary>
+        public Dictionary<int, WorldNatureObject> natureObjects = new Dictionary<int, WorldNatureObject>();
+
+        public Dictionary<long, WorldCastleObject> CastleObjects = new Dictionary<long, WorldCastleObject>();
+        public Dictionary<long, WorldObjectBase> WorldCurchObjects = new Dictionary<long, WorldObjectBase>();
+        public Dictionary<long, WorldAllianceMapBadgeObject> WorldAllianceMapBadgeObjects = new Dictionary<long, WorldAllianceMapBadgeObject>();
+        public Dictionary<long, WorldSeaWarLightHouseObject> WorldSeaWarLightHouseObjects = new Dictionary<long, WorldSeaWarLightHouseObject>();
+        public Dictionary<long, WorldSeaWarFloatShipObject> WorldSeaWarFloatShipObjects = new Dictionary<long, WorldSeaWarFloatShipObject>();
+        public Dictionary<long, WorldChampionHeroObject> WorldChampionHeroObjects = new Dictionary<long, WorldChampionHeroObject>();
+
+        /// <summary>
         /// Makes the objects of the data the server has sent (the world scene was not shown when it
         /// came).
         /// </summary>
@@ -49,7 +61,7 @@ namespace Mellemex.Mars.Got
         /// </summary>
         public void AddMapObject(WorldMapObject data)
         {
-            if (OuterCityScene.Instance == null || GotGame.Data.worldData.config.fieldMonsterConfig.Get((uint)data.ID) == null)
+            if (!IsWorldShown() || GotGame.Data.worldData.config.fieldMonsterConfig.Get((uint)data.ID) == null)
             {
                 return;
             }
@@ -70,7 +82,7 @@ namespace Mellemex.Mars.Got
 
         public void AddServerMiracle(WorldMiracle data)
         {
-            if (OuterCityScene.Instance == null)
+            if (!IsWorldShown())
             {
                 return;
             }
@@ -109,6 +121,72 @@ namespace Mellemex.Mars.Got
                 }
             }
             return null;
+        }
+
+        public void RecoverWorldMarch(WorldMarch data)
+        {
+            Recover(MarchObjects, data.ID);
+        }
+
+        public void DeleteServerCastle(WorldCastle data)
+        {
+            Recover(CastleObjects, data.Grid);
+        }
+
+        public void DeleteServerCurch(WorldChurch data)
+        {
+            Recover(WorldCurchObjects, data.grid);
+        }
+
+        public void DeleteServerAllianceMapBadge(WorldAllianceMapFlag data)
+        {
+            Recover(WorldAllianceMapBadgeObjects, data.grid);
+        }
+
+        public void DeleteLightHouse(NavalLightHouse data)
+        {
+            Recover(WorldSeaWarLightHouseObjects, data.grid);
+        }
+
+        public void DelectFloatShip(NavalWarShipwreck data)
+        {
+            Recover(WorldSeaWarFloatShipObjects, data.grid);
+        }
+
+        public void DeleteServerStates(WorldChampionStatue data)
+        {
+            Recover(WorldChampionHeroObjects, data.grid);
+        }
+
+        public void DeleteWorldNature(WorldNature data)
+        {
+            WorldNatureObject nature;
+            if (natureObjects.TryGetValue(data.GetHashCode(), out nature))
+            {
+                natureObjects.Remove(data.GetHashCode());
+                nature.RecoverObject(true);
+            }
+        }
+
+        /// <summary>
+        /// Whether the world scene has been entered and is the scene shown.
+        /// </summary>
+        private static bool IsWorldShown()
+        {
+            return OuterCityScene.Instance != null && OuterCityScene.Instance == GotGame.sceneManager.CurrentScene;
+        }
+
+        /// <summary>
+        /// Takes the object of the key off the map, back to its pools.
+        /// </summary>
+        private static void Recover<T>(Dictionary<long, T> objects, long key) where T : WorldObjectBase
+        {
+            T worldObject;
+            if (objects.TryGetValue(key, out worldObject))
+            {
+                objects.Remove(key);
+                worldObject.RecoverObject(true);
+            }
         }
     }
 }

@@ -23,14 +23,46 @@ namespace Mellemex.Mars.Got
         /// </summary>
         public Dictionary<int, WorldMiracle> worldMiracles = new Dictionary<int, WorldMiracle>();
 
+        public Dictionary<long, WorldMarch> worldMarchs = new Dictionary<long, WorldMarch>();
+
+        /// <summary>
+        /// The players' castles by grid.
+        /// </summary>
+        public Dictionary<int, WorldCastle> worldCastles = new Dictionary<int, WorldCastle>();
+
+        public Dictionary<int, WorldChurch> worldWorldChurchs = new Dictionary<int, WorldChurch>();
+
+        public Dictionary<int, WorldAllianceMapFlag> WorldAllianceMapBadges = new Dictionary<int, WorldAllianceMapFlag>();
+
+        public Dictionary<int, NavalLightHouse> WorldLightHouseObjectList = new Dictionary<int, NavalLightHouse>();
+
+        public Dictionary<int, NavalWarShipwreck> WorldFloatShip = new Dictionary<int, NavalWarShipwreck>();
+
+        public Dictionary<int, WorldChampionStatue> worldChampionStatuesDatas = new Dictionary<int, WorldChampionStatue>();
+
+        /// <summary>
+        /// The nature of the map (trees, rocks, animals) by its hash (tile and kind), and the part of
+        /// it the night king's invasion brings.
+        /// </summary>
+        public Dictionary<int, WorldNature> worldNatures = new Dictionary<int, WorldNature>();
+
+        public Dictionary<int, WorldNature> NightKingNature = new Dictionary<int, WorldNature>();
+
         public WorldServerData()
         {
             objectMgr = new WorldObjsMgr();
         }
 
+        public void RemoveWorldNature(WorldNature nature)
+        {
+            worldNatures.Remove(nature.GetHashCode());
+            NightKingNature.Remove(nature.GetHashCode());
+        }
+
         /// <summary>
-        /// The server's view of the map around a grid: each map object and landmark city it names
-        /// is kept (a newer one replaces the one on its grid) and made on the map.
+        /// The server's view of the map around a grid: each map object, march, castle and landmark
+        /// city it names is kept (a newer one replaces the one before it); map objects and landmark
+        /// cities are made on the map.
         /// </summary>
         public void UpdateMapView(WorldMapViewResponse view)
         {
@@ -43,6 +75,16 @@ namespace Mellemex.Mars.Got
                 }
                 worldMapObjects[mapObject.grid] = mapObject;
                 objectMgr.AddMapObject(mapObject);
+            }
+
+            foreach (WorldMarch march in view.allviewmarchs)
+            {
+                worldMarchs[march.ID] = march;
+            }
+
+            foreach (WorldCastle castle in view.allviewcastles)
+            {
+                worldCastles[castle.Grid] = castle;
             }
 
             foreach (WorldMiracle miracle in view.allviewmiracles)
