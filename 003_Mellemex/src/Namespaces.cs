@@ -43,6 +43,7 @@ namespace Got.Config.Data { }
 namespace Got.Net.Translation { }
 namespace GotBase { }
 namespace GotProto { }
+namespace GotProtocol { }
 namespace GotTutorial { }
 namespace GuideDefine { }
 namespace GuideSystem { }
@@ -140,7 +141,6 @@ namespace Mellemex.Mars.Got.CountryUIBigMapPop { }
 namespace Mellemex.Mars.Got.CountryUICommon { }
 namespace Mellemex.Mars.Got.CountryUIEditar { }
 namespace Mellemex.Mars.Got.CountryUIRegion { }
-namespace Mellemex.Mars.Got.CrossWar { }
 namespace Mellemex.Mars.Got.Data { }
 namespace Mellemex.Mars.Got.DataBundles { }
 namespace Mellemex.Mars.Got.depositShop { }
@@ -173,7 +173,6 @@ namespace Mellemex.Mars.Got.Modules.FortInfo { }
 namespace Mellemex.Mars.Got.MyCity { }
 namespace Mellemex.Mars.Got.Net { }
 namespace Mellemex.Mars.Got.NightKingInvade { }
-namespace Mellemex.Mars.Got.OverLordWar { }
 namespace Mellemex.Mars.Got.Overseas.TeamStrike { }
 namespace Mellemex.Mars.Got.PlayerBreath { }
 namespace Mellemex.Mars.Got.PowerScore { }

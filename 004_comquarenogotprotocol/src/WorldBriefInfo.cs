@@ -38,6 +38,38 @@ namespace com.quareno.got.protocol
             get { return _kingdomSkin; }
             set { _kingdomSkin = value; }
         }
+        private string _AllianceName = "";
+        [ProtoMember(5, IsRequired = false, Name = @"AllianceName", DataFormat = DataFormat.Default)]
+        [DefaultValue("")]
+        public string AllianceName
+        {
+            get { return _AllianceName; }
+            set { _AllianceName = value; }
+        }
+        private int _AllianceKid;
+        [ProtoMember(6, IsRequired = false, Name = @"AllianceKid", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int AllianceKid
+        {
+            get { return _AllianceKid; }
+            set { _AllianceKid = value; }
+        }
+        private string _AllianceLeader = "";
+        [ProtoMember(7, IsRequired = false, Name = @"AllianceLeader", DataFormat = DataFormat.Default)]
+        [DefaultValue("")]
+        public string AllianceLeader
+        {
+            get { return _AllianceLeader; }
+            set { _AllianceLeader = value; }
+        }
+        private int _LeaderKid;
+        [ProtoMember(8, IsRequired = false, Name = @"LeaderKid", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int LeaderKid
+        {
+            get { return _LeaderKid; }
+            set { _LeaderKid = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

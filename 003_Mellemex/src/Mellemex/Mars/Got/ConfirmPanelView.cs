@@ -14,6 +14,8 @@ namespace Mellemex.Mars.Got
         private GObject mTitle;
         private GObject mContent;
         private GObject mCancel;
+        private GObject mOk;
+        private string mOkTitle;
 
         public override void InitConfig()
         {
@@ -28,7 +30,9 @@ namespace Mellemex.Mars.Got
             mTitle = root.GetChild("title");
             mContent = root.GetChild("content");
             mCancel = root.GetChild("btn_cancel");
-            root.GetChild("btn_ok").onClick.Add(() => Close(mParam.onOk));
+            mOk = root.GetChild("btn_ok");
+            mOkTitle = mOk.text;
+            mOk.onClick.Add(() => Close(mParam.onOk));
             mCancel.onClick.Add(() => Close(mParam.onCancel));
         }
 
@@ -38,6 +42,7 @@ namespace Mellemex.Mars.Got
             mTitle.text = mParam.panelTitle;
             mContent.text = mParam.content;
             mCancel.visible = mParam.showCancel;
+            mOk.text = mParam.ensureTitle ?? mOkTitle;
         }
 
         private void Close(Action callback)

@@ -11,5 +11,7 @@ namespace Mellemex.Mars.Got
         public bool showCancel = true;
         public Action onOk;
         public Action onCancel;
+        /// <summary>The OK button's text; the panel's own text when null.</summary>
+        public string ensureTitle;
     }
 }

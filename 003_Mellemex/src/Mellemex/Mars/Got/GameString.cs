@@ -16,6 +16,13 @@ namespace Mellemex.Mars.Got
         public static string Spy_Succ => GlobalCfg.getGlobalMsg("Spy_Succ");
         public static string Spy_Failed => GlobalCfg.getGlobalMsg("Spy_Failed");
 
+        public static string NOTIFY => GlobalCfg.getGlobalMsg("NOTIFY");
+
+        public static string common_4 => GlobalCfg.getGlobalMsg("common_4");
+
+        /// <summary>The text shown for "none yet".</summary>
+        public static string ZANWU => GlobalCfg.getGlobalMsg("ZANWU");
+
         public static string timeStr_day => GlobalCfg.getGlobalMsg("timeStr_day");
 
         public static string rankDetail => GlobalCfg.getGlobalMsg("rankDetail");

@@ -16,6 +16,14 @@ namespace Mellemex.Mars.Got
         public PlayerInfo PlayerInfo = new PlayerInfo();
 
         /// <summary>
+        /// The world (kingdom) the player belongs to.
+        /// </summary>
+        public int CurMyWorldID
+        {
+            get { return GotGame.Data.AccountData.WorldID; }
+        }
+
+        /// <summary>
         /// The world-map tile of the player's castle.
         /// </summary>
         public int SelfCastleTileID;

@@ -14,5 +14,10 @@ namespace Mellemex.Mars.Got
         /// A LordSwitchGenderType value.
         /// </summary>
         public int firstChangeGender;
+
+        /// <summary>
+        /// The grid of the player's castle on the world map.
+        /// </summary>
+        public int castleGrid;
     }
 }

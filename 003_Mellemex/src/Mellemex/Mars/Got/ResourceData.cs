@@ -39,6 +39,14 @@ namespace Mellemex.Mars.Got
             return mRecovering.TryGetValue(resource, out value) ? value : null;
         }
 
+        /// <summary>
+        /// Whether the player holds at least the amount.
+        /// </summary>
+        public bool CheckIsEnough(Resource resource, long amount)
+        {
+            return GetPlayerResouceById(resource) >= amount;
+        }
+
         public void SetPlayerResObj(Resource resource, SimulateDisplayResource value)
         {
             mRecovering[resource] = value;

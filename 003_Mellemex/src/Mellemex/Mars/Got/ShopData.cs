@@ -17,5 +17,25 @@ namespace Mellemex.Mars.Got
             int affordable = cost == null || cost.z <= 0 ? max : count / cost.z;
             onBuy(Math.Max(1, Math.Min(affordable, max)));
         }
+
+        /// <summary>
+        /// The good of a shop that sells the item, with how many of it the player holds; null when
+        /// the shop does not sell it.
+        /// </summary>
+        public ShopItemVO getShopItemVOByShoptypeAndItemId(ShopType shopType, int itemId)
+        {
+            foreach (Item_shoplist row in GotGame.configManager.item_shoplistConfig.items)
+            {
+                if (row.tag_type == (uint)shopType && row.item_id == itemId)
+                {
+                    ShopItemVO vo = new ShopItemVO();
+                    vo.itemshopData = row;
+                    vo.Item = GotGame.Data.BagData.GetItemConfig(itemId);
+                    vo.ItemCount = GotGame.Data.BagData.GetItemCount(itemId);
+                    return vo;
+                }
+            }
+            return null;
+        }
     }
 }

@@ -5,5 +5,6 @@ namespace Mellemex.Mars.Got
     /// </summary>
     public enum ShopType
     {
+        GOLD = (int)com.quareno.got.protocol.Resource.GOLD,
     }
 }

@@ -14,6 +14,45 @@ namespace Mellemex.Mars.Got
         /// </summary>
         public static com.quareno.got.protocol.AllianceWarTypeEnum curWarType = com.quareno.got.protocol.AllianceWarTypeEnum.DEFAULT_TYPE;
 
+        /// <summary>
+        /// The player's own world (kingdom).
+        /// </summary>
+        public static int getMyselfWorldID()
+        {
+            return GotGame.Data.PlayerData.CurMyWorldID;
+        }
+
+        /// <summary>
+        /// The brief info of the player's own kingdom from the kingdom list.
+        /// </summary>
+        public static com.quareno.got.protocol.WorldBriefInfo getMyServerData()
+        {
+            return ChooseSeverPlugin.instance.GetServerDetailByWorldId(getMyselfWorldID()).BriefInfo;
+        }
+
+        /// <summary>
+        /// The tile of the player's main city on the world map, -1 while it is not known.
+        /// </summary>
+        public static int getMainCityIdx()
+        {
+            return GotGame.Data.PlayerData.SelfCastleTileID > 0 ? GotGame.Data.PlayerData.SelfCastleTileID : -1;
+        }
+
+        /// <summary>
+        /// Sends the world view to a tile of a kingdom: the tile becomes the one the world scene
+        /// goes to (worldData.targetToGoTileIdx) and the kingdom the one it shows.
+        /// </summary>
+        public static void switchServerAndGoToIdx(int worldId, int idx, bool isCrossWorld = false)
+        {
+            targetWorldId = worldId;
+            GotGame.Data.worldData.targetToGoTileIdx = idx;
+        }
+
+        /// <summary>
+        /// The kingdom the world view was last sent to by switchServerAndGoToIdx, 0 before any.
+        /// </summary>
+        public static int targetWorldId;
+
         public static int getCurrentWorldID()
         {
             return GotGame.Data.AccountData.WorldID;

@@ -72,6 +72,9 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.CommanderBattlePass.CommanderBattlePassPlugin());
             mPlugins.Add(new WorldManager());
             mPlugins.Add(new Got.DrawWheelPlugin());
+            mPlugins.Add(new Got.OverLordWar.OverLordWarPlugin());
+            mPlugins.Add(new Got.CrossWar.CrossWarPlugin());
+            mPlugins.Add(new Got.BagPlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -197,6 +200,8 @@ namespace Mellemex.Mars.Util
             Got.WorldHud.WorldHudBinder.BindAll();
             Got.CountryUIMark.CountryUIMarkBinder.BindAll();
             Got.DrawWheel.DrawWheelBinder.BindAll();
+            Got.CountryUIPVE.CountryUIPVEBinder.BindAll();
+            Got.CountryUIPlaceInfoPanel.CountryUIPlaceInfoPanelBinder.BindAll();
         }
     }
 }

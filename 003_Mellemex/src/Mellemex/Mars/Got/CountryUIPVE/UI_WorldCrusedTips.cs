@@ -1,5 +1,6 @@
 using FairyGUI;
 using FairyGUI.Utils;
+using Mellemex.Mars.Got.Timer;
 
 namespace Mellemex.Mars.Got.CountryUIPVE
 {

@@ -5,6 +5,8 @@ using FairyGUI.Utils;
 using UnityEngine;
 using Mellemex.Core;
 using Mellemex.Mars.Got.CrossWar;
+using Mellemex.Mars.Got.Timer;
+using Mellemex.Mars.Util;
 using Mellemex.Mars.WebGameFramework;
 
 namespace Mellemex.Mars.Got.CountryUIPlaceInfoPanel

@@ -1,3 +1,5 @@
+using Mellemex.Mars.Got.Timer;
+
 namespace Mellemex.Mars.Got.CountryUIPlaceInfoPanel
 {
     /// <summary>

@@ -69,6 +69,28 @@ namespace Mellemex.Mars.Got.Timer
             return GetServerTimeMs() / 1000;
         }
 
+        /// <summary>
+        /// The start (00:00 UTC) of the day of the given time in seconds.
+        /// </summary>
+        public static long GetCurrentDayZoneTime(long seconds)
+        {
+            return seconds - seconds % DAY_SECONDS;
+        }
+
+        /// <summary>
+        /// The day of the player's kingdom since it opened, 1 on its opening day; 0 while the
+        /// kingdom's open time is not known.
+        /// </summary>
+        public static int GetOpenDay()
+        {
+            var myServer = WorldHelper.getMyServerData();
+            if (myServer == null || myServer.worldOpenTime <= 0)
+            {
+                return 0;
+            }
+            return (int)((GetServerTime() - GetCurrentDayZoneTime(myServer.worldOpenTime / MILLISECOND_A_SECOND)) / DAY_SECONDS) + 1;
+        }
+
         public const long DAY_SECONDS = 24 * 60 * 60;
         public const long MILLISECOND_A_SECOND = 1000;
 }

@@ -28,5 +28,30 @@ namespace Mellemex.Mars.Got.commomPC
 		{
 			UpdateView(data.x, data.y, data.z);
 		}
+
+		/// <summary>
+		/// Clears what the slot shows, so a reused slot keeps nothing of its earlier item.
+		/// </summary>
+		public void Reset()
+		{
+			type = 0;
+			id = 0;
+			num = 0;
+			title = string.Empty;
+			icon = null;
+		}
+
+		/// <summary>
+		/// Shows an item row that is not a plain reward (e.g. a gift made from another table): its type,
+		/// id, icon and the count.
+		/// </summary>
+		public void updateData(com.quareno.got.config.Item item, long count)
+		{
+			type = (int)item.type;
+			id = (int)item.id;
+			num = count;
+			icon = CommonUtility.getItemIconByName(item.icon);
+			title = StringUtils.NumberBreviary(count);
+		}
 	}
 }

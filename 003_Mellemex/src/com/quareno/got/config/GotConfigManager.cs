@@ -2134,6 +2134,57 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Union_giftConfig m_union_giftConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Union_giftConfig union_giftConfig
+		{
+			get
+			{
+				if (m_union_giftConfig == null)
+				{
+					m_union_giftConfig = new Union_giftConfig();
+				}
+				return m_union_giftConfig;
+			}
+		}
+
+		private Kingdom_skinConfig m_kingdom_skinConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Kingdom_skinConfig kingdom_skinConfig
+		{
+			get
+			{
+				if (m_kingdom_skinConfig == null)
+				{
+					m_kingdom_skinConfig = new Kingdom_skinConfig();
+				}
+				return m_kingdom_skinConfig;
+			}
+		}
+
+		private Item_shoplistConfig m_item_shoplistConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Item_shoplistConfig item_shoplistConfig
+		{
+			get
+			{
+				if (m_item_shoplistConfig == null)
+				{
+					m_item_shoplistConfig = new Item_shoplistConfig();
+				}
+				return m_item_shoplistConfig;
+			}
+		}
+
 		private Spy_costConfig m_spy_costConfig;
 
 		/// <summary>

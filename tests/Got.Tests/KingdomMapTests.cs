@@ -1,0 +1,146 @@
+using System.Collections.Generic;
+using System.Text.Json;
+using com.quareno.got.config;
+using com.quareno.got.protocol;
+using FairyGUI;
+using GameServer;
+using Mellemex.Mars.Got;
+using Mellemex.Mars.Got.commomPC;
+using Mellemex.Mars.Got.CountryUIPlaceInfoPanel;
+using Mellemex.Mars.Got.CountryUIPVE;
+using Mellemex.Mars.Got.Timer;
+using Mellemex.Mars.WebGameFramework;
+using Xunit;
+
+namespace Got.Tests
+{
+    /// <summary>
+    /// The kingdom map's panels, run as GameStart joins them: the kingdom list from the server's
+    /// list, the overlord war's castle move, and the world tips.
+    /// </summary>
+    [Collection("GameRun")]
+    public class KingdomMapTests
+    {
+        private static GameRun LoggedIn(StandInServer server)
+        {
+            var run = new GameRun(server.Port);
+            bool preload = false;
+            GameBase.eventManager.AddEvent(EventDefine.ActorDataPreLoad, () => preload = true);
+            run.Login("kingdom");
+            Assert.True(run.RunUntil(() => preload));
+            return run;
+        }
+
+        private static void SetGlobal(string name, uint value)
+        {
+            GotGame.configManager.global_variablesConfig.items[name] = new Global_variables { config_name = name, config_value = value };
+        }
+
+        [Fact]
+        public void KingdomListShowsTheKingdomsOfTheServersListAndATapGoesToOne()
+        {
+            var replies = JsonDocument.Parse(@"{ ""allWorldListResponse"": { ""worlds"": [
+                { ""WorldID"": 1, ""WorldName"": ""North"", ""AllianceName"": ""Wolves"", ""AllianceLeader"": ""Ned"" },
+                { ""WorldID"": 2, ""WorldName"": ""South"", ""AllianceName"": ""n/a"" } ] } }").RootElement;
+            using (var server = new StandInServer(0, replies))
+            using (var run = LoggedIn(server))
+            {
+                SetGlobal("new_kingdom_protection_time", 0);
+                SetGlobal("semi_open_kingdom_protection_time", 0);
+                GotGame.Data.AccountData.WorldID = 1;
+
+                GotGame.guiManager.ShowWindow<ChooseServerNew>();
+                var view = (UI_choose_serve_new)GotGame.guiManager.CheckUIWindowVisible(typeof(ChooseServerNew)).Root;
+                Assert.True(run.RunUntil(() => view.m___listSever.numItems == 1));
+
+                var row = (UI_serverDragItem)view.m___listSever.GetChildAt(0);
+                Assert.Equal("#0 North", row.m_server1.m_text_country.text);
+                Assert.Equal("10001665:#0 Wolves", row.m_server1.m_info.m_text_Num.text);
+                Assert.Equal("10001663:#0 Ned", row.m_server1.m_info.m_txtKing.text);
+                Assert.Equal(0, row.m_server1.m_c1.selectedIndex);
+                Assert.Equal("#0 South", row.m_server2.m_text_country.text);
+                Assert.Equal(1, row.m_server2.m_c1.selectedIndex);
+                Assert.False(row.m_server3.visible);
+
+                row.m_server2.m_countryIcon.onClick.Call();
+
+                Assert.Equal(2, WorldHelper.targetWorldId);
+                Assert.Equal(new ChooseSeverPlugin.ServerVO().GetDefaultIdx(), GotGame.Data.worldData.targetToGoTileIdx);
+            }
+        }
+
+        [Fact]
+        public void CastleMoveBuysTheMoveItemAndAsksForTheGridOnceConfirmed()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = LoggedIn(server))
+            {
+                var sent = new List<string>();
+                server.RequestReceived += name => { lock (sent) sent.Add(name); };
+                SetGlobal("OL_offer_itemid", 9001);
+                GotGame.configManager.itemConfig.items[9001] = new Item { id = 9001, name = 701, desc = 702, icon = "move", quality = 3 };
+                GotGame.configManager.item_shoplistConfig.items.Add(new Item_shoplist { tag_type = (uint)ShopType.GOLD, item_id = 9001, cost = new Vector3Int { x = 1, y = 0, z = 200 } });
+                GotGame.Data.ResourceData.SetPlayerResouce(Resource.GOLD, 500);
+
+                var window = GotGame.guiManager.ShowWindow(new OverLordDeploymentParam { grid = 1234 });
+                var view = (UI_overLordDeployment)window.Root;
+                Assert.Equal(0, view.m_c1.selectedIndex);
+                Assert.Equal("200", view.m_txt_moveItemCost.text);
+                Assert.Equal("0", view.m_txtNum.text);
+                Assert.Equal("701", view.m_lable_itemName.text);
+                Assert.Equal(3, ((UI_item_common_world)view.m_itemCom).m_c1.selectedIndex);
+
+                view.m_btn_pay.onClick.Call();
+                var confirm = GotGame.guiManager.CheckUIWindowVisible(typeof(ConfirmPanelView));
+                Assert.NotNull(confirm);
+                confirm.Root.GetChild("btn_ok").onClick.Call();
+
+                Assert.True(run.RunUntil(() => { lock (sent) return sent.Contains("buyItemRequest") && sent.Contains("overlordSetCastleGridRequest"); }));
+                Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(OverLordDeploymentWindow)));
+            }
+        }
+
+        [Fact]
+        public void EnergyTipShowsTheTimeToOnePointAndToAFullBar()
+        {
+            using (new GameRun(GameRun.FreePort()))
+            {
+                GotGame.Data.PlayerData.variables[(int)PlayerVariablesId.EnergyRecover] = 12;
+                GotGame.Data.PlayerData.variables[(int)PlayerVariablesId.EnergyMax] = 10;
+                GotGame.Data.ResourceData.SetPlayerResouce((Resource)13, 6);
+                GotGame.Data.ResourceData.SetPlayerResObj((Resource)13, new SimulateDisplayResource { lastRecoveryTime = TimeUtils.GetServerTimeMs() - 100500 });
+                UIPackage.AddPackage("GUI/commomPC");
+                UIPackage.AddPackage("GUI/CountryUIPVE");
+
+                var tip = UI_WorldArmyTips.CreateInstance();
+                tip.Refresh();
+
+                // 12 points an hour is 300 s a point; 4 missing points less the 100 s gone is 1100 s.
+                Assert.Equal("00:05:00", tip.m_txtRecoverOne.text);
+                Assert.Equal("00:18:20", tip.m_txtRecoverAll.text);
+                tip.Dispose();
+            }
+        }
+
+        [Fact]
+        public void FirstClearRewardShowsTheItemAndItsFirstClearMark()
+        {
+            using (new GameRun(GameRun.FreePort()))
+            {
+                UIPackage.AddPackage("GUI/commomPC");
+                UIPackage.AddPackage("GUI/CountryUIPVE");
+                var cell = UI_Com_reward_item.CreateInstance();
+
+                cell.Refresh(new Vector3Int { x = 2, y = 9001, z = 1500 }, 1);
+
+                var item = (UI_item_common_thing)cell.m_ComItem;
+                Assert.Equal(9001, item.id);
+                Assert.Equal("1.5K", item.title);
+                Assert.Equal(1, cell.m_firstChallenge.selectedIndex);
+
+                cell.Refresh(new Vector3Int { x = 2, y = 9002, z = 3 });
+                Assert.Equal(0, cell.m_firstChallenge.selectedIndex);
+            }
+        }
+    }
+}
