@@ -6,6 +6,7 @@ using FairyGUI;
 using GameServer;
 using Mellemex.Mars.Got;
 using Mellemex.Mars.Got.commomPC;
+using Mellemex.Mars.Got.CountryUIBigMap;
 using Mellemex.Mars.Got.CountryUIPlaceInfoPanel;
 using Mellemex.Mars.Got.CountryUIPVE;
 using Mellemex.Mars.Got.Timer;
@@ -140,6 +141,34 @@ namespace Got.Tests
 
                 cell.Refresh(new Vector3Int { x = 2, y = 9002, z = 3 });
                 Assert.Equal(0, cell.m_firstChallenge.selectedIndex);
+            }
+        }
+
+        [Fact]
+        public void MapInfoShowsTheKingOfTheMiracleReplyAndItsSearchOpensTheCastleDetail()
+        {
+            using (var run = new GameRun(GameRun.FreePort()))
+            {
+                GotGame.configManager.castle_infoConfig.items[CastleSurgePlugin.JUNLIN_CASTLE_ID] = new Castle_info { id = CastleSurgePlugin.JUNLIN_CASTLE_ID, name = 801 };
+                UIPackage.AddPackage("GUI/CountryUIBigMap");
+                var info = (UI_com_mapInfo)UIPackage.CreateObject("CountryUIBigMap", "com_mapInfo");
+                info.SetData();
+
+                var view = new WorldMiracleViewResponse { kingName = "Robert", kingWorldId = GotGame.Data.AccountData.WorldID };
+                view.allviewmiracles.Add(new WorldMiracle { MiracleID = CastleSurgePlugin.JUNLIN_CASTLE_ID, AllianceID = 5, Code = "STK", Peace = false });
+                GameBase.eventManager.TriggerEvent(9010, new SCMessage { worldMiracleViewResponse = view });
+
+                Assert.Equal("Robert", info.m_title_kingName.text);
+                Assert.Equal("[STK]", info.m_title_leagueName.text);
+                Assert.Equal("10001663:", info.m_label_king.text);
+                Assert.Equal(1, info.m_c1.selectedIndex);
+
+                info.m_btn_search.onClick.Call();
+                var detail = GotGame.guiManager.CheckUIWindowVisible(typeof(MiracleDetailWindow));
+                Assert.NotNull(detail);
+                Assert.Equal("801", detail.Root.GetChild("txt_name").text);
+                Assert.Equal("[STK]", detail.Root.GetChild("txt_alliance").text);
+                info.Hide();
             }
         }
     }

@@ -31,6 +31,7 @@ namespace Mellemex.Mars.Got
         public LordData LordData = new LordData();
         public ResourceData ResourceData = new ResourceData();
         public ShopData ShopData = new ShopData();
+        public CountryUIBigMapData CountryUIBigMapData = new CountryUIBigMapData();
         public Mellemex.Mars.Got.OverLordWar.OverLordWarData OverLordWarData = new Mellemex.Mars.Got.OverLordWar.OverLordWarData();
         public MailData MailData = new MailData();
         public SeaWarData SeaWarData = new SeaWarData();

@@ -23,6 +23,12 @@ namespace Mellemex.Mars.Got
         /// <summary>The text shown for "none yet".</summary>
         public static string ZANWU => GlobalCfg.getGlobalMsg("ZANWU");
 
+        /// <summary>The state of a castle at peace.</summary>
+        public static string peaceStatus => GlobalCfg.getGlobalMsg("peaceStatus");
+
+        /// <summary>The state of a castle being fought over.</summary>
+        public static string fightStatus => GlobalCfg.getGlobalMsg("fightStatus");
+
         public static string timeStr_day => GlobalCfg.getGlobalMsg("timeStr_day");
 
         public static string rankDetail => GlobalCfg.getGlobalMsg("rankDetail");

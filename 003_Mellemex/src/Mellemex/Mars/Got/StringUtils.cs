@@ -50,6 +50,14 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// A kingdom as a label before its details: "#12:".
+        /// </summary>
+        public static string GetKindomColonFormat(long kingdomId)
+        {
+            return GetKindomFormat(kingdomId) + ":";
+        }
+
+        /// <summary>
         /// The number shortened with K (thousands), M (millions) or B (billions), one decimal kept
         /// and cut, not rounded: 12345 gives "12.3K"; below 1000 the number itself.
         /// </summary>

@@ -75,6 +75,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.OverLordWar.OverLordWarPlugin());
             mPlugins.Add(new Got.CrossWar.CrossWarPlugin());
             mPlugins.Add(new Got.BagPlugin());
+            mPlugins.Add(Got.CastleSurgePlugin.Instance);
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -202,6 +203,7 @@ namespace Mellemex.Mars.Util
             Got.DrawWheel.DrawWheelBinder.BindAll();
             Got.CountryUIPVE.CountryUIPVEBinder.BindAll();
             Got.CountryUIPlaceInfoPanel.CountryUIPlaceInfoPanelBinder.BindAll();
+            Got.CountryUIBigMap.CountryUIBigMapBinder.BindAll();
         }
     }
 }

@@ -1,0 +1,64 @@
+using System.Collections.Generic;
+using com.quareno.got.protocol;
+using Mellemex.Mars.WebGameFramework;
+
+namespace Mellemex.Mars.Got
+{
+    /// <summary>
+    /// The rebels' attack on castles: asks the server about it; SurplusAmountRedState is 1 while attacks are left.
+    /// It also keeps the world's miracles (the castles the kingdoms fight over) from the miracle view reply,
+    /// and who holds the kingdom's crown.
+    /// </summary>
+    public class CastleSurgePlugin : GotLogicPluginBase
+    {
+        public static readonly CastleSurgePlugin Instance = new CastleSurgePlugin();
+
+        /// <summary>The castle whose holder is the kingdom's king (King's Landing).</summary>
+        public const int JUNLIN_CASTLE_ID = 1;
+
+        /// <summary>Reply slot of SCMessage that carries WorldMiracleViewResponse.</summary>
+        private const int WorldMiracleViewResponseId = 9010;
+
+        /// <summary>Raised with each miracle the view reply carries.</summary>
+        public const int WorldMiracleChangedEventId = 1010007;
+
+        public int SurplusAmountRedState;
+
+        /// <summary>The world's miracles by id, from the last view reply.</summary>
+        public readonly Dictionary<int, WorldMiracle> CastleInfo = new Dictionary<int, WorldMiracle>();
+
+        /// <summary>The last miracle view reply (the king's name and world), null before one arrived.</summary>
+        public WorldMiracleViewResponse WorldMiracleViewResponseInfo;
+
+        public void GetRebelAttackInfoRequest()
+        {
+            CSMessage_2 msg = new CSMessage_2();
+            msg.getRebelAttackInfoRequest = new GetRebelAttackInfoRequest();
+            GotGame.networkManager.SendMessage(msg);
+        }
+
+        protected override void OnInstall()
+        {
+            GameBase.eventManager.AddEvent<SCMessage>(WorldMiracleViewResponseId, OnWorldMiracleViewResponse);
+        }
+
+        protected override void OnUninstall()
+        {
+            GameBase.eventManager.RemoveEvent<SCMessage>(WorldMiracleViewResponseId, OnWorldMiracleViewResponse);
+        }
+
+        private void OnWorldMiracleViewResponse(SCMessage msg)
+        {
+            if (msg?.worldMiracleViewResponse == null)
+            {
+                return;
+            }
+            WorldMiracleViewResponseInfo = msg.worldMiracleViewResponse;
+            foreach (WorldMiracle miracle in msg.worldMiracleViewResponse.allviewmiracles)
+            {
+                CastleInfo[miracle.MiracleID] = miracle;
+                GameBase.eventManager.TriggerEvent(WorldMiracleChangedEventId, miracle);
+            }
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using FairyGUI;
+
+namespace Mellemex.Mars.Got.CountryUIBigMap
+{
+	/// <summary>
+	/// Maps the CountryUIBigMap package item URLs to their classes. Must run before the package's
+	/// objects are created.
+	/// </summary>
+	public class CountryUIBigMapBinder
+	{
+		public static void BindAll()
+		{
+			UIObjectFactory.SetPackageItemExtension(UI_com_mapInfo.URL, typeof(UI_com_mapInfo));
+		}
+	}
+}
