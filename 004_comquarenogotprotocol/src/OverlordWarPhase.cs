@@ -9,5 +9,8 @@ namespace com.quareno.got.protocol
     public enum OverlordWarPhase
     {
         _None = 0,
+        SignUP = 1,
+        Forcasting = 2,
+        Battle = 3,
     }
 }

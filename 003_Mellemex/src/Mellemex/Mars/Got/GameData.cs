@@ -14,6 +14,7 @@ namespace Mellemex.Mars.Got
         public GameConfig gameConfig = new GameConfig();
         public BuildData BuildData = new BuildData();
         public AllianceWarData AllianceWarData = new AllianceWarData();
+        public Mellemex.Mars.Got.OverLordWar.OverLordWarData OverLordWarData = new Mellemex.Mars.Got.OverLordWar.OverLordWarData();
         public BagData BagData = new BagData();
         public BuffData BuffData = new BuffData();
 
@@ -32,7 +33,6 @@ namespace Mellemex.Mars.Got
         public ResourceData ResourceData = new ResourceData();
         public ShopData ShopData = new ShopData();
         public CountryUIBigMapData CountryUIBigMapData = new CountryUIBigMapData();
-        public Mellemex.Mars.Got.OverLordWar.OverLordWarData OverLordWarData = new Mellemex.Mars.Got.OverLordWar.OverLordWarData();
         public MailData MailData = new MailData();
         public SeaWarData SeaWarData = new SeaWarData();
         public WorldData worldData = new WorldData();

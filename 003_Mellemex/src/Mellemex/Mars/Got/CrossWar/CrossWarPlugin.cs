@@ -4,8 +4,8 @@ using Mellemex.Mars.WebGameFramework;
 namespace Mellemex.Mars.Got.CrossWar
 {
     /// <summary>
-    /// The cross-kingdom war: the group the player's kingdom fights in (its own and the enemy
-    /// kingdom) from the group reply, and the war's phase.
+    /// The cross-kingdom war: whether the kingdom takes part, its phase and the season's mode, and the
+    /// group the kingdom fights in (its own and the enemy kingdom) from the group reply.
     /// </summary>
     public class CrossWarPlugin : GotLogicPluginBase
     {
@@ -14,20 +14,19 @@ namespace Mellemex.Mars.Got.CrossWar
 
         public static CrossWarPlugin instance;
 
+        public CrossWarPhase WarPhase;
+
+        public CrossWarMode mode;
+
+        /// <summary>Whether the kingdom takes part in a cross-kingdom war.</summary>
+        public bool IsOpen;
+
         /// <summary>The war's group, null while the kingdom is in none.</summary>
         public CrossWarGroupResponse groupInfo;
-
-        public CrossWarPhase WarPhase;
 
         public CrossWarPlugin()
         {
             instance = this;
-        }
-
-        /// <summary>Whether the kingdom takes part in a cross-kingdom war.</summary>
-        public bool IsOpen
-        {
-            get { return groupInfo != null; }
         }
 
         public int fromWorldId
@@ -50,9 +49,13 @@ namespace Mellemex.Mars.Got.CrossWar
             GameBase.eventManager.RemoveEvent<SCMessage>(CrossWarGroupResponseId, OnCrossWarGroupResponse);
         }
 
+        /// <summary>
+        /// The group reply: the kingdom takes part while it is in a group.
+        /// </summary>
         private void OnCrossWarGroupResponse(SCMessage msg)
         {
             groupInfo = msg?.crossWarGroupResponse;
+            IsOpen = groupInfo != null;
         }
     }
 }

@@ -3,13 +3,16 @@ using com.quareno.got.protocol;
 namespace Mellemex.Mars.Got.OverLordWar
 {
     /// <summary>
-    /// One overlord war as the server reports it: which war, its phase and when the next phase starts
-    /// (server milliseconds).
+    /// One overlord war as the server reports it: which war, its phase, when its battle starts and
+    /// when its next phase starts (server milliseconds).
     /// </summary>
     public class OverLordWarActiveInfo
     {
         public int overLordId;
+
         public OverlordWarPhase phase;
+
+        public long BattleStartTime;
 
         public long NextPhaseTime;
 
