@@ -33,6 +33,7 @@ namespace Mellemex.Mars.Got
         public LordData LordData = new LordData();
         public ResourceData ResourceData = new ResourceData();
         public ShopData ShopData = new ShopData();
+        public CountryUIBigMapData CountryUIBigMapData = new CountryUIBigMapData();
         public MailData MailData = new MailData();
         public SeaWarData SeaWarData = new SeaWarData();
         public WorldData worldData = new WorldData();

@@ -7,5 +7,6 @@ namespace Mellemex.Mars.Got.CrossWar
     {
         None = 0,
         KingdomFight = 1,
+        InWar = 2,
     }
 }
