@@ -154,7 +154,7 @@ namespace Mellemex.Mars.Got.FightReport { }
 namespace Mellemex.Mars.Got.framework.DataStore { }
 namespace Mellemex.Mars.Got.gameplay.data.ConfigData { }
 namespace Mellemex.Mars.Got.GlobalColiseum.View { }
-namespace Mellemex.Mars.Got.GloryWar { }
+namespace Mellemex.Mars.Got.GloryWarUI { }
 namespace Mellemex.Mars.Got.GuiCore { }
 namespace Mellemex.Mars.Got.Guide.UI { }
 namespace Mellemex.Mars.Got.History { }
@@ -175,7 +175,6 @@ namespace Mellemex.Mars.Got.Net { }
 namespace Mellemex.Mars.Got.NightKingInvade { }
 namespace Mellemex.Mars.Got.OverLordWar { }
 namespace Mellemex.Mars.Got.Overseas.TeamStrike { }
-namespace Mellemex.Mars.Got.PlayerBreath { }
 namespace Mellemex.Mars.Got.PowerScore { }
 namespace Mellemex.Mars.Got.PreferentialGift { }
 namespace Mellemex.Mars.Got.PreferentialGift.Btns { }

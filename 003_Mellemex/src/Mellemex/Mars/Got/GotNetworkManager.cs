@@ -141,6 +141,8 @@ namespace Mellemex.Mars.Got
             return mNetworkClient != null && mNetworkClient.connected;
         }
 
+        private bool mShowWaiting;
+
         internal void DispatchMessage(int messageId, IExtensible msg)
         {
             if (msg == null)
@@ -149,6 +151,7 @@ namespace Mellemex.Mars.Got
             }
 
             LogResponse(msg);
+            if (mShowWaiting) { mShowWaiting = false; GotGame.guiManager.NetLoadingVisible(false); }
             if (msg is com.quareno.got.protocol.SCMessage)
             {
                 EventSystem.TriggerEvent(messageId, (com.quareno.got.protocol.SCMessage) msg);
@@ -429,12 +432,15 @@ namespace Mellemex.Mars.Got
             }
         }
 
-        public bool SendMessage(com.quareno.got.protocol.CSMessage_2 message, bool encrypt = true,bool isAddClickLimitTime = false)
+        public bool SendMessage(com.quareno.got.protocol.CSMessage_2 message, bool encrypt = true,bool isAddClickLimitTime = false, bool isShowWaiting = false)
         {
             if (message == null)
             {
                 return false;
             }
+
+            // The waiting cover stays until the next reply is dispatched.
+            if (isShowWaiting) { mShowWaiting = true; GotGame.guiManager.NetLoadingVisible(true); }
 
             PropertyInfo info = GetSendResquestInfo(message);
 

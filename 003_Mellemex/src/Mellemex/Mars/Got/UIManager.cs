@@ -41,6 +41,15 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// The package component name (Config.window) of the window on top, or "" when none is shown.
+        /// </summary>
+        public static string GetTopUIName()
+        {
+            var window = GotGame.guiManager.GetTopWindow();
+            return window != null ? window.Config.window : string.Empty;
+        }
+
+        /// <summary>
         /// Asks the server for a player's details (worldPlayerInfoRequest), then runs callback if
         /// one is given.
         /// </summary>

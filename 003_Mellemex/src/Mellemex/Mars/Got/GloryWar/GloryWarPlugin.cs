@@ -7,6 +7,8 @@ using Mellemex.Mars.WebGameFramework;
 using com.quareno.got.protocol;
 using com.quareno.got.config;
 using Mellemex.Mars.Got.GlobalColiseum.View;
+using Mellemex.Mars.Got.Timer;
+using Mellemex.Mars.Util;
 
 namespace Mellemex.Mars.Got.GloryWar
 {
@@ -39,7 +41,8 @@ namespace Mellemex.Mars.Got.GloryWar
         /// 每个玩家在战役中的职务信息
         public GloryAffairVo MyAffairVo => myAffairVo;
         /// 消耗的道具
-        public int GloryMarchHornItemId { get; private set; }
+        // Read on use: the config tables are not loaded yet when the plugins are installed at the start.
+        public int GloryMarchHornItemId => GlobalCfg.getCfgValue("glory_war_queue_list_item");
         /// <summary>
         /// Null until the first base-info message arrives. Members that read it without a null
         /// check (CurSeason, Phase, CampId, the time properties) throw before that point.
@@ -289,9 +292,6 @@ namespace Mellemex.Mars.Got.GloryWar
         protected override void OnInstall()
         {
             base.OnInstall();
-            // The horn item id is read once at install. Changes to the global config after that
-            // are not picked up.
-            GloryMarchHornItemId = GlobalCfg.getCfgValue("glory_war_queue_list_item");
             _mapManager.OnInstall();
             // Every handler added here needs a matching RemoveEvent in OnUninstall. If one is
             // missed, a reinstalled plugin would receive that message twice.

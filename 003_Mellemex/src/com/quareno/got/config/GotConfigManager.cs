@@ -1684,6 +1684,57 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Glory_war_mainConfig m_glory_war_mainConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Glory_war_mainConfig glory_war_mainConfig
+		{
+			get
+			{
+				if (m_glory_war_mainConfig == null)
+				{
+					m_glory_war_mainConfig = new Glory_war_mainConfig();
+				}
+				return m_glory_war_mainConfig;
+			}
+		}
+
+		private Glory_war_matchingConfig m_glory_war_matchingConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Glory_war_matchingConfig glory_war_matchingConfig
+		{
+			get
+			{
+				if (m_glory_war_matchingConfig == null)
+				{
+					m_glory_war_matchingConfig = new Glory_war_matchingConfig();
+				}
+				return m_glory_war_matchingConfig;
+			}
+		}
+
+		private Glory_war_world_historyConfig m_glory_war_world_historyConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Glory_war_world_historyConfig glory_war_world_historyConfig
+		{
+			get
+			{
+				if (m_glory_war_world_historyConfig == null)
+				{
+					m_glory_war_world_historyConfig = new Glory_war_world_historyConfig();
+				}
+				return m_glory_war_world_historyConfig;
+			}
+		}
+
 		private Glory_war_buildingConfig m_glory_war_buildingConfig;
 
 		/// <summary>
