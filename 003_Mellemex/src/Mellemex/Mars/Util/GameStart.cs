@@ -76,6 +76,8 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.CrossWar.CrossWarPlugin());
             mPlugins.Add(new Got.BagPlugin());
             mPlugins.Add(Got.CastleSurgePlugin.Instance);
+            mPlugins.Add(new Got.ActivityCarnival.ActivityCarnivalPlugin());
+            mPlugins.Add(new Got.GloryWar.GloryWarPlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
