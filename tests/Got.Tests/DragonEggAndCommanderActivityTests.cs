@@ -168,10 +168,11 @@ namespace Got.Tests
             configs.configs.Add(new CommanderGuideActivityConfig { id = 8, name = "lottery8", activityEnter = (int)CommanderGuideActivityEnter.COMMANDER_EGA_LOTTERY });
             GameBase.eventManager.TriggerEvent(24594, new SCMessage_1 { scAllCommanderGuideActivityConfig = configs });
             var infos = new SCALLCommanderGuideActivityInfo();
-            infos.Infos.Add(new CommanderGuideActivityInfo { id = 7, type = CommanderGuideActivityType.LIMITED_TIME_GIFT });
+            infos.Infos.Add(new CommanderGuideActivityInfo { id = 7, type = CommanderGuideActivityType.LIMITED_TIME_GIFT, exchangeInfo = new CommanderGuideExchangeInfo() });
             infos.Infos.Add(new CommanderGuideActivityInfo { id = 8, type = CommanderGuideActivityType.LOTTERY_TURNTABLE });
             GameBase.eventManager.TriggerEvent(24596, new SCMessage_1 { scALLCommanderGuideActivityInfo = infos });
             FairyGUI.UIPackage.AddPackage("GUI/CommanderActivity");
+            GotGame.configManager = new GotConfigManager();
 
             var window = new CommanderActivityWindow();
             window.mainView = UI_CommanderActivity.CreateInstance();

@@ -80,5 +80,19 @@ namespace Mellemex.Mars.Got
         {
             return UnityEngine.PlayerPrefs.GetString(key, string.Empty);
         }
+
+        /// <summary>
+        /// Tells the player that black diamonds are short, in the confirm panel: the given text or
+        /// the default one; ok and cancel run the given actions, if any.
+        /// </summary>
+        public static void ShowBlackDiamondLackWindow(string content, string title, System.Action onOk, System.Action onCancel)
+        {
+            ConfirmPanelViewParam param = new ConfirmPanelViewParam();
+            param.content = content ?? GlobalCfg.getGlobalMsg("BLACK_DIAMOND_LACK");
+            param.panelTitle = title;
+            param.onOk = onOk;
+            param.onCancel = onCancel;
+            GotGame.guiManager.ShowWindow(param);
+        }
 }
 }

@@ -11,5 +11,10 @@ namespace Mellemex.Mars.Got
         public bool showCancel = true;
         public Action onOk;
         public Action onCancel;
+
+        public override Type windowType
+        {
+            get { return typeof(ConfirmPanelView); }
+        }
     }
 }

@@ -13,6 +13,8 @@ namespace Mellemex.Mars.Got.CommanderActivity
 			FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_activityAnniBtn.URL, typeof(UI_activityAnniBtn));
 			FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_com_drop.URL, typeof(UI_com_drop));
 			FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_CommanderBuyItemPanel.URL, typeof(UI_CommanderBuyItemPanel));
+			FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_CommanderActivityGift.URL, typeof(UI_CommanderActivityGift));
+			FairyGUI.UIObjectFactory.SetPackageItemExtension("ui://212cku57btby1", typeof(UI_btnBuy));
 		}
 	}
 }

@@ -13,6 +13,12 @@ namespace Mellemex.Mars.Got.CommanderActivity
 
         protected override string PanelName { get { return "CommanderActivityGift"; } }
 
+        /// <summary>The gift page shows this tab's activity.</summary>
+        protected override void OnPanelShown(GComponent panel)
+        {
+            (panel as UI_CommanderActivityGift)?.OnShow(commanderInfo);
+        }
+
         public override bool IsShowRed
         {
             get { return CommanderActivityPlugin.Instance != null && CommanderActivityPlugin.Instance.IsHasTaskReward(activityId); }

@@ -3,6 +3,7 @@ using Mellemex.Mars.Got;
 using Mellemex.Mars.Got.commomPC;
 using Mellemex.Mars.WebGameFramework;
 using System;
+using Mellemex.Mars.Got.Timer;
 
 namespace Mellemex.Mars.Got.CommanderActivity
 {

@@ -2066,6 +2066,23 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Country_war_shoplistConfig m_country_war_shoplistConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Country_war_shoplistConfig country_war_shoplistConfig
+		{
+			get
+			{
+				if (m_country_war_shoplistConfig == null)
+				{
+					m_country_war_shoplistConfig = new Country_war_shoplistConfig();
+				}
+				return m_country_war_shoplistConfig;
+			}
+		}
+
 		private Terrain_typeConfig m_terrain_typeConfig;
 
 		/// <summary>
