@@ -13,5 +13,10 @@ namespace Mellemex.Mars.Got
         public Action onCancel;
         /// <summary>The OK button's text; the panel's own text when null.</summary>
         public string ensureTitle;
+
+        public override Type windowType
+        {
+            get { return typeof(ConfirmPanelView); }
+        }
     }
 }
