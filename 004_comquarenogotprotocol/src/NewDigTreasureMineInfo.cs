@@ -36,6 +36,18 @@ namespace com.quareno.got.protocol
         [ProtoMember(9, IsRequired = false, Name = @"level", DataFormat = DataFormat.TwosComplement)]
         public int level { get; set; }
 
+        [ProtoMember(10, IsRequired = false, Name = @"marchInfo", DataFormat = DataFormat.Default)]
+        public NewDigTreasureMarchInfo marchInfo { get; set; }
+
+        [ProtoMember(11, IsRequired = false, Name = @"extensionTime", DataFormat = DataFormat.TwosComplement)]
+        public long extensionTime { get; set; }
+
+        [ProtoMember(12, IsRequired = false, Name = @"catchStartTime", DataFormat = DataFormat.TwosComplement)]
+        public long catchStartTime { get; set; }
+
+        [ProtoMember(13, IsRequired = false, Name = @"playerId", DataFormat = DataFormat.TwosComplement)]
+        public long playerId { get; set; }
+
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

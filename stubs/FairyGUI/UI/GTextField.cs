@@ -16,6 +16,8 @@ namespace FairyGUI
     public class GTextField : GObject
     {
         public TextFormat textFormat = new TextFormat();
+        public AlignType align;
+        public VertAlignType verticalAlign;
 
         public Color color { get { return textFormat.color; } set { textFormat.color = value; } }
 

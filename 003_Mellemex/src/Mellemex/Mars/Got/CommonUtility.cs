@@ -36,6 +36,11 @@ namespace Mellemex.Mars.Got
         /// <summary>
         /// How much of a good the player has: a resource's amount or an item's count in the bag.
         /// </summary>
+        public static long GetValue(ALL_TYPE type, int id)
+        {
+            return GetValue((int)type, id);
+        }
+
         public static long GetValue(int type, int id)
         {
             if (type == (int)ALL_TYPE.RESOURCE)

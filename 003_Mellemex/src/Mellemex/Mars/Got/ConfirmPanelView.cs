@@ -14,6 +14,8 @@ namespace Mellemex.Mars.Got
         private GObject mTitle;
         private GObject mContent;
         private GObject mCancel;
+        private GObject mOk;
+        private string mOkTitle;
 
         public override void InitConfig()
         {
@@ -28,8 +30,10 @@ namespace Mellemex.Mars.Got
             mTitle = root.GetChild("title");
             mContent = root.GetChild("content");
             mCancel = root.GetChild("btn_cancel");
-            root.GetChild("btn_ok").onClick.Add(() => Close(mParam.onOk));
-            mCancel.onClick.Add(() => Close(mParam.onCancel));
+            mOk = root.GetChild("btn_ok");
+            mOkTitle = mOk.text;
+            mOk.onClick.Add(() => Close(mParam.onOk, true));
+            mCancel.onClick.Add(() => Close(mParam.onCancel, false));
         }
 
         protected override void BeforeShow(GuiWindowParam param)
@@ -38,14 +42,26 @@ namespace Mellemex.Mars.Got
             mTitle.text = mParam.panelTitle;
             mContent.text = mParam.content;
             mCancel.visible = mParam.showCancel;
+            mOk.text = mParam.ensureTitle ?? mOkTitle;
+            var contentField = mContent as GTextField;
+            if (contentField != null)
+            {
+                contentField.align = mParam.alignmentType;
+                contentField.verticalAlign = mParam.vertAlignType;
+            }
         }
 
-        private void Close(Action callback)
+        private void Close(Action callback, bool ok)
         {
+            var param = mParam;
             GotGame.guiManager.HideWindow<ConfirmPanelView>();
             if (callback != null)
             {
                 callback();
+            }
+            if (param.onHideAction != null)
+            {
+                param.onHideAction(ok);
             }
         }
     }

@@ -11,5 +11,11 @@ namespace Mellemex.Mars.Got
         public bool showCancel = true;
         public Action onOk;
         public Action onCancel;
+        /// <summary>Called once the panel is closed, true when it was closed by OK.</summary>
+        public Action<bool> onHideAction;
+        /// <summary>The OK button's title; null keeps the package's.</summary>
+        public string ensureTitle;
+        public AlignType alignmentType = AlignType.Left;
+        public VertAlignType vertAlignType = VertAlignType.Top;
     }
 }

@@ -14,6 +14,15 @@ namespace Mellemex.Mars.Got
             GotGame.guiManager.ShowWindow<NetworkErrorWindow>(new NetworkErrorWindow.Param { type = type, callback = callback });
         }
 
+        /// <summary>
+        /// The package component name of the window on top of all others, or "" when none is shown.
+        /// </summary>
+        public static string GetTopUIName()
+        {
+            var window = GotGame.guiManager.GetTopWindow();
+            return window == null ? string.Empty : window.Config.window;
+        }
+
         public static void ShowConfirmPanel(ConfirmPanelViewParam param)
         {
             GotGame.guiManager.ShowWindow<ConfirmPanelView>(param);

@@ -107,6 +107,23 @@ namespace Mellemex.Mars.WebGameFramework
             return null;
         }
 
+        /// <summary>
+        /// The window shown last in the highest layer that shows one, or null.
+        /// </summary>
+        public GuiWindow GetTopWindow()
+        {
+            for (int i = m_Layers.Length - 1; i >= 0; i--)
+            {
+                var window = m_Layers[i].GetTopWindow();
+                if (window != null)
+                {
+                    return window;
+                }
+            }
+
+            return null;
+        }
+
         public T GetWindowInstance<T>() where T : GuiWindow, new()
         {
             GuiWindow window;

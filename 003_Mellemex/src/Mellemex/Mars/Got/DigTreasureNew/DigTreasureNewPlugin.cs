@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using com.quareno.got.protocol;
 using Mellemex.Mars.WebGameFramework;
 
@@ -20,6 +21,9 @@ namespace Mellemex.Mars.Got.DigTreasureNew
 
         /// <summary>True while the battle records hold a record not yet seen.</summary>
         public bool IsRecordRed;
+
+        /// <summary>True while the dig entered is the cross-server one; sent back with each enter or leave.</summary>
+        public bool isCross;
 
         public DigTreasureNewPlugin()
         {
@@ -45,6 +49,66 @@ namespace Mellemex.Mars.Got.DigTreasureNew
             CSMessage_2 msg = new CSMessage_2();
             msg.newDigTreasurePageGetRequest = new NewDigTreasurePageGetRequest();
             msg.newDigTreasurePageGetRequest.page = page;
+            GotGame.networkManager.SendMessage(msg);
+        }
+
+        /// <summary>
+        /// Enters the dig (isEnter true) or leaves it (false); isJump tells an entry by the jump window.
+        /// </summary>
+        public void SendEnterNewDigTreasureWarRequest(bool cross, bool isEnter, bool isJump)
+        {
+            CSMessage_2 msg = new CSMessage_2();
+            msg.enterNewDigTreasureWarRequest = new EnterNewDigTreasureWarRequest();
+            msg.enterNewDigTreasureWarRequest.isCross = cross;
+            msg.enterNewDigTreasureWarRequest.isEnter = isEnter;
+            msg.enterNewDigTreasureWarRequest.isJump = isJump;
+            GotGame.networkManager.SendMessage(msg);
+        }
+
+        /// <summary>
+        /// Sends a march to dig the mine at page and pos.
+        /// </summary>
+        public void SendDigTreasureWarCreateMarchRequest(List<WorldMarchLeader> leaders, List<WorldMarchSoilder> soldiers, List<WorldMarchDragons> dragons, int page, int pos)
+        {
+            CSMessage_2 msg = new CSMessage_2();
+            msg.digTreasureWarCreateMarchRequest = new DigTreasureWarCreateMarchRequest();
+            msg.digTreasureWarCreateMarchRequest.leaders.AddRange(leaders);
+            msg.digTreasureWarCreateMarchRequest.soldiers.AddRange(soldiers);
+            msg.digTreasureWarCreateMarchRequest.dragons.AddRange(dragons);
+            msg.digTreasureWarCreateMarchRequest.page = page;
+            msg.digTreasureWarCreateMarchRequest.pos = pos;
+            GotGame.networkManager.SendMessage(msg);
+        }
+
+        /// <summary>
+        /// Replaces the troops defending the player's mine at page and pos; fillQuantity is the
+        /// number of soldiers refilled on their own.
+        /// </summary>
+        public void SendDigTreasureWarChangeDefenseRequest(List<WorldMarchLeader> leaders, List<WorldMarchSoilder> soldiers, List<WorldMarchDragons> dragons, long fillQuantity, int page, int pos)
+        {
+            CSMessage_2 msg = new CSMessage_2();
+            msg.digTreasureWarChangeDefenseRequest = new DigTreasureWarChangeDefenseRequest();
+            if (leaders != null)
+            {
+                msg.digTreasureWarChangeDefenseRequest.leaders.AddRange(leaders);
+            }
+            msg.digTreasureWarChangeDefenseRequest.soldiers.AddRange(soldiers);
+            msg.digTreasureWarChangeDefenseRequest.dragons.AddRange(dragons);
+            msg.digTreasureWarChangeDefenseRequest.fillQuantity = fillQuantity;
+            msg.digTreasureWarChangeDefenseRequest.page = page;
+            msg.digTreasureWarChangeDefenseRequest.pos = pos;
+            GotGame.networkManager.SendMessage(msg);
+        }
+
+        /// <summary>
+        /// Gives up the player's mine at page and pos: its march returns.
+        /// </summary>
+        public void SendDigTreasureWarReturnMarchRequest(int page, int pos)
+        {
+            CSMessage_2 msg = new CSMessage_2();
+            msg.digTreasureWarReturnMarchRequest = new DigTreasureWarReturnMarchRequest();
+            msg.digTreasureWarReturnMarchRequest.page = page;
+            msg.digTreasureWarReturnMarchRequest.pos = pos;
             GotGame.networkManager.SendMessage(msg);
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using com.quareno.got.protocol;
 using FairyGUI;
 using UnityEngine;
@@ -28,6 +29,33 @@ namespace Mellemex.Mars.Got.DigTreasureNew
         public long CanAttackTime { get { return _info.canAttackTime; } }
         public Vector2 XY { get { return new Vector2(_info.x, _info.y); } }
         public string Icon { get { return UIPackage.GetItemURL("DigTreasureNew", "mine_" + _info.mineType); } }
+        /// <summary>The march holding the mine: its soldiers, heroes and dragons.</summary>
+        public NewDigTreasureMarchInfo MarchInfo { get { return _info.marchInfo; } }
+        /// <summary>Seconds the dig was extended by; 0 while it never was.</summary>
+        public long ExtensionTime { get { return _info.extensionTime; } }
+        /// <summary>When the mine was taken (server seconds).</summary>
+        public long CatchStartTime { get { return _info.catchStartTime; } }
+        public bool IsMine { get { return GotGame.Data.PlayerData.checkIsMyself(_info.playerId); } }
+
+        /// <summary>
+        /// The buttons of the mine's menu: the player's own mine is defended, extended or given up;
+        /// any other mine is attacked.
+        /// </summary>
+        public List<MineMenuButtonConfig> GetMineButtonList()
+        {
+            var list = new List<MineMenuButtonConfig>();
+            if (IsMine)
+            {
+                list.Add(new MineMenuButtonConfig(DigTreasureButtonType.Defence));
+                list.Add(new MineMenuButtonConfig(DigTreasureButtonType.AddTime));
+                list.Add(new MineMenuButtonConfig(DigTreasureButtonType.GiveUp));
+            }
+            else
+            {
+                list.Add(new MineMenuButtonConfig(DigTreasureButtonType.Attack));
+            }
+            return list;
+        }
 
         public void Update(NewDigTreasureMineInfo info)
         {

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using FairyGUI;
 using UnityEngine;
 using Mellemex.Mars.WebGameFramework;
+using Mellemex.Mars.Got.Timer;
 
 namespace Mellemex.Mars.Got.DigTreasureNew
 {

@@ -7,6 +7,7 @@ using Script.Game.moduls.Plunder.PayingPlunder;
 using UnityEngine;
 using Mellemex.Mars.Got.Dispatch;
 using Mellemex.Mars.WebGameFramework;
+using Mellemex.Mars.Got.Timer;
 
 namespace Mellemex.Mars.Got.DigTreasureNew
 {

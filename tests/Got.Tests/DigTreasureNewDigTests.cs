@@ -1,0 +1,83 @@
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Linq;
+using com.quareno.got.protocol;
+using FairyGUI;
+using GameServer;
+using Mellemex.Mars.Got;
+using Mellemex.Mars.Got.DigTreasureNew;
+using Mellemex.Mars.WebGameFramework;
+using Xunit;
+
+namespace Got.Tests
+{
+    /// <summary>
+    /// The new treasure dig's requests (the dig, a mine's defence and give-up, the leave) and the
+    /// re-enter prompt's dialog, against the server stand-in.
+    /// </summary>
+    [Collection("GameRun")]
+    public class DigTreasureNewDigTests
+    {
+        private static GameRun LoggedIn(StandInServer server)
+        {
+            var run = new GameRun(server.Port);
+            bool preload = false;
+            GameBase.eventManager.AddEvent(EventDefine.ActorDataPreLoad, () => preload = true);
+            run.Login("finn");
+            Assert.True(run.RunUntil(() => preload));
+            return run;
+        }
+
+        [Fact]
+        public void DiggingAMineSendsTheMarchToItAndThePushedChangeUpdatesIt()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = LoggedIn(server))
+            {
+                var received = new ConcurrentQueue<string>();
+                server.RequestReceived += received.Enqueue;
+                var page = new NewDigTreasurePageGetResponse { curPage = 1, totalPage = 1 };
+                page.mines.Add(new NewDigTreasureMineInfo { pos = 5, page = 1, playerId = 99 });
+                GameBase.eventManager.TriggerEvent(41502, new SCMessage_2 { newDigTreasurePageGetResponse = page });
+                var mine = GotGame.Data.DigTreasureNewData.DicMineVos[0];
+                Assert.Equal(new[] { DigTreasureButtonType.Attack }, mine.GetMineButtonList().ConvertAll(b => b.MenuBtnType));
+
+                DigTreasureNewPlugin.Instance.SendDigTreasureWarCreateMarchRequest(new List<WorldMarchLeader>(), new List<WorldMarchSoilder> { new WorldMarchSoilder { SoilderID = 1, Count = 10 } }, new List<WorldMarchDragons>(), mine.Page, mine.Pos);
+                Assert.True(run.RunUntil(() => received.Contains("digTreasureWarCreateMarchRequest")));
+
+                GotGame.Data.PlayerData.playerId = 42;
+                var taken = new NewDigTreasureMineInfo { pos = 5, page = 1, playerId = 42, state = (int)MineState.PROTECT, catchStartTime = 100 };
+                GameBase.eventManager.TriggerEvent(41521, new SCMessage_2 { scNewDigTreasureMineInfo = new SCNewDigTreasureMineInfo { mine = taken } });
+                Assert.Equal(MineState.PROTECT, mine.State);
+                Assert.Equal(100, mine.CatchStartTime);
+                Assert.Equal(new[] { DigTreasureButtonType.Defence, DigTreasureButtonType.AddTime, DigTreasureButtonType.GiveUp }, mine.GetMineButtonList().ConvertAll(b => b.MenuBtnType));
+
+                DigTreasureNewPlugin.Instance.SendDigTreasureWarReturnMarchRequest(mine.Page, mine.Pos);
+                DigTreasureNewPlugin.Instance.SendEnterNewDigTreasureWarRequest(false, false, false);
+                Assert.True(run.RunUntil(() => received.Contains("digTreasureWarReturnMarchRequest") && received.Contains("enterNewDigTreasureWarRequest")));
+            }
+        }
+
+        [Fact]
+        public void ThePromptsOkTitleIsItsOwnAndClosingTellsWhetherOkClosedIt()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = LoggedIn(server))
+            {
+                var closed = new List<bool>();
+                var param = new ConfirmPanelViewParam { content = "again?", showCancel = true, ensureTitle = "Enter", alignmentType = AlignType.Center };
+                param.onHideAction += closed.Add;
+                UIManager.ShowConfirmPanel(param);
+                var root = GotGame.guiManager.GetWindowInstance<ConfirmPanelView>().Root;
+                Assert.Equal("ConfirmPanel", UIManager.GetTopUIName());
+                Assert.Equal("Enter", root.GetChild("btn_ok").text);
+                Assert.Equal(AlignType.Center, ((GTextField)root.GetChild("content")).align);
+                root.GetChild("btn_cancel").onClick.Call();
+
+                UIManager.ShowConfirmPanel(new ConfirmPanelViewParam { content = "plain" });
+                Assert.Equal("OK", root.GetChild("btn_ok").text);
+                Assert.Equal(new[] { false }, closed);
+            }
+        }
+    }
+}
