@@ -156,6 +156,7 @@ namespace Mellemex.Mars.Got.gameplay.data.ConfigData { }
 namespace Mellemex.Mars.Got.GlobalColiseum.View { }
 namespace Mellemex.Mars.Got.GloryWar { }
 namespace Mellemex.Mars.Got.GuiCore { }
+namespace Mellemex.Mars.Got.GuideData { }
 namespace Mellemex.Mars.Got.Guide.UI { }
 namespace Mellemex.Mars.Got.History { }
 namespace Mellemex.Mars.Got.HouseBasePanelUI { }

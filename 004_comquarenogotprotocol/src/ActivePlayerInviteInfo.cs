@@ -54,6 +54,9 @@ namespace com.quareno.got.protocol
             get { return _totalScore; }
             set { _totalScore = value; }
         }
+        [ProtoMember(7, Name = @"playerInfo", DataFormat = DataFormat.Default)]
+        public System.Collections.Generic.List<InvitePlayerInfo> playerInfo { get; } = new System.Collections.Generic.List<InvitePlayerInfo>();
+
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

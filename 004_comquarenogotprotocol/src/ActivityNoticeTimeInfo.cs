@@ -12,6 +12,12 @@ namespace com.quareno.got.protocol
             get { return _activityType; }
             set { _activityType = value; }
         }
+        [ProtoMember(2, IsRequired = false, Name = @"startTime", DataFormat = DataFormat.TwosComplement)]
+        public long startTime { get; set; }
+
+        [ProtoMember(3, IsRequired = false, Name = @"endTime", DataFormat = DataFormat.TwosComplement)]
+        public long endTime { get; set; }
+
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -21,6 +21,12 @@ namespace com.quareno.got.protocol
             get { return _subType; }
             set { _subType = value; }
         }
+        [ProtoMember(3, IsRequired = false, Name = @"giftId", DataFormat = DataFormat.TwosComplement)]
+        public int giftId { get; set; }
+
+        [ProtoMember(4, IsRequired = false, Name = @"curSurplusNum", DataFormat = DataFormat.TwosComplement)]
+        public int curSurplusNum { get; set; }
+
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

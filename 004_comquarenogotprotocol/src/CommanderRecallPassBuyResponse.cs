@@ -12,6 +12,9 @@ namespace com.quareno.got.protocol
             get { return _type; }
             set { _type = value; }
         }
+        [ProtoMember(2, IsRequired = false, Name = @"buyLevel", DataFormat = DataFormat.TwosComplement)]
+        public int buyLevel { get; set; }
+
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -18,6 +18,9 @@ namespace com.quareno.got.protocol
         {
             get { return _freeRewardFlags; }
         }
+        [ProtoMember(3, IsRequired = false, Name = @"endPos", DataFormat = DataFormat.TwosComplement)]
+        public int endPos { get; set; }
+
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -78,6 +78,9 @@ namespace com.quareno.got.protocol
             get { return _taskActivityId; }
             set { _taskActivityId = value; }
         }
+        [ProtoMember(10, IsRequired = false, Name = @"recommendInfo", DataFormat = DataFormat.Default)]
+        public LostPlayerRecommendInfo recommendInfo { get; set; }
+
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -32,6 +32,15 @@ namespace Mellemex.Mars.Got
             Mellemex.Mars.WebGameFramework.GameBase.eventManager.TriggerEvent(550005, itemId);
         }
 
+        /// <summary>
+        /// The item with the count the player holds; an unknown or unheld item comes with no row
+        /// or a count of 0.
+        /// </summary>
+        public ItemVO getItemOrEmptyVOByItemId(int itemId)
+        {
+            return new ItemVO { Item = GetItemConfig(itemId), ItemCount = GetItemCount(itemId) };
+        }
+
         public string GetItemIcon(int itemId)
         {
             return CommonUtility.GetIconByTypeAndId(ALL_TYPE.ITEM, itemId);

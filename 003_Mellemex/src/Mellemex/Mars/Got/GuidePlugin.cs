@@ -25,5 +25,13 @@ namespace Mellemex.Mars.Got
         {
             return Guiding;
         }
+
+        /// <summary>
+        /// True while the new player's first guide runs; it is the guide there is here.
+        /// </summary>
+        public bool IsNewerGuideing()
+        {
+            return Guiding;
+        }
     }
 }

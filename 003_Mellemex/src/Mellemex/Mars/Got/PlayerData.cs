@@ -58,6 +58,14 @@ namespace Mellemex.Mars.Got
             return playerId;
         }
 
+        /// <summary>
+        /// The world (kingdom) the player belongs to.
+        /// </summary>
+        public int CurMyWorldID
+        {
+            get { return GotGame.Data.AccountData.WorldID; }
+        }
+
         public string getNickName()
         {
             return nickName;

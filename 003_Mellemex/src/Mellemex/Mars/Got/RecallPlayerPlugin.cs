@@ -12,6 +12,7 @@ namespace Mellemex.Mars.Got
     using Mellemex.Mars.Got.KingdomCelebration;
     using Mellemex.Mars.Got.GuideData;
     using Mellemex.Mars.Got.RecallPlayer;
+    using Mellemex.Mars.Got.Timer;
     using UIEvent;
 
     /// <summary>
@@ -587,7 +588,7 @@ namespace Mellemex.Mars.Got
             }
             else
             {
-                int kingID = serverInfo.GetKingID();
+                long kingID = serverInfo.GetKingID();
                 WorldHelper.switchServerAndGoToIdx(serverInfo.GetWorldID(), serverInfo.GetDefaultIdx());
             }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using com.quareno.got.config;
 
 namespace Mellemex.Mars.Got
@@ -16,6 +17,28 @@ namespace Mellemex.Mars.Got
         {
             int affordable = cost == null || cost.z <= 0 ? max : count / cost.z;
             onBuy(Math.Max(1, Math.Min(affordable, max)));
+        }
+
+        /// <summary>
+        /// The goods of a shop (the shop list rows whose tag_type is the shop type), in table order,
+        /// each with its item and how many of it the player holds.
+        /// </summary>
+        public List<ShopItemVO> getShopListByShopType(long shopType)
+        {
+            var list = new List<ShopItemVO>();
+            foreach (var row in GotGame.configManager.item_shoplistConfig.items)
+            {
+                if (row.tag_type == shopType)
+                {
+                    list.Add(new ShopItemVO
+                    {
+                        itemshopData = row,
+                        Item = GotGame.configManager.itemConfig.Get((uint)row.item_id),
+                        ItemCount = GotGame.Data.BagData.GetItemCount(row.item_id),
+                    });
+                }
+            }
+            return list;
         }
     }
 }

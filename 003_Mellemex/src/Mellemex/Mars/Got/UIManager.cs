@@ -23,6 +23,14 @@ namespace Mellemex.Mars.Got
             return window == null ? string.Empty : window.Config.window;
         }
 
+        /// <summary>
+        /// Closes the open windows, back to the main screen.
+        /// </summary>
+        public static void BackToMainMenu()
+        {
+            GotGame.guiManager.BackToMainMenu();
+        }
+
         public static void ShowConfirmPanel(ConfirmPanelViewParam param)
         {
             GotGame.guiManager.ShowWindow<ConfirmPanelView>(param);

@@ -14,6 +14,29 @@ namespace Mellemex.Mars.Got
         /// </summary>
         public static com.quareno.got.protocol.AllianceWarTypeEnum curWarType = com.quareno.got.protocol.AllianceWarTypeEnum.DEFAULT_TYPE;
 
+        /// <summary>
+        /// The player's own world (kingdom).
+        /// </summary>
+        public static int getMyselfWorldID()
+        {
+            return GotGame.Data.PlayerData.CurMyWorldID;
+        }
+
+        /// <summary>
+        /// Sends the world view to a tile of a kingdom: the tile becomes the one the world scene
+        /// goes to (worldData.targetToGoTileIdx) and the kingdom the one it shows.
+        /// </summary>
+        public static void switchServerAndGoToIdx(int worldId, int idx, bool isCrossWorld = false)
+        {
+            targetWorldId = worldId;
+            GotGame.Data.worldData.targetToGoTileIdx = idx;
+        }
+
+        /// <summary>
+        /// The kingdom the world view was last sent to by switchServerAndGoToIdx, 0 before any.
+        /// </summary>
+        public static int targetWorldId;
+
         public static int getCurrentWorldID()
         {
             return GotGame.Data.AccountData.WorldID;

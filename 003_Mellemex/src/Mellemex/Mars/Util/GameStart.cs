@@ -72,6 +72,8 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.CommanderBattlePass.CommanderBattlePassPlugin());
             mPlugins.Add(new WorldManager());
             mPlugins.Add(new Got.DrawWheelPlugin());
+            mPlugins.Add(new Got.CrossWar.CrossWarPlugin());
+            mPlugins.Add(new Got.KingdomCelebrationPlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);

@@ -110,6 +110,16 @@ namespace Mellemex.Mars.WebGameFramework
             RemoveEvent((int)eventId, handler);
         }
 
+        public void TriggerEvent(uint eventId)
+        {
+            TriggerEvent((int)eventId);
+        }
+
+        public void TriggerEvent<T>(uint eventId, T arg)
+        {
+            TriggerEvent((int)eventId, arg);
+        }
+
         public void AddEvent<T1, T2>(int eventId, Action<T1, T2> handler)
         {
             Add(eventId, handler);

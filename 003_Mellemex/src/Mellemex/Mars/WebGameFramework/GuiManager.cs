@@ -108,6 +108,22 @@ namespace Mellemex.Mars.WebGameFramework
         }
 
         /// <summary>
+        /// The window of the class is shown.
+        /// </summary>
+        public bool checkWindowOnShow(Type windowType)
+        {
+            return CheckUIWindowVisible(windowType) != null;
+        }
+
+        /// <summary>
+        /// Hides every window of the window layer, back to the main screen under it.
+        /// </summary>
+        public void BackToMainMenu()
+        {
+            m_Layers[LayerDefine.WINDOW_LAYER].HideAll();
+        }
+
+        /// <summary>
         /// The window shown last in the highest layer that shows one, or null.
         /// </summary>
         public GuiWindow GetTopWindow()

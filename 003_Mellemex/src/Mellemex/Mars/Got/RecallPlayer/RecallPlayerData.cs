@@ -6,12 +6,13 @@ using System.Linq;
 using Mellemex.Gameplay.PallyPoints;
 using Mellemex.Mars.WebGameFramework;
 using Mellemex.Mars.WebGameFramework.Event;
-using Config = com.quareno.got.config;
+using Mellemex.Mars.Got.Timer;
 using Vector3Int = com.quareno.got.config.Vector3Int;
 using UnityEngine;
 
 namespace Mellemex.Mars.Got.RecallPlayer
 {
+    using Config = com.quareno.got.config;
     /// <summary>
     /// Client-side store for the player-recall event. Fields are filled from server responses and
     /// config lookups; most getters tolerate missing data by returning 0, false, null or an empty

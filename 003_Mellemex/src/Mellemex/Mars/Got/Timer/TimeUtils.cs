@@ -70,6 +70,38 @@ namespace Mellemex.Mars.Got.Timer
         }
 
         public const long DAY_SECONDS = 24 * 60 * 60;
+
+        /// <summary>
+        /// The start (00:00 UTC) of the day of the given time, in seconds.
+        /// </summary>
+        public static long GetCurrentDayZoneTime(long seconds)
+        {
+            return seconds - seconds % DAY_SECONDS;
+        }
+
+        /// <summary>
+        /// The start of the day after the given time, in seconds.
+        /// </summary>
+        public static long GetNextDayTimestamp(long seconds)
+        {
+            return GetCurrentDayZoneTime(seconds) + DAY_SECONDS;
+        }
+
+        /// <summary>
+        /// Whole days in a span of seconds.
+        /// </summary>
+        public static int GetDayDifftime(long seconds)
+        {
+            return (int)(seconds / DAY_SECONDS);
+        }
+
+        /// <summary>
+        /// Whether time lies in [start, end].
+        /// </summary>
+        public static bool checkTimeInRegion(long start, long end, long time)
+        {
+            return time >= start && time <= end;
+        }
         public const long MILLISECOND_A_SECOND = 1000;
 }
 }

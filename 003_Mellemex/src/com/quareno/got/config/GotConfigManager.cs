@@ -7,6 +7,88 @@ namespace com.quareno.got.config
 	public partial class GotConfigManager
 	{
 		private Drop_sub_packConfig m_drop_sub_packConfig;
+		private TaskConfig m_taskConfig;
+
+		public TaskConfig taskConfig
+		{
+			get
+			{
+				if (m_taskConfig == null)
+				{
+					m_taskConfig = new TaskConfig();
+				}
+				return m_taskConfig;
+			}
+		}
+		private Recall_pass_rewardConfig m_recall_pass_rewardConfig;
+
+		public Recall_pass_rewardConfig recall_pass_rewardConfig
+		{
+			get
+			{
+				if (m_recall_pass_rewardConfig == null)
+				{
+					m_recall_pass_rewardConfig = new Recall_pass_rewardConfig();
+				}
+				return m_recall_pass_rewardConfig;
+			}
+		}
+		private Recall_pass_mainConfig m_recall_pass_mainConfig;
+
+		public Recall_pass_mainConfig recall_pass_mainConfig
+		{
+			get
+			{
+				if (m_recall_pass_mainConfig == null)
+				{
+					m_recall_pass_mainConfig = new Recall_pass_mainConfig();
+				}
+				return m_recall_pass_mainConfig;
+			}
+		}
+		private Recall_pass_task_weeklyConfig m_recall_pass_task_weeklyConfig;
+
+		public Recall_pass_task_weeklyConfig recall_pass_task_weeklyConfig
+		{
+			get
+			{
+				if (m_recall_pass_task_weeklyConfig == null)
+				{
+					m_recall_pass_task_weeklyConfig = new Recall_pass_task_weeklyConfig();
+				}
+				return m_recall_pass_task_weeklyConfig;
+			}
+		}
+		private Item_shoplistConfig m_item_shoplistConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Item_shoplistConfig item_shoplistConfig
+		{
+			get
+			{
+				if (m_item_shoplistConfig == null)
+				{
+					m_item_shoplistConfig = new Item_shoplistConfig();
+				}
+				return m_item_shoplistConfig;
+			}
+		}
+
+		private Player_recall_activityConfig m_player_recall_activityConfig;
+
+		public Player_recall_activityConfig player_recall_activityConfig
+		{
+			get
+			{
+				if (m_player_recall_activityConfig == null)
+				{
+					m_player_recall_activityConfig = new Player_recall_activityConfig();
+				}
+				return m_player_recall_activityConfig;
+			}
+		}
 		private Drop_sub_pack9Config m_drop_sub_pack9Config;
 
 		/// <summary>

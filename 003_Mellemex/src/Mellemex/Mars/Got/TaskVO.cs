@@ -1,0 +1,9 @@
+namespace Mellemex.Mars.Got
+{
+    /// <summary>
+    /// A task of a week's list, as the recall data hands one out.
+    /// </summary>
+    public class TaskVO
+    {
+    }
+}
