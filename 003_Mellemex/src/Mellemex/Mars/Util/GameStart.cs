@@ -78,6 +78,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(Got.CastleSurgePlugin.Instance);
             mPlugins.Add(new Got.ActivityCarnival.ActivityCarnivalPlugin());
             mPlugins.Add(new Got.GloryWar.GloryWarPlugin());
+            mPlugins.Add(new Got.KingdomCelebrationPlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
