@@ -5,6 +5,13 @@ namespace com.quareno.got.protocol
     [ProtoContract(Name = @"EquipSlotRefineStrengthResponse")]
     public partial class EquipSlotRefineStrengthResponse : IExtensible
     {
+        private EquipSlotRefine _slotRefine = null;
+        [ProtoMember(1, IsRequired = false, Name = @"slotRefine", DataFormat = DataFormat.Default)]
+        public EquipSlotRefine slotRefine
+        {
+            get { return _slotRefine; }
+            set { _slotRefine = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

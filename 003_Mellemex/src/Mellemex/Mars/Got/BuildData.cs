@@ -14,6 +14,27 @@ namespace Mellemex.Mars.Got
         /// </summary>
         public int castleLevel;
 
+        /// <summary>
+        /// The player's buildings by building id.
+        /// </summary>
+        public System.Collections.Generic.Dictionary<int, BuildingData> buildDatas = new System.Collections.Generic.Dictionary<int, BuildingData>();
+
+        /// <summary>
+        /// The level of the building that opens its function of this type (Function table); 0
+        /// when no row names them.
+        /// </summary>
+        public int GetFunUnlockLevelByIdType(int buildingId, int functionType)
+        {
+            foreach (var row in GotGame.configManager.functionConfig.items)
+            {
+                if (row.building_id == buildingId && row.function_type == functionType)
+                {
+                    return row.unlock_level;
+                }
+            }
+            return 0;
+        }
+
         public int GetCastleLevel()
         {
             return castleLevel;

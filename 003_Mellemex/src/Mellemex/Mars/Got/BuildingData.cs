@@ -8,6 +8,14 @@ namespace Mellemex.Mars.Got
         public int buildingId;
         public int level;
 
+        /// <summary>
+        /// The building's id and level, as the building views read them.
+        /// </summary>
+        public BuildingData BuildInfo
+        {
+            get { return this; }
+        }
+
         public int GetBID()
         {
             return buildingId;

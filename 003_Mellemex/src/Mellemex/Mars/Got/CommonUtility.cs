@@ -34,6 +34,14 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// The ItemIcon package's icon of this name.
+        /// </summary>
+        public static string getItemIconByName(string iconName)
+        {
+            return FairyGUI.UIPackage.GetItemURL("ItemIcon", iconName);
+        }
+
+        /// <summary>
         /// How much of a good the player has: a resource's amount or an item's count in the bag.
         /// </summary>
         public static long GetValue(int type, int id)

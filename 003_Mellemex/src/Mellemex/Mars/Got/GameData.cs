@@ -35,6 +35,7 @@ namespace Mellemex.Mars.Got
         public SeaWarData SeaWarData = new SeaWarData();
         public WorldData worldData = new WorldData();
         public SmithyData SmithyData = new SmithyData();
+        public EquipData EquipData = new EquipData();
         public QueueData QueueData = new QueueData();
         public SoldierData SoldierData = new SoldierData();
         public CityDefendData CityDefendData = new CityDefendData();

@@ -15,5 +15,13 @@ namespace Mellemex.Mars.Got
         {
             return UIPackage.GetItemURL("commomPC", config.config_pic);
         }
+
+        /// <summary>
+        /// An item's icon in the ItemIcon package (its id when it names none).
+        /// </summary>
+        public static string GetItemIcon(Item config)
+        {
+            return CommonUtility.GetIconByTypeAndId(ALL_TYPE.ITEM, (int)config.id);
+        }
     }
 }

@@ -23,5 +23,13 @@ namespace Mellemex.Mars.Got
         {
             GoKitLite.instance.stopTween(tweenId, false);
         }
+
+        /// <summary>
+        /// Stops the tween; with bringToCompletion it first takes its end value and completes.
+        /// </summary>
+        public static void KillTween(Tween tween, bool bringToCompletion = false)
+        {
+            GoKitLite.instance.stopTween(tween.getId(), bringToCompletion);
+        }
     }
 }

@@ -27,6 +27,21 @@ namespace Mellemex.Mars.Got
             ShowConfirmPanel(param);
         }
 
+        public static void ShowConfirmPanel(string content, Action onOk)
+        {
+            ShowConfirmPanel(content, true, onOk);
+        }
+
+        /// <summary>
+        /// Asks to pay cost (x: the good's type, y: its id, z: the amount) for what content says;
+        /// onOk runs on the confirm. key names the purchase.
+        /// </summary>
+        public static void ShowBuyConfirmPanel_CostItem(string content, Action onOk, com.quareno.got.config.Vector3Int cost, string key)
+        {
+            string costText = CommonUtility.GetName((ALL_TYPE)cost.x, cost.y) + " x" + cost.z;
+            ShowConfirmPanel(new ConfirmPanelViewParam { content = content + "\n" + costText, showCancel = true, onOk = onOk });
+        }
+
         /// <summary>
         /// Shows the rules of a play as a message with an OK button.
         /// </summary>

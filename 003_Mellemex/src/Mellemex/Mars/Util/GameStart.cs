@@ -67,6 +67,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new FriendPlugin());
             mPlugins.Add(new GoToPlugin());
             mPlugins.Add(new LordUIPlugin());
+            mPlugins.Add(new SmithyPlugin());
             mPlugins.Add(new Got.ShopMall.ShopMallPlugin());
             mPlugins.Add(new Got.Appearance.AppearancePlugin());
             mPlugins.Add(new Got.CommanderBattlePass.CommanderBattlePassPlugin());

@@ -11,6 +11,13 @@ namespace Mellemex.Mars.Got.Smithy
 		public static void BindAll()
 		{
 			UIObjectFactory.SetPackageItemExtension(UI_com_buff.URL, typeof(UI_com_buff));
+			UIObjectFactory.SetPackageItemExtension(UI_SmithyStrengthen.URL, typeof(UI_SmithyStrengthen));
+			UIObjectFactory.SetPackageItemExtension(UI_com_attribute.URL, typeof(UI_com_attribute));
+			UIObjectFactory.SetPackageItemExtension(UI_btn_equipPart.URL, typeof(UI_btn_equipPart));
+			UIObjectFactory.SetPackageItemExtension(UI_btn_upgrade.URL, typeof(UI_btn_upgrade));
+			UIObjectFactory.SetPackageItemExtension(UI_btn_attrubuteDes.URL, typeof(UI_btn_attrubuteDes));
+			UIObjectFactory.SetPackageItemExtension(UI_auto_item.URL, typeof(UI_auto_item));
+			UIObjectFactory.SetPackageItemExtension(UI_attribute_bar.URL, typeof(UI_attribute_bar));
 		}
 	}
 }

@@ -3565,6 +3565,23 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private FunctionConfig m_functionConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public FunctionConfig functionConfig
+		{
+			get
+			{
+				if (m_functionConfig == null)
+				{
+					m_functionConfig = new FunctionConfig();
+				}
+				return m_functionConfig;
+			}
+		}
+
 		private Castle_avatarConfig m_castle_avatarConfig;
 
 		/// <summary>
