@@ -23,10 +23,10 @@ namespace com.quareno.got.config
       get { return _name; }
       set { _name = value; }
     }
-    private uint _name_language;
+    private int _name_language;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"name_language", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint name_language
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int name_language
     {
       get { return _name_language; }
       set { _name_language = value; }

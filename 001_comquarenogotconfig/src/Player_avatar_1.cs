@@ -7,10 +7,10 @@ namespace com.quareno.got.config
   public partial class Player_avatar_1 : global::ProtoBuf.IExtensible
   {
     public Player_avatar_1() {}
-    private string _out_resource = "";
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"out_resource", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue("")]
-    public string out_resource
+    private uint _out_resource;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"out_resource", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(uint))]
+    public uint out_resource
     {
       get { return _out_resource; }
       set { _out_resource = value; }
@@ -30,6 +30,14 @@ namespace com.quareno.got.config
     {
       get { return _source_des; }
       set { _source_des = value; }
+    }
+    private uint _id;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(uint))]
+    public uint id
+    {
+      get { return _id; }
+      set { _id = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

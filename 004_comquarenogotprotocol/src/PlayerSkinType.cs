@@ -2,11 +2,12 @@ using ProtoBuf;
 
 namespace com.quareno.got.protocol
 {
-    [ProtoContract(Name = @"PlayerSkinType")]
-    public partial class PlayerSkinType : IExtensible
+    /// <summary>
+    /// The kind of a player's skin (a castle skin's type in the Player_avatar table). The client
+    /// names no member; values pass through as numbers.
+    /// </summary>
+    [ProtoContract(Name = @"PlayerSkinType", EnumPassthru = true)]
+    public enum PlayerSkinType
     {
-        private IExtension extensionObject;
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

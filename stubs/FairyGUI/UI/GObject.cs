@@ -176,6 +176,16 @@ namespace FairyGUI
 
         public void AddRelation(GObject target, RelationType relationType) { relations.Add(target, relationType); }
 
+        /// <summary>Every gear of the object, made as GetGear makes them.</summary>
+        public GearBase[] Gears
+        {
+            get
+            {
+                for (int i = 0; i < _gears.Length; i++) GetGear(i);
+                return _gears;
+            }
+        }
+
         public GearBase GetGear(int index)
         {
             if (_gears[index] == null)

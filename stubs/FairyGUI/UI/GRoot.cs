@@ -134,6 +134,9 @@ namespace FairyGUI
     public class GearBase
     {
         public Controller controller;
+
+        /// <summary>Applies the gear for its controller's page; the stand-in keeps no per-page values.</summary>
+        public virtual void Apply() { }
     }
 
     /// <summary>Shows its object only on the pages (page ids) listed.</summary>

@@ -6,6 +6,7 @@ namespace Mellemex.Mars.Got
     /// </summary>
     public static class GameString
     {
+        public static string Colon => GlobalCfg.getGlobalMsg("Colon");
         public static string mail_SpyType_1 => GlobalCfg.getGlobalMsg("mail_SpyType_1");
         public static string mail_SpyType_2 => GlobalCfg.getGlobalMsg("mail_SpyType_2");
         public static string mail_SpyType_3 => GlobalCfg.getGlobalMsg("mail_SpyType_3");

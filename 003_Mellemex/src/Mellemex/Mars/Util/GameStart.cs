@@ -68,6 +68,8 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new GoToPlugin());
             mPlugins.Add(new LordUIPlugin());
             mPlugins.Add(new SmithyPlugin());
+            mPlugins.Add(new CastleSkinPlugin());
+            mPlugins.Add(new ActiveSkillsPlugin());
             mPlugins.Add(new Got.ShopMall.ShopMallPlugin());
             mPlugins.Add(new Got.Appearance.AppearancePlugin());
             mPlugins.Add(new Got.CommanderBattlePass.CommanderBattlePassPlugin());

@@ -19,6 +19,11 @@ namespace Mellemex.Mars.Got.commomPC
 			UIObjectFactory.SetPackageItemExtension(UI_WatchRewardPanel.URL, typeof(UI_WatchRewardPanel));
 			UIObjectFactory.SetPackageItemExtension(UI_VitalityTips.URL, typeof(UI_VitalityTips));
 			UIObjectFactory.SetPackageItemExtension(UI_WeaponModel.URL, typeof(UI_WeaponModel));
+			UIObjectFactory.SetPackageItemExtension(UI_tips_castleSkin.URL, typeof(UI_tips_castleSkin));
+			UIObjectFactory.SetPackageItemExtension(UI_tips_castleSkinSimple.URL, typeof(UI_tips_castleSkinSimple));
+			UIObjectFactory.SetPackageItemExtension(UI_castleskinTipsItem.URL, typeof(UI_castleskinTipsItem));
+			UIObjectFactory.SetPackageItemExtension(UI_castleskinSkillTipsItem.URL, typeof(UI_castleskinSkillTipsItem));
+			UIObjectFactory.SetPackageItemExtension(UI_castleskinStar.URL, typeof(UI_castleskinStar));
 		}
 	}
 }

@@ -3565,6 +3565,74 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Player_avatarConfig m_player_avatarConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Player_avatarConfig player_avatarConfig
+		{
+			get
+			{
+				if (m_player_avatarConfig == null)
+				{
+					m_player_avatarConfig = new Player_avatarConfig();
+				}
+				return m_player_avatarConfig;
+			}
+		}
+
+		private Player_avatar_1Config m_player_avatar_1Config;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Player_avatar_1Config player_avatar_1Config
+		{
+			get
+			{
+				if (m_player_avatar_1Config == null)
+				{
+					m_player_avatar_1Config = new Player_avatar_1Config();
+				}
+				return m_player_avatar_1Config;
+			}
+		}
+
+		private Player_avater_upgradeConfig m_player_avater_upgradeConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Player_avater_upgradeConfig player_avater_upgradeConfig
+		{
+			get
+			{
+				if (m_player_avater_upgradeConfig == null)
+				{
+					m_player_avater_upgradeConfig = new Player_avater_upgradeConfig();
+				}
+				return m_player_avater_upgradeConfig;
+			}
+		}
+
+		private Player_avater_collectConfig m_player_avater_collectConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Player_avater_collectConfig player_avater_collectConfig
+		{
+			get
+			{
+				if (m_player_avater_collectConfig == null)
+				{
+					m_player_avater_collectConfig = new Player_avater_collectConfig();
+				}
+				return m_player_avater_collectConfig;
+			}
+		}
+
 		private FunctionConfig m_functionConfig;
 
 		/// <summary>
