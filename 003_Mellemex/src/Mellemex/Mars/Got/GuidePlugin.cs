@@ -25,5 +25,15 @@ namespace Mellemex.Mars.Got
         {
             return Guiding;
         }
+
+        /// <summary>
+        /// Tells the server the player has read the crow letter.
+        /// </summary>
+        public void ReadLetter(int uid)
+        {
+            var msg = new com.quareno.got.protocol.CSMessage_2();
+            msg.readCrowLetterRequest = new com.quareno.got.protocol.ReadCrowLetterRequest { uid = uid };
+            GotGame.networkManager.SendMessage(msg, true, false);
+        }
     }
 }

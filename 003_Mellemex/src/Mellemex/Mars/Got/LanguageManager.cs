@@ -21,6 +21,16 @@ namespace Mellemex.Mars.Got
         private System.Collections.Generic.Dictionary<int, string> mTexts;
         private string mTextsLang;
 
+        /// <summary>
+        /// A language's name in the current language (Global_language table); the code itself
+        /// when the table has no row for it.
+        /// </summary>
+        public string GetLanguageDes(string code)
+        {
+            var row = GotGame.configManager.global_languageConfig.Get(code);
+            return row == null ? code : GetText(row.des);
+        }
+
         public string GetText(int id)
         {
             if (mTexts == null || mTextsLang != CurrentLang)

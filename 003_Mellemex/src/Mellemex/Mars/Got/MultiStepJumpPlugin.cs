@@ -29,5 +29,15 @@ namespace Mellemex.Mars.Got
         {
             arrowPath = null;
         }
+
+        /// <summary>
+        /// The weak (skippable) guide the player is led through; 0 while none runs.
+        /// </summary>
+        public int weakGuideId;
+
+        public void BeginWeakGuide(int guideId)
+        {
+            weakGuideId = guideId;
+        }
     }
 }

@@ -3,6 +3,7 @@ using Mellemex.Mars.Got.Common;
 using Mellemex.Mars.WebGameFramework;
 using UnityEngine;
 using Mellemex.Mars.GotThird.ZFBrowser.Scripts.Runtime;
+using GameStart = Mellemex.Mars.Util.GameStart;
 
 namespace Mellemex.Mars.Got
 {

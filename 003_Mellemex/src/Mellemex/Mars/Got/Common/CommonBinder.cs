@@ -15,6 +15,9 @@ namespace Mellemex.Mars.Got.Common
 			UIObjectFactory.SetPackageItemExtension("ui://c0mmn001itm01", typeof(UI_Common_Item));
 			UIObjectFactory.SetPackageItemExtension("ui://c0mmn001itm02", typeof(UI_Common_Item_all));
 			UIObjectFactory.SetPackageItemExtension("ui://c0mmn001btn01", typeof(UI_btn_common6_80_buy));
+			UIObjectFactory.SetPackageItemExtension(UI_SpecialLetterView.URL, typeof(UI_SpecialLetterView));
+			UIObjectFactory.SetPackageItemExtension(UI_SpecialLetterContext.URL, typeof(UI_SpecialLetterContext));
+			UIObjectFactory.SetPackageItemExtension(UI_FullSceneText.URL, typeof(UI_FullSceneText));
 		}
 	}
 }

@@ -3633,6 +3633,57 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Step_functionConfig m_step_functionConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Step_functionConfig step_functionConfig
+		{
+			get
+			{
+				if (m_step_functionConfig == null)
+				{
+					m_step_functionConfig = new Step_functionConfig();
+				}
+				return m_step_functionConfig;
+			}
+		}
+
+		private Special_letter_configConfig m_special_letter_configConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Special_letter_configConfig special_letter_configConfig
+		{
+			get
+			{
+				if (m_special_letter_configConfig == null)
+				{
+					m_special_letter_configConfig = new Special_letter_configConfig();
+				}
+				return m_special_letter_configConfig;
+			}
+		}
+
+		private Global_languageConfig m_global_languageConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Global_languageConfig global_languageConfig
+		{
+			get
+			{
+				if (m_global_languageConfig == null)
+				{
+					m_global_languageConfig = new Global_languageConfig();
+				}
+				return m_global_languageConfig;
+			}
+		}
+
 		private FunctionConfig m_functionConfig;
 
 		/// <summary>

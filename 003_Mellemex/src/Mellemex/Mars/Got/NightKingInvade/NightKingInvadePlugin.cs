@@ -1,0 +1,16 @@
+namespace Mellemex.Mars.Got.NightKingInvade
+{
+    /// <summary>
+    /// The Night King's invasion: the video its next stage opens with.
+    /// </summary>
+    public class NightKingInvadePlugin
+    {
+        public static readonly NightKingInvadePlugin Instance = new NightKingInvadePlugin();
+
+        /// <summary>
+        /// The file name of the video to play (a letter's step function sets it); null when none
+        /// waits.
+        /// </summary>
+        public string nightkingvideo;
+    }
+}
