@@ -3766,6 +3766,142 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Player_avatarConfig m_player_avatarConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Player_avatarConfig player_avatarConfig
+		{
+			get
+			{
+				if (m_player_avatarConfig == null)
+				{
+					m_player_avatarConfig = new Player_avatarConfig();
+				}
+				return m_player_avatarConfig;
+			}
+		}
+
+		private Player_avatar_1Config m_player_avatar_1Config;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Player_avatar_1Config player_avatar_1Config
+		{
+			get
+			{
+				if (m_player_avatar_1Config == null)
+				{
+					m_player_avatar_1Config = new Player_avatar_1Config();
+				}
+				return m_player_avatar_1Config;
+			}
+		}
+
+		private Player_avater_upgradeConfig m_player_avater_upgradeConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Player_avater_upgradeConfig player_avater_upgradeConfig
+		{
+			get
+			{
+				if (m_player_avater_upgradeConfig == null)
+				{
+					m_player_avater_upgradeConfig = new Player_avater_upgradeConfig();
+				}
+				return m_player_avater_upgradeConfig;
+			}
+		}
+
+		private Player_avater_collectConfig m_player_avater_collectConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Player_avater_collectConfig player_avater_collectConfig
+		{
+			get
+			{
+				if (m_player_avater_collectConfig == null)
+				{
+					m_player_avater_collectConfig = new Player_avater_collectConfig();
+				}
+				return m_player_avater_collectConfig;
+			}
+		}
+
+		private Step_functionConfig m_step_functionConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Step_functionConfig step_functionConfig
+		{
+			get
+			{
+				if (m_step_functionConfig == null)
+				{
+					m_step_functionConfig = new Step_functionConfig();
+				}
+				return m_step_functionConfig;
+			}
+		}
+
+		private Special_letter_configConfig m_special_letter_configConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Special_letter_configConfig special_letter_configConfig
+		{
+			get
+			{
+				if (m_special_letter_configConfig == null)
+				{
+					m_special_letter_configConfig = new Special_letter_configConfig();
+				}
+				return m_special_letter_configConfig;
+			}
+		}
+
+		private Global_languageConfig m_global_languageConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Global_languageConfig global_languageConfig
+		{
+			get
+			{
+				if (m_global_languageConfig == null)
+				{
+					m_global_languageConfig = new Global_languageConfig();
+				}
+				return m_global_languageConfig;
+			}
+		}
+
+		private FunctionConfig m_functionConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public FunctionConfig functionConfig
+		{
+			get
+			{
+				if (m_functionConfig == null)
+				{
+					m_functionConfig = new FunctionConfig();
+				}
+				return m_functionConfig;
+			}
+		}
+
 		private Castle_avatarConfig m_castle_avatarConfig;
 
 		/// <summary>
