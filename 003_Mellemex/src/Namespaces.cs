@@ -43,6 +43,7 @@ namespace Got.Config.Data { }
 namespace Got.Net.Translation { }
 namespace GotBase { }
 namespace GotProto { }
+namespace GotProtocol { }
 namespace GotTutorial { }
 namespace GuideDefine { }
 namespace GuideSystem { }
@@ -140,7 +141,6 @@ namespace Mellemex.Mars.Got.CountryUIBigMapPop { }
 namespace Mellemex.Mars.Got.CountryUICommon { }
 namespace Mellemex.Mars.Got.CountryUIEditar { }
 namespace Mellemex.Mars.Got.CountryUIRegion { }
-namespace Mellemex.Mars.Got.CrossWar { }
 namespace Mellemex.Mars.Got.Data { }
 namespace Mellemex.Mars.Got.DataBundles { }
 namespace Mellemex.Mars.Got.depositShop { }
@@ -154,8 +154,9 @@ namespace Mellemex.Mars.Got.FightReport { }
 namespace Mellemex.Mars.Got.framework.DataStore { }
 namespace Mellemex.Mars.Got.gameplay.data.ConfigData { }
 namespace Mellemex.Mars.Got.GlobalColiseum.View { }
-namespace Mellemex.Mars.Got.GloryWar { }
+namespace Mellemex.Mars.Got.GloryWarUI { }
 namespace Mellemex.Mars.Got.GuiCore { }
+namespace Mellemex.Mars.Got.GuideData { }
 namespace Mellemex.Mars.Got.Guide.UI { }
 namespace Mellemex.Mars.Got.History { }
 namespace Mellemex.Mars.Got.HouseBasePanelUI { }
@@ -173,9 +174,7 @@ namespace Mellemex.Mars.Got.Modules.FortInfo { }
 namespace Mellemex.Mars.Got.MyCity { }
 namespace Mellemex.Mars.Got.Net { }
 namespace Mellemex.Mars.Got.NightKingInvade { }
-namespace Mellemex.Mars.Got.OverLordWar { }
 namespace Mellemex.Mars.Got.Overseas.TeamStrike { }
-namespace Mellemex.Mars.Got.PlayerBreath { }
 namespace Mellemex.Mars.Got.PowerScore { }
 namespace Mellemex.Mars.Got.PreferentialGift { }
 namespace Mellemex.Mars.Got.PreferentialGift.Btns { }

@@ -33,10 +33,12 @@ namespace Mellemex.Mars.Got
         public LordData LordData = new LordData();
         public ResourceData ResourceData = new ResourceData();
         public ShopData ShopData = new ShopData();
+        public CountryUIBigMapData CountryUIBigMapData = new CountryUIBigMapData();
         public MailData MailData = new MailData();
         public SeaWarData SeaWarData = new SeaWarData();
         public WorldData worldData = new WorldData();
         public SmithyData SmithyData = new SmithyData();
+        public EquipData EquipData = new EquipData();
         public QueueData QueueData = new QueueData();
         public SoldierData SoldierData = new SoldierData();
         public CityDefendData CityDefendData = new CityDefendData();

@@ -67,11 +67,21 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new FriendPlugin());
             mPlugins.Add(new GoToPlugin());
             mPlugins.Add(new LordUIPlugin());
+            mPlugins.Add(new SmithyPlugin());
+            mPlugins.Add(new CastleSkinPlugin());
+            mPlugins.Add(new ActiveSkillsPlugin());
             mPlugins.Add(new Got.ShopMall.ShopMallPlugin());
             mPlugins.Add(new Got.Appearance.AppearancePlugin());
             mPlugins.Add(new Got.CommanderBattlePass.CommanderBattlePassPlugin());
             mPlugins.Add(new WorldManager());
             mPlugins.Add(new Got.DrawWheelPlugin());
+            mPlugins.Add(new Got.OverLordWar.OverLordWarPlugin());
+            mPlugins.Add(new Got.CrossWar.CrossWarPlugin());
+            mPlugins.Add(new Got.BagPlugin());
+            mPlugins.Add(Got.CastleSurgePlugin.Instance);
+            mPlugins.Add(new Got.ActivityCarnival.ActivityCarnivalPlugin());
+            mPlugins.Add(new Got.GloryWar.GloryWarPlugin());
+            mPlugins.Add(new Got.KingdomCelebrationPlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -197,6 +207,9 @@ namespace Mellemex.Mars.Util
             Got.WorldHud.WorldHudBinder.BindAll();
             Got.CountryUIMark.CountryUIMarkBinder.BindAll();
             Got.DrawWheel.DrawWheelBinder.BindAll();
+            Got.CountryUIPVE.CountryUIPVEBinder.BindAll();
+            Got.CountryUIPlaceInfoPanel.CountryUIPlaceInfoPanelBinder.BindAll();
+            Got.CountryUIBigMap.CountryUIBigMapBinder.BindAll();
         }
     }
 }

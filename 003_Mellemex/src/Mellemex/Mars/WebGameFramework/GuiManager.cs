@@ -107,6 +107,39 @@ namespace Mellemex.Mars.WebGameFramework
             return null;
         }
 
+        /// <summary>
+        /// The window of the class is shown.
+        /// </summary>
+        public bool checkWindowOnShow(Type windowType)
+        {
+            return CheckUIWindowVisible(windowType) != null;
+        }
+
+        /// <summary>
+        /// Hides every window of the window layer, back to the main screen under it.
+        /// </summary>
+        public void BackToMainMenu()
+        {
+            m_Layers[LayerDefine.WINDOW_LAYER].HideAll();
+        }
+
+        /// <summary>
+        /// The window shown last in the highest layer that shows one, or null.
+        /// </summary>
+        public GuiWindow GetTopWindow()
+        {
+            for (int i = m_Layers.Length - 1; i >= 0; i--)
+            {
+                var window = m_Layers[i].GetTopWindow();
+                if (window != null)
+                {
+                    return window;
+                }
+            }
+
+            return null;
+        }
+
         public T GetWindowInstance<T>() where T : GuiWindow, new()
         {
             GuiWindow window;
@@ -172,6 +205,23 @@ namespace Mellemex.Mars.WebGameFramework
             }
 
             com.scale = Vector2.one * ScreenScaleMonitor.Instance.ScaleFactor;
+        }
+
+        /// <summary>
+        /// The top window of the highest layer that shows one, or null when no window is shown.
+        /// </summary>
+        public GuiWindow GetTopWindow()
+        {
+            for (int i = m_Layers.Length - 1; i >= 0; i--)
+            {
+                var window = m_Layers[i].GetTopWindow();
+                if (window != null)
+                {
+                    return window;
+                }
+            }
+
+            return null;
         }
 
         private GuiLayer GetLayer(GuiWindow window)
