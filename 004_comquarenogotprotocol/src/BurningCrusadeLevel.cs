@@ -2,11 +2,11 @@ using ProtoBuf;
 
 namespace com.quareno.got.protocol
 {
-    [ProtoContract(Name = @"BurningCrusadeLevel")]
-    public partial class BurningCrusadeLevel : IExtensible
+    /// <summary>
+    /// A difficulty of the burning crusade; the client names none, so each passes through as its number.
+    /// </summary>
+    [ProtoContract(Name = @"BurningCrusadeLevel", EnumPassthru = true)]
+    public enum BurningCrusadeLevel
     {
-        private IExtension extensionObject;
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.ComponentModel;
 using ProtoBuf;
 
 namespace com.quareno.got.protocol
@@ -5,6 +7,13 @@ namespace com.quareno.got.protocol
     [ProtoContract(Name = @"GetBurningCrusadeEnemyBaseInfoResponse")]
     public partial class GetBurningCrusadeEnemyBaseInfoResponse : IExtensible
     {
+        private SlgFormationInfo _info;
+        [ProtoMember(1, IsRequired = false, Name = @"info", DataFormat = DataFormat.Default)]
+        public SlgFormationInfo info
+        {
+            get { return _info; }
+            set { _info = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

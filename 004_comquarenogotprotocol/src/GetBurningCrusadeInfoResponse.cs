@@ -58,6 +58,13 @@ namespace com.quareno.got.protocol
         {
             get { return _canSelectLevel; }
         }
+        private BurningCrusadeEnemyInfo _enemy;
+        [ProtoMember(8, IsRequired = false, Name = @"enemy", DataFormat = DataFormat.Default)]
+        public BurningCrusadeEnemyInfo enemy
+        {
+            get { return _enemy; }
+            set { _enemy = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -28,6 +28,13 @@ namespace com.quareno.got.protocol
             get { return _level; }
             set { _level = value; }
         }
+        private BurningCrusadeEnemyInfo _enemy;
+        [ProtoMember(4, IsRequired = false, Name = @"enemy", DataFormat = DataFormat.Default)]
+        public BurningCrusadeEnemyInfo enemy
+        {
+            get { return _enemy; }
+            set { _enemy = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -94,5 +94,13 @@ namespace Mellemex.Mars.Got
             param.onCancel = onCancel;
             GotGame.guiManager.ShowWindow(param);
         }
+
+        /// <summary>
+        /// The number with its thousands separated.
+        /// </summary>
+        public static string FormatData(long value)
+        {
+            return StringUtils.NumberFormat(value);
+        }
 }
 }

@@ -11,5 +11,6 @@ namespace Mellemex.Mars.Got
         public const int ActorDataPreLoad = 510003;
         public const int AccountAuthFailed = 510004;
         public const int RemoveLoginTimeout = 510005;
+        public const int BubbleUpdate = 515047;
     }
 }

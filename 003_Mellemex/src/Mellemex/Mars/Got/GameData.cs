@@ -25,6 +25,8 @@ namespace Mellemex.Mars.Got
         public PlayerData PlayerData = new PlayerData();
         public Mellemex.Mars.Got.CommanderBattlePass.CommanderBattlePassData CommanderBattlePassData = new Mellemex.Mars.Got.CommanderBattlePass.CommanderBattlePassData();
         public FriendData FriendData = new FriendData();
+        public Mellemex.Mars.Got.BurningCrusade.BurningCrusadeData BurningCrusadeData = new Mellemex.Mars.Got.BurningCrusade.BurningCrusadeData();
+        public CommanderData CommanderData = new CommanderData();
         public BlackListData BlackListData = new BlackListData();
         public ActivityData ActivityData = new ActivityData();
         public LeagueData LeagueData = new LeagueData();

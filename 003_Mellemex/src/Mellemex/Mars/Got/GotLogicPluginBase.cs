@@ -11,5 +11,13 @@ namespace Mellemex.Mars.Got
         {
             get { return GotGame.networkManager; }
         }
+
+        /// <summary>
+        /// The game's data (GotGame.Data).
+        /// </summary>
+        protected GameData Data
+        {
+            get { return GotGame.Data; }
+        }
     }
 }

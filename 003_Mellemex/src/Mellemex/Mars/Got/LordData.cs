@@ -22,5 +22,14 @@ namespace Mellemex.Mars.Got
         {
             return GotGame.configManager.lord_talentConfig.Get(talentId, 1);
         }
-    }
+    
+        /// <summary>
+        /// The icon of a player variable (a bonus kind) from its row, or empty when it has none.
+        /// </summary>
+        public string GetVariablesIcon(uint paramId)
+        {
+            var row = GotGame.configManager.player_variablesConfig.Get(paramId);
+            return row == null || string.IsNullOrEmpty(row.config_pic) ? string.Empty : FairyGUI.UIPackage.GetItemURL("ItemIcon", row.config_pic);
+        }
+}
 }

@@ -16,6 +16,11 @@ namespace Mellemex.Mars.Got
         public PlayerInfo PlayerInfo = new PlayerInfo();
 
         /// <summary>
+        /// The address battle replays are fetched from; empty while no reply has named one.
+        /// </summary>
+        public string ApiUrl = string.Empty;
+
+        /// <summary>
         /// The world-map tile of the player's castle.
         /// </summary>
         public int SelfCastleTileID;

@@ -9,6 +9,15 @@ namespace Mellemex.Mars.Got
     /// </summary>
     public static class UIManager
     {
+        /// <summary>
+        /// The class name of the window on top of all shown windows, or empty when none is shown.
+        /// </summary>
+        public static string GetTopUIName()
+        {
+            var window = GotGame.guiManager.GetTopWindow();
+            return window == null ? string.Empty : window.GetType().Name;
+        }
+
         public static void ShowNetworkError(NetworkErrorType type, Action callback = null)
         {
             GotGame.guiManager.ShowWindow<NetworkErrorWindow>(new NetworkErrorWindow.Param { type = type, callback = callback });

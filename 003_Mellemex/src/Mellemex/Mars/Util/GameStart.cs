@@ -70,6 +70,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.ShopMall.ShopMallPlugin());
             mPlugins.Add(new Got.Appearance.AppearancePlugin());
             mPlugins.Add(new Got.CommanderBattlePass.CommanderBattlePassPlugin());
+            mPlugins.Add(new Got.BurningCrusade.BurningCrusadePlugin());
             mPlugins.Add(new WorldManager());
             mPlugins.Add(new Got.DrawWheelPlugin());
             foreach (var plugin in mPlugins)

@@ -107,6 +107,31 @@ namespace Mellemex.Mars.WebGameFramework
             return null;
         }
 
+        /// <summary>
+        /// Shows the window the param names (as ShowWindow(param)), the param's class given as the
+        /// type argument.
+        /// </summary>
+        public GuiWindow ShowWindow<TParam>(TParam param) where TParam : GuiWindowParam
+        {
+            return ShowWindow((GuiWindowParam)param);
+        }
+
+        /// <summary>
+        /// The top window of the highest layer that shows one, or null.
+        /// </summary>
+        public GuiWindow GetTopWindow()
+        {
+            for (int i = m_Layers.Length - 1; i >= 0; i--)
+            {
+                var window = m_Layers[i].GetTopWindow();
+                if (window != null)
+                {
+                    return window;
+                }
+            }
+            return null;
+        }
+
         public T GetWindowInstance<T>() where T : GuiWindow, new()
         {
             GuiWindow window;

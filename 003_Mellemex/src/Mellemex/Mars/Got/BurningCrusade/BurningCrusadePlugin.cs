@@ -7,6 +7,7 @@ using Mellemex.Mars.Got;
 using Mellemex.Mars.Got.ActivityPopGift;
 using Mellemex.Mars.Got.commomPC;
 using Mellemex.Mars.WebGameFramework;
+using Mellemex.Mars.Got.Timer;
 
 #if OPEN_GOT_DEBUG
 #endif

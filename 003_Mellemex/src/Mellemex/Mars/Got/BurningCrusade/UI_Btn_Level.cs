@@ -6,6 +6,7 @@ using UnityEngine;
 using FairyGUI;
 using FairyGUI.Utils;
 using Mellemex.Mars.Got.commomPC;
+using com.quareno.got.protocol;
 using Mellemex.Mars.Got.LeagueChallenge;
 using ConfigVector3Int=com.quareno.got.config.Vector3Int;
 using Object=UnityEngine.Object;

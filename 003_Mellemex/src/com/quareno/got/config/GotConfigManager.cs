@@ -2083,6 +2083,40 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Expedition_beyondConfig m_expedition_beyondConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Expedition_beyondConfig expedition_beyondConfig
+		{
+			get
+			{
+				if (m_expedition_beyondConfig == null)
+				{
+					m_expedition_beyondConfig = new Expedition_beyondConfig();
+				}
+				return m_expedition_beyondConfig;
+			}
+		}
+
+		private Mysterious_boxConfig m_mysterious_boxConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Mysterious_boxConfig mysterious_boxConfig
+		{
+			get
+			{
+				if (m_mysterious_boxConfig == null)
+				{
+					m_mysterious_boxConfig = new Mysterious_boxConfig();
+				}
+				return m_mysterious_boxConfig;
+			}
+		}
+
 		private Terrain_typeConfig m_terrain_typeConfig;
 
 		/// <summary>

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+
+namespace Mellemex.Mars.Got
+{
+    /// <summary>
+    /// The player's commanders (GotGame.Data.CommanderData).
+    /// </summary>
+    public class CommanderData
+    {
+        public readonly List<HeroVo> heros = new List<HeroVo>();
+
+        public List<HeroVo> GetUnlockHeros()
+        {
+            return heros;
+        }
+
+        /// <summary>
+        /// The player's commander of that id, or null when the player has none.
+        /// </summary>
+        public HeroVo GetHeroVo(int id)
+        {
+            return heros.Find(h => h.Id == id);
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Mellemex.Mars.Got
+{
+    /// <summary>
+    /// The kind of battle within its EBattleType.
+    /// </summary>
+    public enum EBattleSubType
+    {
+        None,
+        BurningPVE,
+    }
+}

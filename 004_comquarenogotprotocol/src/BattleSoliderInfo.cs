@@ -1,0 +1,33 @@
+using System.ComponentModel;
+using System.Collections.Generic;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+    /// <summary>
+    /// One side's troops in a battle report: how many went in and how many came back.
+    /// </summary>
+    [ProtoContract(Name = @"BattleSoliderInfo")]
+    public partial class BattleSoliderInfo : IExtensible
+    {
+        private int _total;
+        [ProtoMember(1, IsRequired = false, Name = @"total", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int total
+        {
+            get { return _total; }
+            set { _total = value; }
+        }
+        private int _surplus;
+        [ProtoMember(2, IsRequired = false, Name = @"surplus", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int surplus
+        {
+            get { return _surplus; }
+            set { _surplus = value; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}
