@@ -116,15 +116,16 @@ namespace Mellemex.Mars.WebGameFramework
         }
 
         /// <summary>
-        /// Hides every window of the window layer, back to the main screen under it.
+        /// Shows the window the param names (as ShowWindow(param)), the param's class given as the
+        /// type argument.
         /// </summary>
-        public void BackToMainMenu()
+        public GuiWindow ShowWindow<TParam>(TParam param) where TParam : GuiWindowParam
         {
-            m_Layers[LayerDefine.WINDOW_LAYER].HideAll();
+            return ShowWindow((GuiWindowParam)param);
         }
 
         /// <summary>
-        /// The window shown last in the highest layer that shows one, or null.
+        /// The top window of the highest layer that shows one, or null.
         /// </summary>
         public GuiWindow GetTopWindow()
         {
@@ -205,23 +206,6 @@ namespace Mellemex.Mars.WebGameFramework
             }
 
             com.scale = Vector2.one * ScreenScaleMonitor.Instance.ScaleFactor;
-        }
-
-        /// <summary>
-        /// The top window of the highest layer that shows one, or null when no window is shown.
-        /// </summary>
-        public GuiWindow GetTopWindow()
-        {
-            for (int i = m_Layers.Length - 1; i >= 0; i--)
-            {
-                var window = m_Layers[i].GetTopWindow();
-                if (window != null)
-                {
-                    return window;
-                }
-            }
-
-            return null;
         }
 
         private GuiLayer GetLayer(GuiWindow window)
