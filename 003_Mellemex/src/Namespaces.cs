@@ -235,7 +235,6 @@ namespace Script.Game.commom.Utils { }
 namespace Script.Game.config.AllianceWarLeveConfig { }
 namespace Script.Game.moduls.AllianceWar { }
 namespace Script.Game.moduls.GloryWar.Misc { }
-namespace Script.Game.moduls.GloryWar.View { }
 namespace Script.Game.moduls.Hospital { }
 namespace Script.Game.moduls.Hospital.HospitalQuickWindow { }
 namespace Script.Game.moduls.Plunder.PayingPlunder { }

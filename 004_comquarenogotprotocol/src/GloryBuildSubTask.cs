@@ -6,6 +6,14 @@ namespace com.quareno.got.protocol
     [ProtoContract(Name = @"GloryBuildSubTask")]
     public partial class GloryBuildSubTask : IExtensible
     {
+        private string _playerName = "";
+        [ProtoMember(5, IsRequired = false, Name = @"playerName", DataFormat = DataFormat.Default)]
+        [DefaultValue("")]
+        public string playerName
+        {
+            get { return _playerName; }
+            set { _playerName = value; }
+        }
         private string _allianceCode = "";
         [ProtoMember(1, IsRequired = false, Name = @"allianceCode", DataFormat = DataFormat.Default)]
         [DefaultValue("")]

@@ -1,8 +1,13 @@
+using System.Collections.Concurrent;
+using System.Linq;
 using System.Text.Json;
+using com.quareno.got.config;
+using FairyGUI;
 using com.quareno.got.protocol;
 using GameServer;
 using Mellemex.Mars.Got;
 using Mellemex.Mars.Got.GloryWar;
+using Mellemex.Mars.Got.GloryWarMapMain;
 using Mellemex.Mars.WebGameFramework;
 using Xunit;
 
@@ -18,7 +23,8 @@ namespace Got.Tests
         private const string WarReplies = @"{
             ""scGloryWarBaseInfo"": { ""baseInfo"": { ""season"": 1, ""phase"": ""GLORY_WAR_PHASE_TWO"", ""gloryWarId"": 1, ""campId"": 2, ""isParticipated"": true } },
             ""gloryWarMapResponse"": { ""campInfo"": { ""campId"": 2, ""attackNum"": 12, ""defNum"": 7, ""food"": 5000, ""battleCoin"": 30 },
-                                      ""cmds"": [ { ""endTime"": 1 } ] } }";
+                                      ""cmds"": [ { ""endTime"": 1, ""content"": ""old"" }, { ""endTime"": 4102444800000, ""content"": ""hold the gate"" } ] },
+            ""gloryWarGetContributeHistoryResponse"": { ""infos"": [ { ""behaviorId"": 1, ""jobType"": ""kCommander"", ""time"": 1700000000123, ""score"": 1500 } ] } }";
 
         private static void LogIn(GameRun run)
         {
@@ -41,7 +47,65 @@ namespace Got.Tests
                 Assert.True(GloryWarPlugin.Instance.IsEnterWarMap);
                 Assert.Equal(2, GloryWarMapManager.Instance.SelfCampId);
                 Assert.Equal(12, GloryWarMapManager.Instance.SelfGloryWarCampInfo.attackNum);
-                Assert.Single(GloryWarMapManager.Instance.CmdList);
+                Assert.Equal(2, GloryWarMapManager.Instance.CmdList.Count);
+
+                // The command history lists the command still in force.
+                var history = UI_GloryCommandHistoryWindow.CreateInstance();
+                history.BeforeShow();
+                history.OnShow();
+                Assert.Equal(1, history.m_list_command.numItems);
+                Assert.Equal("hold the gate", ((UI_com_command_item)history.m_list_command.GetChildAt(0)).m_txt_content.text);
+                history.OnHide();
+            }
+        }
+
+        [Fact]
+        public void ContributionHistoryAsksForTheHistoryAndListsTheReply()
+        {
+            using (var server = new StandInServer(0, JsonDocument.Parse(WarReplies).RootElement))
+            using (var run = new GameRun(server.Port))
+            {
+                LogIn(run);
+                var received = new ConcurrentQueue<string>();
+                server.RequestReceived += received.Enqueue;
+                var view = UI_GloryContributionHistory.CreateInstance();
+                view.BeforeShow();
+                view.OnShow();
+                Assert.Equal(1, view.m_c1.selectedIndex);
+
+                Assert.True(run.RunUntil(() => view.m_list_contribution.numItems == 1));
+                Assert.Contains("gloryWarGetContributeHistoryRequest", received);
+                Assert.Equal(0, view.m_c1.selectedIndex);
+                var row = (UI_com_contribution_history_item)view.m_list_contribution.GetChildAt(0);
+                Assert.Equal(LangUtil.Str(10005183), row.m_txt_military.text);
+                Assert.Equal(LangUtil.Str(10005175), row.m_txt_behavior.text);
+                Assert.Equal("2023-11-14 22:13:20", row.m_txt_time.text);
+                Assert.Equal("1,500", row.m_txt_contribution.text);
+                view.OnHide();
+            }
+        }
+
+        [Fact]
+        public void TaskItemPublishesTheTaskAndRefusesWithoutEnoughFood()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = new GameRun(server.Port))
+            {
+                LogIn(run);
+                var received = new ConcurrentQueue<string>();
+                server.RequestReceived += received.Enqueue;
+                var task = new Glory_war_dev { dev_task_ID = 2, task_num = 3, task_name = 10005276, task_need_foods = 400, task_time = 600 };
+                var item = UI_com_task_item.CreateInstance();
+
+                item.OnUpdatePublishTaskItem(false, task, 7, 300, 0);
+                item.m_btn_publish.onClick.Call();
+                Assert.Equal(LangUtil.Str(10005283), GRoot.inst.GetChild("FlyText").text);
+
+                item.OnUpdatePublishTaskItem(false, task, 7, 500, 0);
+                Assert.Equal(1, item.m_c1.selectedIndex);
+                item.m_btn_publish.onClick.Call();
+                Assert.True(run.RunUntil(() => received.Contains("publishGloryBuildTaskRequest")));
+                Assert.Single(received, "publishGloryBuildTaskRequest");
             }
         }
     }

@@ -12,9 +12,9 @@ namespace Mellemex.Mars.Got
             return module.ToString();
         }
 
-        public void DoLog(LogModule module, LogAction action, string param1, string param2)
+        public void DoLog(LogModule module, LogAction action, string param1, string param2, string param3 = "")
         {
-            GotDebug.Log("track " + module + " " + action + " " + param1 + " " + param2);
+            GotDebug.Log("track " + module + " " + action + " " + param1 + " " + param2 + (string.IsNullOrEmpty(param3) ? "" : " " + param3));
         }
     }
 }

@@ -97,6 +97,26 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// A span of seconds as a clock: hideDays counts the hours in full instead of a day prefix
+        /// (e.g. 26:00:00), hideSeconds leaves the seconds out (e.g. 02:05). A negative span shows
+        /// as zero.
+        /// </summary>
+        public static string GetLeftTimeStr(long seconds, bool hideDays, bool hideSeconds)
+        {
+            if (!hideDays)
+            {
+                string text = GetLeftTimeStr(seconds);
+                return hideSeconds ? text.Substring(0, text.Length - 3) : text;
+            }
+            if (seconds < 0)
+            {
+                seconds = 0;
+            }
+            string hm = string.Format("{0:D2}:{1:D2}", seconds / 3600, seconds % 3600 / 60);
+            return hideSeconds ? hm : hm + string.Format(":{0:D2}", seconds % 60);
+        }
+
+        /// <summary>
         /// The text in the colour ("#rrggbb") as the UI's markup draws it.
         /// </summary>
         public static string FormatColor(string text, string color)

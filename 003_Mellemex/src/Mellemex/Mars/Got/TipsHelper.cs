@@ -60,6 +60,21 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// On touch, shows the text that getText gives at that moment as a tip.
+        /// </summary>
+        public static void SetTextTipsListener(GObject obj, System.Func<string> getText, AlignType align = AlignType.Left)
+        {
+            obj.onTouchBegin.Set((EventContext context) =>
+            {
+                GTextField tip = new GTextField();
+                tip.name = "textTips";
+                tip.text = getText();
+                tip.data = align;
+                GRoot.inst.ShowPopup(tip);
+            });
+        }
+
+        /// <summary>
         /// On touch, shows the common tip that onShow fills.
         /// </summary>
         public static void SetTipsListener(GObject obj, System.Action<CommonTips> onShow)

@@ -199,6 +199,7 @@ namespace Mellemex.Mars.Util
             Got.WorldHud.WorldHudBinder.BindAll();
             Got.CountryUIMark.CountryUIMarkBinder.BindAll();
             Got.DrawWheel.DrawWheelBinder.BindAll();
+            Got.GloryWarMapMain.GloryWarMapMainBinder.BindAll();
         }
     }
 }

@@ -58,6 +58,22 @@ namespace Mellemex.Mars.Got.ActivityCarnival
         }
 
         /// <summary>
+        /// Glory war activity tasks have rewards to take.
+        /// </summary>
+        public bool IsGloryTaskRedDot()
+        {
+            return _gloryTaskInfo != null && _gloryTaskInfo.canGetNum > 0;
+        }
+
+        /// <summary>
+        /// The glory war wheel has free draws left.
+        /// </summary>
+        public bool OnGloryLotteryRedDot()
+        {
+            return _gloryLotteryInfo != null && _gloryLotteryInfo.freeNum > 0;
+        }
+
+        /// <summary>
         /// 战报摇奖: the glory war result lottery has draws left.
         /// </summary>
         public bool OnGloryResultLotteryRedDot()

@@ -18,6 +18,9 @@ namespace Mellemex.Mars.Got.GloryWar
         // Reply ids: the tags of the replies in SCMessage_2.
         private const int ID_MAP_RESPONSE = 40703;
         private const int ID_SC_CAMP_BASE_INFO = 40754;
+        private const int ID_HORN_GIFT_RESPONSE = 41011;
+        private const int ID_HORN_GIFT_BUY_RESPONSE = 41012;
+        private const int ID_CONTRIBUTE_HISTORY_RESPONSE = 41013;
 
         private readonly Dictionary<int, GloryWarMapBuilding> _buildings = new Dictionary<int, GloryWarMapBuilding>();
         private readonly Dictionary<int, SCGloryWarBuildingBattleInfo> _buildingBattles = new Dictionary<int, SCGloryWarBuildingBattleInfo>();
@@ -43,6 +46,25 @@ namespace Mellemex.Mars.Got.GloryWar
 
         public List<GloryWarCmder> CmderList { get; private set; } = new List<GloryWarCmder>();
 
+        /// <summary>
+        /// True when the player is one of the camp's commanders.
+        /// </summary>
+        public bool SelfIsCommander
+        {
+            get
+            {
+                long selfPlayerId = GotGame.Data.PlayerData.getPlayerID();
+                return CmderList.Exists(cmder => cmder.playerId == selfPlayerId);
+            }
+        }
+
+        public GloryWarQueueManager QueueManager { get; } = new GloryWarQueueManager();
+
+        /// <summary>
+        /// The player's contribution history, from the last history reply.
+        /// </summary>
+        public List<GloryWarContributeHistoryInfo> ContributionHistoryList { get; private set; } = new List<GloryWarContributeHistoryInfo>();
+
         public GloryWarMapManager()
         {
             Instance = this;
@@ -52,12 +74,18 @@ namespace Mellemex.Mars.Got.GloryWar
         {
             GameBase.eventManager.AddEvent<SCMessage_2>(ID_MAP_RESPONSE, OnGloryWarMapResponse);
             GameBase.eventManager.AddEvent<SCMessage_2>(ID_SC_CAMP_BASE_INFO, OnSCGloryWarCampBaseInfo);
+            GameBase.eventManager.AddEvent<SCMessage_2>(ID_HORN_GIFT_RESPONSE, OnGloryWarHornGiftResponse);
+            GameBase.eventManager.AddEvent<SCMessage_2>(ID_HORN_GIFT_BUY_RESPONSE, OnGloryWarHornGiftBuyResponse);
+            GameBase.eventManager.AddEvent<SCMessage_2>(ID_CONTRIBUTE_HISTORY_RESPONSE, OnGloryWarGetContributionHistoryResponse);
         }
 
         public void OnUninstall()
         {
             GameBase.eventManager.RemoveEvent<SCMessage_2>(ID_MAP_RESPONSE, OnGloryWarMapResponse);
             GameBase.eventManager.RemoveEvent<SCMessage_2>(ID_SC_CAMP_BASE_INFO, OnSCGloryWarCampBaseInfo);
+            GameBase.eventManager.RemoveEvent<SCMessage_2>(ID_HORN_GIFT_RESPONSE, OnGloryWarHornGiftResponse);
+            GameBase.eventManager.RemoveEvent<SCMessage_2>(ID_HORN_GIFT_BUY_RESPONSE, OnGloryWarHornGiftBuyResponse);
+            GameBase.eventManager.RemoveEvent<SCMessage_2>(ID_CONTRIBUTE_HISTORY_RESPONSE, OnGloryWarGetContributionHistoryResponse);
             OnMapReset();
         }
 
@@ -88,6 +116,8 @@ namespace Mellemex.Mars.Got.GloryWar
             SelfPlayerInfo = null;
             CmdList = new List<GloryWarCmd>();
             CmderList = new List<GloryWarCmder>();
+            QueueManager.OnReset();
+            ContributionHistoryList = new List<GloryWarContributeHistoryInfo>();
         }
 
         /// <summary>
@@ -122,6 +152,7 @@ namespace Mellemex.Mars.Got.GloryWar
                 _buildings[building.id] = building;
             }
             SelfPlayerInfo = map.playerInfo;
+            QueueManager.OnUpdate(map.playerInfo == null ? 0 : map.playerInfo.totalQueueNum, map.queue);
             CmdList = map.cmds;
             CmderList = map.cmders;
             if (map.campInfo != null)
@@ -131,6 +162,71 @@ namespace Mellemex.Mars.Got.GloryWar
             GameBase.eventManager.TriggerEvent((int)WarUIEvent.GloryWarCampResponse);
             GameBase.eventManager.TriggerEvent((int)WarUIEvent.GloryWarCommanderChange);
         }
+
+        #region 建造任务
+        /// <summary>
+        /// Joins the building's task: one of the player's queues carries it out.
+        /// </summary>
+        public void OnStartGlorySubTaskRequest(int buildingId, int taskId)
+        {
+            GotGame.networkManager.SendMessage(new CSMessage_2 { startGlorySubTaskRequest = new StartGlorySubTaskRequest { buildingId = buildingId, taskId = taskId } });
+        }
+
+        /// <summary>
+        /// Publishes a task on the building for the camp, paid with the camp's food.
+        /// </summary>
+        public void OnPublishGloryBuildTaskRequest(int buildingId, int taskId)
+        {
+            GotGame.networkManager.SendMessage(new CSMessage_2 { publishGloryBuildTaskRequest = new PublishGloryBuildTaskRequest { buildingId = buildingId, taskId = taskId } });
+        }
+        #endregion
+
+        #region 贡献记录
+        public void OnGloryWarGetContributionHistoryRequest()
+        {
+            GotGame.networkManager.SendMessage(new CSMessage_2 { gloryWarGetContributeHistoryRequest = new GloryWarGetContributeHistoryRequest() });
+        }
+
+        private void OnGloryWarGetContributionHistoryResponse(SCMessage_2 message)
+        {
+            var response = message?.gloryWarGetContributeHistoryResponse;
+            if (response == null) return;
+            ContributionHistoryList = response.infos;
+            GameBase.eventManager.TriggerEvent((int)WarUIEvent.GloryWarContributionHistory);
+        }
+        #endregion
+
+        #region 号角礼包
+        public void OnGloryWarHornGiftRequest()
+        {
+            GotGame.networkManager.SendMessage(new CSMessage_2 { gloryWarHornGiftRequest = new GloryWarHornGiftRequest() });
+        }
+
+        public void OnGloryWarHornGiftBuyRequest()
+        {
+            GotGame.networkManager.SendMessage(new CSMessage_2 { gloryWarHornGiftBuyRequest = new GloryWarHornGiftBuyRequest() });
+        }
+
+        /// <summary>
+        /// Raises the gift's purchases made and its next refresh time (server milliseconds).
+        /// </summary>
+        private void OnGloryWarHornGiftResponse(SCMessage_2 message)
+        {
+            var response = message?.gloryWarHornGiftResponse;
+            if (response == null) return;
+            GameBase.eventManager.TriggerEvent<int, long>((int)WarUIEvent.GloryWarHornGiftInfo, response.buyNum, response.refreshTime);
+        }
+
+        /// <summary>
+        /// Raises the purchases made after a buy.
+        /// </summary>
+        private void OnGloryWarHornGiftBuyResponse(SCMessage_2 message)
+        {
+            var response = message?.gloryWarHornGiftBuyResponse;
+            if (response == null) return;
+            GameBase.eventManager.TriggerEvent<int>((int)WarUIEvent.GloryWarHornGiftBuyLimit, response.buyNum);
+        }
+        #endregion
 
         private void OnSCGloryWarCampBaseInfo(SCMessage_2 message)
         {

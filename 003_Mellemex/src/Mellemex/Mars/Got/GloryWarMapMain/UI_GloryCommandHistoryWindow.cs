@@ -6,6 +6,7 @@ using Mellemex.Mars.WebGameFramework;
 using Mellemex.Mars.Common.Assertion;
 using Mellemex.Mars.Core.GotScenes;
 using FairyGUI;
+using Mellemex.Mars.Got.Timer;
 using DG.Tweening;
 using web.response;
 using com.quareno.got.config;

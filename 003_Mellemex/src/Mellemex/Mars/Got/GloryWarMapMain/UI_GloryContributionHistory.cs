@@ -5,6 +5,7 @@ using Mellemex.Mars.Got.commomPC;
 
 using Mellemex.Mars.WebGameFramework;
 using FairyGUI;
+using Mellemex.Mars.Got.Timer;
 using com.quareno.got.protocol;
 using Mellemex.Mars.Got.GloryWar;
 using com.quareno.got.config;

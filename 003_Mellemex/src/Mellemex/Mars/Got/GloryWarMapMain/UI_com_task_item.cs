@@ -1,4 +1,5 @@
 using FairyGUI;
+using Mellemex.Mars.Got.Timer;
 using com.quareno.got.config;
 using com.quareno.got.protocol;
 using Script.Game.moduls.GloryWar.Misc;

@@ -19,6 +19,7 @@ namespace Mellemex.Mars.Got.commomPC
 			UIObjectFactory.SetPackageItemExtension(UI_WatchRewardPanel.URL, typeof(UI_WatchRewardPanel));
 			UIObjectFactory.SetPackageItemExtension(UI_VitalityTips.URL, typeof(UI_VitalityTips));
 			UIObjectFactory.SetPackageItemExtension(UI_WeaponModel.URL, typeof(UI_WeaponModel));
+			UIObjectFactory.SetPackageItemExtension(UI_btn_buy_mini.URL, typeof(UI_btn_buy_mini));
 		}
 	}
 }

@@ -1735,6 +1735,40 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Glory_war_bugle_packagesConfig m_glory_war_bugle_packagesConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Glory_war_bugle_packagesConfig glory_war_bugle_packagesConfig
+		{
+			get
+			{
+				if (m_glory_war_bugle_packagesConfig == null)
+				{
+					m_glory_war_bugle_packagesConfig = new Glory_war_bugle_packagesConfig();
+				}
+				return m_glory_war_bugle_packagesConfig;
+			}
+		}
+
+		private Glory_war_contributionConfig m_glory_war_contributionConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Glory_war_contributionConfig glory_war_contributionConfig
+		{
+			get
+			{
+				if (m_glory_war_contributionConfig == null)
+				{
+					m_glory_war_contributionConfig = new Glory_war_contributionConfig();
+				}
+				return m_glory_war_contributionConfig;
+			}
+		}
+
 		private Glory_war_buildingConfig m_glory_war_buildingConfig;
 
 		/// <summary>

@@ -1,0 +1,11 @@
+using Mellemex.Mars.WebGameFramework;
+
+namespace Script.Game.moduls.GloryWar.View
+{
+    /// <summary>
+    /// The glory war's season rewards; the map's reward button opens it by its type.
+    /// </summary>
+    public class GloryRewardWindow : GuiWindow
+    {
+    }
+}

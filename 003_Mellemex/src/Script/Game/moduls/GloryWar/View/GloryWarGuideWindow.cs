@@ -1,0 +1,11 @@
+using Mellemex.Mars.WebGameFramework;
+
+namespace Script.Game.moduls.GloryWar.View
+{
+    /// <summary>
+    /// The glory war's beginner guide; the map's guide button opens it by its type.
+    /// </summary>
+    public class GloryWarGuideWindow : GuiWindow
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using Mellemex.Mars.WebGameFramework;
+
+namespace Script.Game.moduls.GloryWar.View
+{
+    /// <summary>
+    /// The glory war's rank lists; the map's rank button opens it by its type.
+    /// </summary>
+    public class GloryWarRankWindow : GuiWindow
+    {
+    }
+}

@@ -1,0 +1,18 @@
+using Mellemex.Mars.WebGameFramework;
+
+namespace Script.Game.moduls.GloryWar.View
+{
+    /// <summary>
+    /// The glory war's lottery wheel; the map's lottery button opens it with its param.
+    /// </summary>
+    public class GloryWarWheelWindow : GuiWindow
+    {
+        public class ShowWindowParam : GuiWindowParam
+        {
+            /// <summary>
+            /// Whether coins for the wheel can be bought from it.
+            /// </summary>
+            public bool IsCanBuyCoin;
+        }
+    }
+}
