@@ -23,10 +23,10 @@ namespace com.quareno.got.config
       get { return _war_id; }
       set { _war_id = value; }
     }
-    private uint _map_id;
+    private int _map_id;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"map_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint map_id
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int map_id
     {
       get { return _map_id; }
       set { _map_id = value; }

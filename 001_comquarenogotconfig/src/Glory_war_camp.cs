@@ -1,12 +1,28 @@
 namespace com.quareno.got.config
 {
   /// <summary>
-  /// One row. The client reads none of its fields; fields the data holds are kept in the extension object.
+  /// One row, with the fields the client reads.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"Glory_war_camp")]
   public partial class Glory_war_camp : global::ProtoBuf.IExtensible
   {
     public Glory_war_camp() {}
+    private uint _glory_war_stageid;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"glory_war_stageid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(uint))]
+    public uint glory_war_stageid
+    {
+      get { return _glory_war_stageid; }
+      set { _glory_war_stageid = value; }
+    }
+    private int _camps_name;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"camps_name", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int camps_name
+    {
+      get { return _camps_name; }
+      set { _camps_name = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -154,7 +154,6 @@ namespace Mellemex.Mars.Got.FightReport { }
 namespace Mellemex.Mars.Got.framework.DataStore { }
 namespace Mellemex.Mars.Got.gameplay.data.ConfigData { }
 namespace Mellemex.Mars.Got.GlobalColiseum.View { }
-namespace Mellemex.Mars.Got.GloryWarUI { }
 namespace Mellemex.Mars.Got.GuiCore { }
 namespace Mellemex.Mars.Got.Guide.UI { }
 namespace Mellemex.Mars.Got.History { }

@@ -8,6 +8,7 @@ using GameServer;
 using Mellemex.Mars.Got;
 using Mellemex.Mars.Got.GloryWar;
 using Mellemex.Mars.Got.GloryWarMapMain;
+using Mellemex.Mars.Got.GloryWarUI;
 using Mellemex.Mars.WebGameFramework;
 using Xunit;
 
@@ -24,6 +25,7 @@ namespace Got.Tests
             ""scGloryWarBaseInfo"": { ""baseInfo"": { ""season"": 1, ""phase"": ""GLORY_WAR_PHASE_TWO"", ""gloryWarId"": 1, ""campId"": 2, ""isParticipated"": true } },
             ""gloryWarMapResponse"": { ""campInfo"": { ""campId"": 2, ""attackNum"": 12, ""defNum"": 7, ""food"": 5000, ""battleCoin"": 30 },
                                       ""cmds"": [ { ""endTime"": 1, ""content"": ""old"" }, { ""endTime"": 4102444800000, ""content"": ""hold the gate"" } ] },
+            ""gloryWarCampResponse"": { ""campInfos"": [ { ""campId"": 2, ""worldIds"": [ 11, 12 ], ""power"": 123456, ""castleNum"": 8 } ] },
             ""gloryWarGetContributeHistoryResponse"": { ""infos"": [ { ""behaviorId"": 1, ""jobType"": ""kCommander"", ""time"": 1700000000123, ""score"": 1500 } ] } }";
 
         private static void LogIn(GameRun run)
@@ -106,6 +108,34 @@ namespace Got.Tests
                 item.m_btn_publish.onClick.Call();
                 Assert.True(run.RunUntil(() => received.Contains("publishGloryBuildTaskRequest")));
                 Assert.Single(received, "publishGloryBuildTaskRequest");
+            }
+        }
+
+        [Fact]
+        public void CampInfoListsTheWarsCampsWithTheCampReply()
+        {
+            using (var server = new StandInServer(0, JsonDocument.Parse(WarReplies).RootElement))
+            using (var run = new GameRun(server.Port))
+            {
+                LogIn(run);
+                Assert.True(run.RunUntil(() => GloryWarPlugin.Instance.WarId == 1));
+                bool camps = false;
+                GameBase.eventManager.AddEvent((int)WarUIEvent.GloryWarCampResponse, () => camps = GloryWarPlugin.Instance.allGloryWarCampInfo != null);
+                GloryWarPlugin.Instance.SendGloryWarCampRequest();
+                Assert.True(run.RunUntil(() => camps));
+
+                var view = (UI_GloryInfoCampInfo)UIPackage.CreateObject("GloryWarUI", "GloryInfoCampInfo");
+                view.UpdateView();
+
+                Assert.Equal(2, view.m_list_info.numItems);
+                var other = (UI_GloryInfoCampInfoItem)view.m_list_info.GetChildAt(0);
+                var own = (UI_GloryInfoCampInfoItem)view.m_list_info.GetChildAt(1);
+                Assert.Equal(LangUtil.Str(10005181), other.m_txt_camp.text);
+                Assert.Equal(LangUtil.Str(10000736), other.m_txt_power.text);
+                Assert.Equal(0, other.m_c1.selectedIndex);
+                Assert.Equal("#11、#12", own.m_txt_kingdom.text);
+                Assert.Equal("123,456", own.m_txt_power.text);
+                Assert.Equal(1, own.m_c1.selectedIndex);
             }
         }
     }

@@ -97,6 +97,14 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// A time (seconds since 1970) as a GMT date in the format.
+        /// </summary>
+        public static string GetGMTTimeFormat(long seconds, string format)
+        {
+            return Timer.TimeUtils.getDateTimeBySeconds(seconds).ToString(format);
+        }
+
+        /// <summary>
         /// A span of seconds as a clock: hideDays counts the hours in full instead of a day prefix
         /// (e.g. 26:00:00), hideSeconds leaves the seconds out (e.g. 02:05). A negative span shows
         /// as zero.

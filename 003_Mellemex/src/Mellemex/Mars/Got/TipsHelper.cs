@@ -89,5 +89,19 @@ namespace Mellemex.Mars.Got
                 GRoot.inst.ShowPopup(tip);
             });
         }
+
+        /// <summary>
+        /// On touch, shows the commomPC text tip (UI_tip_imgTips) that onShow fills.
+        /// </summary>
+        public static void SetTipsListener(GObject obj, System.Action<Mellemex.Mars.Got.commomPC.UI_tip_imgTips> onShow)
+        {
+            SetTipsListener(obj, Mellemex.Mars.Got.commomPC.UI_tip_imgTips.URL, context =>
+            {
+                if (onShow != null)
+                {
+                    onShow((Mellemex.Mars.Got.commomPC.UI_tip_imgTips)context.data);
+                }
+            });
+        }
     }
 }

@@ -29,6 +29,14 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// The number a world (server) is shown by as a kingdom: its world id.
+        /// </summary>
+        public static long getServerStr(long worldId)
+        {
+            return worldId;
+        }
+
+        /// <summary>
         /// Grids in a row of the world map; a grid index is y * GRID_WIDTH + x.
         /// </summary>
         public const int GRID_WIDTH = 1200;

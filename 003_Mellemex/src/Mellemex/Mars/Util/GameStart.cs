@@ -200,6 +200,7 @@ namespace Mellemex.Mars.Util
             Got.CountryUIMark.CountryUIMarkBinder.BindAll();
             Got.DrawWheel.DrawWheelBinder.BindAll();
             Got.GloryWarMapMain.GloryWarMapMainBinder.BindAll();
+            Got.GloryWarUI.GloryWarUIBinder.BindAll();
         }
     }
 }

@@ -3,6 +3,7 @@ namespace Mellemex.Mars.Got.GloryWarUI
 	using System.Linq;
 	using FairyGUI;
 	using FairyGUI.Utils;
+	using Mellemex.Mars.Got.Timer;
 	
 	/// <summary>
 	/// Shows each camp in the current war, with tooltips on the header buttons and one row per

@@ -82,6 +82,14 @@ namespace Mellemex.Mars.Got.Timer
         }
 
         /// <summary>
+        /// The time (seconds) as a GMT date in the format.
+        /// </summary>
+        public static string ToWholeTimeGMT(long seconds, string format)
+        {
+            return getDateTimeBySeconds(seconds).ToString(format);
+        }
+
+        /// <summary>
         /// The time (seconds) as a date of the server's zone in the format.
         /// </summary>
         public static string ToWholeTimeServer(long seconds, string format)

@@ -12,6 +12,7 @@ namespace Mellemex.Mars.Got.commomPC
 		public Controller m_c1;
 		public GTextField m_title_name;
 		public GTextField m_title_desc;
+		public const string URL = "ui://h1he5w9lifhqf8";
 
 		public override void ConstructFromXML(XML xml)
 		{

@@ -1769,6 +1769,23 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Glory_war_campConfig m_glory_war_campConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Glory_war_campConfig glory_war_campConfig
+		{
+			get
+			{
+				if (m_glory_war_campConfig == null)
+				{
+					m_glory_war_campConfig = new Glory_war_campConfig();
+				}
+				return m_glory_war_campConfig;
+			}
+		}
+
 		private Glory_war_buildingConfig m_glory_war_buildingConfig;
 
 		/// <summary>
