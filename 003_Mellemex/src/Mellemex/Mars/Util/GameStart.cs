@@ -211,6 +211,8 @@ namespace Mellemex.Mars.Util
             Got.CountryUIPVE.CountryUIPVEBinder.BindAll();
             Got.CountryUIPlaceInfoPanel.CountryUIPlaceInfoPanelBinder.BindAll();
             Got.CountryUIBigMap.CountryUIBigMapBinder.BindAll();
+            Got.GloryWarMapMain.GloryWarMapMainBinder.BindAll();
+            Got.GloryWarUI.GloryWarUIBinder.BindAll();
         }
     }
 }
