@@ -11,5 +11,6 @@ namespace Mellemex.Mars.Got
         BuyMaxCount = 4,
         NotEnough = 5,
         BuySuccess = 6,
+        ExitWar = 20,
     }
 }

@@ -7,5 +7,6 @@ namespace Mellemex.Mars.Got
     {
         DragonShop = 1,
         ActivityNightKingCommander = 2,
+        DigTreasureNew = 20,
     }
 }

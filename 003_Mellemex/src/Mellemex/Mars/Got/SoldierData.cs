@@ -8,6 +8,11 @@ namespace Mellemex.Mars.Got
     public class SoldierData : BaseData
     {
         /// <summary>
+        /// The hospital's state as the server last pushed it (state: wounded soldiers wait).
+        /// </summary>
+        public com.quareno.got.protocol.SCUpdateHospitalState scHospitalState = new com.quareno.got.protocol.SCUpdateHospitalState();
+
+        /// <summary>
         /// The soldier's look; null for an unknown soldier.
         /// </summary>
         public Soldiers_exterior GetExteriorConfig(long soldierId)

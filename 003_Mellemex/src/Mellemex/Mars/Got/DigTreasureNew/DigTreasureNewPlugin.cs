@@ -112,6 +112,18 @@ namespace Mellemex.Mars.Got.DigTreasureNew
             GotGame.networkManager.SendMessage(msg);
         }
 
+        /// <summary>
+        /// Extends the dig of the player's mine at page and pos.
+        /// </summary>
+        public void SendDigTreasureWarAddCollapseTimeRequest(int page, int pos)
+        {
+            CSMessage_2 msg = new CSMessage_2();
+            msg.digTreasureWarAddCollapseTimeRequest = new DigTreasureWarAddCollapseTimeRequest();
+            msg.digTreasureWarAddCollapseTimeRequest.page = page;
+            msg.digTreasureWarAddCollapseTimeRequest.pos = pos;
+            GotGame.networkManager.SendMessage(msg);
+        }
+
         public void SendDigTreasureBattleBriefRecordRequest()
         {
             CSMessage_2 msg = new CSMessage_2();

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Script.Game.moduls.Hospital;
 using Script.Game.moduls.Hospital.HospitalQuickWindow;
 using Mellemex.Mars.Got.commomPC;
 using Mellemex.Mars.Got.RedPoint;
@@ -108,7 +109,7 @@ namespace Mellemex.Mars.Got.DigTreasureNew
         private void OnCityBtnClicked(EventContext context)
         {
             context.StopPropagation();
-            LogRecoder.LogRecoderPlugin.instance.DoLog(LogModule.DigTreasureNew, LogAction.ExitWar);
+            LogRecoderPlugin.instance.DoLog(LogModule.DigTreasureNew, LogAction.ExitWar);
             ActivityHall.ActivityHallPlugin.instance.OpenCrossWindow(CrossActivityId.NewDigTreasure);
             GotGame.guiManager.HideWindow<DigTreasureNewMainWindow>();
             DigTreasureNewPlugin.Instance.SendEnterNewDigTreasureWarRequest(DigTreasureNewPlugin.Instance.isCross,
@@ -126,7 +127,7 @@ namespace Mellemex.Mars.Got.DigTreasureNew
             }
 
             List<HospitalType> list = new List<HospitalType>() {HospitalType.NormalHospital};
-            GotGame.guiManager.ShowWindow(new Script.Game.moduls.Hospital.HospitalQuickWindow.ShowWindowParam(list));
+            GotGame.guiManager.ShowWindow(new global::Script.Game.moduls.Hospital.HospitalQuickWindow.ShowWindowParam(list));
         }
 
         private void OnRuleBtnClicked(EventContext context)
