@@ -7,6 +7,7 @@ namespace Mellemex.Mars.Got
     {
         DragonShop = 1,
         ActivityNightKingCommander = 2,
+        CommanderActivity = 3,
         DigTreasureNew = 20,
     }
 }

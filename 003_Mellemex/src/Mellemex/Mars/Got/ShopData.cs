@@ -20,6 +20,26 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// The good of a shop that sells the item, with how many of it the player holds; null when
+        /// the shop does not sell it.
+        /// </summary>
+        public ShopItemVO getShopItemVOByShoptypeAndItemId(ShopType shopType, int itemId)
+        {
+            foreach (Item_shoplist row in GotGame.configManager.item_shoplistConfig.items)
+            {
+                if (row.tag_type == (uint)shopType && row.item_id == itemId)
+                {
+                    ShopItemVO vo = new ShopItemVO();
+                    vo.itemshopData = row;
+                    vo.Item = GotGame.Data.BagData.GetItemConfig(itemId);
+                    vo.ItemCount = GotGame.Data.BagData.GetItemCount(itemId);
+                    return vo;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
         /// The goods of a shop (the shop list rows whose tag_type is the shop type), in table order,
         /// each with its item and how many of it the player holds.
         /// </summary>

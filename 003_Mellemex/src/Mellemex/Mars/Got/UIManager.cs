@@ -44,6 +44,21 @@ namespace Mellemex.Mars.Got
             ShowConfirmPanel(param);
         }
 
+        public static void ShowConfirmPanel(string content, Action onOk)
+        {
+            ShowConfirmPanel(content, true, onOk);
+        }
+
+        /// <summary>
+        /// Asks to pay cost (x: the good's type, y: its id, z: the amount) for what content says;
+        /// onOk runs on the confirm. key names the purchase.
+        /// </summary>
+        public static void ShowBuyConfirmPanel_CostItem(string content, Action onOk, com.quareno.got.config.Vector3Int cost, string key)
+        {
+            string costText = CommonUtility.GetName((ALL_TYPE)cost.x, cost.y) + " x" + cost.z;
+            ShowConfirmPanel(new ConfirmPanelViewParam { content = content + "\n" + costText, showCancel = true, onOk = onOk });
+        }
+
         /// <summary>
         /// Shows the rules of a play as a message with an OK button.
         /// </summary>
@@ -58,6 +73,15 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// The package component name (Config.window) of the window on top, or "" when none is shown.
+        /// </summary>
+        public static string GetTopUIName()
+        {
+            var window = GotGame.guiManager.GetTopWindow();
+            return window != null ? window.Config.window : string.Empty;
+        }
+
+        /// <summary>
         /// Asks the server for a player's details (worldPlayerInfoRequest), then runs callback if
         /// one is given.
         /// </summary>
@@ -66,6 +90,14 @@ namespace Mellemex.Mars.Got
             var message = new com.quareno.got.protocol.CSMessage { worldPlayerInfoRequest = new com.quareno.got.protocol.WorldPlayerInfoRequest { playerId = playerId } };
             GotGame.networkManager.SendMessage(message);
             callback?.Invoke();
+        }
+
+        /// <summary>
+        /// Closes the open windows, back to the main screen.
+        /// </summary>
+        public static void BackToMainMenu()
+        {
+            GotGame.guiManager.BackToMainMenu();
         }
     }
 }

@@ -153,6 +153,14 @@ namespace Mellemex.Mars.WebGameFramework
         }
 
         /// <summary>
+        /// Hides every window of the window layer, back to the main screen under it.
+        /// </summary>
+        public void BackToMainMenu()
+        {
+            m_Layers[LayerDefine.WINDOW_LAYER].HideAll();
+        }
+
+        /// <summary>
         /// Shows or hides the "waiting for the server" cover on the top layer.
         /// </summary>
         public void NetLoadingVisible(bool visible)
@@ -197,6 +205,23 @@ namespace Mellemex.Mars.WebGameFramework
             }
 
             com.scale = Vector2.one * ScreenScaleMonitor.Instance.ScaleFactor;
+        }
+
+        /// <summary>
+        /// The top window of the highest layer that shows one, or null when no window is shown.
+        /// </summary>
+        public GuiWindow GetTopWindow()
+        {
+            for (int i = m_Layers.Length - 1; i >= 0; i--)
+            {
+                var window = m_Layers[i].GetTopWindow();
+                if (window != null)
+                {
+                    return window;
+                }
+            }
+
+            return null;
         }
 
         private GuiLayer GetLayer(GuiWindow window)

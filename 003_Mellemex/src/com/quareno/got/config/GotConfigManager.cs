@@ -1766,6 +1766,57 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Glory_war_mainConfig m_glory_war_mainConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Glory_war_mainConfig glory_war_mainConfig
+		{
+			get
+			{
+				if (m_glory_war_mainConfig == null)
+				{
+					m_glory_war_mainConfig = new Glory_war_mainConfig();
+				}
+				return m_glory_war_mainConfig;
+			}
+		}
+
+		private Glory_war_matchingConfig m_glory_war_matchingConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Glory_war_matchingConfig glory_war_matchingConfig
+		{
+			get
+			{
+				if (m_glory_war_matchingConfig == null)
+				{
+					m_glory_war_matchingConfig = new Glory_war_matchingConfig();
+				}
+				return m_glory_war_matchingConfig;
+			}
+		}
+
+		private Glory_war_world_historyConfig m_glory_war_world_historyConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Glory_war_world_historyConfig glory_war_world_historyConfig
+		{
+			get
+			{
+				if (m_glory_war_world_historyConfig == null)
+				{
+					m_glory_war_world_historyConfig = new Glory_war_world_historyConfig();
+				}
+				return m_glory_war_world_historyConfig;
+			}
+		}
+
 		private Glory_war_buildingConfig m_glory_war_buildingConfig;
 
 		/// <summary>
@@ -2148,6 +2199,23 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Country_war_shoplistConfig m_country_war_shoplistConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Country_war_shoplistConfig country_war_shoplistConfig
+		{
+			get
+			{
+				if (m_country_war_shoplistConfig == null)
+				{
+					m_country_war_shoplistConfig = new Country_war_shoplistConfig();
+				}
+				return m_country_war_shoplistConfig;
+			}
+		}
+
 		private Terrain_typeConfig m_terrain_typeConfig;
 
 		/// <summary>
@@ -2213,6 +2281,57 @@ namespace com.quareno.got.config
 					m_lord_talentConfig = new Lord_talentConfig();
 				}
 				return m_lord_talentConfig;
+			}
+		}
+
+		private Union_giftConfig m_union_giftConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Union_giftConfig union_giftConfig
+		{
+			get
+			{
+				if (m_union_giftConfig == null)
+				{
+					m_union_giftConfig = new Union_giftConfig();
+				}
+				return m_union_giftConfig;
+			}
+		}
+
+		private Kingdom_skinConfig m_kingdom_skinConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Kingdom_skinConfig kingdom_skinConfig
+		{
+			get
+			{
+				if (m_kingdom_skinConfig == null)
+				{
+					m_kingdom_skinConfig = new Kingdom_skinConfig();
+				}
+				return m_kingdom_skinConfig;
+			}
+		}
+
+		private Item_shoplistConfig m_item_shoplistConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Item_shoplistConfig item_shoplistConfig
+		{
+			get
+			{
+				if (m_item_shoplistConfig == null)
+				{
+					m_item_shoplistConfig = new Item_shoplistConfig();
+				}
+				return m_item_shoplistConfig;
 			}
 		}
 
@@ -3644,6 +3763,142 @@ namespace com.quareno.got.config
 					m_world2objectConfig = new World2objectConfig();
 				}
 				return m_world2objectConfig;
+			}
+		}
+
+		private Player_avatarConfig m_player_avatarConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Player_avatarConfig player_avatarConfig
+		{
+			get
+			{
+				if (m_player_avatarConfig == null)
+				{
+					m_player_avatarConfig = new Player_avatarConfig();
+				}
+				return m_player_avatarConfig;
+			}
+		}
+
+		private Player_avatar_1Config m_player_avatar_1Config;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Player_avatar_1Config player_avatar_1Config
+		{
+			get
+			{
+				if (m_player_avatar_1Config == null)
+				{
+					m_player_avatar_1Config = new Player_avatar_1Config();
+				}
+				return m_player_avatar_1Config;
+			}
+		}
+
+		private Player_avater_upgradeConfig m_player_avater_upgradeConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Player_avater_upgradeConfig player_avater_upgradeConfig
+		{
+			get
+			{
+				if (m_player_avater_upgradeConfig == null)
+				{
+					m_player_avater_upgradeConfig = new Player_avater_upgradeConfig();
+				}
+				return m_player_avater_upgradeConfig;
+			}
+		}
+
+		private Player_avater_collectConfig m_player_avater_collectConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Player_avater_collectConfig player_avater_collectConfig
+		{
+			get
+			{
+				if (m_player_avater_collectConfig == null)
+				{
+					m_player_avater_collectConfig = new Player_avater_collectConfig();
+				}
+				return m_player_avater_collectConfig;
+			}
+		}
+
+		private Step_functionConfig m_step_functionConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Step_functionConfig step_functionConfig
+		{
+			get
+			{
+				if (m_step_functionConfig == null)
+				{
+					m_step_functionConfig = new Step_functionConfig();
+				}
+				return m_step_functionConfig;
+			}
+		}
+
+		private Special_letter_configConfig m_special_letter_configConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Special_letter_configConfig special_letter_configConfig
+		{
+			get
+			{
+				if (m_special_letter_configConfig == null)
+				{
+					m_special_letter_configConfig = new Special_letter_configConfig();
+				}
+				return m_special_letter_configConfig;
+			}
+		}
+
+		private Global_languageConfig m_global_languageConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Global_languageConfig global_languageConfig
+		{
+			get
+			{
+				if (m_global_languageConfig == null)
+				{
+					m_global_languageConfig = new Global_languageConfig();
+				}
+				return m_global_languageConfig;
+			}
+		}
+
+		private FunctionConfig m_functionConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public FunctionConfig functionConfig
+		{
+			get
+			{
+				if (m_functionConfig == null)
+				{
+					m_functionConfig = new FunctionConfig();
+				}
+				return m_functionConfig;
 			}
 		}
 
