@@ -73,15 +73,6 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
-        /// The package component name (Config.window) of the window on top, or "" when none is shown.
-        /// </summary>
-        public static string GetTopUIName()
-        {
-            var window = GotGame.guiManager.GetTopWindow();
-            return window != null ? window.Config.window : string.Empty;
-        }
-
-        /// <summary>
         /// Asks the server for a player's details (worldPlayerInfoRequest), then runs callback if
         /// one is given.
         /// </summary>
@@ -90,14 +81,6 @@ namespace Mellemex.Mars.Got
             var message = new com.quareno.got.protocol.CSMessage { worldPlayerInfoRequest = new com.quareno.got.protocol.WorldPlayerInfoRequest { playerId = playerId } };
             GotGame.networkManager.SendMessage(message);
             callback?.Invoke();
-        }
-
-        /// <summary>
-        /// Closes the open windows, back to the main screen.
-        /// </summary>
-        public static void BackToMainMenu()
-        {
-            GotGame.guiManager.BackToMainMenu();
         }
     }
 }

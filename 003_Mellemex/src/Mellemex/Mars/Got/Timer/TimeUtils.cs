@@ -94,14 +94,6 @@ namespace Mellemex.Mars.Got.Timer
         public const long DAY_SECONDS = 24 * 60 * 60;
 
         /// <summary>
-        /// The start (00:00 UTC) of the day of the given time, in seconds.
-        /// </summary>
-        public static long GetCurrentDayZoneTime(long seconds)
-        {
-            return seconds - seconds % DAY_SECONDS;
-        }
-
-        /// <summary>
         /// The start of the day after the given time, in seconds.
         /// </summary>
         public static long GetNextDayTimestamp(long seconds)
