@@ -9,5 +9,6 @@ namespace Mellemex.Mars.Got
         ActivityNightKingCommander = 2,
         CommanderActivity = 3,
         GloryWar = 4,
+        DigTreasureNew = 20,
     }
 }
