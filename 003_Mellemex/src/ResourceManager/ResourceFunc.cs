@@ -91,7 +91,7 @@ namespace ResourceManager
         /// Loads the texture at path and hands it to onLoaded, null when there is no such texture;
         /// an empty path calls onFailed instead.
         /// </summary>
-        public static void LoadTextureAsync(object owner, string path, Action<UnityEngine.Object> onLoaded, Action onFailed)
+        public static void LoadTextureAsync(object owner, string path, Action<UnityEngine.Object> onLoaded, Action onFailed = null)
         {
             if (ByBundles && !string.IsNullOrEmpty(path))
             {
@@ -169,6 +169,21 @@ namespace ResourceManager
                 if (onLoaded != null)
                 {
                     onLoaded(item);
+                }
+            });
+        }
+
+        /// <summary>
+        /// As LoadPrefabAsync, handing onLoaded the loaded object with lifeCycle, the token the
+        /// caller gave the load (so a caller can drop a load that is no longer its latest).
+        /// </summary>
+        public static void LoadPrefabAsync(object owner, string path, object lifeCycle, Action<GameObject, object> onLoaded)
+        {
+            LoadPrefabAsync(owner, path, item =>
+            {
+                if (onLoaded != null)
+                {
+                    onLoaded(item, lifeCycle);
                 }
             });
         }

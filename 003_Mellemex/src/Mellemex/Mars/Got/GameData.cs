@@ -36,6 +36,7 @@ namespace Mellemex.Mars.Got
         public WorldData worldData = new WorldData();
         public SmithyData SmithyData = new SmithyData();
         public EquipData EquipData = new EquipData();
+        public CommanderWeaponsData CommanderWeaponsData = new CommanderWeaponsData();
         public QueueData QueueData = new QueueData();
         public SoldierData SoldierData = new SoldierData();
         public CityDefendData CityDefendData = new CityDefendData();

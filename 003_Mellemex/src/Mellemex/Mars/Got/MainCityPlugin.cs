@@ -25,6 +25,16 @@ namespace Mellemex.Mars.Got
             return m_cityObjectFactory;
         }
 
+        /// <summary>
+        /// The city scene's build camera; null until the scene's camera has woken.
+        /// </summary>
+        public BuildCamera buildCamera;
+
+        public BuildCamera GetBuildCamera()
+        {
+            return buildCamera;
+        }
+
         protected override void OnInstall()
         {
             EventSystem.AddEvent(EventDefine.ActorDataPreLoad, OnActorDataPreLoad);

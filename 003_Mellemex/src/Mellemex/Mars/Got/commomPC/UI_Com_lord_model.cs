@@ -12,8 +12,10 @@ using com.quareno.got.config;
 using ResourceManager;
 using AudioStudioUnity;
 using Assets.Script.Game.moduls.commonPC;
+using Mellemex.Core;
 
 namespace Mellemex.Mars.Got.commomPC {
+using Commander = com.quareno.got.config.Commander;
 
 /// <summary>
 /// Shows one commander, weapon or dragon either as a 3D model rendered into m_model through a

@@ -24,6 +24,8 @@ namespace Mellemex.Mars.Got.commomPC
 			UIObjectFactory.SetPackageItemExtension(UI_castleskinTipsItem.URL, typeof(UI_castleskinTipsItem));
 			UIObjectFactory.SetPackageItemExtension(UI_castleskinSkillTipsItem.URL, typeof(UI_castleskinSkillTipsItem));
 			UIObjectFactory.SetPackageItemExtension(UI_castleskinStar.URL, typeof(UI_castleskinStar));
+			UIObjectFactory.SetPackageItemExtension(UI_Com_lord_model.URL, typeof(UI_Com_lord_model));
+			UIObjectFactory.SetPackageItemExtension(UI_Com_lord_spine.URL, typeof(UI_Com_lord_spine));
 		}
 	}
 }

@@ -3684,6 +3684,40 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Dragon_avatarConfig m_dragon_avatarConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Dragon_avatarConfig dragon_avatarConfig
+		{
+			get
+			{
+				if (m_dragon_avatarConfig == null)
+				{
+					m_dragon_avatarConfig = new Dragon_avatarConfig();
+				}
+				return m_dragon_avatarConfig;
+			}
+		}
+
+		private Dragon_rankupConfig m_dragon_rankupConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Dragon_rankupConfig dragon_rankupConfig
+		{
+			get
+			{
+				if (m_dragon_rankupConfig == null)
+				{
+					m_dragon_rankupConfig = new Dragon_rankupConfig();
+				}
+				return m_dragon_rankupConfig;
+			}
+		}
+
 		private FunctionConfig m_functionConfig;
 
 		/// <summary>
