@@ -11,5 +11,16 @@ namespace Mellemex.Mars.Got
         public bool showCancel = true;
         public Action onOk;
         public Action onCancel;
+        /// <summary>The OK button's text; the panel's own text when null.</summary>
+        public string ensureTitle;
+        /// <summary>Called once the panel is closed, true when it was closed by OK.</summary>
+        public Action<bool> onHideAction;
+        public AlignType alignmentType = AlignType.Left;
+        public VertAlignType vertAlignType = VertAlignType.Top;
+
+        public override Type windowType
+        {
+            get { return typeof(ConfirmPanelView); }
+        }
     }
 }

@@ -17,6 +17,19 @@ namespace Mellemex.Mars.Got
         public static string Spy_Succ => GlobalCfg.getGlobalMsg("Spy_Succ");
         public static string Spy_Failed => GlobalCfg.getGlobalMsg("Spy_Failed");
 
+        public static string NOTIFY => GlobalCfg.getGlobalMsg("NOTIFY");
+
+        public static string common_4 => GlobalCfg.getGlobalMsg("common_4");
+
+        /// <summary>The text shown for "none yet".</summary>
+        public static string ZANWU => GlobalCfg.getGlobalMsg("ZANWU");
+
+        /// <summary>The state of a castle at peace.</summary>
+        public static string peaceStatus => GlobalCfg.getGlobalMsg("peaceStatus");
+
+        /// <summary>The state of a castle being fought over.</summary>
+        public static string fightStatus => GlobalCfg.getGlobalMsg("fightStatus");
+
         public static string timeStr_day => GlobalCfg.getGlobalMsg("timeStr_day");
 
         public static string rankDetail => GlobalCfg.getGlobalMsg("rankDetail");

@@ -27,6 +27,14 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// True while the new player's first guide runs; it is the guide there is here.
+        /// </summary>
+        public bool IsNewerGuideing()
+        {
+            return Guiding;
+        }
+
+        /// <summary>
         /// Tells the server the player has read the crow letter.
         /// </summary>
         public void ReadLetter(int uid)

@@ -7,6 +7,88 @@ namespace com.quareno.got.config
 	public partial class GotConfigManager
 	{
 		private Drop_sub_packConfig m_drop_sub_packConfig;
+		private TaskConfig m_taskConfig;
+
+		public TaskConfig taskConfig
+		{
+			get
+			{
+				if (m_taskConfig == null)
+				{
+					m_taskConfig = new TaskConfig();
+				}
+				return m_taskConfig;
+			}
+		}
+		private Recall_pass_rewardConfig m_recall_pass_rewardConfig;
+
+		public Recall_pass_rewardConfig recall_pass_rewardConfig
+		{
+			get
+			{
+				if (m_recall_pass_rewardConfig == null)
+				{
+					m_recall_pass_rewardConfig = new Recall_pass_rewardConfig();
+				}
+				return m_recall_pass_rewardConfig;
+			}
+		}
+		private Recall_pass_mainConfig m_recall_pass_mainConfig;
+
+		public Recall_pass_mainConfig recall_pass_mainConfig
+		{
+			get
+			{
+				if (m_recall_pass_mainConfig == null)
+				{
+					m_recall_pass_mainConfig = new Recall_pass_mainConfig();
+				}
+				return m_recall_pass_mainConfig;
+			}
+		}
+		private Recall_pass_task_weeklyConfig m_recall_pass_task_weeklyConfig;
+
+		public Recall_pass_task_weeklyConfig recall_pass_task_weeklyConfig
+		{
+			get
+			{
+				if (m_recall_pass_task_weeklyConfig == null)
+				{
+					m_recall_pass_task_weeklyConfig = new Recall_pass_task_weeklyConfig();
+				}
+				return m_recall_pass_task_weeklyConfig;
+			}
+		}
+		private Item_shoplistConfig m_item_shoplistConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Item_shoplistConfig item_shoplistConfig
+		{
+			get
+			{
+				if (m_item_shoplistConfig == null)
+				{
+					m_item_shoplistConfig = new Item_shoplistConfig();
+				}
+				return m_item_shoplistConfig;
+			}
+		}
+
+		private Player_recall_activityConfig m_player_recall_activityConfig;
+
+		public Player_recall_activityConfig player_recall_activityConfig
+		{
+			get
+			{
+				if (m_player_recall_activityConfig == null)
+				{
+					m_player_recall_activityConfig = new Player_recall_activityConfig();
+				}
+				return m_player_recall_activityConfig;
+			}
+		}
 		private Drop_sub_pack9Config m_drop_sub_pack9Config;
 
 		/// <summary>
@@ -1684,6 +1766,57 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Glory_war_mainConfig m_glory_war_mainConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Glory_war_mainConfig glory_war_mainConfig
+		{
+			get
+			{
+				if (m_glory_war_mainConfig == null)
+				{
+					m_glory_war_mainConfig = new Glory_war_mainConfig();
+				}
+				return m_glory_war_mainConfig;
+			}
+		}
+
+		private Glory_war_matchingConfig m_glory_war_matchingConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Glory_war_matchingConfig glory_war_matchingConfig
+		{
+			get
+			{
+				if (m_glory_war_matchingConfig == null)
+				{
+					m_glory_war_matchingConfig = new Glory_war_matchingConfig();
+				}
+				return m_glory_war_matchingConfig;
+			}
+		}
+
+		private Glory_war_world_historyConfig m_glory_war_world_historyConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Glory_war_world_historyConfig glory_war_world_historyConfig
+		{
+			get
+			{
+				if (m_glory_war_world_historyConfig == null)
+				{
+					m_glory_war_world_historyConfig = new Glory_war_world_historyConfig();
+				}
+				return m_glory_war_world_historyConfig;
+			}
+		}
+
 		private Glory_war_buildingConfig m_glory_war_buildingConfig;
 
 		/// <summary>
@@ -2066,6 +2199,57 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Country_war_shoplistConfig m_country_war_shoplistConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Country_war_shoplistConfig country_war_shoplistConfig
+		{
+			get
+			{
+				if (m_country_war_shoplistConfig == null)
+				{
+					m_country_war_shoplistConfig = new Country_war_shoplistConfig();
+				}
+				return m_country_war_shoplistConfig;
+			}
+		}
+
+		private Expedition_beyondConfig m_expedition_beyondConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Expedition_beyondConfig expedition_beyondConfig
+		{
+			get
+			{
+				if (m_expedition_beyondConfig == null)
+				{
+					m_expedition_beyondConfig = new Expedition_beyondConfig();
+				}
+				return m_expedition_beyondConfig;
+			}
+		}
+
+		private Mysterious_boxConfig m_mysterious_boxConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Mysterious_boxConfig mysterious_boxConfig
+		{
+			get
+			{
+				if (m_mysterious_boxConfig == null)
+				{
+					m_mysterious_boxConfig = new Mysterious_boxConfig();
+				}
+				return m_mysterious_boxConfig;
+			}
+		}
+
 		private Terrain_typeConfig m_terrain_typeConfig;
 
 		/// <summary>
@@ -2131,6 +2315,40 @@ namespace com.quareno.got.config
 					m_lord_talentConfig = new Lord_talentConfig();
 				}
 				return m_lord_talentConfig;
+			}
+		}
+
+		private Union_giftConfig m_union_giftConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Union_giftConfig union_giftConfig
+		{
+			get
+			{
+				if (m_union_giftConfig == null)
+				{
+					m_union_giftConfig = new Union_giftConfig();
+				}
+				return m_union_giftConfig;
+			}
+		}
+
+		private Kingdom_skinConfig m_kingdom_skinConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Kingdom_skinConfig kingdom_skinConfig
+		{
+			get
+			{
+				if (m_kingdom_skinConfig == null)
+				{
+					m_kingdom_skinConfig = new Kingdom_skinConfig();
+				}
+				return m_kingdom_skinConfig;
 			}
 		}
 
