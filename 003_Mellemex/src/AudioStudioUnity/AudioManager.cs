@@ -21,5 +21,14 @@ namespace AudioStudioUnity
             Debug.Log("music: " + CurrentMusic + " -> " + name);
             CurrentMusic = name;
         }
+
+        /// <summary>
+        /// Unloads the voice lines loaded for a model view; no audio is loaded here, so it is only
+        /// logged.
+        /// </summary>
+        public static void UnloadVoice()
+        {
+            Debug.Log("voice unloaded");
+        }
     }
 }

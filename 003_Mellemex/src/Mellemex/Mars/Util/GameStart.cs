@@ -68,6 +68,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new GoToPlugin());
             mPlugins.Add(new LordUIPlugin());
             mPlugins.Add(new SmithyPlugin());
+            mPlugins.Add(new MailUIPlugin());
             mPlugins.Add(new CastleSkinPlugin());
             mPlugins.Add(new ActiveSkillsPlugin());
             mPlugins.Add(new Got.ShopMall.ShopMallPlugin());
