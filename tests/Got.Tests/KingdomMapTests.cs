@@ -78,9 +78,7 @@ namespace Got.Tests
             {
                 var sent = new List<string>();
                 server.RequestReceived += name => { lock (sent) sent.Add(name); };
-                SetGlobal("OL_offer_itemid", 9001);
-                GotGame.configManager.itemConfig.items[9001] = new Item { id = 9001, name = 701, desc = 702, icon = "move", quality = 3 };
-                GotGame.configManager.item_shoplistConfig.items.Add(new Item_shoplist { tag_type = (uint)ShopType.GOLD, item_id = 9001, cost = new Vector3Int { x = 1, y = 0, z = 200 } });
+                // The move item (9001), its gold price (200) and the setting naming it ship with the tables.
                 GotGame.Data.ResourceData.SetPlayerResouce(Resource.GOLD, 500);
 
                 var window = GotGame.guiManager.ShowWindow(new OverLordDeploymentParam { grid = 1234 });
@@ -88,7 +86,7 @@ namespace Got.Tests
                 Assert.Equal(0, view.m_c1.selectedIndex);
                 Assert.Equal("200", view.m_txt_moveItemCost.text);
                 Assert.Equal("0", view.m_txtNum.text);
-                Assert.Equal("701", view.m_lable_itemName.text);
+                Assert.Equal("10009001", view.m_lable_itemName.text);
                 Assert.Equal(3, ((UI_item_common_world)view.m_itemCom).m_c1.selectedIndex);
 
                 view.m_btn_pay.onClick.Call();
