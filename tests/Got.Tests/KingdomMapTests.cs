@@ -9,6 +9,7 @@ using Mellemex.Mars.Got.commomPC;
 using Mellemex.Mars.Got.CountryUIBigMap;
 using Mellemex.Mars.Got.CountryUIPlaceInfoPanel;
 using Mellemex.Mars.Got.CountryUIPVE;
+using Mellemex.Mars.Got.RTS;
 using Mellemex.Mars.Got.Timer;
 using Mellemex.Mars.WebGameFramework;
 using Xunit;
@@ -167,6 +168,37 @@ namespace Got.Tests
                 Assert.Equal("801", detail.Root.GetChild("txt_name").text);
                 Assert.Equal("[STK]", detail.Root.GetChild("txt_alliance").text);
                 info.Hide();
+            }
+        }
+
+        [Fact]
+        public void LostPlaceCityMarkerShowsItsCampAndWarStateAndATapAsksForTheCity()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = LoggedIn(server))
+            {
+                bool asked = false;
+                server.RequestReceived += name => asked |= name == "lostPlaceWarStrategyMapCityRequest";
+                Mellemex.Mars.Got.RtsLostPlace.RtsLostPlacePlugin.Instance.MatchCampSettingRequest(1);
+                Assert.True(run.RunUntil(() => Mellemex.Mars.Got.RtsLostPlace.RtsLostPlacePlugin.Instance.MatchCampId == 1));
+                UIPackage.AddPackage("GUI/CountryUIBigMap");
+                var marker = UI_lostplace_map_city.CreateInstance();
+                var city = new LostPlaceNormalCityVo(new Lostplace_city { city_id = 1000001, name = 901, city_type = (uint)LostPlaceCityTypeEnum.Birth, area = 59, declare_war_switch = 1 });
+
+                marker.Update(city, MapType.Big, true, false);
+                city.SetCamp(1);
+                city.SetState(LostPlaceObjStateEnum.OPEN);
+
+                Assert.Equal(1, marker.m_c2.selectedIndex);
+                Assert.Equal(1, marker.m_c3.selectedIndex);
+                Assert.Equal(1, marker.m_c4.selectedIndex);
+                Assert.Equal("[color=" + city.Camp.CampColor + "]901[/color]", marker.m_txt_name.text);
+                // Open but not at peace: the city is at war.
+                Assert.Equal(2, marker.m_c1.selectedIndex);
+
+                marker.onClick.Call();
+                Assert.True(run.RunUntil(() => asked));
+                marker.OnHide();
             }
         }
     }

@@ -23,6 +23,8 @@ namespace Mellemex.Mars.Got
         /// </summary>
         public com.quareno.got.protocol.AllianceWarTypeEnum CurWarType;
 
+        public RTS.RTSMap RTSMap { get; private set; }
+
         public RTSScene()
         {
             Instance = this;

@@ -76,6 +76,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.CrossWar.CrossWarPlugin());
             mPlugins.Add(new Got.BagPlugin());
             mPlugins.Add(Got.CastleSurgePlugin.Instance);
+            mPlugins.Add(new Got.RTS.LostPlaceMapDataPlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);

@@ -120,6 +120,14 @@ namespace Mellemex.Mars.WebGameFramework
         }
 
         /// <summary>
+        /// Hides every window of the window layer, back to the main screen under it.
+        /// </summary>
+        public void BackToMainMenu()
+        {
+            m_Layers[LayerDefine.WINDOW_LAYER].HideAll();
+        }
+
+        /// <summary>
         /// Shows or hides the "waiting for the server" cover on the top layer.
         /// </summary>
         public void NetLoadingVisible(bool visible)

@@ -11,6 +11,7 @@ namespace Mellemex.Mars.Got.CountryUIBigMap
 		public static void BindAll()
 		{
 			UIObjectFactory.SetPackageItemExtension(UI_com_mapInfo.URL, typeof(UI_com_mapInfo));
+			UIObjectFactory.SetPackageItemExtension(UI_lostplace_map_city.URL, typeof(UI_lostplace_map_city));
 		}
 	}
 }

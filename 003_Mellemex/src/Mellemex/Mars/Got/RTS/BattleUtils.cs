@@ -35,5 +35,23 @@ namespace Mellemex.Mars.Got.RTS
         {
             return TimeUtils.GetServerTimeMs();
         }
+
+        /// <summary>
+        /// Server coordinates and speeds are in hundredths of a map unit.
+        /// </summary>
+        private const float ServerUnit = 100f;
+
+        /// <summary>
+        /// A point on the map's ground. isServer: the coordinate comes from the server, in its units.
+        /// </summary>
+        public static UnityEngine.Vector3 GetVector3(com.quareno.got.protocol.Coordinate coordinate, bool isServer)
+        {
+            if (coordinate == null)
+            {
+                return UnityEngine.Vector3.zero;
+            }
+            float scale = isServer ? 1f / ServerUnit : 1f;
+            return new UnityEngine.Vector3(coordinate.xAxis * scale, 0f, coordinate.zAxis * scale);
+        }
     }
 }

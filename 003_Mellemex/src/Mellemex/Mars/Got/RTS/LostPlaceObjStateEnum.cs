@@ -1,0 +1,14 @@
+namespace Mellemex.Mars.Got.RTS
+{
+    /// <summary>
+    /// States a lost-place city can be in at once (IsInState asks for one of them): open to the war,
+    /// at peace, and declared on.
+    /// </summary>
+    [System.Flags]
+    public enum LostPlaceObjStateEnum
+    {
+        OPEN = 1,
+        PEACE = 2,
+        LP_DECLARE = 4,
+    }
+}
