@@ -172,7 +172,7 @@ namespace Got.Tests
         }
 
         [Fact]
-        public void LostPlaceCityMarkerShowsItsCampAndWarStateAndATapAsksForTheCity()
+        public void LostPlaceMarkersShowCampAndStateAndATapOnACityAsksForIt()
         {
             using (var server = new StandInServer(0))
             using (var run = LoggedIn(server))
@@ -199,6 +199,17 @@ namespace Got.Tests
                 marker.onClick.Call();
                 Assert.True(run.RunUntil(() => asked));
                 marker.OnHide();
+
+                var villageMarker = UI_lostplace_map_village.CreateInstance();
+                var village = new LostPlaceVillageCityVo(new Lostplace_city { city_id = 2000001, area = (int)LostPlaceVillageAreaTypeEnum.HundredThousand });
+                villageMarker.RefreshVillage(village, MapType.Big);
+                village.SetState(LostPlaceObjStateEnum.SHIELD);
+                village.SetCamp(1);
+                Assert.Equal(2, villageMarker.m_c2.selectedIndex);
+                Assert.Equal(village.VillageProtectIcon, villageMarker.m_icon1.url);
+                Assert.True(UnityEngine.ColorUtility.TryParseHtmlString(village.Camp.CampColor, out var campColor));
+                Assert.Equal(campColor, villageMarker.m_area3.color);
+                villageMarker.OnHide();
             }
         }
     }

@@ -12,6 +12,7 @@ namespace Mellemex.Mars.Got.CountryUIBigMap
 		{
 			UIObjectFactory.SetPackageItemExtension(UI_com_mapInfo.URL, typeof(UI_com_mapInfo));
 			UIObjectFactory.SetPackageItemExtension(UI_lostplace_map_city.URL, typeof(UI_lostplace_map_city));
+			UIObjectFactory.SetPackageItemExtension(UI_lostplace_map_village.URL, typeof(UI_lostplace_map_village));
 		}
 	}
 }

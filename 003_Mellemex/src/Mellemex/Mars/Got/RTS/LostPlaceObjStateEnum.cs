@@ -2,7 +2,7 @@ namespace Mellemex.Mars.Got.RTS
 {
     /// <summary>
     /// States a lost-place city can be in at once (IsInState asks for one of them): open to the war,
-    /// at peace, and declared on.
+    /// at peace, declared on, and shielded.
     /// </summary>
     [System.Flags]
     public enum LostPlaceObjStateEnum
@@ -10,5 +10,6 @@ namespace Mellemex.Mars.Got.RTS
         OPEN = 1,
         PEACE = 2,
         LP_DECLARE = 4,
+        SHIELD = 8,
     }
 }
