@@ -84,6 +84,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.ActivityCarnival.ActivityCarnivalPlugin());
             mPlugins.Add(new Got.GloryWar.GloryWarPlugin());
             mPlugins.Add(new Got.KingdomCelebrationPlugin());
+            mPlugins.Add(new Got.RTS.LostPlaceMapDataPlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
