@@ -7,23 +7,37 @@ namespace com.quareno.got.config
   public partial class Audio_commander : global::ProtoBuf.IExtensible
   {
     public Audio_commander() {}
-    private readonly global::System.Collections.Generic.List<int> _walk_audio = new global::System.Collections.Generic.List<int>();
-    [global::ProtoBuf.ProtoMember(1, Name = @"walk_audio", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public global::System.Collections.Generic.List<int> walk_audio
+    private string _walk_audio = "";
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"walk_audio", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue("")]
+    public string walk_audio
     {
       get { return _walk_audio; }
+      set { _walk_audio = value; }
     }
-    private readonly global::System.Collections.Generic.List<int> _battle_audio = new global::System.Collections.Generic.List<int>();
-    [global::ProtoBuf.ProtoMember(2, Name = @"battle_audio", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public global::System.Collections.Generic.List<int> battle_audio
+    private string _battle_audio = "";
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"battle_audio", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue("")]
+    public string battle_audio
     {
       get { return _battle_audio; }
+      set { _battle_audio = value; }
     }
-    private readonly global::System.Collections.Generic.List<int> _skill_audio = new global::System.Collections.Generic.List<int>();
-    [global::ProtoBuf.ProtoMember(3, Name = @"skill_audio", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public global::System.Collections.Generic.List<int> skill_audio
+    private string _skill_audio = "";
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"skill_audio", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue("")]
+    public string skill_audio
     {
       get { return _skill_audio; }
+      set { _skill_audio = value; }
+    }
+    private uint _commander_id;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"commander_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(0)]
+    public uint commander_id
+    {
+      get { return _commander_id; }
+      set { _commander_id = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

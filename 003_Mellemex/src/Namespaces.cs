@@ -1,6 +1,5 @@
 // Namespaces that files of this part name in a using directive while nothing in the build declares
 // them; each is empty here so the directive resolves.
-
 namespace addUICode { }
 namespace Assets.Script.Config { }
 namespace Assets.Script.Game.moduls.commonPC { }
@@ -247,3 +246,7 @@ namespace UI.Tool { }
 namespace Utils { }
 namespace web.response { }
 namespace YooUtils { }
+namespace Asset.Configs { }
+namespace Mellemex.Mars.Core.Math { }
+namespace Mellemex.Game.Configs { }
+namespace Logic.Managers { }

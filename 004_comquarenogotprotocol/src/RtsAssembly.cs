@@ -21,6 +21,13 @@ namespace com.quareno.got.protocol
             get { return _status; }
             set { _status = value; }
         }
+        private TroopInfo _leader;
+        [ProtoMember(3, IsRequired = false, Name = @"leader", DataFormat = DataFormat.Default)]
+        public TroopInfo leader
+        {
+            get { return _leader; }
+            set { _leader = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

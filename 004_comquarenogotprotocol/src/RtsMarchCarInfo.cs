@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.ComponentModel;
 using ProtoBuf;
 
@@ -13,6 +14,12 @@ namespace com.quareno.got.protocol
         {
             get { return _cfg; }
             set { _cfg = value; }
+        }
+        private List<RtsMarchCarSkillInfo> _skillInfo = new List<RtsMarchCarSkillInfo>();
+        [ProtoMember(2, Name = @"skillInfo", DataFormat = DataFormat.Default)]
+        public List<RtsMarchCarSkillInfo> skillInfo
+        {
+            get { return _skillInfo; }
         }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)

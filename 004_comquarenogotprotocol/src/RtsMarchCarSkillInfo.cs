@@ -14,6 +14,14 @@ namespace com.quareno.got.protocol
             get { return _lastUseSkillTime; }
             set { _lastUseSkillTime = value; }
         }
+        private int _skillId;
+        [ProtoMember(2, IsRequired = false, Name = @"skillId", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int skillId
+        {
+            get { return _skillId; }
+            set { _skillId = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.ComponentModel;
 using ProtoBuf;
 
@@ -20,6 +21,12 @@ namespace com.quareno.got.protocol
         {
             get { return _type; }
             set { _type = value; }
+        }
+        private List<long> _marchIds = new List<long>();
+        [ProtoMember(3, Name = @"marchIds", DataFormat = DataFormat.TwosComplement)]
+        public List<long> marchIds
+        {
+            get { return _marchIds; }
         }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)

@@ -67,6 +67,21 @@ namespace com.quareno.got.protocol
             get { return _troopMarch; }
             set { _troopMarch = value; }
         }
+        private long _playerId;
+        [ProtoMember(9, IsRequired = false, Name = @"playerId", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public long playerId
+        {
+            get { return _playerId; }
+            set { _playerId = value; }
+        }
+        private RtsTroopBattleInfo _battleInfo;
+        [ProtoMember(10, IsRequired = false, Name = @"battleInfo", DataFormat = DataFormat.Default)]
+        public RtsTroopBattleInfo battleInfo
+        {
+            get { return _battleInfo; }
+            set { _battleInfo = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

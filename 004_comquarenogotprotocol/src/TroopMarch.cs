@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.ComponentModel;
 using ProtoBuf;
 
@@ -74,6 +75,19 @@ namespace com.quareno.got.protocol
         {
             get { return _tpEndTime; }
             set { _tpEndTime = value; }
+        }
+        private Coordinate _coordinate;
+        [ProtoMember(10, IsRequired = false, Name = @"coordinate", DataFormat = DataFormat.Default)]
+        public Coordinate coordinate
+        {
+            get { return _coordinate; }
+            set { _coordinate = value; }
+        }
+        private List<Coordinate> _pathList = new List<Coordinate>();
+        [ProtoMember(11, Name = @"pathList", DataFormat = DataFormat.Default)]
+        public List<Coordinate> pathList
+        {
+            get { return _pathList; }
         }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)

@@ -1,10 +1,14 @@
+using System.Collections.Generic;
 using System.Linq;
 using com.quareno.got.protocol;
 using FairyGUI;
 using GameServer;
 using Mellemex.Mars.Got;
+using Mellemex.Mars.Got.RTS;
 using Mellemex.Mars.Got.RtsLostPlace;
+using Mellemex.Mars.Got.Timer;
 using Mellemex.Mars.WebGameFramework;
+using UnityEngine;
 using Xunit;
 
 namespace Got.Tests
@@ -35,6 +39,102 @@ namespace Got.Tests
                 Assert.Equal(1, joins);
                 Assert.Equal(AllianceWarTypeEnum.AWTypeLostPlace, RTSScene.Instance.CurWarType);
                 Assert.Equal(ERTSSceneMode.Formal, RTSScene.Instance.Mode);
+            }
+        }
+
+        private const long MyPlayerId = 7;
+        private const long EnemyPlayerId = 9;
+
+        /// <summary>
+        /// Logs in as player 7 and enters the Winterfell war's RTS scene from its caller.
+        /// </summary>
+        private static void EnterWinterfell(GameRun run)
+        {
+            bool loggedIn = false;
+            GameBase.eventManager.AddEvent(EventDefine.ActorDataPreLoad, () => loggedIn = true);
+            run.Login("alice");
+            Assert.True(run.RunUntil(() => loggedIn && GotGame.sceneManager.SceneType == GotSceneType.MainCity && GotGame.sceneManager.SwitchSceneComplete));
+            GotGame.Data.PlayerData.playerId = MyPlayerId;
+
+            RTSPlugin.Instance.SwitchSceneToRts(ERTSSceneMode.Formal, AllianceWarTypeEnum.AllianceWarTypeWinterfell);
+            Assert.True(run.RunUntil(() => GotGame.sceneManager.SceneType == GotSceneType.RTS && GotGame.sceneManager.SwitchSceneComplete));
+        }
+
+        /// <summary>
+        /// A march of 1000 soldiers at its first path point (map units; the server's are a hundred
+        /// times finer), walking 5 map units a second while it has a road.
+        /// </summary>
+        private static TroopInfo Troop(long tid, long playerId, RtsMarchStatus status, RtsMarchType type, params float[] pathX)
+        {
+            var march = new TroopMarch
+            {
+                status = status,
+                marchType = type,
+                speed = 500,
+                lastFrameTime = TimeUtils.GetServerTimeMs(),
+                coordinate = new Coordinate { xAxis = pathX[0] * 100 },
+            };
+            if (pathX.Length > 1)
+            {
+                foreach (var x in pathX)
+                {
+                    march.pathList.Add(new Coordinate { xAxis = x * 100 });
+                }
+            }
+            var battle = new RtsTroopBattleInfo();
+            battle.soldierList.Add(new RtsTroopSoldier { soldierId = 1001, initNum = 1000, curNum = 1000 });
+            return new TroopInfo { tid = tid, playerId = playerId, troopMarch = march, battleInfo = battle };
+        }
+
+        /// <summary>
+        /// The server's push of marches coming into view or changing, fired on its reply id the
+        /// way the network does.
+        /// </summary>
+        private static void Push(params TroopInfo[] troops)
+        {
+            var update = new SCRtsWorldUpdateObject();
+            update.troops.AddRange(troops);
+            GameBase.eventManager.TriggerEvent(40008, new SCMessage_1 { scRtsWorldUpdateObject = update });
+        }
+
+        private static Vector3 HudPosition(MarchObject march)
+        {
+            var panel = GRoot.inst.GetChildren().Last(c => c.name == "RTSHudPanel").asCom;
+            var bar = panel.GetChildren().OfType<UI_ArmyInfo>().Single(b => b.m_content.m_txtName.text == march.Info.tid.ToString());
+            return bar.displayObject.cachedTransform.position;
+        }
+
+        [Fact]
+        public void AMarchSentToAPointWalksThereOverFramesWithItsHudAndAReturnSendsItHome()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = new GameRun(server.Port))
+            {
+                EnterWinterfell(run);
+                var requests = new List<string>();
+                server.RequestReceived += slot => { lock (requests) requests.Add(slot); };
+
+                Push(Troop(1, MyPlayerId, RtsMarchStatus.StatusMarch, RtsMarchType.Normal2, 0, 10));
+                var march = MarchManager.GetMarchObj(1);
+                Assert.Equal(EMarchType.March, march.Type);
+
+                Assert.True(run.RunUntil(() => march.Position.x > 1f));
+                Assert.True(march.Position.x < 10f);
+                Assert.Equal(march.Position, HudPosition(march));
+
+                Assert.True(run.RunUntil(() => march.Type == EMarchType.Park));
+                Assert.Equal(10f, march.Position.x, 3);
+                Assert.Equal(march.Position, HudPosition(march));
+
+                GameBase.eventManager.TriggerEvent(EventId.MarchSelectFocus, 1L);
+                GameBase.eventManager.TriggerEvent(EventId.MarchReturn);
+                Assert.True(run.RunUntil(() => { lock (requests) return requests.Contains("rtsDragTroopRequest"); }));
+
+                Push(Troop(1, MyPlayerId, RtsMarchStatus.StatusMarch, RtsMarchType.RvOReturn, 10, 0));
+                Assert.Equal(EMarchType.Return, march.Type);
+                Assert.True(run.RunUntil(() => march.Type == EMarchType.Park));
+                Assert.Equal(0f, march.Position.x, 3);
+                Assert.Equal(march.Position, HudPosition(march));
             }
         }
     }

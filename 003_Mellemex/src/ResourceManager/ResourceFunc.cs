@@ -88,6 +88,35 @@ namespace ResourceManager
         }
 
         /// <summary>
+        /// The kinds of asset LoadResSync reads.
+        /// </summary>
+        public enum RES_EXT_TYPE
+        {
+            Texture,
+        }
+
+        /// <summary>
+        /// Reads the asset at path at once and hands it to onLoaded (with the request id), null when
+        /// there is no such asset.
+        /// </summary>
+        public static void LoadResSync<T>(object owner, RES_EXT_TYPE type, string path, Action<UnityEngine.Object, int, object> onLoaded)
+            where T : UnityEngine.Object
+        {
+            if (ByBundles && !string.IsNullOrEmpty(path))
+            {
+                string bundleName = BundleOf(ref path);
+                ResourceMgr.Instance.ReadSync<T>(owner, bundleName, path, onLoaded, false, null);
+                return;
+            }
+
+            var asset = string.IsNullOrEmpty(path) ? null : Resources.Load<T>(path);
+            if (onLoaded != null)
+            {
+                onLoaded(asset, 0, null);
+            }
+        }
+
+        /// <summary>
         /// Loads the texture at path and hands it to onLoaded, null when there is no such texture;
         /// an empty path calls onFailed instead.
         /// </summary>

@@ -16,6 +16,16 @@ namespace Mellemex.Mars.Got
 
         public Camera mainCamera;
 
+        /// <summary>
+        /// The touch and mouse control of this camera.
+        /// </summary>
+        public SyvoTra.MobileTouchCamera TouchCamera = new SyvoTra.MobileTouchCamera();
+
+        /// <summary>
+        /// Whether touches and drags move the camera (off while a selection box is drawn).
+        /// </summary>
+        public bool TouchEnabled = true;
+
         private void Awake()
         {
             Instance = this;

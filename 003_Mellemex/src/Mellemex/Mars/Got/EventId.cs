@@ -3,12 +3,30 @@ namespace Mellemex.Mars.Got
     /// <summary>
     /// The game's own events raised on GameBase.eventManager (not replies).
     /// </summary>
-    public enum EventId
+    public static class EventId
     {
-        NightKingCommanderSelectBox = 22800131,
-        NightKingCommanderCancelSelectBox = 22800132,
-        OnNightKingCommanderSelectGiftUpdate = 22800133,
-        OnNightKingCommanderBuyUpdate = 22800134,
-        OnNightKingCommanderSave = 22800135,
+        public const int NightKingCommanderSelectBox = 22800131;
+        public const int NightKingCommanderCancelSelectBox = 22800132;
+        public const int OnNightKingCommanderSelectGiftUpdate = 22800133;
+        public const int OnNightKingCommanderBuyUpdate = 22800134;
+        public const int OnNightKingCommanderSave = 22800135;
+
+        // The real-time battle's own events (RTS).
+        public const int MarchRemove = 30000001;
+        public const int MarchClick = 30000002;
+        public const int MarchOutView = 30000003;
+        public const int SelectMarchAll = 30000004;
+        public const int MarchHold = 30000005;
+        public const int MarchSelectFocus = 30000008;
+        public const int MarchReturn = 30000009;
+        public const int RTSFocus = 30000012;
+        public const int OnRTSFocusOut = 30000013;
+        public const int RtsRightClickMarch = 30000014;
+        public const int MarchMove = 30000015;
+        public const int ExecuteDragAttackCommand = 30000016;
+        public const int ExecuteDragHoldCommand = 30000017;
+        public const int ExecuteDragReturnCommand = 30000018;
+        public const int RtsKeyClick = 30000020;
+        public const int CancelSelectAll = 300000022;
     }
 }

@@ -18,6 +18,14 @@ namespace Mellemex.Mars.Got
 
         public abstract GotSceneType SceneType { get; }
 
+        /// <summary>
+        /// The object that owns the scene's loads (their user until the scene is left).
+        /// </summary>
+        public GameObject ResHandlerObj
+        {
+            get { return mResHandlerObj; }
+        }
+
         public virtual string SceneName
         {
             get { return GetType().Name; }

@@ -18,6 +18,14 @@ namespace Mellemex.Mars.Got
         /// <summary>
         /// The talent's first level row (its name and kind); null for an unknown talent.
         /// </summary>
+        /// <summary>
+        /// Whether the hero is the player's lord.
+        /// </summary>
+        public bool IsLord(int heroId)
+        {
+            return heroId != 0 && lordInfo != null && lordInfo.lordId == heroId;
+        }
+
         public com.quareno.got.config.Lord_talent GetTalentConfig(uint talentId)
         {
             return GotGame.configManager.lord_talentConfig.Get(talentId, 1);

@@ -28,6 +28,11 @@ namespace Mellemex.Mars.Got
             return Get<WorldGObjPool.PoolBuffer.BufferItem>();
         }
 
+        public RTS.MarchObject.NotifyData GetNotifyData()
+        {
+            return Get<RTS.MarchObject.NotifyData>();
+        }
+
         public HUDItem GetHUDItem()
         {
             return Get<HUDItem>();

@@ -1,11 +1,17 @@
 using System;
+using System.Collections.Generic;
+using FairyGUI;
+using Mellemex.Mars.Got.RTS;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 
 namespace Mellemex.Mars.Got
 {
     /// <summary>
-    /// The real-time battle scene; the last one made is the instance.
+    /// The real-time battle scene; the last one made is the instance. Entering it sets up the
+    /// battle (the map's view, the marches and the orders given to them, the talk with the server)
+    /// and asks the server for the player's marches; each frame moves the marches; leaving it takes
+    /// the battle down. The labels over the marches (HUDs) stand in the scene's HUD panel.
     /// </summary>
     public class RTSScene : GotSceneBase
     {
@@ -23,6 +29,17 @@ namespace Mellemex.Mars.Got
         /// </summary>
         public com.quareno.got.protocol.AllianceWarTypeEnum CurWarType;
 
+        public RTSMap RTSMap { get; private set; }
+        public RTSServerMsg RtsServerMsg { get; private set; }
+        public ArmyManager ArmyManager { get; private set; }
+        public MarchManager MarchManager { get; private set; }
+        public BattleOperationManager OperationManager { get; private set; }
+
+        private GameObject cameraObj;
+        private GComponent _hudPanel;
+        private int _nextHudId;
+        private readonly Dictionary<int, HUDItem> _huds = new Dictionary<int, HUDItem>();
+
         public RTSScene()
         {
             Instance = this;
@@ -31,6 +48,104 @@ namespace Mellemex.Mars.Got
         public override GotSceneType SceneType
         {
             get { return GotSceneType.RTS; }
+        }
+
+        public override void EnterScene(Action onComplete, LoadSceneMode mode)
+        {
+            rootObj.SetActive(true);
+            _hudPanel = new GComponent();
+            _hudPanel.name = "RTSHudPanel";
+            GRoot.inst.AddChild(_hudPanel);
+
+            // The battle map's camera looks straight down at the ground.
+            cameraObj = new GameObject("RTSCamera");
+            cameraObj.tag = "MainCamera";
+            cameraObj.transform.SetParent(rootTrn);
+            cameraObj.transform.position = new Vector3(0f, 20f, 0f);
+            cameraObj.transform.rotation = Quaternion.Euler(90f, 0f, 0f);
+            cameraObj.AddComponent<CameraController>();
+
+            RTSMap = new RTSMap();
+            ArmyManager = new ArmyManager();
+            MarchManager = new MarchManager();
+            OperationManager = new BattleOperationManager();
+            MarchManager.Init(OperationManager);
+            OperationManager.OnInitExpand(new WinterFellOperationMgrExpandCom(OperationManager));
+            MarchManager.OnResLoadOver();
+            RtsServerMsg = new RTSServerMsg(MarchManager, ArmyManager, CurWarType);
+            RtsServerMsg.AddEvents();
+            if (Mode == ERTSSceneMode.Formal)
+            {
+                RtsServerMsg.SendPlayerAllTroopInfoRequest();
+            }
+            onComplete?.Invoke();
+        }
+
+        public override void LeaveScene(Action onComplete)
+        {
+            if (RtsServerMsg != null)
+            {
+                RtsServerMsg.RemoveEvents();
+                RtsServerMsg = null;
+            }
+            if (MarchManager != null)
+            {
+                MarchManager.Dispose();
+                MarchManager = null;
+                OperationManager = null;
+            }
+            ArmyManager = null;
+            RTSMap = null;
+            UnityEngine.Object.Destroy(cameraObj);
+            cameraObj = null;
+            _huds.Clear();
+            if (_hudPanel != null)
+            {
+                _hudPanel.RemoveFromParent();
+                _hudPanel.Dispose();
+                _hudPanel = null;
+            }
+            rootObj.SetActive(false);
+            onComplete?.Invoke();
+        }
+
+        public override void Update()
+        {
+            MarchManager?.Update();
+        }
+
+        /// <summary>
+        /// Puts the RTS package's component of the name in the HUD panel as the item's label, at
+        /// the position with the offset; returns the label's id for RemoveHUD.
+        /// </summary>
+        public int CreateHud(HUDItem item, string componentName, Vector3 position, Vector3 offset, int sortingOrder)
+        {
+            GComponent ui = UIPackage.CreateObject("RTS", componentName).asCom;
+            item.Init(ui, ui.displayObject.cachedTransform, position, offset, BattleUtils.HudScale, Vector3.up);
+            ui.sortingOrder = sortingOrder;
+            AddChildToPanel(ui);
+            int id = ++_nextHudId;
+            _huds[id] = item;
+            return id;
+        }
+
+        /// <summary>
+        /// Takes the label off the panel and gives its item back to the pool.
+        /// </summary>
+        public void RemoveHUD(int id)
+        {
+            HUDItem item;
+            if (_huds.TryGetValue(id, out item))
+            {
+                _huds.Remove(id);
+                item.DestroySelf();
+                MemoryPoolMgr.Instance.RecoverItem(item);
+            }
+        }
+
+        public void AddChildToPanel(GObject child)
+        {
+            _hudPanel.AddChild(child);
         }
     }
 }

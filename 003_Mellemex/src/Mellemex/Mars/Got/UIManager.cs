@@ -9,6 +9,15 @@ namespace Mellemex.Mars.Got
     /// </summary>
     public static class UIManager
     {
+        /// <summary>
+        /// The view name of the topmost shown window ("" when none is shown).
+        /// </summary>
+        public static string GetTopUIName()
+        {
+            var window = GotGame.guiManager.GetTopWindow();
+            return window != null ? window.Config.window : "";
+        }
+
         public static void ShowNetworkError(NetworkErrorType type, Action callback = null)
         {
             GotGame.guiManager.ShowWindow<NetworkErrorWindow>(new NetworkErrorWindow.Param { type = type, callback = callback });

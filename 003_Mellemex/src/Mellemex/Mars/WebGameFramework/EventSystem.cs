@@ -115,6 +115,16 @@ namespace Mellemex.Mars.WebGameFramework
             Add(eventId, handler);
         }
 
+        public void AddEvent<T1, T2>(uint eventId, Action<T1, T2> handler)
+        {
+            AddEvent((int)eventId, handler);
+        }
+
+        public void RemoveEvent<T1, T2>(uint eventId, Action<T1, T2> handler)
+        {
+            RemoveEvent((int)eventId, handler);
+        }
+
         public void AddEvent<T1, T2, T3>(int eventId, Action<T1, T2, T3> handler)
         {
             Add(eventId, handler);

@@ -166,6 +166,22 @@ namespace Mellemex.Mars.WebGameFramework
             com.scale = Vector2.one * ScreenScaleMonitor.Instance.ScaleFactor;
         }
 
+        /// <summary>
+        /// The top window of the highest layer that shows one.
+        /// </summary>
+        public GuiWindow GetTopWindow()
+        {
+            for (int i = m_Layers.Length - 1; i >= 0; i--)
+            {
+                var window = m_Layers[i].GetTopWindow();
+                if (window != null)
+                {
+                    return window;
+                }
+            }
+            return null;
+        }
+
         private GuiLayer GetLayer(GuiWindow window)
         {
             int layer = Mathf.Clamp(window.Config.layer, 0, m_Layers.Length - 1);

@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using Mellemex.Mars.Got.Timer;
+using UnityEngine;
 
 namespace Mellemex.Mars.Got.RTS
 {
@@ -34,6 +36,101 @@ namespace Mellemex.Mars.Got.RTS
         public static long GetServerTimeMs()
         {
             return TimeUtils.GetServerTimeMs();
+        }
+
+        /// <summary>
+        /// Whether the bars of marches not related to the player show their expanded layout in
+        /// battle.
+        /// </summary>
+        public static bool Global_Hud_Switch = true;
+
+        /// <summary>
+        /// The size of a march on the map: the radius a click must fall within to touch it.
+        /// </summary>
+        public static float ArmyScale = 5f;
+
+        /// <summary>
+        /// The attack ranges of the soldier types, nearest first (the fourth is skill type 4's
+        /// outer ring).
+        /// </summary>
+        public static readonly float[] Ranges = { 10f, 15f, 20f, 25f };
+
+        /// <summary>
+        /// The scale of the labels over the map (a HUD's UI pixels to world units).
+        /// </summary>
+        public static float HudScale = 0.01f;
+
+        /// <summary>
+        /// Soldiers between two ticks of a march's soldier bar; every HpBigLineInterval-th tick is
+        /// a large one.
+        /// </summary>
+        public static int HpIntervalSoldierNum = 1000;
+        public static int HpBigLineInterval = 5;
+
+        /// <summary>
+        /// Server coordinates and speeds are in hundredths of a map unit.
+        /// </summary>
+        private const float ServerUnit = 100f;
+
+        /// <summary>
+        /// A point on the map's ground. isServer: the coordinate comes from the server, in its units.
+        /// </summary>
+        public static Vector3 GetVector3(com.quareno.got.protocol.Coordinate coordinate, bool isServer)
+        {
+            if (coordinate == null)
+            {
+                return Vector3.zero;
+            }
+            float scale = isServer ? 1f / ServerUnit : 1f;
+            return new Vector3(coordinate.xAxis * scale, 0f, coordinate.zAxis * scale);
+        }
+
+        /// <summary>
+        /// A point on the map's ground as the server's coordinate.
+        /// </summary>
+        public static com.quareno.got.protocol.Coordinate GetCoordinate(Vector3 position)
+        {
+            return new com.quareno.got.protocol.Coordinate { xAxis = position.x * ServerUnit, zAxis = position.z * ServerUnit };
+        }
+
+        /// <summary>
+        /// A march's speed from the server's, in map units a second.
+        /// </summary>
+        public static float GetSpeed(float speed)
+        {
+            return speed / ServerUnit;
+        }
+
+        /// <summary>
+        /// Soldier id to the number left, from a battle sync.
+        /// </summary>
+        public static Dictionary<int, int> GetSoldierIntPair(List<com.quareno.got.protocol.RtsTroopSoldier> soldiers)
+        {
+            var pair = new Dictionary<int, int>();
+            for (int i = 0; i < soldiers.Count; i++)
+            {
+                pair[soldiers[i].soldierId] = soldiers[i].curNum;
+            }
+            return pair;
+        }
+
+        /// <summary>
+        /// For each of the three attack ranges, whether the march has soldiers left of the type
+        /// that reaches it (soldier ids 1001-1999 the first, 2001-2999 the second, 3001-3999 the
+        /// third).
+        /// </summary>
+        public static List<bool> GetArmyRangeList(Dictionary<int, int> soldiers)
+        {
+            var rangeList = new List<bool> { false, false, false };
+            foreach (var soldier in soldiers)
+            {
+                int bigType = soldier.Key / 1000 - 1;
+                if (soldier.Value > 0 && bigType >= 0 && bigType < rangeList.Count)
+                {
+                    rangeList[bigType] = true;
+                }
+            }
+            return rangeList;
         }
     }
 }

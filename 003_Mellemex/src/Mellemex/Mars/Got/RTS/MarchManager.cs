@@ -517,7 +517,7 @@ namespace Mellemex.Mars.Got.RTS
                 m_marchDic.Add(info.tid, march);
                 // Registers in myMarchList before Initialize so the march is already present while
                 // it sets itself up.
-                if (PlayerData.checkIsMyself(info.playerId))
+                if (GotGame.Data.PlayerData.checkIsMyself(info.playerId))
                 {
                     myMarchList.Add(march);
                 }

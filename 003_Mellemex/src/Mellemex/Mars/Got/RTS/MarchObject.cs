@@ -5,6 +5,7 @@ using GameFramework.Battle.Core;
 using UnityEngine;
 using com.quareno.got.config;
 using Mellemex.Mars.WebGameFramework;
+using Mellemex.Mars.Got.Timer;
 
 namespace Mellemex.Mars.Got.RTS
 {

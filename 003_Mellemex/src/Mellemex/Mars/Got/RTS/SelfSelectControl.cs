@@ -54,7 +54,7 @@ namespace Mellemex.Mars.Got.RTS
             }
         }
 
-        public void Refresh(List<bool> rangeList, bool isTryAttack)
+        public void Refresh(List<bool> rangeList, bool isTryAttack = false)
         {
             transform.localPosition = Vector3.zero + RTSConstHelper.MarchEffectOffset;
 

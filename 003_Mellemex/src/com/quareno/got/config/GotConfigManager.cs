@@ -1735,6 +1735,23 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Audio_commanderConfig m_audio_commanderConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Audio_commanderConfig audio_commanderConfig
+		{
+			get
+			{
+				if (m_audio_commanderConfig == null)
+				{
+					m_audio_commanderConfig = new Audio_commanderConfig();
+				}
+				return m_audio_commanderConfig;
+			}
+		}
+
 		private Lostplace_warchariotConfig m_lostplace_warchariotConfig;
 
 		/// <summary>

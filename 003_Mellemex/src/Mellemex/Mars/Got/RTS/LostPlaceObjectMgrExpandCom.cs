@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using com.quareno.got.protocol;
+
+namespace Mellemex.Mars.Got.RTS
+{
+    /// <summary>
+    /// The lost-place war's buildings on the battle map that marches can aim at, by their kind and
+    /// id.
+    /// </summary>
+    public class LostPlaceObjectMgrExpandCom
+    {
+        private readonly Dictionary<TargetCoordinateType, Dictionary<int, IRtsBattleObjectVo>> _buildObjects = new Dictionary<TargetCoordinateType, Dictionary<int, IRtsBattleObjectVo>>();
+
+        /// <summary>
+        /// The building of the kind and id on the map, null when it is not there.
+        /// </summary>
+        public IRtsBattleObjectVo GetBuildBattleObjectVo(int id, TargetCoordinateType type)
+        {
+            Dictionary<int, IRtsBattleObjectVo> objects;
+            IRtsBattleObjectVo obj;
+            if (_buildObjects.TryGetValue(type, out objects) && objects.TryGetValue(id, out obj))
+            {
+                return obj;
+            }
+            return null;
+        }
+    }
+}

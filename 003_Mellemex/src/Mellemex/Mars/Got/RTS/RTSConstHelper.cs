@@ -1,0 +1,20 @@
+using UnityEngine;
+
+namespace Mellemex.Mars.Got.RTS
+{
+    /// <summary>
+    /// Fixed values of the real-time battle view.
+    /// </summary>
+    public static class RTSConstHelper
+    {
+        /// <summary>
+        /// Lift of the effects drawn under a march (range rings), so they sit just above the ground.
+        /// </summary>
+        public static readonly Vector3 MarchEffectOffset = new Vector3(0f, 0.05f, 0f);
+
+        /// <summary>
+        /// Colour of an alliance member's march line.
+        /// </summary>
+        public static readonly Color AllianceMemberColor = new Color(0.051f, 0.545f, 0.82f);
+    }
+}
