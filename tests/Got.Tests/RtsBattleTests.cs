@@ -137,5 +137,43 @@ namespace Got.Tests
                 Assert.Equal(march.Position, HudPosition(march));
             }
         }
+
+        [Fact]
+        public void SelectingAnArmyAndAnEnemySendsTheAttackAndWithNoArmyOrADeadOneNothingGoes()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = new GameRun(server.Port))
+            {
+                EnterWinterfell(run);
+                var requests = new List<string>();
+                server.RequestReceived += slot => { lock (requests) requests.Add(slot); };
+                Push(Troop(1, MyPlayerId, RtsMarchStatus.StatusPark, RtsMarchType.Normal2, 0),
+                     Troop(2, EnemyPlayerId, RtsMarchStatus.StatusPark, RtsMarchType.Normal2, 3));
+                var own = MarchManager.GetMarchObj(1);
+                var enemy = MarchManager.GetMarchObj(2);
+                Assert.Equal((int)EWinterMarchTeam.ENEMY, enemy.Team);
+                var operation = RTSScene.Instance.OperationManager;
+
+                operation.OnRightMouseClick(enemy.Position);
+
+                Assert.True(operation.OnLeftMouseClick(own.Position));
+                Assert.True(run.RunUntil(() => own.IsSelect()));
+                operation.OnRightMouseClick(enemy.Position);
+                Assert.True(run.RunUntil(() => { lock (requests) return requests.Contains("rtsDragTroopRequest"); }));
+                Assert.Contains(enemy.Transform.GetComponentsInChildren<Transform>(), t => t.name == "moveEff_enemy");
+
+                var dead = Troop(1, MyPlayerId, RtsMarchStatus.StatusPark, RtsMarchType.Normal2, 0);
+                dead.battleInfo.soldierList[0].curNum = 0;
+                dead.troopMarch.lastFrameTime += 1;
+                Push(dead);
+                Assert.True(own.IsDead);
+                operation.OnRightMouseClick(enemy.Position);
+                Assert.Contains(GRoot.inst.GetChildren(), c => c.name == "FlyText" && c.text == LangUtil.Str(10005070));
+
+                // Only the order of the live, selected army went out.
+                for (int i = 0; i < 10; i++) EngineLoop.Tick(GameRun.FrameSeconds);
+                lock (requests) Assert.Single(requests, r => r == "rtsDragTroopRequest");
+            }
+        }
     }
 }

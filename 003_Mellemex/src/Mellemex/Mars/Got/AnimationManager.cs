@@ -66,7 +66,7 @@ namespace Mellemex.Mars.Got
         /// </summary>
         public void FlyTextAni(int langId, params object[] args)
         {
-            FlyTextAniNormal(LangUtil.StrFormat(langId, args));
+            FlyTextAniNormal(LangUtil.StrFormat(langId, args ?? new object[0]));
         }
 
         /// <summary>
