@@ -9,18 +9,18 @@ namespace Mellemex.Mars.Got
     /// </summary>
     public static class UIManager
     {
-        public static void ShowNetworkError(NetworkErrorType type, Action callback = null)
-        {
-            GotGame.guiManager.ShowWindow<NetworkErrorWindow>(new NetworkErrorWindow.Param { type = type, callback = callback });
-        }
-
         /// <summary>
-        /// The package component name of the window on top of all others, or "" when none is shown.
+        /// The view name of the topmost shown window ("" when none is shown).
         /// </summary>
         public static string GetTopUIName()
         {
             var window = GotGame.guiManager.GetTopWindow();
-            return window == null ? string.Empty : window.Config.window;
+            return window != null ? window.Config.window : "";
+        }
+
+        public static void ShowNetworkError(NetworkErrorType type, Action callback = null)
+        {
+            GotGame.guiManager.ShowWindow<NetworkErrorWindow>(new NetworkErrorWindow.Param { type = type, callback = callback });
         }
 
         /// <summary>
