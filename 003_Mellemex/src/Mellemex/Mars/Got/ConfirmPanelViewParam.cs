@@ -16,5 +16,7 @@ namespace Mellemex.Mars.Got
         {
             get { return typeof(ConfirmPanelView); }
         }
+        /// <summary>The OK button's text; the panel's own text when null.</summary>
+        public string ensureTitle;
     }
 }

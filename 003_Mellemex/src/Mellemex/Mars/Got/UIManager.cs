@@ -9,15 +9,6 @@ namespace Mellemex.Mars.Got
     /// </summary>
     public static class UIManager
     {
-        /// <summary>
-        /// The class name of the window on top of all shown windows, or empty when none is shown.
-        /// </summary>
-        public static string GetTopUIName()
-        {
-            var window = GotGame.guiManager.GetTopWindow();
-            return window == null ? string.Empty : window.GetType().Name;
-        }
-
         public static void ShowNetworkError(NetworkErrorType type, Action callback = null)
         {
             GotGame.guiManager.ShowWindow<NetworkErrorWindow>(new NetworkErrorWindow.Param { type = type, callback = callback });
@@ -50,6 +41,15 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// The package component name (Config.window) of the window on top, or "" when none is shown.
+        /// </summary>
+        public static string GetTopUIName()
+        {
+            var window = GotGame.guiManager.GetTopWindow();
+            return window != null ? window.Config.window : string.Empty;
+        }
+
+        /// <summary>
         /// Asks the server for a player's details (worldPlayerInfoRequest), then runs callback if
         /// one is given.
         /// </summary>
@@ -58,6 +58,14 @@ namespace Mellemex.Mars.Got
             var message = new com.quareno.got.protocol.CSMessage { worldPlayerInfoRequest = new com.quareno.got.protocol.WorldPlayerInfoRequest { playerId = playerId } };
             GotGame.networkManager.SendMessage(message);
             callback?.Invoke();
+        }
+
+        /// <summary>
+        /// Closes the open windows, back to the main screen.
+        /// </summary>
+        public static void BackToMainMenu()
+        {
+            GotGame.guiManager.BackToMainMenu();
         }
     }
 }

@@ -73,6 +73,12 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.BurningCrusade.BurningCrusadePlugin());
             mPlugins.Add(new WorldManager());
             mPlugins.Add(new Got.DrawWheelPlugin());
+            mPlugins.Add(new Got.OverLordWar.OverLordWarPlugin());
+            mPlugins.Add(new Got.CrossWar.CrossWarPlugin());
+            mPlugins.Add(new Got.BagPlugin());
+            mPlugins.Add(Got.CastleSurgePlugin.Instance);
+            mPlugins.Add(new Got.ActivityCarnival.ActivityCarnivalPlugin());
+            mPlugins.Add(new Got.GloryWar.GloryWarPlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -198,6 +204,9 @@ namespace Mellemex.Mars.Util
             Got.WorldHud.WorldHudBinder.BindAll();
             Got.CountryUIMark.CountryUIMarkBinder.BindAll();
             Got.DrawWheel.DrawWheelBinder.BindAll();
+            Got.CountryUIPVE.CountryUIPVEBinder.BindAll();
+            Got.CountryUIPlaceInfoPanel.CountryUIPlaceInfoPanelBinder.BindAll();
+            Got.CountryUIBigMap.CountryUIBigMapBinder.BindAll();
         }
     }
 }

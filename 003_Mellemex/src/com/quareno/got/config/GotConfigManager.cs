@@ -1684,6 +1684,57 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Glory_war_mainConfig m_glory_war_mainConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Glory_war_mainConfig glory_war_mainConfig
+		{
+			get
+			{
+				if (m_glory_war_mainConfig == null)
+				{
+					m_glory_war_mainConfig = new Glory_war_mainConfig();
+				}
+				return m_glory_war_mainConfig;
+			}
+		}
+
+		private Glory_war_matchingConfig m_glory_war_matchingConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Glory_war_matchingConfig glory_war_matchingConfig
+		{
+			get
+			{
+				if (m_glory_war_matchingConfig == null)
+				{
+					m_glory_war_matchingConfig = new Glory_war_matchingConfig();
+				}
+				return m_glory_war_matchingConfig;
+			}
+		}
+
+		private Glory_war_world_historyConfig m_glory_war_world_historyConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Glory_war_world_historyConfig glory_war_world_historyConfig
+		{
+			get
+			{
+				if (m_glory_war_world_historyConfig == null)
+				{
+					m_glory_war_world_historyConfig = new Glory_war_world_historyConfig();
+				}
+				return m_glory_war_world_historyConfig;
+			}
+		}
+
 		private Glory_war_buildingConfig m_glory_war_buildingConfig;
 
 		/// <summary>
@@ -2182,6 +2233,57 @@ namespace com.quareno.got.config
 					m_lord_talentConfig = new Lord_talentConfig();
 				}
 				return m_lord_talentConfig;
+			}
+		}
+
+		private Union_giftConfig m_union_giftConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Union_giftConfig union_giftConfig
+		{
+			get
+			{
+				if (m_union_giftConfig == null)
+				{
+					m_union_giftConfig = new Union_giftConfig();
+				}
+				return m_union_giftConfig;
+			}
+		}
+
+		private Kingdom_skinConfig m_kingdom_skinConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Kingdom_skinConfig kingdom_skinConfig
+		{
+			get
+			{
+				if (m_kingdom_skinConfig == null)
+				{
+					m_kingdom_skinConfig = new Kingdom_skinConfig();
+				}
+				return m_kingdom_skinConfig;
+			}
+		}
+
+		private Item_shoplistConfig m_item_shoplistConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Item_shoplistConfig item_shoplistConfig
+		{
+			get
+			{
+				if (m_item_shoplistConfig == null)
+				{
+					m_item_shoplistConfig = new Item_shoplistConfig();
+				}
+				return m_item_shoplistConfig;
 			}
 		}
 
