@@ -85,6 +85,14 @@ namespace com.quareno.got.config
     {
       get { return _first_peacetime; }
     }
+    private uint _anniversary_commander;
+    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name = @"anniversary_commander", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(uint))]
+    public uint anniversary_commander
+    {
+      get { return _anniversary_commander; }
+      set { _anniversary_commander = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -247,3 +247,6 @@ namespace UI.Tool { }
 namespace Utils { }
 namespace web.response { }
 namespace YooUtils { }
+namespace Mellemex.Mars.Got.Adventure { }
+namespace Mellemex.Mars.Got.MarchInfoUI { }
+namespace Mellemex.Mars.Got.LimitedTime { }

@@ -44,6 +44,13 @@ namespace com.quareno.got.protocol
         {
             get { return _subjectParam; }
         }
+        private BattleTitleSummary _battleTitleSummary;
+        [ProtoMember(6, IsRequired = false, Name = @"battleTitleSummary", DataFormat = DataFormat.Default)]
+        public BattleTitleSummary battleTitleSummary
+        {
+            get { return _battleTitleSummary; }
+            set { _battleTitleSummary = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

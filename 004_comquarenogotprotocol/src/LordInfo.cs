@@ -10,6 +10,8 @@ namespace com.quareno.got.protocol
         public long lordId { get; set; }
         [ProtoMember(2, IsRequired = false, Name = @"iconBox", DataFormat = DataFormat.TwosComplement)]
         public int iconBox { get; set; }
+        [ProtoMember(3, IsRequired = false, Name = @"url", DataFormat = DataFormat.Default)]
+        public string url { get; set; }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

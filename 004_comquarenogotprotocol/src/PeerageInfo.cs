@@ -22,6 +22,22 @@ namespace com.quareno.got.protocol
             get { return _todayIsGot; }
             set { _todayIsGot = value; }
         }
+        private long _power;
+        [ProtoMember(3, IsRequired = false, Name = @"power", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0L)]
+        public long power
+        {
+            get { return _power; }
+            set { _power = value; }
+        }
+        private long _score;
+        [ProtoMember(4, IsRequired = false, Name = @"score", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0L)]
+        public long score
+        {
+            get { return _score; }
+            set { _score = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

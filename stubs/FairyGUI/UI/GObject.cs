@@ -100,6 +100,7 @@ namespace FairyGUI
         public float xOuter { get { return x; } }
         public void SetXYOuter(float xv, float yv) { SetXY(xv, yv); }
         public void SetXYOuter(float xv, float yv, bool topLeftValue) { SetXY(xv, yv); }
+        public void SetPositionOuter(float xv, float yv, float zv) { SetPosition(xv, yv, zv); }
 
         /// <summary>Runs once a frame while the object is shown under GRoot.</summary>
         protected virtual void OnUpdate() { }

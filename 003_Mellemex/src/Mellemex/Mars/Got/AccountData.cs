@@ -78,5 +78,12 @@ namespace Mellemex.Mars.Got
         {
             return false;
         }
+        /// <summary>
+        /// The QuasaRia publisher's channel.
+        /// </summary>
+        public bool IsQuasaRiaChannel()
+        {
+            return OpidEnum == OPID.QUASARIA;
+        }
     }
 }

@@ -40,5 +40,14 @@ namespace Mellemex.Mars.Got
             }
             return items;
         }
+        /// <summary>
+        /// Set while the seven-day activity is on.
+        /// </summary>
+        public bool sevenDayOpen;
+
+        public bool IsSevenDayOpen()
+        {
+            return sevenDayOpen;
+        }
     }
 }

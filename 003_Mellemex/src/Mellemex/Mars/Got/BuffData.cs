@@ -25,5 +25,14 @@ namespace Mellemex.Mars.Got
             var strengthen = GotGame.configManager.strengthenConfig.Get((uint)id, (uint)secondId);
             return strengthen == null ? string.Empty : UIPackage.GetItemURL("ItemIcon", strengthen.icon);
         }
+        /// <summary>
+        /// The buffs the player has now.
+        /// </summary>
+        public readonly System.Collections.Generic.List<Mellemex.Mars.Got.NewMainUI.Buff> playerBuffs = new System.Collections.Generic.List<Mellemex.Mars.Got.NewMainUI.Buff>();
+
+        public System.Collections.Generic.List<Mellemex.Mars.Got.NewMainUI.Buff> GetAllPlayerBuff()
+        {
+            return playerBuffs;
+        }
     }
 }

@@ -24,5 +24,9 @@ namespace Mellemex.Mars.Got
                 mainCamera = gameObject.GetComponent<Camera>() ?? gameObject.AddComponent<Camera>();
             }
         }
+        /// <summary>
+        /// The touches and mouse moves over the scene.
+        /// </summary>
+        public readonly InputController InputController = new InputController();
     }
 }

@@ -35,5 +35,9 @@ namespace Mellemex.Mars.Got
             privateChatAllianceName = allianceName;
             privateChatIcon = icon;
         }
+        /// <summary>
+        /// Set when the player asks for the board, so its reply opens the board.
+        /// </summary>
+        public bool isClickBoard;
     }
 }

@@ -30,5 +30,17 @@ namespace Mellemex.Mars.Got
                 ShowItemTips(item);
             }
         }
+        /// <summary>
+        /// A main screen button's tip: its name text.
+        /// </summary>
+        public void ShowMainUITips(int langId)
+        {
+            text = LangUtil.Str(langId);
+        }
+
+        public void ShowMainUITips(string tipText)
+        {
+            text = tipText;
+        }
     }
 }

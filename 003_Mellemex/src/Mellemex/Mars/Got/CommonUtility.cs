@@ -23,6 +23,11 @@ namespace Mellemex.Mars.Got
         /// The icon of a good by its type: a resource's icon or an item's (the item's icon, else its
         /// id) in the ItemIcon package.
         /// </summary>
+        public static string GetLordHeadIcon(long lordId, string playerIcon = "")
+        {
+            return GetLordHeadIcon((int)lordId, playerIcon);
+        }
+
         public static string GetIconByTypeAndId(ALL_TYPE type, int id)
         {
             if (type == ALL_TYPE.RESOURCE)
@@ -36,6 +41,14 @@ namespace Mellemex.Mars.Got
         /// <summary>
         /// How much of a good the player has: a resource's amount or an item's count in the bag.
         /// </summary>
+        /// <summary>
+        /// As GetValue(int, int), for a type given as ALL_TYPE.
+        /// </summary>
+        public static uint GetValue(ALL_TYPE type, int id)
+        {
+            return (uint)GetValue((int)type, id);
+        }
+
         public static long GetValue(int type, int id)
         {
             if (type == (int)ALL_TYPE.RESOURCE)
@@ -79,6 +92,31 @@ namespace Mellemex.Mars.Got
         public static string GetPlayerData(string key, bool isColudBackup = false)
         {
             return UnityEngine.PlayerPrefs.GetString(key, string.Empty);
+        }
+        /// <summary>
+        /// The number with its thousands separated.
+        /// </summary>
+        public static string FormatData(long value)
+        {
+            return StringUtils.NumberFormat(value);
+        }
+
+        public static void SetPlayerData(string key, string value, bool isColudBackup = false)
+        {
+            UnityEngine.PlayerPrefs.SetString(key, value);
+        }
+
+        public static void SavePlayerData(string key, string value)
+        {
+            SetPlayerData(key, value);
+        }
+
+        /// <summary>
+        /// The url of an icon of the ItemIcon package by its name.
+        /// </summary>
+        public static string getItemIconByName(string name)
+        {
+            return FairyGUI.UIPackage.GetItemURL("ItemIcon", name);
         }
 }
 }

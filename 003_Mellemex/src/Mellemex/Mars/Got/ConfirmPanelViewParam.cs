@@ -11,5 +11,7 @@ namespace Mellemex.Mars.Got
         public bool showCancel = true;
         public Action onOk;
         public Action onCancel;
+        /// <summary>Whether the panel shows its don't-ask-again box.</summary>
+        public bool showSelect;
     }
 }

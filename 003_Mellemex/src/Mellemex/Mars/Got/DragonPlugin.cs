@@ -23,5 +23,26 @@ namespace Mellemex.Mars.Got
             var item = GotGame.configManager.itemConfig.Get((uint)GetIceDragonSoul());
             AnimationManager.Instance.FlyTextAniNormal(GlobalCfg.getGlobalMsg("ResearchRes", item != null ? LangUtil.Str(item.name) : string.Empty));
         }
+        /// <summary>
+        /// The id of the player's own dragon.
+        /// </summary>
+        public const int DefaultDragon = 1;
+
+        private FairyGUI.GObject mMainUIDragonBtn;
+
+        public void OpenDragonWindow()
+        {
+            GotGame.guiManager.ShowWindow<DragonWindow>(true);
+        }
+
+        /// <summary>
+        /// The main screen's dragon button, whose red dot follows the dragon.
+        /// </summary>
+        public void SetMainUIDot(FairyGUI.GObject btn)
+        {
+            mMainUIDragonBtn = btn;
+            DragonVo vo = GotGame.Data.DragonData.GetDragonVo(DefaultDragon);
+            btn.grayed = vo == null;
+        }
     }
 }

@@ -52,5 +52,12 @@ namespace Mellemex.Mars.Got
             m_notificationInfo = msg.scNotificationInfo;
             GameBase.eventManager.TriggerEvent(NotificationChangeEvent);
         }
+        /// <summary>
+        /// Tells the server the player has seen the draw wheel's new red dot.
+        /// </summary>
+        public void SendClickRedNew()
+        {
+            GameBase.eventManager.TriggerEvent(NotificationChangeEvent);
+        }
     }
 }

@@ -14,6 +14,7 @@ namespace Mellemex.Mars.Got
         public GameConfig gameConfig = new GameConfig();
         public BuildData BuildData = new BuildData();
         public AllianceWarData AllianceWarData = new AllianceWarData();
+        public NightKingInvadeData NightKingInvadeData = new NightKingInvadeData();
         public BagData BagData = new BagData();
         public BuffData BuffData = new BuffData();
 
@@ -31,6 +32,7 @@ namespace Mellemex.Mars.Got
         public LordData LordData = new LordData();
         public ResourceData ResourceData = new ResourceData();
         public ShopData ShopData = new ShopData();
+        public Mellemex.Mars.Got.OverLordWar.OverLordWarData OverLordWarData = new Mellemex.Mars.Got.OverLordWar.OverLordWarData();
         public MailData MailData = new MailData();
         public SeaWarData SeaWarData = new SeaWarData();
         public WorldData worldData = new WorldData();
@@ -111,5 +113,12 @@ namespace Mellemex.Mars.Got
         }
 
         public DigTreasureNewData DigTreasureNewData = new DigTreasureNewData();
+        public AnniverData AnniverData = new AnniverData();
+        public CommanderData CommanderData = new CommanderData();
+        public CommanderWeaponsData CommanderWeaponsData = new CommanderWeaponsData();
+        public DragonData DragonData = new DragonData();
+        public EssosData EssosData = new EssosData();
+        public QuickFunctionData QuickFunctionData = new QuickFunctionData();
+        public StagePhotoData StagePhotoData = new StagePhotoData();
     }
 }

@@ -63,5 +63,8 @@ namespace Mellemex.Mars.Got
         public static string GRASS => GlobalCfg.getGlobalMsg("GRASS");
 
         public static string TalentDetail => GlobalCfg.getGlobalMsg("TalentDetail");
+        public static string MAP_POS_TITLE => GlobalCfg.getGlobalMsg("MAP_POS_TITLE");
+        public static string MainUiChatWorld => GlobalCfg.getGlobalMsg("MainUiChatWorld");
+        public static string power => GlobalCfg.getGlobalMsg("power");
     }
 }

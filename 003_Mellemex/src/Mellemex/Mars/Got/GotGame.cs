@@ -29,5 +29,7 @@ namespace Mellemex.Mars.Got
         public static ClickLimitManager clickLimitManager;
 
         public static ParticalManager ParticalManager = new ParticalManager();
+        public static ShortcutManager shortcutManager = new ShortcutManager();
+        public static UIDynamicEffectManager UIDynamicEffectManager = new UIDynamicEffectManager();
     }
 }

@@ -24,5 +24,38 @@ namespace Mellemex.Mars.Got
         {
             allianceId = 0;
         }
+        private LeagueInfoVO mMyLeague;
+        private com.quareno.got.protocol.AllianceMembersInfo mMyMembersInfo;
+
+        /// <summary>
+        /// The player's alliance; null without one.
+        /// </summary>
+        public LeagueInfoVO GetMyLeagueData()
+        {
+            return isHasAlliance() ? (mMyLeague ?? (mMyLeague = new LeagueInfoVO())) : null;
+        }
+
+        /// <summary>
+        /// The player's own membership of the alliance; null without one.
+        /// </summary>
+        public com.quareno.got.protocol.AllianceMembersInfo GetMyMembersInfo()
+        {
+            return isHasAlliance() ? (mMyMembersInfo ?? (mMyMembersInfo = new com.quareno.got.protocol.AllianceMembersInfo())) : null;
+        }
+
+        /// <summary>
+        /// Asks for the alliance's join applications (a timer callback: param is unused).
+        /// </summary>
+        public void TimeRequestGuildApplyList(object param)
+        {
+            if (!isHasAlliance())
+            {
+                return;
+            }
+
+            var msg = new com.quareno.got.protocol.CSMessage();
+            msg.applicantListRequest = new com.quareno.got.protocol.ApplicantListRequest();
+            GotGame.networkManager.SendMessage(msg);
+        }
     }
 }

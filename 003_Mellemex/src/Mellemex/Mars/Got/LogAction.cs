@@ -8,6 +8,8 @@ namespace Mellemex.Mars.Got
         ClosePanel = 1,
         ClickBuy = 2,
         NotMeetCondition = 3,
+        OnClick = 4,
+        ClickIcon = 5,
         BuyMaxCount = 4,
         NotEnough = 5,
         BuySuccess = 6,

@@ -7,5 +7,7 @@ namespace Mellemex.Mars.Got
     {
         DragonShop = 1,
         ActivityNightKingCommander = 2,
+        QuickFunction = 3,
+        SvipKnighthood = 4,
     }
 }

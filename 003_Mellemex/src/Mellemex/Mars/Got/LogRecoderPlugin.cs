@@ -12,7 +12,7 @@ namespace Mellemex.Mars.Got
             return module.ToString();
         }
 
-        public void DoLog(LogModule module, LogAction action, string param1, string param2)
+        public void DoLog(LogModule module, LogAction action, string param1 = "", string param2 = "")
         {
             GotDebug.Log("track " + module + " " + action + " " + param1 + " " + param2);
         }

@@ -22,5 +22,32 @@ namespace Mellemex.Mars.Got
         {
             return GotGame.configManager.lord_talentConfig.Get(talentId, 1);
         }
+        public class TalentPage
+        {
+            public uint useableTalentPoint;
+        }
+
+        /// <summary>
+        /// The lord's talent page in use.
+        /// </summary>
+        public TalentPage defaultTalent = new TalentPage();
+
+        /// <summary>
+        /// The lord's public attributes by LORD_PUBLIC_ATTR id.
+        /// </summary>
+        public System.Collections.Generic.Dictionary<int, long> displayArr = new System.Collections.Generic.Dictionary<int, long>();
+
+        /// <summary>
+        /// The attribute ids each LORD_ATTR_TYPE group shows.
+        /// </summary>
+        public System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<int>> displayDBArr = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<int>>
+        {
+            { (int)LORD_ATTR_TYPE.TYPE_POWER, new System.Collections.Generic.List<int>() },
+        };
+
+        public com.quareno.got.protocol.LordInfo GetLordInfo()
+        {
+            return lordInfo;
+        }
     }
 }

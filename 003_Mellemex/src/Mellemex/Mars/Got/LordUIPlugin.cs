@@ -50,5 +50,40 @@ namespace Mellemex.Mars.Got
                 info.firstChangeGender = response.sex == (int)LordSexType.FEMALE ? (int)LordSwitchGenderType.FEMALE : (int)LordSwitchGenderType.MALE;
             }
         }
+        /// <summary>
+        /// Asks for the origins of the player's parameters.
+        /// </summary>
+        public void ParamOriginRequest()
+        {
+            CSMessage msg = new CSMessage();
+            msg.paramOriginRequest = new ParamOriginRequest();
+            NetworkManager.SendMessage(msg);
+        }
+
+        public void OnShowLordPublicInfoRequest()
+        {
+            CSMessage msg = new CSMessage();
+            msg.lordPublicInfoGetRequest = new LordPublicInfoGetRequest();
+            NetworkManager.SendMessage(msg);
+        }
+
+        /// <summary>
+        /// The attribute's name.
+        /// </summary>
+        public string GetLordAttrDes(LORD_PUBLIC_ATTR attr)
+        {
+            return attr.ToString();
+        }
+
+        /// <summary>
+        /// Runs then once the player has a name (a player still unnamed must name the lord first).
+        /// </summary>
+        public void checkAndRename(System.Action then)
+        {
+            if (!string.IsNullOrEmpty(GotGame.Data.PlayerData.getNickName()) && then != null)
+            {
+                then();
+            }
+        }
     }
 }

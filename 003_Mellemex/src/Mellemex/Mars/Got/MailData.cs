@@ -43,5 +43,6 @@ namespace Mellemex.Mars.Got
         {
             mails[vo.EMailsummary.emailId] = vo;
         }
+        public Field_armyConfig field_armyConfig = new Field_armyConfig();
     }
 }

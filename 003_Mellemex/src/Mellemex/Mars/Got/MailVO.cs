@@ -22,5 +22,21 @@ namespace Mellemex.Mars.Got
         {
             return EMailsummary.content != null ? EMailsummary.content.gvgBattleReport : null;
         }
+        /// <summary>
+        /// The battle's result for the player: 0 not a battle, 1 won, 2 lost.
+        /// </summary>
+        public int GetReportBattleResult()
+        {
+            if (EMailsummary == null || EMailsummary.battleTitleSummary == null)
+            {
+                return 0;
+            }
+
+            var attacker = EMailsummary.battleTitleSummary.attacker;
+            var defender = EMailsummary.battleTitleSummary.defender;
+            bool selfAttacks = attacker != null && GotGame.Data.PlayerData.checkIsMyself(attacker.pid);
+            bool attackerWon = defender == null || defender.surplus <= 0;
+            return selfAttacks == attackerWon ? 1 : 2;
+        }
     }
 }

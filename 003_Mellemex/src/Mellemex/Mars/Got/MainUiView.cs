@@ -1,4 +1,5 @@
 using System.Collections;
+using GameStart = Mellemex.Mars.Util.GameStart;
 using System.Collections.Generic;
 using FairyGUI;
 using UnityEngine;
@@ -1609,7 +1610,7 @@ namespace Mellemex.Mars.Got
                 }
                 GotGame.guiManager.ShowWindow(new global::Mellemex.Mars.Got.QuickFunction.QuickFunctionWindow.ShowWindowParam() { Type = 0 });
 
-                Mellemex.Mars.Got.LogRecoder.LogRecoderPlugin.instance.DoLog(LogModule.QuickFunction, LogAction.OnClick);
+                LogRecoderPlugin.instance.DoLog(LogModule.QuickFunction, LogAction.OnClick);
             }
         }
 

@@ -29,5 +29,23 @@ namespace Mellemex.Mars.Got
         {
             arrowPath = null;
         }
+        /// <summary>
+        /// The guide of the multi-step jump now running; 0 when none runs.
+        /// </summary>
+        public int curGuideId;
+
+        public int GetCurGuideId()
+        {
+            return curGuideId;
+        }
+
+        /// <summary>
+        /// Leaves the running jump guide from outside (another screen took over).
+        /// </summary>
+        public void ExternalExitGuide()
+        {
+            curGuideId = 0;
+            DestoryUIArrow();
+        }
     }
 }

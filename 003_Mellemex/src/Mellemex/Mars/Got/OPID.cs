@@ -19,6 +19,8 @@ namespace Mellemex.Mars.Got
         MSPLAT = 7,
         SW = 8,
         LDS = 9,
+        ESPRIT = 10,
+        QUASARIA = 11,
         XLPLAT = 3245,
     }
 }

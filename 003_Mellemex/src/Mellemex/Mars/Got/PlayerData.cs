@@ -128,5 +128,52 @@ namespace Mellemex.Mars.Got
             long value;
             return paramDict.TryGetValue(key, out value) ? (float)(value / System.Math.Pow(10, dec)) : 0f;
         }
+        public long power;
+        public int vipLevel;
+
+        /// <summary>
+        /// Set until the player joins an alliance for the first time.
+        /// </summary>
+        public bool firstJoin = true;
+
+        public long getPower()
+        {
+            return power;
+        }
+
+        public int getVipLevel()
+        {
+            return vipLevel;
+        }
+
+        public bool firstJoinAlliance()
+        {
+            return firstJoin;
+        }
+
+        /// <summary>
+        /// The experience the lord level takes to the next one (0 past the table).
+        /// </summary>
+        public int GetLvUpCostExp(uint level)
+        {
+            var row = GotGame.configManager.lord_lvlConfig.Get(level);
+            return row == null ? 0 : (int)row.lord_lvl_exp;
+        }
+
+        /// <summary>
+        /// The most vitality (stamina) the player can hold.
+        /// </summary>
+        public long GetVitalityCeliing()
+        {
+            return GetPlayerVariablesValue(PlayerVariablesId.VatalityMax);
+        }
+
+        /// <summary>
+        /// The player variable with its two decimals.
+        /// </summary>
+        public double GetPlayerRealParamById(PlayerVariablesId id)
+        {
+            return GetPlayerVariablesValue(id) / 100.0;
+        }
     }
 }

@@ -14,5 +14,12 @@ namespace Mellemex.Mars.Got
         /// A LordSwitchGenderType value.
         /// </summary>
         public int firstChangeGender;
+        public int level;
+        public int exp;
+
+        /// <summary>
+        /// The world-map tile of the player's castle.
+        /// </summary>
+        public int castleGrid;
     }
 }

@@ -3,6 +3,10 @@ namespace Mellemex.Mars.Got
 	// What a UI_Com_roleHead shows the head of.
 	public enum RoleHeadType
 	{
-		Hero
+		Hero,
+		Rebel,
+		LightHouse,
+		Camp,
+		KnightCamp,
 	}
 }

@@ -6,5 +6,16 @@ namespace Mellemex.Mars.Got
     public class SeaWarData
     {
         public bool IsInSeaWar { get; set; }
+        /// <summary>
+        /// The player may leave the sea war for the world map.
+        /// </summary>
+        public bool IsCanSwitchOuterCity = true;
+
+        /// <summary>
+        /// The treasure buff of the sea war has been received.
+        /// </summary>
+        public bool isReceiveTreasure;
+
+        public SeaWarAffairVo seaWarAffairVo = new SeaWarAffairVo();
     }
 }

@@ -13,5 +13,28 @@ namespace Mellemex.Mars.Got
         {
             GotDebug.LogError("resource shop " + type + " (" + count + ") has no window in this client");
         }
+        /// <summary>
+        /// The shop of vitality (stamina) items; its window is not part of this client, so only logged.
+        /// </summary>
+        public static void OpenVatalityShopWindow()
+        {
+            GotDebug.LogError("vitality shop has no window in this client");
+        }
+
+        /// <summary>
+        /// The shop of action points; only logged, as OpenVatalityShopWindow.
+        /// </summary>
+        public static void OpenActionShopWindow()
+        {
+            GotDebug.LogError("action shop has no window in this client");
+        }
+
+        /// <summary>
+        /// The shop of energy items; only logged, as OpenVatalityShopWindow.
+        /// </summary>
+        public static void OpenEnergyItemShopWindow()
+        {
+            GotDebug.LogError("energy shop has no window in this client");
+        }
     }
 }

@@ -5,5 +5,6 @@ namespace Mellemex.Mars.Got
     /// </summary>
     public enum ShopType
     {
+        DIG_TREASURE_NEW = 1,
     }
 }

@@ -6,5 +6,9 @@ namespace Mellemex.Mars.Got
     public class SimulateDisplayResource
     {
         public long lastRecoveryTime;
+        /// <summary>
+        /// How much of the resource the player has now.
+        /// </summary>
+        public double amount;
     }
 }

@@ -20,5 +20,9 @@ namespace Mellemex.Mars.Got
             Soldiers_exterior config = GetExteriorConfig(soldierId);
             return config == null ? string.Empty : LangUtil.Str(config.soldier_name);
         }
+        /// <summary>
+        /// The last wounded soldiers reply.
+        /// </summary>
+        public com.quareno.got.protocol.WoundedSoldiersResponse woundedResp;
     }
 }

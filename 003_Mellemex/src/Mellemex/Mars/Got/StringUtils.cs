@@ -103,5 +103,12 @@ namespace Mellemex.Mars.Got
         {
             return "[color=" + color + "]" + text + "[/color]";
         }
+        /// <summary>
+        /// The kingdom's name with a colon after it (a pointer's title).
+        /// </summary>
+        public static string GetKindomColonFormat(long kingdomId)
+        {
+            return GetKindomFormat(kingdomId) + ":";
+        }
     }
 }

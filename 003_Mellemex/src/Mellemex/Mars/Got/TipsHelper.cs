@@ -74,5 +74,36 @@ namespace Mellemex.Mars.Got
                 GRoot.inst.ShowPopup(tip);
             });
         }
+        /// <summary>
+        /// On touch, shows the common tip that onShow fills, at the side of the object, moved by offset.
+        /// </summary>
+        public static void SetFixedPosTips(GObject obj, System.Action<CommonTips> onShow, FixedTipsPos pos = FixedTipsPos.Left, UnityEngine.Vector2 offset = default(UnityEngine.Vector2))
+        {
+            obj.onTouchBegin.Set((EventContext context) =>
+            {
+                var tip = new CommonTips();
+                if (onShow != null)
+                {
+                    onShow(tip);
+                }
+                var at = obj.LocalToGlobal(UnityEngine.Vector2.zero) + offset;
+                tip.SetXY(pos == FixedTipsPos.Left ? at.x - tip.width : at.x + obj.width, at.y);
+                GRoot.inst.ShowPopup(tip);
+            });
+        }
+
+        /// <summary>
+        /// On touch, shows the commomPC text tip (UI_tip_imgTips) that onShow fills.
+        /// </summary>
+        public static void SetTipsListener(GObject obj, System.Action<Mellemex.Mars.Got.commomPC.UI_tip_imgTips> onShow)
+        {
+            SetTipsListener(obj, Mellemex.Mars.Got.commomPC.UI_tip_imgTips.URL, context =>
+            {
+                if (onShow != null)
+                {
+                    onShow((Mellemex.Mars.Got.commomPC.UI_tip_imgTips)context.data);
+                }
+            });
+        }
     }
 }

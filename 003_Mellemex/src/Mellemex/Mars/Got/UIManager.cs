@@ -50,5 +50,21 @@ namespace Mellemex.Mars.Got
             GotGame.networkManager.SendMessage(message);
             callback?.Invoke();
         }
+        /// <summary>
+        /// The top window of the window layer.
+        /// </summary>
+        public static GuiWindow GetTopWindow()
+        {
+            return GotGame.guiManager.GetTopWindow(LayerDefine.WINDOW_LAYER);
+        }
+
+        /// <summary>
+        /// The window of the class named is shown.
+        /// </summary>
+        public static bool WindowIsShow(string windowName)
+        {
+            var top = GotGame.guiManager.GetTopWindow(LayerDefine.WINDOW_LAYER);
+            return top != null && top.GetType().Name == windowName;
+        }
     }
 }

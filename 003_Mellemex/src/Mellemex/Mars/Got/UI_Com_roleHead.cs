@@ -11,5 +11,18 @@ namespace Mellemex.Mars.Got
 		{
 			icon = headIcon;
 		}
+
+		public Controller m_CtrlRole;
+
+		public override void ConstructFromXML(FairyGUI.Utils.XML xml)
+		{
+			base.ConstructFromXML(xml);
+			m_CtrlRole = GetController("CtrlRole");
+		}
+
+		public void SetIconUrl(string url)
+		{
+			icon = url;
+		}
 	}
 }

@@ -83,5 +83,12 @@ namespace Mellemex.Mars.Got
         {
             return string.Format("K:{0} X:{1} Y:{2}", k, x, y);
         }
+        /// <summary>
+        /// The world map shows the player's own server.
+        /// </summary>
+        public static bool isMyServer()
+        {
+            return getCurrentWorldID() == GotGame.Data.AccountData.WorldID;
+        }
     }
 }

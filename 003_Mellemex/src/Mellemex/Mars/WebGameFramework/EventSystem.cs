@@ -110,6 +110,21 @@ namespace Mellemex.Mars.WebGameFramework
             RemoveEvent((int)eventId, handler);
         }
 
+        public void AddEvent<T1, T2>(uint eventId, Action<T1, T2> handler)
+        {
+            AddEvent((int)eventId, handler);
+        }
+
+        public void RemoveEvent<T1, T2>(uint eventId, Action<T1, T2> handler)
+        {
+            RemoveEvent((int)eventId, handler);
+        }
+
+        public void TriggerEvent(uint eventId)
+        {
+            TriggerEvent((int)eventId);
+        }
+
         public void AddEvent<T1, T2>(int eventId, Action<T1, T2> handler)
         {
             Add(eventId, handler);

@@ -21,6 +21,11 @@ namespace Mellemex.Mars.WebGameFramework
         public FairyGUI.GComponent layerRoot = null; 
         private GuiManager guiMgr = null;
 
+        /// <summary>
+        /// The layer of the screens over the map (the main screen), below the windows.
+        /// </summary>
+        public const int Map = 1;
+
         public static int BIG_SIZE_WINDOW_WIDTH = 1000;
         public static int BIG_SIZE_WINDOW_HEIGHT = 700;
 

@@ -166,6 +166,14 @@ namespace Mellemex.Mars.WebGameFramework
             com.scale = Vector2.one * ScreenScaleMonitor.Instance.ScaleFactor;
         }
 
+        /// <summary>
+        /// The top window of the layer, or null.
+        /// </summary>
+        public GuiWindow GetTopWindow(int layer)
+        {
+            return m_Layers[Mathf.Clamp(layer, 0, m_Layers.Length - 1)].GetTopWindow();
+        }
+
         private GuiLayer GetLayer(GuiWindow window)
         {
             int layer = Mathf.Clamp(window.Config.layer, 0, m_Layers.Length - 1);
@@ -186,6 +194,23 @@ namespace Mellemex.Mars.WebGameFramework
         public void ShowObject(FairyGUI.GObject obj, int layer, bool isFullScreen)
         {
             m_Layers[layer].ShowObject(obj, isFullScreen);
+        }
+        /// <summary>
+        /// The window's instance once it has been made, else null.
+        /// </summary>
+        public T GetWindow<T>() where T : GuiWindow
+        {
+            GuiWindow window;
+            m_Windows.TryGetValue(typeof(T), out window);
+            return window as T;
+        }
+
+        /// <summary>
+        /// The window of the class is shown.
+        /// </summary>
+        public bool checkWindowOnShow(Type windowType)
+        {
+            return CheckUIWindowVisible(windowType) != null;
         }
     }
 }

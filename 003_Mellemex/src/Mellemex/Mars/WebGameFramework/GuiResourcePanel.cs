@@ -16,5 +16,18 @@ namespace Mellemex.Mars.WebGameFramework
         {
             view.visible = true;
         }
+        public float alpha
+        {
+            get { return view.alpha; }
+            set { view.alpha = value; }
+        }
+
+        /// <summary>
+        /// Shows or hides the resource bar whatever the shown windows ask.
+        /// </summary>
+        public void ForceShow(bool show)
+        {
+            view.visible = show;
+        }
     }
 }

@@ -26,6 +26,14 @@ namespace Mellemex.Mars.WebGameFramework
             InitConfig();
         }
 
+        /// <summary>
+        /// The window's view, as its subclasses name it.
+        /// </summary>
+        protected GComponent rootComponent
+        {
+            get { return root; }
+        }
+
         public GComponent Root
         {
             get { return root; }

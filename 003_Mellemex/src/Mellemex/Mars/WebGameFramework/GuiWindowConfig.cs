@@ -35,5 +35,9 @@ namespace Mellemex.Mars.WebGameFramework
         /// Whether the window fades in and out when it shows and hides.
         /// </summary>
         public bool isEffectFade;
+        /// <summary>
+        /// The window's package stays loaded after the window is hidden.
+        /// </summary>
+        public bool notUseUninstall;
     }
 }

@@ -83,5 +83,12 @@ namespace Mellemex.Mars.Got.CommanderBattlePass
             GotGame.Data.CommanderBattlePassData.FinishTask(message.commanderPassFinishTaskResponse.taskId);
             EventSystem.TriggerEvent(23100004);
         }
+        /// <summary>
+        /// The commander pass is on and its first-open window has not been shown yet.
+        /// </summary>
+        public bool IsActFirstOpen()
+        {
+            return GotGame.Data.CommanderBattlePassData.HaveBattlePassAct && CommonUtility.GetLocalData("CommanderBattleFirstOpen", false) != 1;
+        }
     }
 }

@@ -99,5 +99,9 @@ namespace Mellemex.Mars.Got.DigTreasureNew
             }
             GotGame.Data.DigTreasureNewData.UpdateMine(msg.scNewDigTreasureMineInfo.mine);
         }
+        /// <summary>
+        /// Set while the player is on the dig treasure map.
+        /// </summary>
+        public bool isInMap;
     }
 }

@@ -1,5 +1,6 @@
 using Mellemex.Mars.Got.HouseBasePanelUI;
 using com.quareno.got.protocol;
+using GameStart = Mellemex.Mars.Util.GameStart;
 
 using System.Collections.Generic;
 using Script.Game.moduls.Hospital;
@@ -8,6 +9,7 @@ using Mellemex.Mars.Got.StagePhoto;
 using Mellemex.Mars.Got.commomPC;
 using Mellemex.Mars.Got.Mission;
 using Mellemex.Mars.Got.WhiteWalkerBuilding;
+using Mellemex.Mars.Got.WhiteWalker;
 using Mellemex.Mars.Got.AllianceWarPop;
 using com.quareno.got.config;
 using FairyGUI;

@@ -1,4 +1,5 @@
 using com.quareno.got.protocol;
+using GameStart = Mellemex.Mars.Util.GameStart;
 using FairyGUI;
 using FairyGUI.Utils;
 using System;

@@ -23,5 +23,21 @@ namespace Mellemex.Mars.Got.NewMainUI
 		{
 			m_t0.Stop();
 		}
+		/// <summary>
+		/// Shows the button while a war warning is up (QueueData.GetQueueWarnCount).
+		/// </summary>
+		public void UpdateView()
+		{
+			visible = GotGame.Data.QueueData.GetQueueWarnCount() > 0;
+			if (visible)
+			{
+				m_t0.Play();
+			}
+		}
+
+		public void Resize()
+		{
+			UpdateView();
+		}
 	}
 }

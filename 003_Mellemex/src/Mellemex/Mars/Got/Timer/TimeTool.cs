@@ -12,12 +12,20 @@ namespace Mellemex.Mars.Got.Timer
         public static readonly TimeTool Instance = new TimeTool();
 
         /// <summary>
-        /// Calls action once, seconds from now. ignoreTimeScale is accepted for callers; frames
-        /// advance the timers by real time.
+        /// Calls action once, seconds from now; the returned id cancels it through RemoveTimeEvent.
+        /// ignoreTimeScale is accepted for callers; frames advance the timers by real time.
         /// </summary>
-        public void Delay(float seconds, Action action, bool ignoreTimeScale = false)
+        public int Delay(float seconds, Action action, bool ignoreTimeScale = false)
         {
-            FairyGUI.Timers.inst.Add(seconds, 1, param => action());
+            int id = ++mNextTimeEventId;
+            FairyGUI.TimerCallback callback = param =>
+            {
+                mTimeEvents.Remove(id);
+                action();
+            };
+            mTimeEvents.Add(id, callback);
+            FairyGUI.Timers.inst.Add(seconds, 1, callback);
+            return id;
         }
 
         private readonly Dictionary<int, FairyGUI.TimerCallback> mTimeEvents = new Dictionary<int, FairyGUI.TimerCallback>();

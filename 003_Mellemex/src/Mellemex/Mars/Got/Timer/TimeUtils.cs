@@ -71,5 +71,22 @@ namespace Mellemex.Mars.Got.Timer
 
         public const long DAY_SECONDS = 24 * 60 * 60;
         public const long MILLISECOND_A_SECOND = 1000;
+        public const long Week_SECONDS = 7 * DAY_SECONDS;
+
+        /// <summary>
+        /// The time (seconds) as a local date in the format.
+        /// </summary>
+        public static string ToWholeTime(long seconds, string format)
+        {
+            return getDateTimeBySeconds(seconds).ToLocalTime().ToString(format);
+        }
+
+        /// <summary>
+        /// The time (seconds) as a date of the server's zone in the format.
+        /// </summary>
+        public static string ToWholeTimeServer(long seconds, string format)
+        {
+            return getDateTimeBySeconds(seconds).ToString(format);
+        }
 }
 }

@@ -74,5 +74,17 @@ namespace Mellemex.Mars.Got.WhiteWalker
             }
             battleAlliances = new List<long>(msg.scWhiteWalkerBaseInfo.battleAlliances);
         }
+        /// <summary>
+        /// The mail type of the White Walker war's reports.
+        /// </summary>
+        public int whiteWalkerMail = 15;
+
+        /// <summary>
+        /// The world map shows the White Walker war.
+        /// </summary>
+        public bool IsWhiteWalkerScene
+        {
+            get { return WorldHelper.curWarType == AllianceWarTypeEnum.ENTER_MAP_WHITE_WALKER; }
+        }
     }
 }

@@ -12,6 +12,7 @@ namespace Mellemex.Mars.Got.commomPC
 		public Controller m_c1;
 		public GTextField m_title_name;
 		public GTextField m_title_desc;
+		public const string URL = "ui://h1he5w9lifhqf8";
 
 		public override void ConstructFromXML(XML xml)
 		{
@@ -34,6 +35,16 @@ namespace Mellemex.Mars.Got.commomPC
 		{
 			m_c1.selectedIndex = 0;
 			m_title_name.text = string.Empty;
+			m_title_desc.text = text;
+		}
+
+		/// <summary>
+		/// Shows a tip with a title over its text.
+		/// </summary>
+		public void ShowTextTips(string title, string text)
+		{
+			m_c1.selectedIndex = 0;
+			m_title_name.text = title;
 			m_title_desc.text = text;
 		}
 	}

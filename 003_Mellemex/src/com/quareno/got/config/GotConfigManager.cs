@@ -1620,6 +1620,45 @@ namespace com.quareno.got.config
 
 		// strengthen
 
+		private Lord_lvlConfig m_lord_lvlConfig;
+
+		public Lord_lvlConfig lord_lvlConfig
+		{
+			get{
+				if (m_lord_lvlConfig == null)
+				{
+					m_lord_lvlConfig = new Lord_lvlConfig ();
+				}
+				return m_lord_lvlConfig;
+			}
+		}
+
+		private Union_newofficialConfig m_union_newofficialConfig;
+
+		public Union_newofficialConfig union_newofficialConfig
+		{
+			get{
+				if (m_union_newofficialConfig == null)
+				{
+					m_union_newofficialConfig = new Union_newofficialConfig ();
+				}
+				return m_union_newofficialConfig;
+			}
+		}
+
+		private Player_military_titleConfig m_player_military_titleConfig;
+
+		public Player_military_titleConfig player_military_titleConfig
+		{
+			get{
+				if (m_player_military_titleConfig == null)
+				{
+					m_player_military_titleConfig = new Player_military_titleConfig ();
+				}
+				return m_player_military_titleConfig;
+			}
+		}
+
 		private StrengthenConfig m_strengthenConfig;
 
 		public StrengthenConfig strengthenConfig

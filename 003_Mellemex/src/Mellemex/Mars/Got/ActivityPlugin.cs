@@ -1,0 +1,19 @@
+using com.quareno.got.protocol;
+
+namespace Mellemex.Mars.Got
+{
+    /// <summary>
+    /// The operated activities: asks the server which are on.
+    /// </summary>
+    public class ActivityPlugin
+    {
+        public static readonly ActivityPlugin Instance = new ActivityPlugin();
+
+        public void GetOperateActivityRequest(OperateActivityType type)
+        {
+            CSMessage msg = new CSMessage();
+            msg.getOperateActivityRequest = new GetOperateActivityRequest();
+            GotGame.networkManager.SendMessage(msg);
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Mellemex.Mars.Got.AllianceWar
+{
+    /// <summary>
+    /// The alliance war report a result window shows.
+    /// </summary>
+    public enum AllianceWarReportType
+    {
+        AWRT_MAP_REPORT,
+        AWRT_CROSS_SPECTATION_REPORT,
+    }
+}

@@ -1,0 +1,13 @@
+namespace Mellemex.Mars.Got
+{
+    /// <summary>
+    /// An alliance as the client keeps it (GotGame.Data.LeagueData).
+    /// </summary>
+    public class LeagueInfoVO
+    {
+        /// <summary>
+        /// The alliance gifts waiting for the player.
+        /// </summary>
+        public int GiftNum;
+    }
+}

@@ -1,0 +1,30 @@
+namespace Mellemex.Mars.Got
+{
+    /// <summary>
+    /// The night king's invasion as the player sees it (GotGame.Data.NightKingInvadeData).
+    /// </summary>
+    public class NightKingInvadeData
+    {
+        /// <summary>
+        /// Whether the fireworks over the landmark cities are switched on.
+        /// </summary>
+        public bool FireworksSwitchState;
+        /// <summary>
+        /// Set while the invasion is on.
+        /// </summary>
+        public bool IsOpen;
+
+        /// <summary>
+        /// The areas the Night King holds, by area id.
+        /// </summary>
+        public readonly System.Collections.Generic.Dictionary<int, Mellemex.Mars.Got.NightKingInvade.OccupyArea> occupyAreas =
+            new System.Collections.Generic.Dictionary<int, Mellemex.Mars.Got.NightKingInvade.OccupyArea>();
+
+        public Mellemex.Mars.Got.NightKingInvade.OccupyArea GetCurrentOccupyAreasData(int areaId)
+        {
+            Mellemex.Mars.Got.NightKingInvade.OccupyArea area;
+            occupyAreas.TryGetValue(areaId, out area);
+            return area;
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using com.quareno.got.protocol;
+
+namespace Mellemex.Mars.Got.OverLordWar
+{
+    /// <summary>
+    /// One overlord war as the server reports it: which war, its phase and when the next phase starts
+    /// (server milliseconds).
+    /// </summary>
+    public class OverLordWarActiveInfo
+    {
+        public int overLordId;
+        public OverlordWarPhase phase;
+
+        public long NextPhaseTime;
+
+        public int GetOverLordId()
+        {
+            return overLordId;
+        }
+
+        public OverlordWarPhase GetPhase()
+        {
+            return phase;
+        }
+    }
+}

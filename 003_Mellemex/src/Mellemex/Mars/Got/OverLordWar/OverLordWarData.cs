@@ -1,0 +1,13 @@
+namespace Mellemex.Mars.Got.OverLordWar
+{
+    /// <summary>
+    /// The overlord war state of the player (GotGame.Data.OverLordWarData): the war of the player's own
+    /// kingdom (null while none is known) and the player's part in its battle.
+    /// </summary>
+    public class OverLordWarData
+    {
+        public OverLordWarActiveInfo SelfOverLordBaseInfo;
+
+        public OverLordWarBattleInfo BattleInfo = new OverLordWarBattleInfo();
+    }
+}

@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+using com.quareno.got.protocol;
+
+namespace Mellemex.Mars.Got.RTS
+{
+    /// <summary>
+    /// The instanced (RTS) alliance war as the player takes part in it.
+    /// </summary>
+    public class AllianceWarRTSPlugin
+    {
+        public static readonly AllianceWarRTSPlugin rtsInstance = new AllianceWarRTSPlugin();
+
+        public AllianceWarTypeEnum WarType = AllianceWarTypeEnum.DEFAULT_TYPE;
+
+        /// <summary>
+        /// Set while the player watches the war without a side.
+        /// </summary>
+        public bool IsSpectator;
+
+        public readonly HashSet<AllianceWarTypeEnum> woundedWars = new HashSet<AllianceWarTypeEnum>();
+
+        public bool GetHospitalRedDotStateByWarType(AllianceWarTypeEnum warType)
+        {
+            return woundedWars.Contains(warType);
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using Mellemex.Mars.WebGameFramework;
+
+namespace Mellemex.Mars.Got
+{
+    /// <summary>
+    /// The settings.
+    /// </summary>
+    public class SettingWindow : GuiWindow
+    {
+        public override void InitConfig()
+        {
+            Config.res = "GUI/SettingUI";
+            Config.package = "SettingUI";
+            Config.window = "SettingWindow";
+            Config.layer = LayerDefine.WINDOW_LAYER;
+        }
+    }
+}

@@ -1,0 +1,20 @@
+namespace Mellemex.Mars.Got
+{
+    /// <summary>
+    /// The world map's search.
+    /// </summary>
+    public class WorldSearchPlugin
+    {
+        public static readonly WorldSearchPlugin Instance = new WorldSearchPlugin();
+
+        public void OpenDefaultSearchWin()
+        {
+            GotGame.guiManager.ShowWindow<WorldSearchWindow>(true);
+        }
+
+        public void OpenWhiteWalkerSearchWin()
+        {
+            GotGame.guiManager.ShowWindow<WorldSearchWindow>(true);
+        }
+    }
+}

@@ -1,0 +1,10 @@
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+    [ProtoContract(Name = @"AlliancePost", EnumPassthru = true)]
+    public enum AlliancePost
+    {
+        Empty = 0,
+    }
+}

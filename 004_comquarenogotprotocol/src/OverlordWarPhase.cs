@@ -1,0 +1,13 @@
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+    /// <summary>
+    /// Holds the members the client names. Values it does not name pass through as numbers.
+    /// </summary>
+    [ProtoContract(Name = @"OverlordWarPhase", EnumPassthru = true)]
+    public enum OverlordWarPhase
+    {
+        _None = 0,
+    }
+}
