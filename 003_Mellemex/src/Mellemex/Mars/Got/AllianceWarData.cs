@@ -27,5 +27,10 @@ namespace Mellemex.Mars.Got
 
             return list;
         }
+
+        /// <summary>
+        /// The grid of the player's castle on the cross-server map, 0 until the server reports it.
+        /// </summary>
+        public long crossServerCastleIndex;
     }
 }

@@ -20,5 +20,13 @@ namespace Mellemex.Mars.Got
             mUpdates[name] = count + 1;
             GameBase.eventManager.TriggerEvent(EventDefine.BubbleUpdate, name);
         }
+
+        /// <summary>
+        /// The arena's bubble (the burning crusade shows in it) is redrawn.
+        /// </summary>
+        public void ArenaBubbleUpdate()
+        {
+            UpdateBubble("Arena");
+        }
     }
 }

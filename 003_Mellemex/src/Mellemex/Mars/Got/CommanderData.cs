@@ -13,5 +13,13 @@ namespace Mellemex.Mars.Got
         {
             return heros;
         }
+
+        /// <summary>
+        /// The player's commander of that id, or null when the player has none.
+        /// </summary>
+        public HeroVo GetHeroVo(int id)
+        {
+            return heros.Find(h => h.Id == id);
+        }
     }
 }

@@ -23,11 +23,6 @@ namespace Mellemex.Mars.Got
         /// The icon of a good by its type: a resource's icon or an item's (the item's icon, else its
         /// id) in the ItemIcon package.
         /// </summary>
-        public static string GetLordHeadIcon(long lordId, string playerIcon = "")
-        {
-            return GetLordHeadIcon((int)lordId, playerIcon);
-        }
-
         public static string GetIconByTypeAndId(ALL_TYPE type, int id)
         {
             if (type == ALL_TYPE.RESOURCE)
@@ -39,10 +34,15 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
-        /// How much of a good the player has: a resource's amount or an item's count in the bag.
+        /// The URL of an item icon by its name in the ItemIcon package.
         /// </summary>
+        public static string getItemIconByName(string iconName)
+        {
+            return FairyGUI.UIPackage.GetItemURL("ItemIcon", iconName);
+        }
+
         /// <summary>
-        /// As GetValue(int, int), for a type given as ALL_TYPE.
+        /// How much of a good the player has: a resource's amount or an item's count in the bag.
         /// </summary>
         public static uint GetValue(ALL_TYPE type, int id)
         {
@@ -93,6 +93,21 @@ namespace Mellemex.Mars.Got
         {
             return UnityEngine.PlayerPrefs.GetString(key, string.Empty);
         }
+
+        /// <summary>
+        /// Tells the player that black diamonds are short, in the confirm panel: the given text or
+        /// the default one; ok and cancel run the given actions, if any.
+        /// </summary>
+        public static void ShowBlackDiamondLackWindow(string content, string title, System.Action onOk, System.Action onCancel)
+        {
+            ConfirmPanelViewParam param = new ConfirmPanelViewParam();
+            param.content = content ?? GlobalCfg.getGlobalMsg("BLACK_DIAMOND_LACK");
+            param.panelTitle = title;
+            param.onOk = onOk;
+            param.onCancel = onCancel;
+            GotGame.guiManager.ShowWindow(param);
+        }
+
         /// <summary>
         /// The number with its thousands separated.
         /// </summary>
@@ -100,7 +115,9 @@ namespace Mellemex.Mars.Got
         {
             return StringUtils.NumberFormat(value);
         }
-
+        /// <summary>
+        /// Keeps a value for the player between runs, read back by GetPlayerData.
+        /// </summary>
         public static void SetPlayerData(string key, string value, bool isColudBackup = false)
         {
             UnityEngine.PlayerPrefs.SetString(key, value);
@@ -109,14 +126,6 @@ namespace Mellemex.Mars.Got
         public static void SavePlayerData(string key, string value)
         {
             SetPlayerData(key, value);
-        }
-
-        /// <summary>
-        /// The url of an icon of the ItemIcon package by its name.
-        /// </summary>
-        public static string getItemIconByName(string name)
-        {
-            return FairyGUI.UIPackage.GetItemURL("ItemIcon", name);
         }
 }
 }

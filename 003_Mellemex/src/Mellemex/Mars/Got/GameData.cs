@@ -15,6 +15,7 @@ namespace Mellemex.Mars.Got
         public BuildData BuildData = new BuildData();
         public AllianceWarData AllianceWarData = new AllianceWarData();
         public NightKingInvadeData NightKingInvadeData = new NightKingInvadeData();
+        public Mellemex.Mars.Got.OverLordWar.OverLordWarData OverLordWarData = new Mellemex.Mars.Got.OverLordWar.OverLordWarData();
         public BagData BagData = new BagData();
         public BuffData BuffData = new BuffData();
 
@@ -26,17 +27,20 @@ namespace Mellemex.Mars.Got
         public PlayerData PlayerData = new PlayerData();
         public Mellemex.Mars.Got.CommanderBattlePass.CommanderBattlePassData CommanderBattlePassData = new Mellemex.Mars.Got.CommanderBattlePass.CommanderBattlePassData();
         public FriendData FriendData = new FriendData();
+        public Mellemex.Mars.Got.BurningCrusade.BurningCrusadeData BurningCrusadeData = new Mellemex.Mars.Got.BurningCrusade.BurningCrusadeData();
+        public CommanderData CommanderData = new CommanderData();
         public BlackListData BlackListData = new BlackListData();
         public ActivityData ActivityData = new ActivityData();
         public LeagueData LeagueData = new LeagueData();
         public LordData LordData = new LordData();
         public ResourceData ResourceData = new ResourceData();
         public ShopData ShopData = new ShopData();
-        public Mellemex.Mars.Got.OverLordWar.OverLordWarData OverLordWarData = new Mellemex.Mars.Got.OverLordWar.OverLordWarData();
+        public CountryUIBigMapData CountryUIBigMapData = new CountryUIBigMapData();
         public MailData MailData = new MailData();
         public SeaWarData SeaWarData = new SeaWarData();
         public WorldData worldData = new WorldData();
         public SmithyData SmithyData = new SmithyData();
+        public EquipData EquipData = new EquipData();
         public QueueData QueueData = new QueueData();
         public SoldierData SoldierData = new SoldierData();
         public CityDefendData CityDefendData = new CityDefendData();
@@ -114,7 +118,6 @@ namespace Mellemex.Mars.Got
 
         public DigTreasureNewData DigTreasureNewData = new DigTreasureNewData();
         public AnniverData AnniverData = new AnniverData();
-        public CommanderData CommanderData = new CommanderData();
         public CommanderWeaponsData CommanderWeaponsData = new CommanderWeaponsData();
         public DragonData DragonData = new DragonData();
         public EssosData EssosData = new EssosData();

@@ -24,6 +24,16 @@ namespace Mellemex.Mars.Got
         {
             allianceId = 0;
         }
+
+        /// <summary>
+        /// The players of the player's alliance, by id.
+        /// </summary>
+        public readonly System.Collections.Generic.HashSet<long> memberIds = new System.Collections.Generic.HashSet<long>();
+
+        public bool IsAllianceMember(long playerId)
+        {
+            return memberIds.Contains(playerId);
+        }
         private LeagueInfoVO mMyLeague;
         private com.quareno.got.protocol.AllianceMembersInfo mMyMembersInfo;
 

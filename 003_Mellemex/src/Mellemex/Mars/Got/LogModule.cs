@@ -7,7 +7,8 @@ namespace Mellemex.Mars.Got
     {
         DragonShop = 1,
         ActivityNightKingCommander = 2,
-        QuickFunction = 3,
-        SvipKnighthood = 4,
+        CommanderActivity = 3,
+        QuickFunction = 4,
+        SvipKnighthood = 5,
     }
 }

@@ -29,6 +29,16 @@ namespace Mellemex.Mars.Got
         {
             arrowPath = null;
         }
+
+        /// <summary>
+        /// The weak (skippable) guide the player is led through; 0 while none runs.
+        /// </summary>
+        public int weakGuideId;
+
+        public void BeginWeakGuide(int guideId)
+        {
+            weakGuideId = guideId;
+        }
         /// <summary>
         /// The guide of the multi-step jump now running; 0 when none runs.
         /// </summary>

@@ -18,7 +18,7 @@ namespace Mellemex.Mars.Got
         public int exp;
 
         /// <summary>
-        /// The world-map tile of the player's castle.
+        /// The grid of the player's castle on the world map.
         /// </summary>
         public int castleGrid;
     }

@@ -6,5 +6,6 @@ namespace Mellemex.Mars.Got
     public enum ShopType
     {
         DIG_TREASURE_NEW = 1,
+        GOLD = (int)com.quareno.got.protocol.Resource.GOLD,
     }
 }

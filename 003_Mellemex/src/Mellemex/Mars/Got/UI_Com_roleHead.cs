@@ -7,16 +7,19 @@ namespace Mellemex.Mars.Got
 	/// </summary>
 	public class UI_Com_roleHead : GLabel
 	{
+		public GLoader m_iconBox;
+		public Controller m_CtrlRole;
+
 		public void updateData(long id, string headIcon, int iconBox, long lordId, RoleHeadType headType, bool showBox = true, bool clickable = false)
 		{
 			icon = headIcon;
 		}
 
-		public Controller m_CtrlRole;
-
 		public override void ConstructFromXML(FairyGUI.Utils.XML xml)
 		{
 			base.ConstructFromXML(xml);
+
+			m_iconBox = (GLoader)GetChild("iconBox");
 			m_CtrlRole = GetController("CtrlRole");
 		}
 

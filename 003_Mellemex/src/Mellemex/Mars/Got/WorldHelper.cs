@@ -14,6 +14,45 @@ namespace Mellemex.Mars.Got
         /// </summary>
         public static com.quareno.got.protocol.AllianceWarTypeEnum curWarType = com.quareno.got.protocol.AllianceWarTypeEnum.DEFAULT_TYPE;
 
+        /// <summary>
+        /// The player's own world (kingdom).
+        /// </summary>
+        public static int getMyselfWorldID()
+        {
+            return GotGame.Data.PlayerData.CurMyWorldID;
+        }
+
+        /// <summary>
+        /// The brief info of the player's own kingdom from the kingdom list.
+        /// </summary>
+        public static com.quareno.got.protocol.WorldBriefInfo getMyServerData()
+        {
+            return ChooseSeverPlugin.instance.GetServerDetailByWorldId(getMyselfWorldID()).BriefInfo;
+        }
+
+        /// <summary>
+        /// The tile of the player's main city on the world map, -1 while it is not known.
+        /// </summary>
+        public static int getMainCityIdx()
+        {
+            return GotGame.Data.PlayerData.SelfCastleTileID > 0 ? GotGame.Data.PlayerData.SelfCastleTileID : -1;
+        }
+
+        /// <summary>
+        /// Sends the world view to a tile of a kingdom: the tile becomes the one the world scene
+        /// goes to (worldData.targetToGoTileIdx) and the kingdom the one it shows.
+        /// </summary>
+        public static void switchServerAndGoToIdx(int worldId, int idx, bool isCrossWorld = false)
+        {
+            targetWorldId = worldId;
+            GotGame.Data.worldData.targetToGoTileIdx = idx;
+        }
+
+        /// <summary>
+        /// The kingdom the world view was last sent to by switchServerAndGoToIdx, 0 before any.
+        /// </summary>
+        public static int targetWorldId;
+
         public static int getCurrentWorldID()
         {
             return GotGame.Data.AccountData.WorldID;
@@ -82,6 +121,55 @@ namespace Mellemex.Mars.Got
         public static string FormatGridWithK(long k, long x, long y)
         {
             return string.Format("K:{0} X:{1} Y:{2}", k, x, y);
+        }
+
+        public static int gridPosToIdx(int x, int y)
+        {
+            return y * GRID_WIDTH + x;
+        }
+
+        /// <summary>
+        /// A place without its kingdom: "X:x Y:y".
+        /// </summary>
+        public static string FormatGridNoK(long x, long y)
+        {
+            return string.Format("X:{0} Y:{1}", x, y);
+        }
+
+        /// <summary>
+        /// Goes to a grid of the world map: the world scene shows it on entering (targetToGoTileIdx),
+        /// so the scene is entered unless it is shown already.
+        /// </summary>
+        public static void GoToIdx(int idx, com.quareno.got.protocol.AllianceWarTypeEnum warType)
+        {
+            curWarType = warType;
+            GotGame.Data.worldData.targetToGoTileIdx = idx;
+            if (!GotGame.sceneManager.IsInScene(GotSceneType.OuterCity))
+            {
+                GotGame.sceneManager.SwitchScene(GotSceneType.OuterCity);
+            }
+        }
+
+        /// <summary>
+        /// On a war map the objects of a map object type may have their own hit box there, the map
+        /// setting "WAR_BOX_SIZE_&lt;warType&gt;_&lt;type&gt;" ("x;y;z"); elsewhere boxSize stays.
+        /// </summary>
+        public static void GetCrrentWarBoxSize(int type, ref Vector3 boxSize)
+        {
+            if (curWarType == com.quareno.got.protocol.AllianceWarTypeEnum.DEFAULT_TYPE)
+            {
+                return;
+            }
+            string text = string.Format("{0};{1};{2}", boxSize.x.ToString(System.Globalization.CultureInfo.InvariantCulture), boxSize.y.ToString(System.Globalization.CultureInfo.InvariantCulture), boxSize.z.ToString(System.Globalization.CultureInfo.InvariantCulture));
+            boxSize = GotGame.Data.worldData.config.KVCfgMgr.GetVector3Value("WAR_BOX_SIZE_" + (int)curWarType + "_" + type, text);
+        }
+
+        /// <summary>
+        /// Whether a landmark city's status says its fireworks are on.
+        /// </summary>
+        public static bool IsFireworks(int status)
+        {
+            return status > 0;
         }
         /// <summary>
         /// The world map shows the player's own server.

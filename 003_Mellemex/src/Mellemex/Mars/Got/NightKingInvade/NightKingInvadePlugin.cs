@@ -1,15 +1,22 @@
-using System.Collections.Generic;
-
 namespace Mellemex.Mars.Got.NightKingInvade
 {
     /// <summary>
-    /// The Night King's invasion: which of its stages are open.
+    /// The Night King's invasion: the video its next stage opens with.
     /// </summary>
     public class NightKingInvadePlugin
     {
         public static readonly NightKingInvadePlugin Instance = new NightKingInvadePlugin();
 
-        public readonly HashSet<InvadeStage> openStages = new HashSet<InvadeStage>();
+        /// <summary>
+        /// The file name of the video to play (a letter's step function sets it); null when none
+        /// waits.
+        /// </summary>
+        public string nightkingvideo;
+
+        /// <summary>
+        /// The invasion's stages now open.
+        /// </summary>
+        public readonly System.Collections.Generic.HashSet<InvadeStage> openStages = new System.Collections.Generic.HashSet<InvadeStage>();
 
         public bool GetWarmActOpen(InvadeStage stage)
         {

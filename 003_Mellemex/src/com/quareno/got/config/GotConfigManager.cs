@@ -7,6 +7,88 @@ namespace com.quareno.got.config
 	public partial class GotConfigManager
 	{
 		private Drop_sub_packConfig m_drop_sub_packConfig;
+		private TaskConfig m_taskConfig;
+
+		public TaskConfig taskConfig
+		{
+			get
+			{
+				if (m_taskConfig == null)
+				{
+					m_taskConfig = new TaskConfig();
+				}
+				return m_taskConfig;
+			}
+		}
+		private Recall_pass_rewardConfig m_recall_pass_rewardConfig;
+
+		public Recall_pass_rewardConfig recall_pass_rewardConfig
+		{
+			get
+			{
+				if (m_recall_pass_rewardConfig == null)
+				{
+					m_recall_pass_rewardConfig = new Recall_pass_rewardConfig();
+				}
+				return m_recall_pass_rewardConfig;
+			}
+		}
+		private Recall_pass_mainConfig m_recall_pass_mainConfig;
+
+		public Recall_pass_mainConfig recall_pass_mainConfig
+		{
+			get
+			{
+				if (m_recall_pass_mainConfig == null)
+				{
+					m_recall_pass_mainConfig = new Recall_pass_mainConfig();
+				}
+				return m_recall_pass_mainConfig;
+			}
+		}
+		private Recall_pass_task_weeklyConfig m_recall_pass_task_weeklyConfig;
+
+		public Recall_pass_task_weeklyConfig recall_pass_task_weeklyConfig
+		{
+			get
+			{
+				if (m_recall_pass_task_weeklyConfig == null)
+				{
+					m_recall_pass_task_weeklyConfig = new Recall_pass_task_weeklyConfig();
+				}
+				return m_recall_pass_task_weeklyConfig;
+			}
+		}
+		private Item_shoplistConfig m_item_shoplistConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Item_shoplistConfig item_shoplistConfig
+		{
+			get
+			{
+				if (m_item_shoplistConfig == null)
+				{
+					m_item_shoplistConfig = new Item_shoplistConfig();
+				}
+				return m_item_shoplistConfig;
+			}
+		}
+
+		private Player_recall_activityConfig m_player_recall_activityConfig;
+
+		public Player_recall_activityConfig player_recall_activityConfig
+		{
+			get
+			{
+				if (m_player_recall_activityConfig == null)
+				{
+					m_player_recall_activityConfig = new Player_recall_activityConfig();
+				}
+				return m_player_recall_activityConfig;
+			}
+		}
 		private Drop_sub_pack9Config m_drop_sub_pack9Config;
 
 		/// <summary>
@@ -1723,6 +1805,57 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Glory_war_mainConfig m_glory_war_mainConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Glory_war_mainConfig glory_war_mainConfig
+		{
+			get
+			{
+				if (m_glory_war_mainConfig == null)
+				{
+					m_glory_war_mainConfig = new Glory_war_mainConfig();
+				}
+				return m_glory_war_mainConfig;
+			}
+		}
+
+		private Glory_war_matchingConfig m_glory_war_matchingConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Glory_war_matchingConfig glory_war_matchingConfig
+		{
+			get
+			{
+				if (m_glory_war_matchingConfig == null)
+				{
+					m_glory_war_matchingConfig = new Glory_war_matchingConfig();
+				}
+				return m_glory_war_matchingConfig;
+			}
+		}
+
+		private Glory_war_world_historyConfig m_glory_war_world_historyConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Glory_war_world_historyConfig glory_war_world_historyConfig
+		{
+			get
+			{
+				if (m_glory_war_world_historyConfig == null)
+				{
+					m_glory_war_world_historyConfig = new Glory_war_world_historyConfig();
+				}
+				return m_glory_war_world_historyConfig;
+			}
+		}
+
 		private Glory_war_buildingConfig m_glory_war_buildingConfig;
 
 		/// <summary>
@@ -2105,6 +2238,57 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Country_war_shoplistConfig m_country_war_shoplistConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Country_war_shoplistConfig country_war_shoplistConfig
+		{
+			get
+			{
+				if (m_country_war_shoplistConfig == null)
+				{
+					m_country_war_shoplistConfig = new Country_war_shoplistConfig();
+				}
+				return m_country_war_shoplistConfig;
+			}
+		}
+
+		private Expedition_beyondConfig m_expedition_beyondConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Expedition_beyondConfig expedition_beyondConfig
+		{
+			get
+			{
+				if (m_expedition_beyondConfig == null)
+				{
+					m_expedition_beyondConfig = new Expedition_beyondConfig();
+				}
+				return m_expedition_beyondConfig;
+			}
+		}
+
+		private Mysterious_boxConfig m_mysterious_boxConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Mysterious_boxConfig mysterious_boxConfig
+		{
+			get
+			{
+				if (m_mysterious_boxConfig == null)
+				{
+					m_mysterious_boxConfig = new Mysterious_boxConfig();
+				}
+				return m_mysterious_boxConfig;
+			}
+		}
+
 		private Terrain_typeConfig m_terrain_typeConfig;
 
 		/// <summary>
@@ -2170,6 +2354,40 @@ namespace com.quareno.got.config
 					m_lord_talentConfig = new Lord_talentConfig();
 				}
 				return m_lord_talentConfig;
+			}
+		}
+
+		private Union_giftConfig m_union_giftConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Union_giftConfig union_giftConfig
+		{
+			get
+			{
+				if (m_union_giftConfig == null)
+				{
+					m_union_giftConfig = new Union_giftConfig();
+				}
+				return m_union_giftConfig;
+			}
+		}
+
+		private Kingdom_skinConfig m_kingdom_skinConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Kingdom_skinConfig kingdom_skinConfig
+		{
+			get
+			{
+				if (m_kingdom_skinConfig == null)
+				{
+					m_kingdom_skinConfig = new Kingdom_skinConfig();
+				}
+				return m_kingdom_skinConfig;
 			}
 		}
 
@@ -3601,6 +3819,142 @@ namespace com.quareno.got.config
 					m_world2objectConfig = new World2objectConfig();
 				}
 				return m_world2objectConfig;
+			}
+		}
+
+		private Player_avatarConfig m_player_avatarConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Player_avatarConfig player_avatarConfig
+		{
+			get
+			{
+				if (m_player_avatarConfig == null)
+				{
+					m_player_avatarConfig = new Player_avatarConfig();
+				}
+				return m_player_avatarConfig;
+			}
+		}
+
+		private Player_avatar_1Config m_player_avatar_1Config;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Player_avatar_1Config player_avatar_1Config
+		{
+			get
+			{
+				if (m_player_avatar_1Config == null)
+				{
+					m_player_avatar_1Config = new Player_avatar_1Config();
+				}
+				return m_player_avatar_1Config;
+			}
+		}
+
+		private Player_avater_upgradeConfig m_player_avater_upgradeConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Player_avater_upgradeConfig player_avater_upgradeConfig
+		{
+			get
+			{
+				if (m_player_avater_upgradeConfig == null)
+				{
+					m_player_avater_upgradeConfig = new Player_avater_upgradeConfig();
+				}
+				return m_player_avater_upgradeConfig;
+			}
+		}
+
+		private Player_avater_collectConfig m_player_avater_collectConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Player_avater_collectConfig player_avater_collectConfig
+		{
+			get
+			{
+				if (m_player_avater_collectConfig == null)
+				{
+					m_player_avater_collectConfig = new Player_avater_collectConfig();
+				}
+				return m_player_avater_collectConfig;
+			}
+		}
+
+		private Step_functionConfig m_step_functionConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Step_functionConfig step_functionConfig
+		{
+			get
+			{
+				if (m_step_functionConfig == null)
+				{
+					m_step_functionConfig = new Step_functionConfig();
+				}
+				return m_step_functionConfig;
+			}
+		}
+
+		private Special_letter_configConfig m_special_letter_configConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Special_letter_configConfig special_letter_configConfig
+		{
+			get
+			{
+				if (m_special_letter_configConfig == null)
+				{
+					m_special_letter_configConfig = new Special_letter_configConfig();
+				}
+				return m_special_letter_configConfig;
+			}
+		}
+
+		private Global_languageConfig m_global_languageConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Global_languageConfig global_languageConfig
+		{
+			get
+			{
+				if (m_global_languageConfig == null)
+				{
+					m_global_languageConfig = new Global_languageConfig();
+				}
+				return m_global_languageConfig;
+			}
+		}
+
+		private FunctionConfig m_functionConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public FunctionConfig functionConfig
+		{
+			get
+			{
+				if (m_functionConfig == null)
+				{
+					m_functionConfig = new FunctionConfig();
+				}
+				return m_functionConfig;
 			}
 		}
 
