@@ -154,7 +154,6 @@ namespace Mellemex.Mars.Got.FightReport { }
 namespace Mellemex.Mars.Got.framework.DataStore { }
 namespace Mellemex.Mars.Got.gameplay.data.ConfigData { }
 namespace Mellemex.Mars.Got.GlobalColiseum.View { }
-namespace Mellemex.Mars.Got.GloryWarUI { }
 namespace Mellemex.Mars.Got.GuiCore { }
 namespace Mellemex.Mars.Got.GuideData { }
 namespace Mellemex.Mars.Got.Guide.UI { }
@@ -235,7 +234,6 @@ namespace Script.Game.commom.Utils { }
 namespace Script.Game.config.AllianceWarLeveConfig { }
 namespace Script.Game.moduls.AllianceWar { }
 namespace Script.Game.moduls.GloryWar.Misc { }
-namespace Script.Game.moduls.GloryWar.View { }
 namespace Script.Game.moduls.Hospital { }
 namespace Script.Game.moduls.Hospital.HospitalQuickWindow { }
 namespace Script.Game.moduls.Plunder.PayingPlunder { }

@@ -9,6 +9,7 @@ using Mellemex.Mars.Got.commomPC;
 using Mellemex.Mars.Got.CountryUIBigMap;
 using Mellemex.Mars.Got.CountryUIPlaceInfoPanel;
 using Mellemex.Mars.Got.CountryUIPVE;
+using Mellemex.Mars.Got.RTS;
 using Mellemex.Mars.Got.Timer;
 using Mellemex.Mars.WebGameFramework;
 using Xunit;
@@ -78,9 +79,7 @@ namespace Got.Tests
             {
                 var sent = new List<string>();
                 server.RequestReceived += name => { lock (sent) sent.Add(name); };
-                SetGlobal("OL_offer_itemid", 9001);
-                GotGame.configManager.itemConfig.items[9001] = new Item { id = 9001, name = 701, desc = 702, icon = "move", quality = 3 };
-                GotGame.configManager.item_shoplistConfig.items.Add(new Item_shoplist { tag_type = (uint)ShopType.GOLD, item_id = 9001, cost = new Vector3Int { x = 1, y = 0, z = 200 } });
+                // The move item (9001), its gold price (200) and the setting naming it ship with the tables.
                 GotGame.Data.ResourceData.SetPlayerResouce(Resource.GOLD, 500);
 
                 var window = GotGame.guiManager.ShowWindow(new OverLordDeploymentParam { grid = 1234 });
@@ -88,7 +87,7 @@ namespace Got.Tests
                 Assert.Equal(0, view.m_c1.selectedIndex);
                 Assert.Equal("200", view.m_txt_moveItemCost.text);
                 Assert.Equal("0", view.m_txtNum.text);
-                Assert.Equal("701", view.m_lable_itemName.text);
+                Assert.Equal("10009001", view.m_lable_itemName.text);
                 Assert.Equal(3, ((UI_item_common_world)view.m_itemCom).m_c1.selectedIndex);
 
                 view.m_btn_pay.onClick.Call();
@@ -169,6 +168,48 @@ namespace Got.Tests
                 Assert.Equal("801", detail.Root.GetChild("txt_name").text);
                 Assert.Equal("[STK]", detail.Root.GetChild("txt_alliance").text);
                 info.Hide();
+            }
+        }
+
+        [Fact]
+        public void LostPlaceMarkersShowCampAndStateAndATapOnACityAsksForIt()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = LoggedIn(server))
+            {
+                bool asked = false;
+                server.RequestReceived += name => asked |= name == "lostPlaceWarStrategyMapCityRequest";
+                Mellemex.Mars.Got.RtsLostPlace.RtsLostPlacePlugin.Instance.MatchCampSettingRequest(1);
+                Assert.True(run.RunUntil(() => Mellemex.Mars.Got.RtsLostPlace.RtsLostPlacePlugin.Instance.MatchCampId == 1));
+                UIPackage.AddPackage("GUI/CountryUIBigMap");
+                var marker = UI_lostplace_map_city.CreateInstance();
+                var city = new LostPlaceNormalCityVo(new Lostplace_city { city_id = 1000001, name = 901, city_type = (uint)LostPlaceCityTypeEnum.Birth, area = 59, declare_war_switch = 1 });
+
+                marker.Update(city, MapType.Big, true, false);
+                city.SetCamp(1);
+                city.SetState(LostPlaceObjStateEnum.OPEN);
+
+                Assert.Equal(1, marker.m_c2.selectedIndex);
+                Assert.Equal(1, marker.m_c3.selectedIndex);
+                Assert.Equal(1, marker.m_c4.selectedIndex);
+                Assert.Equal("[color=" + city.Camp.CampColor + "]901[/color]", marker.m_txt_name.text);
+                // Open but not at peace: the city is at war.
+                Assert.Equal(2, marker.m_c1.selectedIndex);
+
+                marker.onClick.Call();
+                Assert.True(run.RunUntil(() => asked));
+                marker.OnHide();
+
+                var villageMarker = UI_lostplace_map_village.CreateInstance();
+                var village = new LostPlaceVillageCityVo(new Lostplace_city { city_id = 2000001, area = (int)LostPlaceVillageAreaTypeEnum.HundredThousand });
+                villageMarker.RefreshVillage(village, MapType.Big);
+                village.SetState(LostPlaceObjStateEnum.SHIELD);
+                village.SetCamp(1);
+                Assert.Equal(2, villageMarker.m_c2.selectedIndex);
+                Assert.Equal(village.VillageProtectIcon, villageMarker.m_icon1.url);
+                Assert.True(UnityEngine.ColorUtility.TryParseHtmlString(village.Camp.CampColor, out var campColor));
+                Assert.Equal(campColor, villageMarker.m_area3.color);
+                villageMarker.OnHide();
             }
         }
     }

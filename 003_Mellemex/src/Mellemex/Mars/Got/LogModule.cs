@@ -8,7 +8,9 @@ namespace Mellemex.Mars.Got
         DragonShop = 1,
         ActivityNightKingCommander = 2,
         CommanderActivity = 3,
-        QuickFunction = 4,
-        SvipKnighthood = 5,
+        GloryWar = 4,
+        QuickFunction = 5,
+        SvipKnighthood = 6,
+        DigTreasureNew = 20,
     }
 }

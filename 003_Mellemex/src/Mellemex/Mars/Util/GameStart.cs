@@ -68,6 +68,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new GoToPlugin());
             mPlugins.Add(new LordUIPlugin());
             mPlugins.Add(new SmithyPlugin());
+            mPlugins.Add(new MailUIPlugin());
             mPlugins.Add(new CastleSkinPlugin());
             mPlugins.Add(new ActiveSkillsPlugin());
             mPlugins.Add(new Got.ShopMall.ShopMallPlugin());
@@ -83,6 +84,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.ActivityCarnival.ActivityCarnivalPlugin());
             mPlugins.Add(new Got.GloryWar.GloryWarPlugin());
             mPlugins.Add(new Got.KingdomCelebrationPlugin());
+            mPlugins.Add(new Got.RTS.LostPlaceMapDataPlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -211,6 +213,8 @@ namespace Mellemex.Mars.Util
             Got.CountryUIPVE.CountryUIPVEBinder.BindAll();
             Got.CountryUIPlaceInfoPanel.CountryUIPlaceInfoPanelBinder.BindAll();
             Got.CountryUIBigMap.CountryUIBigMapBinder.BindAll();
+            Got.GloryWarMapMain.GloryWarMapMainBinder.BindAll();
+            Got.GloryWarUI.GloryWarUIBinder.BindAll();
         }
     }
 }
