@@ -247,3 +247,6 @@ namespace Asset.Configs { }
 namespace Mellemex.Mars.Core.Math { }
 namespace Mellemex.Game.Configs { }
 namespace Logic.Managers { }
+namespace Mellemex.Mars.Got.Adventure { }
+namespace Mellemex.Mars.Got.MarchInfoUI { }
+namespace Mellemex.Mars.Got.LimitedTime { }

@@ -5,6 +5,7 @@ namespace Mellemex.Mars.Got
     /// </summary>
     public enum ShopType
     {
+        DIG_TREASURE_NEW = 1,
         GOLD = (int)com.quareno.got.protocol.Resource.GOLD,
     }
 }

@@ -138,6 +138,5 @@ namespace Mellemex.Mars.Got
         public static string FormatColor(string text, string color)
         {
             return "[color=" + color + "]" + text + "[/color]";
-        }
-    }
+        }    }
 }

@@ -179,5 +179,12 @@ namespace Mellemex.Mars.Got
         {
             return status > 0;
         }
+        /// <summary>
+        /// The world map shows the player's own server.
+        /// </summary>
+        public static bool isMyServer()
+        {
+            return getCurrentWorldID() == GotGame.Data.AccountData.WorldID;
+        }
     }
 }

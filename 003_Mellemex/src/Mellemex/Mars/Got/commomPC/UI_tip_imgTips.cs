@@ -37,5 +37,15 @@ namespace Mellemex.Mars.Got.commomPC
 			m_title_name.text = string.Empty;
 			m_title_desc.text = text;
 		}
+
+		/// <summary>
+		/// Shows a tip with a title over its text.
+		/// </summary>
+		public void ShowTextTips(string title, string text)
+		{
+			m_c1.selectedIndex = 0;
+			m_title_name.text = title;
+			m_title_desc.text = text;
+		}
 	}
 }
