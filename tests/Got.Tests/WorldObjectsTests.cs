@@ -2,6 +2,7 @@ using System.Text.Json;
 using com.quareno.got.protocol;
 using GameServer;
 using Mellemex.Mars.Got;
+using Mellemex.Mars.WebGameFramework;
 using UnityEngine;
 using Xunit;
 
@@ -15,6 +16,8 @@ namespace Got.Tests
     public class WorldObjectsTests
     {
         private const string ViewReply = "{\"worldMapViewResponse\": {\"allviewobjects\": [{\"ID\": 101, \"grid\": 2405}, {\"ID\": 999, \"grid\": 2406}, {\"ID\": 101, \"grid\": 2430}]}}";
+
+        private const string MiracleViewReply = "{\"worldMapViewResponse\": {\"allviewmiracles\": [{\"MiracleID\": 8, \"Grid\": 2410, \"AllianceName\": \"Wolves\"}]}}";
 
         private static WorldObjsMgr EnterTheWorld(GameRun run)
         {
@@ -59,6 +62,26 @@ namespace Got.Tests
             Assert.Null(far.ObjTrans);
             Assert.Equal(free + 1, WorldMonsterObject.pool.FreeCount);
             Assert.Equal(1, OuterCityScene.Instance.HUDCount);
+        }
+
+        [Fact]
+        public void ALandmarkCityOfTheViewIsMadeAndTheServersMiracleNotifyUpdatesIt()
+        {
+            using var server = new StandInServer(0, JsonDocument.Parse(MiracleViewReply).RootElement);
+            using var run = new GameRun(server.Port);
+            run.Login("alice");
+            Assert.True(run.RunUntil(() => GotGame.sceneManager.SceneType == GotSceneType.MainCity));
+            WorldObjsMgr objects = GotGame.Data.worldData.serverData.objectMgr;
+            GotGame.sceneManager.SwitchScene(GotSceneType.OuterCity);
+            Assert.True(run.RunUntil(() => objects.MiracleObjects.TryGetValue(2410, out var made) && made.ObjTrans != null));
+            WorldMiracleObject city = objects.MiracleObjects[2410];
+            var notify = new SCMiracleNotify();
+            notify.miracles.Add(new MiracleNotifyInfo { MiracleID = 8, allianceName = "Lions", allianceCode = "LIO" });
+
+            GameBase.eventManager.TriggerEvent(20005, new SCMessage { scMiracleNotify = notify });
+
+            Assert.Equal(("Wolves", new Vector3(3, 1, 3)), (city.objName, city.BoxSize));
+            Assert.Equal(("Lions", "LIO"), (city.svrData.AllianceName, city.svrData.Code));
         }
     }
 }
