@@ -1817,6 +1817,57 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Glory_war_bugle_packagesConfig m_glory_war_bugle_packagesConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Glory_war_bugle_packagesConfig glory_war_bugle_packagesConfig
+		{
+			get
+			{
+				if (m_glory_war_bugle_packagesConfig == null)
+				{
+					m_glory_war_bugle_packagesConfig = new Glory_war_bugle_packagesConfig();
+				}
+				return m_glory_war_bugle_packagesConfig;
+			}
+		}
+
+		private Glory_war_contributionConfig m_glory_war_contributionConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Glory_war_contributionConfig glory_war_contributionConfig
+		{
+			get
+			{
+				if (m_glory_war_contributionConfig == null)
+				{
+					m_glory_war_contributionConfig = new Glory_war_contributionConfig();
+				}
+				return m_glory_war_contributionConfig;
+			}
+		}
+
+		private Glory_war_campConfig m_glory_war_campConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Glory_war_campConfig glory_war_campConfig
+		{
+			get
+			{
+				if (m_glory_war_campConfig == null)
+				{
+					m_glory_war_campConfig = new Glory_war_campConfig();
+				}
+				return m_glory_war_campConfig;
+			}
+		}
+
 		private Glory_war_buildingConfig m_glory_war_buildingConfig;
 
 		/// <summary>
@@ -1865,6 +1916,23 @@ namespace com.quareno.got.config
 					m_lostplace_cityConfig = new Lostplace_cityConfig();
 				}
 				return m_lostplace_cityConfig;
+			}
+		}
+
+		private Audio_commanderConfig m_audio_commanderConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Audio_commanderConfig audio_commanderConfig
+		{
+			get
+			{
+				if (m_audio_commanderConfig == null)
+				{
+					m_audio_commanderConfig = new Audio_commanderConfig();
+				}
+				return m_audio_commanderConfig;
 			}
 		}
 
@@ -3899,6 +3967,40 @@ namespace com.quareno.got.config
 					m_global_languageConfig = new Global_languageConfig();
 				}
 				return m_global_languageConfig;
+			}
+		}
+
+		private Dragon_avatarConfig m_dragon_avatarConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Dragon_avatarConfig dragon_avatarConfig
+		{
+			get
+			{
+				if (m_dragon_avatarConfig == null)
+				{
+					m_dragon_avatarConfig = new Dragon_avatarConfig();
+				}
+				return m_dragon_avatarConfig;
+			}
+		}
+
+		private Dragon_rankupConfig m_dragon_rankupConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Dragon_rankupConfig dragon_rankupConfig
+		{
+			get
+			{
+				if (m_dragon_rankupConfig == null)
+				{
+					m_dragon_rankupConfig = new Dragon_rankupConfig();
+				}
+				return m_dragon_rankupConfig;
 			}
 		}
 
