@@ -44,6 +44,11 @@ namespace Mellemex.Mars.Got
         /// <summary>
         /// How much of a good the player has: a resource's amount or an item's count in the bag.
         /// </summary>
+        public static long GetValue(ALL_TYPE type, int id)
+        {
+            return GetValue((int)type, id);
+        }
+
         public static long GetValue(int type, int id)
         {
             if (type == (int)ALL_TYPE.RESOURCE)
@@ -87,6 +92,28 @@ namespace Mellemex.Mars.Got
         public static string GetPlayerData(string key, bool isColudBackup = false)
         {
             return UnityEngine.PlayerPrefs.GetString(key, string.Empty);
+        }
+
+        /// <summary>
+        /// Tells the player that black diamonds are short, in the confirm panel: the given text or
+        /// the default one; ok and cancel run the given actions, if any.
+        /// </summary>
+        public static void ShowBlackDiamondLackWindow(string content, string title, System.Action onOk, System.Action onCancel)
+        {
+            ConfirmPanelViewParam param = new ConfirmPanelViewParam();
+            param.content = content ?? GlobalCfg.getGlobalMsg("BLACK_DIAMOND_LACK");
+            param.panelTitle = title;
+            param.onOk = onOk;
+            param.onCancel = onCancel;
+            GotGame.guiManager.ShowWindow(param);
+        }
+
+        /// <summary>
+        /// The number with its thousands separated.
+        /// </summary>
+        public static string FormatData(long value)
+        {
+            return StringUtils.NumberFormat(value);
         }
 }
 }
