@@ -68,6 +68,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new GoToPlugin());
             mPlugins.Add(new LordUIPlugin());
             mPlugins.Add(new SmithyPlugin());
+            mPlugins.Add(new MailUIPlugin());
             mPlugins.Add(new CastleSkinPlugin());
             mPlugins.Add(new ActiveSkillsPlugin());
             mPlugins.Add(new Got.ShopMall.ShopMallPlugin());
@@ -80,10 +81,10 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.CrossWar.CrossWarPlugin());
             mPlugins.Add(new Got.BagPlugin());
             mPlugins.Add(Got.CastleSurgePlugin.Instance);
-            mPlugins.Add(new Got.RTS.LostPlaceMapDataPlugin());
             mPlugins.Add(new Got.ActivityCarnival.ActivityCarnivalPlugin());
             mPlugins.Add(new Got.GloryWar.GloryWarPlugin());
             mPlugins.Add(new Got.KingdomCelebrationPlugin());
+            mPlugins.Add(new Got.RTS.LostPlaceMapDataPlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -212,6 +213,8 @@ namespace Mellemex.Mars.Util
             Got.CountryUIPVE.CountryUIPVEBinder.BindAll();
             Got.CountryUIPlaceInfoPanel.CountryUIPlaceInfoPanelBinder.BindAll();
             Got.CountryUIBigMap.CountryUIBigMapBinder.BindAll();
+            Got.GloryWarMapMain.GloryWarMapMainBinder.BindAll();
+            Got.GloryWarUI.GloryWarUIBinder.BindAll();
         }
     }
 }
