@@ -123,7 +123,6 @@ namespace Mellemex.Mars.Got.BattleMovie { }
 namespace Mellemex.Mars.Got.BigMap { }
 namespace Mellemex.Mars.Got.BindAccount { }
 namespace Mellemex.Mars.Got.CampPro { }
-namespace Mellemex.Mars.Got.CastleSurge { }
 namespace Mellemex.Mars.Got.CatapultTower { }
 namespace Mellemex.Mars.Got.Challenge { }
 namespace Mellemex.Mars.Got.College { }

@@ -12,5 +12,8 @@ namespace com.quareno.got.protocol
         SignUP = 1,
         Forcasting = 2,
         Battle = 3,
+        None = 0,
+        Prepare = 4,
+        Completed = 5,
     }
 }

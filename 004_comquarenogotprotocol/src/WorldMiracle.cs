@@ -6,6 +6,22 @@ namespace com.quareno.got.protocol
     [ProtoContract(Name = @"WorldMiracle")]
     public partial class WorldMiracle : IExtensible
     {
+        private long _lastChangeTime;
+        [ProtoMember(11, IsRequired = false, Name = @"lastChangeTime", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public long lastChangeTime
+        {
+            get { return _lastChangeTime; }
+            set { _lastChangeTime = value; }
+        }
+        private long _occupyTime;
+        [ProtoMember(12, IsRequired = false, Name = @"occupyTime", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public long occupyTime
+        {
+            get { return _occupyTime; }
+            set { _occupyTime = value; }
+        }
         private int _AllianceID;
         [ProtoMember(1, IsRequired = false, Name = @"AllianceID", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(0)]

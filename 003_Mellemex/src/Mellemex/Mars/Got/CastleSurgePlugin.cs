@@ -19,6 +19,13 @@ namespace Mellemex.Mars.Got
         /// <summary>Reply slot of SCMessage that carries WorldMiracleViewResponse.</summary>
         private const int WorldMiracleViewResponseId = 9010;
 
+        private const int WorldMiracleCastleInfoResponseId = 20013;
+
+        /// <summary>
+        /// Raised when a wonder's castle info (CacheMiracleCastleInfo) arrives.
+        /// </summary>
+        public const int MiracleCastleInfoEventId = 6100018;
+
         /// <summary>Raised with each miracle the view reply carries.</summary>
         public const int WorldMiracleChangedEventId = 1010007;
 
@@ -30,6 +37,21 @@ namespace Mellemex.Mars.Got
         /// <summary>The last miracle view reply (the king's name and world), null before one arrived.</summary>
         public WorldMiracleViewResponse WorldMiracleViewResponseInfo;
 
+        /// <summary>
+        /// The last wonder castle info the server sent (its holder and where the holder is).
+        /// </summary>
+        public WorldMiracleCastleInfoResponse CacheMiracleCastleInfo;
+
+        /// <summary>
+        /// Asks for the castle info of the wonder on the grid, in the war's map.
+        /// </summary>
+        public void requestMiracleInfo(int grid, AllianceWarTypeEnum warType)
+        {
+            CSMessage msg = new CSMessage();
+            msg.worldMiracleInfoRequest = new WorldMiracleCastleInfoRequest { grid = grid, warType = warType };
+            GotGame.networkManager.SendMessage(msg);
+        }
+
         public void GetRebelAttackInfoRequest()
         {
             CSMessage_2 msg = new CSMessage_2();
@@ -40,11 +62,23 @@ namespace Mellemex.Mars.Got
         protected override void OnInstall()
         {
             GameBase.eventManager.AddEvent<SCMessage>(WorldMiracleViewResponseId, OnWorldMiracleViewResponse);
+            GameBase.eventManager.AddEvent<SCMessage>(WorldMiracleCastleInfoResponseId, OnWorldMiracleCastleInfoResponse);
         }
 
         protected override void OnUninstall()
         {
             GameBase.eventManager.RemoveEvent<SCMessage>(WorldMiracleViewResponseId, OnWorldMiracleViewResponse);
+            GameBase.eventManager.RemoveEvent<SCMessage>(WorldMiracleCastleInfoResponseId, OnWorldMiracleCastleInfoResponse);
+        }
+
+        private void OnWorldMiracleCastleInfoResponse(SCMessage msg)
+        {
+            if (msg?.worldMiracleCastleInfoResponse == null)
+            {
+                return;
+            }
+            CacheMiracleCastleInfo = msg.worldMiracleCastleInfoResponse;
+            GameBase.eventManager.TriggerEvent(MiracleCastleInfoEventId);
         }
 
         private void OnWorldMiracleViewResponse(SCMessage msg)

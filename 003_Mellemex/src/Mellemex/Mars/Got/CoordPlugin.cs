@@ -21,6 +21,14 @@ namespace Mellemex.Mars.Got
         {
             int x, y;
             WorldHelper.idxToGirdPos(idx, out x, out y);
+            return GetCoordInfoStr(kingId, x, y);
+        }
+
+        /// <summary>
+        /// "K:kingdom X:x Y:y" of the grid x, y in the king's kingdom.
+        /// </summary>
+        public string GetCoordInfoStr(long kingId, int x, int y)
+        {
             return string.Format("K:{0} X:{1} Y:{2}", kingId, x, y);
         }
 

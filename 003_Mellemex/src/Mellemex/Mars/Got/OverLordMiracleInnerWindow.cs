@@ -5,6 +5,7 @@ using Mellemex.Managers.ResourceManager;
 using UnityEngine;
 using com.quareno.got.protocol;
 using FairyGUI;
+using Mellemex.Mars.Got.Timer;
 using Mellemex.Pvc;
 using Mellemex.Mars.WebGameFramework;
 using NetworkProto;

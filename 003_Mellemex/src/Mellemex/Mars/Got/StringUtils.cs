@@ -44,6 +44,16 @@ namespace Mellemex.Mars.Got
             return string.IsNullOrEmpty(allianceName) ? playerName : string.Format(GameString.AllianceFormat, allianceName) + playerName;
         }
 
+        /// <summary>
+        /// A player's name with the alliance tag and, when the world is known, the kingdom before
+        /// it: "#12[ABC]Bob".
+        /// </summary>
+        public static string GetPlayerNameDes(string playerName, string allianceCode, long worldId)
+        {
+            string name = GetPlayerName(playerName, allianceCode);
+            return worldId > 0 ? GetKindomFormat(worldId) + name : name;
+        }
+
         public static string GetKindomFormat(long kingdomId)
         {
             return "#" + kingdomId;

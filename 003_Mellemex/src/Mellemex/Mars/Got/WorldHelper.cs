@@ -42,9 +42,9 @@ namespace Mellemex.Mars.Got
         /// Sends the world view to a tile of a kingdom: the tile becomes the one the world scene
         /// goes to (worldData.targetToGoTileIdx) and the kingdom the one it shows.
         /// </summary>
-        public static void switchServerAndGoToIdx(int worldId, int idx, bool isCrossWorld = false)
+        public static void switchServerAndGoToIdx(long worldId, int idx, bool isCrossWorld = false)
         {
-            targetWorldId = worldId;
+            targetWorldId = (int)worldId;
             GotGame.Data.worldData.targetToGoTileIdx = idx;
         }
 
@@ -61,10 +61,10 @@ namespace Mellemex.Mars.Got
         /// <summary>
         /// The king of the world, 0 while it has none (or its data has not arrived).
         /// </summary>
-        public static long getKingIdByWorldID(int worldId)
+        public static long getKingIdByWorldID(long worldId)
         {
             long king;
-            return GotGame.Data.worldKings.TryGetValue(worldId, out king) ? king : 0;
+            return GotGame.Data.worldKings.TryGetValue((int)worldId, out king) ? king : 0;
         }
 
         /// <summary>

@@ -215,6 +215,7 @@ namespace Mellemex.Mars.Util
             Got.CountryUIBigMap.CountryUIBigMapBinder.BindAll();
             Got.GloryWarMapMain.GloryWarMapMainBinder.BindAll();
             Got.GloryWarUI.GloryWarUIBinder.BindAll();
+            Got.CastleSurge.CastleSurgeBinder.BindAll();
         }
     }
 }

@@ -4,7 +4,7 @@ namespace Mellemex.Mars.Got.OverLordWar
 {
     /// <summary>
     /// One overlord war as the server reports it: which war, its phase, when its battle starts and
-    /// when its next phase starts (server milliseconds).
+    /// ends and when its next phase starts (server milliseconds).
     /// </summary>
     public class OverLordWarActiveInfo
     {
@@ -13,6 +13,8 @@ namespace Mellemex.Mars.Got.OverLordWar
         public OverlordWarPhase phase;
 
         public long BattleStartTime;
+
+        public long BattleEndTime;
 
         public long NextPhaseTime;
 

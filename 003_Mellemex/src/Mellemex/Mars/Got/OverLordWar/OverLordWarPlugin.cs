@@ -1,4 +1,6 @@
 using com.quareno.got.protocol;
+using Mellemex.Mars.Got.OverLordWarPop;
+using Mellemex.Mars.WebGameFramework;
 
 namespace Mellemex.Mars.Got.OverLordWar
 {
@@ -9,9 +11,56 @@ namespace Mellemex.Mars.Got.OverLordWar
     {
         public static OverLordWarPlugin Instance { get; private set; }
 
+        // Reply id: the tag of the pushed base info in SCMessage_1.
+        private const int SCOverlordWarBaseInfoId = 23906;
+
         public OverLordWarPlugin()
         {
             Instance = this;
+        }
+
+        protected override void OnInstall()
+        {
+            base.OnInstall();
+            GameBase.eventManager.AddEvent<SCMessage_1>(SCOverlordWarBaseInfoId, OnSCOverlordWarBaseInfo);
+        }
+
+        protected override void OnUninstall()
+        {
+            base.OnUninstall();
+            GameBase.eventManager.RemoveEvent<SCMessage_1>(SCOverlordWarBaseInfoId, OnSCOverlordWarBaseInfo);
+        }
+
+        /// <summary>
+        /// Keeps the overlord the base info names.
+        /// </summary>
+        private void OnSCOverlordWarBaseInfo(SCMessage_1 msg)
+        {
+            if (msg?.scOverlordWarBaseInfo == null)
+            {
+                return;
+            }
+            GotGame.Data.OverLordWarData.BattleInfo.SetOverLordInfo(msg.scOverlordWarBaseInfo.overLordInfo);
+        }
+
+        public void OpenOverLordRuleWindow()
+        {
+            GotGame.guiManager.ShowWindow<OverLordRuleWindow>(true);
+        }
+
+        public void OpenOverLordHonorWindow()
+        {
+            GotGame.guiManager.ShowWindow<OverLordHonorWindow>(true);
+        }
+
+        public void OpenOverLordRewardWindow()
+        {
+            GotGame.guiManager.ShowWindow<OverLordRewardWindow>(true);
+        }
+
+        public void OpenOverLordRankWindow(int overLordId)
+        {
+            GotGame.guiManager.ShowWindow(new OverLordRankWindow.ShowWindowParam { OverLordId = overLordId });
         }
 
         /// <summary>

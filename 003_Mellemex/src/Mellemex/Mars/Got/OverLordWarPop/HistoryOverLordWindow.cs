@@ -1,0 +1,11 @@
+using Mellemex.Mars.WebGameFramework;
+
+namespace Mellemex.Mars.Got.OverLordWarPop
+{
+    /// <summary>
+    /// The past overlords; the wonder's history button opens it by its type.
+    /// </summary>
+    public class HistoryOverLordWindow : GuiWindow
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using Mellemex.Mars.WebGameFramework;
+
+namespace Mellemex.Mars.Got.OverLordWarPop
+{
+    /// <summary>
+    /// The rank list of an overlord war; OverLordWarPlugin opens it with the war's id.
+    /// </summary>
+    public class OverLordRankWindow : GuiWindow
+    {
+        public class ShowWindowParam : GuiWindowParam
+        {
+            public int OverLordId;
+        }
+    }
+}
