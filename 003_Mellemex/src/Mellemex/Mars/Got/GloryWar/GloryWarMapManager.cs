@@ -21,6 +21,8 @@ namespace Mellemex.Mars.Got.GloryWar
         private const int ID_HORN_GIFT_RESPONSE = 41011;
         private const int ID_HORN_GIFT_BUY_RESPONSE = 41012;
         private const int ID_CONTRIBUTE_HISTORY_RESPONSE = 41013;
+        private const int ID_SC_IMPEACH_VOTE_INFO = 41041;
+        private const int ID_SC_IMPEACH_RESULT = 41044;
 
         private readonly Dictionary<int, GloryWarMapBuilding> _buildings = new Dictionary<int, GloryWarMapBuilding>();
         private readonly Dictionary<int, SCGloryWarBuildingBattleInfo> _buildingBattles = new Dictionary<int, SCGloryWarBuildingBattleInfo>();
@@ -61,6 +63,16 @@ namespace Mellemex.Mars.Got.GloryWar
         public GloryWarQueueManager QueueManager { get; } = new GloryWarQueueManager();
 
         /// <summary>
+        /// The player's camp as the camp table names it.
+        /// </summary>
+        public GloryWarCampVo SelfCampVo => new GloryWarCampVo(SelfCampId);
+
+        /// <summary>
+        /// The impeachment votes running in the player's camp.
+        /// </summary>
+        public List<GloryWarImpeachVoteInfo> ImpeachVoteList { get; private set; } = new List<GloryWarImpeachVoteInfo>();
+
+        /// <summary>
         /// The player's contribution history, from the last history reply.
         /// </summary>
         public List<GloryWarContributeHistoryInfo> ContributionHistoryList { get; private set; } = new List<GloryWarContributeHistoryInfo>();
@@ -77,6 +89,8 @@ namespace Mellemex.Mars.Got.GloryWar
             GameBase.eventManager.AddEvent<SCMessage_2>(ID_HORN_GIFT_RESPONSE, OnGloryWarHornGiftResponse);
             GameBase.eventManager.AddEvent<SCMessage_2>(ID_HORN_GIFT_BUY_RESPONSE, OnGloryWarHornGiftBuyResponse);
             GameBase.eventManager.AddEvent<SCMessage_2>(ID_CONTRIBUTE_HISTORY_RESPONSE, OnGloryWarGetContributionHistoryResponse);
+            GameBase.eventManager.AddEvent<SCMessage_2>(ID_SC_IMPEACH_VOTE_INFO, OnSCAllGloryWarImpeachVoteInfo);
+            GameBase.eventManager.AddEvent<SCMessage_2>(ID_SC_IMPEACH_RESULT, OnSCGloryWarImpeachResult);
         }
 
         public void OnUninstall()
@@ -86,6 +100,8 @@ namespace Mellemex.Mars.Got.GloryWar
             GameBase.eventManager.RemoveEvent<SCMessage_2>(ID_HORN_GIFT_RESPONSE, OnGloryWarHornGiftResponse);
             GameBase.eventManager.RemoveEvent<SCMessage_2>(ID_HORN_GIFT_BUY_RESPONSE, OnGloryWarHornGiftBuyResponse);
             GameBase.eventManager.RemoveEvent<SCMessage_2>(ID_CONTRIBUTE_HISTORY_RESPONSE, OnGloryWarGetContributionHistoryResponse);
+            GameBase.eventManager.RemoveEvent<SCMessage_2>(ID_SC_IMPEACH_VOTE_INFO, OnSCAllGloryWarImpeachVoteInfo);
+            GameBase.eventManager.RemoveEvent<SCMessage_2>(ID_SC_IMPEACH_RESULT, OnSCGloryWarImpeachResult);
             OnMapReset();
         }
 
@@ -118,6 +134,7 @@ namespace Mellemex.Mars.Got.GloryWar
             CmderList = new List<GloryWarCmder>();
             QueueManager.OnReset();
             ContributionHistoryList = new List<GloryWarContributeHistoryInfo>();
+            ImpeachVoteList = new List<GloryWarImpeachVoteInfo>();
         }
 
         /// <summary>
@@ -225,6 +242,30 @@ namespace Mellemex.Mars.Got.GloryWar
             var response = message?.gloryWarHornGiftBuyResponse;
             if (response == null) return;
             GameBase.eventManager.TriggerEvent<int>((int)WarUIEvent.GloryWarHornGiftBuyLimit, response.buyNum);
+        }
+        #endregion
+
+        #region 弹劾
+        /// <summary>
+        /// The server pushes every running impeachment vote of the camp.
+        /// </summary>
+        private void OnSCAllGloryWarImpeachVoteInfo(SCMessage_2 message)
+        {
+            var info = message?.scAllGloryWarImpeachVoteInfo;
+            if (info == null) return;
+            ImpeachVoteList = info.votes;
+            GameBase.eventManager.TriggerEvent((int)WarUIEvent.GloryWarCommanderChange);
+        }
+
+        /// <summary>
+        /// A vote ended: it leaves the list, and its result is raised with the impeached player.
+        /// </summary>
+        private void OnSCGloryWarImpeachResult(SCMessage_2 message)
+        {
+            var result = message?.scGloryWarImpeachResult;
+            if (result == null) return;
+            ImpeachVoteList.RemoveAll(vote => vote.impeachPlayer != null && vote.impeachPlayer.playerId == result.impeachPlayerId);
+            GameBase.eventManager.TriggerEvent<bool, long>((int)WarUIEvent.GloryWarImpeachResult, result.isSuccess, result.impeachPlayerId);
         }
         #endregion
 
