@@ -44,6 +44,9 @@ namespace com.quareno.got.protocol
         {
             get { return _subjectParam; }
         }
+        [ProtoMember(6, IsRequired = false, Name = @"isRead", DataFormat = DataFormat.Default)]
+        public bool isRead { get; set; }
+
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -39,6 +39,23 @@ namespace Mellemex.Mars.Got
             return vo;
         }
 
+        /// <summary>
+        /// How many mails of the box are unread and not war mails (their Mail_info row's
+        /// war_mail_type is 0).
+        /// </summary>
+        public int GetCommonUnReadNum()
+        {
+            int count = 0;
+            foreach (MailVO vo in mails.Values)
+            {
+                if (!vo.EMailsummary.isRead && vo.mailInfoRow.war_mail_type == 0)
+                {
+                    count++;
+                }
+            }
+            return count;
+        }
+
         public void AddMail(MailVO vo)
         {
             mails[vo.EMailsummary.emailId] = vo;

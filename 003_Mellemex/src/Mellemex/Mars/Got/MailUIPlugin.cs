@@ -22,6 +22,14 @@ namespace Mellemex.Mars.Got
             Instance = this;
         }
 
+        /// <summary>
+        /// The unread mails of the common (not war) mail boxes.
+        /// </summary>
+        public int GetAllCommonUnReadNum()
+        {
+            return GotGame.Data.MailData.GetCommonUnReadNum();
+        }
+
         protected override void OnInstall()
         {
             EventSystem.AddEvent<Protocol.SCMessage>(10100, OnEmailBoxResponse);
