@@ -8,6 +8,28 @@ namespace Mellemex.Mars.Got
         public com.quareno.got.protocol.LordInfo lordInfo = new com.quareno.got.protocol.LordInfo();
 
         /// <summary>
+        /// The heroes shown on the lord's profile, by display slot (0: none).
+        /// </summary>
+        public System.Collections.Generic.List<int> ShowHero = new System.Collections.Generic.List<int>();
+
+        /// <summary>
+        /// The display slot being chosen for: the hero it shows now.
+        /// </summary>
+        public LordDisplayData displayData = new LordDisplayData();
+
+        /// <summary>
+        /// Sets the hero a display slot shows, growing the list to the slot.
+        /// </summary>
+        public void SetShowHero(int pos, int heroId)
+        {
+            while (ShowHero.Count <= pos)
+            {
+                ShowHero.Add(0);
+            }
+            ShowHero[pos] = heroId;
+        }
+
+        /// <summary>
         /// The talent's rows by level; null for an unknown talent.
         /// </summary>
         public System.Collections.Generic.Dictionary<uint, com.quareno.got.config.Lord_talent> GetlordTalentInfoDic(uint talentId)

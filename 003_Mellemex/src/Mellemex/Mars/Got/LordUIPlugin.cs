@@ -1,4 +1,5 @@
 using com.quareno.got.protocol;
+using Mellemex.Mars.WebGameFramework;
 
 namespace Mellemex.Mars.Got
 {
@@ -18,11 +19,13 @@ namespace Mellemex.Mars.Got
         protected override void OnInstall()
         {
             EventSystem.AddEvent<SCMessage_1>(24350, OnChangeGenderResponse);
+            EventSystem.AddEvent<SCMessage>(20221, OnSetShowHeroResponse);
         }
 
         protected override void OnUninstall()
         {
             EventSystem.RemoveEvent<SCMessage_1>(24350, OnChangeGenderResponse);
+            EventSystem.RemoveEvent<SCMessage>(20221, OnSetShowHeroResponse);
         }
 
         /// <summary>
@@ -33,6 +36,33 @@ namespace Mellemex.Mars.Got
             CSMessage_1 msg = new CSMessage_1();
             msg.changeGenderRequest = new ChangeGenderRequest { sex = sex, isFirst = isFirst };
             GotGame.networkManager.SendMessage(msg, true, false);
+        }
+
+        /// <summary>
+        /// Shows the hero in the display slot pos of the lord's profile.
+        /// </summary>
+        public void SetShowHero(int pos, int heroId)
+        {
+            CSMessage msg = new CSMessage();
+            msg.setShowHeroRequest = new SetShowHeroRequest { pos = pos, heroId = heroId };
+            GotGame.networkManager.SendMessage(msg, true, false);
+        }
+
+        /// <summary>
+        /// The slot's hero as the server set it; the display views refresh on 19000001.
+        /// </summary>
+        private void OnSetShowHeroResponse(SCMessage msg)
+        {
+            var response = msg.setShowHeroResponse;
+            if (response == null)
+            {
+                return;
+            }
+
+            var data = GotGame.Data.LordData;
+            data.SetShowHero(response.pos, response.heroId);
+            data.displayData.commander_id = response.heroId;
+            GameBase.eventManager.TriggerEvent(19000001);
         }
 
         private void OnChangeGenderResponse(SCMessage_1 msg)

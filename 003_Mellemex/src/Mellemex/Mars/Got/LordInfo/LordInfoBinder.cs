@@ -12,6 +12,8 @@ namespace Mellemex.Mars.Got.LordInfo
 		{
 			UIObjectFactory.SetPackageItemExtension(UI_SwitchGenderPanel.URL, typeof(UI_SwitchGenderPanel));
 			UIObjectFactory.SetPackageItemExtension(UI_GenderItem.URL, typeof(UI_GenderItem));
+			UIObjectFactory.SetPackageItemExtension(UI_DisplayChoose.URL, typeof(UI_DisplayChoose));
+			UIObjectFactory.SetPackageItemExtension(UI_displayChooseItem.URL, typeof(UI_displayChooseItem));
 		}
 	}
 }

@@ -27,6 +27,7 @@ namespace Mellemex.Mars.Got.commomPC
 			UIObjectFactory.SetPackageItemExtension(UI_castleskinStar.URL, typeof(UI_castleskinStar));
 			UIObjectFactory.SetPackageItemExtension(UI_Com_lord_model.URL, typeof(UI_Com_lord_model));
 			UIObjectFactory.SetPackageItemExtension(UI_Com_lord_spine.URL, typeof(UI_Com_lord_spine));
+			UIObjectFactory.SetPackageItemExtension(UI_Com_commander.URL, typeof(UI_Com_commander));
 		}
 	}
 }

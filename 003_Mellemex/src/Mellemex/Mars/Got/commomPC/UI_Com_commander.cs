@@ -1,0 +1,53 @@
+using FairyGUI;
+
+namespace Mellemex.Mars.Got.commomPC
+{
+    /// <summary>
+    /// A commander's card: icon, name, level and stars, and a red mark.
+    /// </summary>
+    public class UI_Com_commander : GComponent
+    {
+        public const string URL = "ui://h1he5w9lcmdr01";
+
+        /// <summary>
+        /// What the card shows: All shows the level and stars as well.
+        /// </summary>
+        public enum ShowType
+        {
+            All,
+        }
+
+        public Controller m_red;
+        public Controller m_star;
+        public GLoader m_icon;
+        public GTextField m_txtName;
+        public GTextField m_txtLevel;
+
+        public void Refresh(HeroVo hero, ShowType showType, bool showRed)
+        {
+            var config = GotGame.configManager.commanderConfig.Get(hero.Id);
+            m_icon.url = CommonUtility.GetLordHeadIcon(hero.Id);
+            m_txtName.text = config == null ? hero.Id.ToString() : LangUtil.Str(config.name);
+            bool all = showType == ShowType.All;
+            m_txtLevel.visible = all;
+            m_txtLevel.text = hero.Level.ToString();
+            m_star.selectedIndex = all ? System.Math.Min(hero.Star, m_star.pageCount - 1) : 0;
+            m_red.selectedIndex = showRed ? 1 : 0;
+        }
+
+        public static UI_Com_commander CreateInstance()
+        {
+            return (UI_Com_commander)UIPackage.CreateObject("commomPC", "Com_commander");
+        }
+
+        public override void ConstructFromXML(FairyGUI.Utils.XML xml)
+        {
+            base.ConstructFromXML(xml);
+            m_red = GetController("red");
+            m_star = GetController("star");
+            m_icon = (GLoader)GetChild("icon");
+            m_txtName = (GTextField)GetChild("txtName");
+            m_txtLevel = (GTextField)GetChild("txtLevel");
+        }
+    }
+}
