@@ -8,5 +8,7 @@ namespace Mellemex.Mars.Got
         DragonShop = 1,
         ActivityNightKingCommander = 2,
         CommanderActivity = 3,
+        GloryWar = 4,
+        DigTreasureNew = 20,
     }
 }

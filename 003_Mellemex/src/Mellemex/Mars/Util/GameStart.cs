@@ -84,6 +84,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.ActivityCarnival.ActivityCarnivalPlugin());
             mPlugins.Add(new Got.GloryWar.GloryWarPlugin());
             mPlugins.Add(new Got.KingdomCelebrationPlugin());
+            mPlugins.Add(new Got.RTS.LostPlaceMapDataPlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -212,6 +213,8 @@ namespace Mellemex.Mars.Util
             Got.CountryUIPVE.CountryUIPVEBinder.BindAll();
             Got.CountryUIPlaceInfoPanel.CountryUIPlaceInfoPanelBinder.BindAll();
             Got.CountryUIBigMap.CountryUIBigMapBinder.BindAll();
+            Got.GloryWarMapMain.GloryWarMapMainBinder.BindAll();
+            Got.GloryWarUI.GloryWarUIBinder.BindAll();
         }
     }
 }
