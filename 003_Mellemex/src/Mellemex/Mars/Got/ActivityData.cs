@@ -9,6 +9,23 @@ namespace Mellemex.Mars.Got
     public class ActivityData
     {
         /// <summary>
+        /// The scores a score source gives (Score_system_config rows of that origin, in file
+        /// order): by troop tier, the first half for one column and the second for the other.
+        /// </summary>
+        public List<SourceScoreVo> GetSourceScore(int origin)
+        {
+            var list = new List<SourceScoreVo>();
+            foreach (var row in GotGame.configManager.score_system_configConfig.items)
+            {
+                if (row.origin == origin)
+                {
+                    list.Add(new SourceScoreVo { Score = row.score });
+                }
+            }
+            return list;
+        }
+
+        /// <summary>
         /// The items of a main drop pack as (type, id, max count), sub pack by sub pack; with merge,
         /// items of the same type and id are added up into one entry.
         /// </summary>

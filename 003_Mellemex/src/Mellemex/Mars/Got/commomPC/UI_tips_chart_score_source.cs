@@ -1,6 +1,7 @@
 using FairyGUI;
 using com.quareno.got.config;
 using UnityEngine;
+using GameStart = Mellemex.Mars.Util.GameStart;
 
 namespace Mellemex.Mars.Got.commomPC
 {

@@ -29,6 +29,8 @@ namespace Mellemex.Mars.Got.commomPC
 			UIObjectFactory.SetPackageItemExtension(UI_Com_lord_model.URL, typeof(UI_Com_lord_model));
 			UIObjectFactory.SetPackageItemExtension(UI_Com_lord_spine.URL, typeof(UI_Com_lord_spine));
 			UIObjectFactory.SetPackageItemExtension(UI_Com_commander.URL, typeof(UI_Com_commander));
+			UIObjectFactory.SetPackageItemExtension(UI_tips_chart_score_source.URL, typeof(UI_tips_chart_score_source));
+			UIObjectFactory.SetPackageItemExtension(UI_tips_chart_score_source_item.URL, typeof(UI_tips_chart_score_source_item));
 		}
 	}
 }

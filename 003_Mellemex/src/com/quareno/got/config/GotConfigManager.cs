@@ -3987,6 +3987,23 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Score_system_configConfig m_score_system_configConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Score_system_configConfig score_system_configConfig
+		{
+			get
+			{
+				if (m_score_system_configConfig == null)
+				{
+					m_score_system_configConfig = new Score_system_configConfig();
+				}
+				return m_score_system_configConfig;
+			}
+		}
+
 		private FunctionConfig m_functionConfig;
 
 		/// <summary>
