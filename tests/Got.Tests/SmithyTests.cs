@@ -86,4 +86,28 @@ namespace Got.Tests
             }
         }
     }
+
+    [Collection("GameRun")]
+    public class SmithySourceInfoTests
+    {
+        [Fact]
+        public void ABuyableMaterialListsItsShopItsSourceAndTheCampWhoseGoStartsTheGuide()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = new GameRun(server.Port))
+            {
+                var info = UI_SourceInfo.CreateInstance();
+
+                info.Refresh(new Item { id = 30010, buy_shoplistID = 4, from = 880 }, false);
+
+                Assert.Equal(3, info.m_list.numItems);
+                var shop = (UI_SourceItem)info.m_list.GetChildAt(0);
+                Assert.Equal(1, shop.m_c1.selectedIndex);
+                Assert.Equal(GameString.BuyMaterialBox, shop.title);
+                Assert.Equal(LangUtil.Str(880), ((UI_SourceItem)info.m_list.GetChildAt(1)).title);
+                ((UI_SourceItem)info.m_list.GetChildAt(2)).m_btnGo.onClick.Call();
+                Assert.Equal(9030, MultiStepJumpPlugin.Instance.weakGuideId);
+            }
+        }
+    }
 }

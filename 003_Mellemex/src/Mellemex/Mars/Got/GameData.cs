@@ -41,6 +41,7 @@ namespace Mellemex.Mars.Got
         public WorldData worldData = new WorldData();
         public SmithyData SmithyData = new SmithyData();
         public EquipData EquipData = new EquipData();
+        public DrawWheelData DrawWheelData = new DrawWheelData();
         public CommanderWeaponsData CommanderWeaponsData = new CommanderWeaponsData();
         public QueueData QueueData = new QueueData();
         public SoldierData SoldierData = new SoldierData();

@@ -7,6 +7,9 @@ namespace Mellemex.Mars.Got
     public static class GameString
     {
         public static string Colon => GlobalCfg.getGlobalMsg("Colon");
+        public static string BuyGemBox => GlobalCfg.getGlobalMsg("BuyGemBox");
+        public static string BuyMaterialBox => GlobalCfg.getGlobalMsg("BuyMaterialBox");
+        public static string MaterialBoxShopTitle => GlobalCfg.getGlobalMsg("MaterialBoxShopTitle");
         public static string mail_SpyType_1 => GlobalCfg.getGlobalMsg("mail_SpyType_1");
         public static string mail_SpyType_2 => GlobalCfg.getGlobalMsg("mail_SpyType_2");
         public static string mail_SpyType_3 => GlobalCfg.getGlobalMsg("mail_SpyType_3");

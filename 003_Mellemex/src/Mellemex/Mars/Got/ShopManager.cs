@@ -13,5 +13,14 @@ namespace Mellemex.Mars.Got
         {
             GotDebug.LogError("resource shop " + type + " (" + count + ") has no window in this client");
         }
+
+        /// <summary>
+        /// The box shop of this shop type under the title given; its window is not part of this
+        /// client either, so the request is only logged.
+        /// </summary>
+        public static void OpenBoxShopWindow(ShopType type, string title, bool isShowBuy)
+        {
+            GotDebug.LogError("box shop " + type + " (" + title + ") has no window in this client");
+        }
     }
 }

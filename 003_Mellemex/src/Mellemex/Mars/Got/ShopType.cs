@@ -6,5 +6,9 @@ namespace Mellemex.Mars.Got
     public enum ShopType
     {
         GOLD = (int)com.quareno.got.protocol.Resource.GOLD,
+        /// <summary>
+        /// The box shop of the lord's equipment materials.
+        /// </summary>
+        LORD_MATERIAL = 100,
     }
 }

@@ -18,6 +18,8 @@ namespace Mellemex.Mars.Got.Smithy
 			UIObjectFactory.SetPackageItemExtension(UI_btn_attrubuteDes.URL, typeof(UI_btn_attrubuteDes));
 			UIObjectFactory.SetPackageItemExtension(UI_auto_item.URL, typeof(UI_auto_item));
 			UIObjectFactory.SetPackageItemExtension(UI_attribute_bar.URL, typeof(UI_attribute_bar));
+			UIObjectFactory.SetPackageItemExtension(UI_SourceInfo.URL, typeof(UI_SourceInfo));
+			UIObjectFactory.SetPackageItemExtension(UI_SourceItem.URL, typeof(UI_SourceItem));
 		}
 	}
 }

@@ -5,6 +5,7 @@ namespace Mellemex.Mars.Got.Smithy
     using Mellemex.Mars.Got.DrawWheel;
     using Mellemex.Mars.Got.Shop;
     using Mellemex.Mars.WebGameFramework;
+    using GameStart = Mellemex.Mars.Util.GameStart;
 
     public class UI_SourceInfo : GComponent
     {
