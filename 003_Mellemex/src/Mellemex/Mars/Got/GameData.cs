@@ -14,6 +14,8 @@ namespace Mellemex.Mars.Got
         public GameConfig gameConfig = new GameConfig();
         public BuildData BuildData = new BuildData();
         public AllianceWarData AllianceWarData = new AllianceWarData();
+        public NightKingInvadeData NightKingInvadeData = new NightKingInvadeData();
+        public Mellemex.Mars.Got.OverLordWar.OverLordWarData OverLordWarData = new Mellemex.Mars.Got.OverLordWar.OverLordWarData();
         public BagData BagData = new BagData();
         public BuffData BuffData = new BuffData();
 
@@ -25,16 +27,20 @@ namespace Mellemex.Mars.Got
         public PlayerData PlayerData = new PlayerData();
         public Mellemex.Mars.Got.CommanderBattlePass.CommanderBattlePassData CommanderBattlePassData = new Mellemex.Mars.Got.CommanderBattlePass.CommanderBattlePassData();
         public FriendData FriendData = new FriendData();
+        public Mellemex.Mars.Got.BurningCrusade.BurningCrusadeData BurningCrusadeData = new Mellemex.Mars.Got.BurningCrusade.BurningCrusadeData();
+        public CommanderData CommanderData = new CommanderData();
         public BlackListData BlackListData = new BlackListData();
         public ActivityData ActivityData = new ActivityData();
         public LeagueData LeagueData = new LeagueData();
         public LordData LordData = new LordData();
         public ResourceData ResourceData = new ResourceData();
         public ShopData ShopData = new ShopData();
+        public CountryUIBigMapData CountryUIBigMapData = new CountryUIBigMapData();
         public MailData MailData = new MailData();
         public SeaWarData SeaWarData = new SeaWarData();
         public WorldData worldData = new WorldData();
         public SmithyData SmithyData = new SmithyData();
+        public EquipData EquipData = new EquipData();
         public QueueData QueueData = new QueueData();
         public SoldierData SoldierData = new SoldierData();
         public CityDefendData CityDefendData = new CityDefendData();

@@ -16,15 +16,15 @@ namespace Mellemex.Mars.Got
 
         private GameObject mResHandlerObj;
 
-        public abstract GotSceneType SceneType { get; }
-
         /// <summary>
-        /// The object that owns the scene's loads (their user until the scene is left).
+        /// The object the scene's loads are counted on (made by initResHandlerObj).
         /// </summary>
         public GameObject ResHandlerObj
         {
             get { return mResHandlerObj; }
         }
+
+        public abstract GotSceneType SceneType { get; }
 
         public virtual string SceneName
         {

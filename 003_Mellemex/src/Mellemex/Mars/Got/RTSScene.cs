@@ -40,6 +40,11 @@ namespace Mellemex.Mars.Got
         private int _nextHudId;
         private readonly Dictionary<int, HUDItem> _huds = new Dictionary<int, HUDItem>();
 
+        /// <summary>
+        /// The labels over the battle map's world objects by handle (from 1; 0 is no label).
+        /// </summary>
+        private readonly Dictionary<int, WorldObjectBase> worldHuds = new Dictionary<int, WorldObjectBase>();
+
         public RTSScene()
         {
             Instance = this;
@@ -130,7 +135,8 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
-        /// Takes the label off the panel and gives its item back to the pool.
+        /// Takes the label off the panel and gives its item back to the pool (a march's label), or
+        /// drops the world object's label. Both kinds share one run of handles.
         /// </summary>
         public void RemoveHUD(int id)
         {
@@ -141,11 +147,22 @@ namespace Mellemex.Mars.Got
                 item.DestroySelf();
                 MemoryPoolMgr.Instance.RecoverItem(item);
             }
+            worldHuds.Remove(id);
         }
 
         public void AddChildToPanel(GObject child)
         {
             _hudPanel.AddChild(child);
+        }
+
+        /// <summary>
+        /// Puts a label over a world object of the battle map; returns its handle for RemoveHUD.
+        /// </summary>
+        public int CreateHUD(WorldObjectBase worldObject)
+        {
+            int handle = ++_nextHudId;
+            worldHuds[handle] = worldObject;
+            return handle;
         }
     }
 }

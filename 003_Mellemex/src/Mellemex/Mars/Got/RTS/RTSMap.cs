@@ -83,5 +83,13 @@ namespace Mellemex.Mars.Got.RTS
                 cam.position = new Vector3(center.x, cam.position.y, center.z);
             }
         }
+
+        /// <summary>
+        /// Loads the model of a nature tile of the battle map by its full path.
+        /// </summary>
+        public void GetNaturePrefab(string path, System.Action<GameObject> onLoaded)
+        {
+            ResourceManager.ResourceFunc.LoadPrefabAsync(this, path, onLoaded);
+        }
     }
 }
