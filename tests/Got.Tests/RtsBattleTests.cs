@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Text.Json;
 using com.quareno.got.protocol;
 using FairyGUI;
 using GameServer;
@@ -102,6 +103,38 @@ namespace Got.Tests
             var panel = GRoot.inst.GetChildren().Last(c => c.name == "RTSHudPanel").asCom;
             var bar = panel.GetChildren().OfType<UI_ArmyInfo>().Single(b => b.m_content.m_txtName.text == march.Info.tid.ToString());
             return bar.displayObject.cachedTransform.position;
+        }
+
+        [Fact]
+        public void EnteringTheRtsSceneShowsTheArmiesOfTheServersBattleDataWithTheirBars()
+        {
+            const string replies = @"{ ""rtsPlayerAllTroopInfoResponse"": { ""troops"": [
+                { ""tid"": 1, ""playerId"": 7, ""troopMarch"": { ""status"": ""StatusPark"", ""coordinate"": { ""xAxis"": 500 } },
+                  ""battleInfo"": { ""soldierList"": [ { ""soldierId"": 1001, ""initNum"": 1000, ""curNum"": 800 } ] } },
+                { ""tid"": 2, ""playerId"": 9, ""troopMarch"": { ""status"": ""StatusPark"", ""coordinate"": { ""xAxis"": 1500 } },
+                  ""battleInfo"": { ""soldierList"": [ { ""soldierId"": 2001, ""initNum"": 500, ""curNum"": 500 } ] } } ] } }";
+            using (var server = new StandInServer(0, JsonDocument.Parse(replies).RootElement))
+            using (var run = new GameRun(server.Port))
+            {
+                EnterWinterfell(run);
+
+                Assert.True(run.RunUntil(() => MarchManager.GetMarchObj(1) != null && MarchManager.GetMarchObj(2) != null));
+                var own = MarchManager.GetMarchObj(1);
+                var enemy = MarchManager.GetMarchObj(2);
+                Assert.Equal((int)EWinterMarchTeam.SELF, own.Team);
+                Assert.Equal((int)EWinterMarchTeam.ENEMY, enemy.Team);
+                Assert.Contains(own, MarchManager.GetSelfMarchList());
+                Assert.DoesNotContain(enemy, MarchManager.GetSelfMarchList());
+                Assert.Equal(new Vector3(5, 0, 0), own.Position);
+                Assert.Equal(800, own.SoldierCount);
+
+                var panel = GRoot.inst.GetChildren().Last(c => c.name == "RTSHudPanel").asCom;
+                var ownBar = panel.GetChildren().OfType<UI_ArmyInfo>().Single(b => b.m_content.m_txtName.text == "1");
+                Assert.Equal(800, ownBar.m_content.m_bar_hp.value);
+                Assert.Equal(1000, ownBar.m_content.m_bar_hp.max);
+                Assert.Equal((int)EWinterMarchTeam.SELF, ownBar.m_content.m_c1.selectedIndex);
+                Assert.Equal(new Vector3(15, 0, 0), HudPosition(enemy));
+            }
         }
 
         [Fact]

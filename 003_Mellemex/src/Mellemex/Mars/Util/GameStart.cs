@@ -62,6 +62,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.WhiteWalkerBuilding.WhiteWalkerBuildingPlugin());
             mPlugins.Add(new Got.CoordPlugin());
             mPlugins.Add(new Got.RTS.RTSPlugin());
+            mPlugins.Add(new Got.RTS.LostPlaceMapDataPlugin());
             mPlugins.Add(new Got.ActivityNightKingCommander.ActivityNightKingCommanderPlugin());
             mPlugins.Add(new ChatPlugin());
             mPlugins.Add(new FriendPlugin());
