@@ -41,7 +41,7 @@ namespace Mellemex.Mars.Got
         private readonly Dictionary<int, HUDItem> _huds = new Dictionary<int, HUDItem>();
 
         /// <summary>
-        /// The labels over the battle map's world objects by handle (ids shared with _huds).
+        /// The labels over the battle map's world objects by handle (from 1; 0 is no label).
         /// </summary>
         private readonly Dictionary<int, WorldObjectBase> worldHuds = new Dictionary<int, WorldObjectBase>();
 
@@ -135,17 +135,8 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
-        /// Puts a label over a world object of the battle map; returns its handle for RemoveHUD.
-        /// </summary>
-        public int CreateHUD(WorldObjectBase worldObject)
-        {
-            int handle = ++_nextHudId;
-            worldHuds[handle] = worldObject;
-            return handle;
-        }
-
-        /// <summary>
-        /// Takes the label off the panel and gives its item back to the pool.
+        /// Takes the label off the panel and gives its item back to the pool (a march's label), or
+        /// drops the world object's label. Both kinds share one run of handles.
         /// </summary>
         public void RemoveHUD(int id)
         {
@@ -160,11 +151,22 @@ namespace Mellemex.Mars.Got
                 item.DestroySelf();
                 MemoryPoolMgr.Instance.RecoverItem(item);
             }
+            worldHuds.Remove(id);
         }
 
         public void AddChildToPanel(GObject child)
         {
             _hudPanel.AddChild(child);
+        }
+
+        /// <summary>
+        /// Puts a label over a world object of the battle map; returns its handle for RemoveHUD.
+        /// </summary>
+        public int CreateHUD(WorldObjectBase worldObject)
+        {
+            int handle = ++_nextHudId;
+            worldHuds[handle] = worldObject;
+            return handle;
         }
     }
 }
