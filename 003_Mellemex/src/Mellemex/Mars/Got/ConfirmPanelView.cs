@@ -32,8 +32,8 @@ namespace Mellemex.Mars.Got
             mCancel = root.GetChild("btn_cancel");
             mOk = root.GetChild("btn_ok");
             mOkTitle = mOk.text;
-            mOk.onClick.Add(() => Close(mParam.onOk));
-            mCancel.onClick.Add(() => Close(mParam.onCancel));
+            mOk.onClick.Add(() => Close(mParam.onOk, true));
+            mCancel.onClick.Add(() => Close(mParam.onCancel, false));
         }
 
         protected override void BeforeShow(GuiWindowParam param)
@@ -43,14 +43,25 @@ namespace Mellemex.Mars.Got
             mContent.text = mParam.content;
             mCancel.visible = mParam.showCancel;
             mOk.text = mParam.ensureTitle ?? mOkTitle;
+            var contentField = mContent as GTextField;
+            if (contentField != null)
+            {
+                contentField.align = mParam.alignmentType;
+                contentField.verticalAlign = mParam.vertAlignType;
+            }
         }
 
-        private void Close(Action callback)
+        private void Close(Action callback, bool ok)
         {
+            var param = mParam;
             GotGame.guiManager.HideWindow<ConfirmPanelView>();
             if (callback != null)
             {
                 callback();
+            }
+            if (param.onHideAction != null)
+            {
+                param.onHideAction(ok);
             }
         }
     }

@@ -25,5 +25,23 @@ namespace Mellemex.Mars.Got
         {
             return Guiding;
         }
+
+        /// <summary>
+        /// True while the new player's first guide runs; it is the guide there is here.
+        /// </summary>
+        public bool IsNewerGuideing()
+        {
+            return Guiding;
+        }
+
+        /// <summary>
+        /// Tells the server the player has read the crow letter.
+        /// </summary>
+        public void ReadLetter(int uid)
+        {
+            var msg = new com.quareno.got.protocol.CSMessage_2();
+            msg.readCrowLetterRequest = new com.quareno.got.protocol.ReadCrowLetterRequest { uid = uid };
+            GotGame.networkManager.SendMessage(msg, true, false);
+        }
     }
 }

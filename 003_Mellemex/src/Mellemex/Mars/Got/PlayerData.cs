@@ -21,14 +21,6 @@ namespace Mellemex.Mars.Got
         public string ApiUrl = string.Empty;
 
         /// <summary>
-        /// The world (kingdom) the player belongs to.
-        /// </summary>
-        public int CurMyWorldID
-        {
-            get { return GotGame.Data.AccountData.WorldID; }
-        }
-
-        /// <summary>
         /// The world-map tile of the player's castle.
         /// </summary>
         public int SelfCastleTileID;
@@ -69,6 +61,14 @@ namespace Mellemex.Mars.Got
         public long getPlayerID()
         {
             return playerId;
+        }
+
+        /// <summary>
+        /// The world (kingdom) the player belongs to.
+        /// </summary>
+        public int CurMyWorldID
+        {
+            get { return GotGame.Data.AccountData.WorldID; }
         }
 
         public string getNickName()

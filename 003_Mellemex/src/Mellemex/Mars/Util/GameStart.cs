@@ -67,6 +67,9 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new FriendPlugin());
             mPlugins.Add(new GoToPlugin());
             mPlugins.Add(new LordUIPlugin());
+            mPlugins.Add(new SmithyPlugin());
+            mPlugins.Add(new CastleSkinPlugin());
+            mPlugins.Add(new ActiveSkillsPlugin());
             mPlugins.Add(new Got.ShopMall.ShopMallPlugin());
             mPlugins.Add(new Got.Appearance.AppearancePlugin());
             mPlugins.Add(new Got.CommanderBattlePass.CommanderBattlePassPlugin());
@@ -79,6 +82,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(Got.CastleSurgePlugin.Instance);
             mPlugins.Add(new Got.ActivityCarnival.ActivityCarnivalPlugin());
             mPlugins.Add(new Got.GloryWar.GloryWarPlugin());
+            mPlugins.Add(new Got.KingdomCelebrationPlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);

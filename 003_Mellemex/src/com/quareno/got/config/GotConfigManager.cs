@@ -7,6 +7,88 @@ namespace com.quareno.got.config
 	public partial class GotConfigManager
 	{
 		private Drop_sub_packConfig m_drop_sub_packConfig;
+		private TaskConfig m_taskConfig;
+
+		public TaskConfig taskConfig
+		{
+			get
+			{
+				if (m_taskConfig == null)
+				{
+					m_taskConfig = new TaskConfig();
+				}
+				return m_taskConfig;
+			}
+		}
+		private Recall_pass_rewardConfig m_recall_pass_rewardConfig;
+
+		public Recall_pass_rewardConfig recall_pass_rewardConfig
+		{
+			get
+			{
+				if (m_recall_pass_rewardConfig == null)
+				{
+					m_recall_pass_rewardConfig = new Recall_pass_rewardConfig();
+				}
+				return m_recall_pass_rewardConfig;
+			}
+		}
+		private Recall_pass_mainConfig m_recall_pass_mainConfig;
+
+		public Recall_pass_mainConfig recall_pass_mainConfig
+		{
+			get
+			{
+				if (m_recall_pass_mainConfig == null)
+				{
+					m_recall_pass_mainConfig = new Recall_pass_mainConfig();
+				}
+				return m_recall_pass_mainConfig;
+			}
+		}
+		private Recall_pass_task_weeklyConfig m_recall_pass_task_weeklyConfig;
+
+		public Recall_pass_task_weeklyConfig recall_pass_task_weeklyConfig
+		{
+			get
+			{
+				if (m_recall_pass_task_weeklyConfig == null)
+				{
+					m_recall_pass_task_weeklyConfig = new Recall_pass_task_weeklyConfig();
+				}
+				return m_recall_pass_task_weeklyConfig;
+			}
+		}
+		private Item_shoplistConfig m_item_shoplistConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Item_shoplistConfig item_shoplistConfig
+		{
+			get
+			{
+				if (m_item_shoplistConfig == null)
+				{
+					m_item_shoplistConfig = new Item_shoplistConfig();
+				}
+				return m_item_shoplistConfig;
+			}
+		}
+
+		private Player_recall_activityConfig m_player_recall_activityConfig;
+
+		public Player_recall_activityConfig player_recall_activityConfig
+		{
+			get
+			{
+				if (m_player_recall_activityConfig == null)
+				{
+					m_player_recall_activityConfig = new Player_recall_activityConfig();
+				}
+				return m_player_recall_activityConfig;
+			}
+		}
 		private Drop_sub_pack9Config m_drop_sub_pack9Config;
 
 		/// <summary>
@@ -2270,23 +2352,6 @@ namespace com.quareno.got.config
 			}
 		}
 
-		private Item_shoplistConfig m_item_shoplistConfig;
-
-		/// <summary>
-		/// Created without loading; the table loads itself when read.
-		/// </summary>
-		public Item_shoplistConfig item_shoplistConfig
-		{
-			get
-			{
-				if (m_item_shoplistConfig == null)
-				{
-					m_item_shoplistConfig = new Item_shoplistConfig();
-				}
-				return m_item_shoplistConfig;
-			}
-		}
-
 		private Spy_costConfig m_spy_costConfig;
 
 		/// <summary>
@@ -3715,6 +3780,142 @@ namespace com.quareno.got.config
 					m_world2objectConfig = new World2objectConfig();
 				}
 				return m_world2objectConfig;
+			}
+		}
+
+		private Player_avatarConfig m_player_avatarConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Player_avatarConfig player_avatarConfig
+		{
+			get
+			{
+				if (m_player_avatarConfig == null)
+				{
+					m_player_avatarConfig = new Player_avatarConfig();
+				}
+				return m_player_avatarConfig;
+			}
+		}
+
+		private Player_avatar_1Config m_player_avatar_1Config;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Player_avatar_1Config player_avatar_1Config
+		{
+			get
+			{
+				if (m_player_avatar_1Config == null)
+				{
+					m_player_avatar_1Config = new Player_avatar_1Config();
+				}
+				return m_player_avatar_1Config;
+			}
+		}
+
+		private Player_avater_upgradeConfig m_player_avater_upgradeConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Player_avater_upgradeConfig player_avater_upgradeConfig
+		{
+			get
+			{
+				if (m_player_avater_upgradeConfig == null)
+				{
+					m_player_avater_upgradeConfig = new Player_avater_upgradeConfig();
+				}
+				return m_player_avater_upgradeConfig;
+			}
+		}
+
+		private Player_avater_collectConfig m_player_avater_collectConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Player_avater_collectConfig player_avater_collectConfig
+		{
+			get
+			{
+				if (m_player_avater_collectConfig == null)
+				{
+					m_player_avater_collectConfig = new Player_avater_collectConfig();
+				}
+				return m_player_avater_collectConfig;
+			}
+		}
+
+		private Step_functionConfig m_step_functionConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Step_functionConfig step_functionConfig
+		{
+			get
+			{
+				if (m_step_functionConfig == null)
+				{
+					m_step_functionConfig = new Step_functionConfig();
+				}
+				return m_step_functionConfig;
+			}
+		}
+
+		private Special_letter_configConfig m_special_letter_configConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Special_letter_configConfig special_letter_configConfig
+		{
+			get
+			{
+				if (m_special_letter_configConfig == null)
+				{
+					m_special_letter_configConfig = new Special_letter_configConfig();
+				}
+				return m_special_letter_configConfig;
+			}
+		}
+
+		private Global_languageConfig m_global_languageConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Global_languageConfig global_languageConfig
+		{
+			get
+			{
+				if (m_global_languageConfig == null)
+				{
+					m_global_languageConfig = new Global_languageConfig();
+				}
+				return m_global_languageConfig;
+			}
+		}
+
+		private FunctionConfig m_functionConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public FunctionConfig functionConfig
+		{
+			get
+			{
+				if (m_functionConfig == null)
+				{
+					m_functionConfig = new FunctionConfig();
+				}
+				return m_functionConfig;
 			}
 		}
 
