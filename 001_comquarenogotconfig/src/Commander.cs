@@ -7,6 +7,29 @@ namespace com.quareno.got.config
   public partial class Commander : global::ProtoBuf.IExtensible
   {
     public Commander() {}
+    private string _half_icon = "";
+    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name = @"half_icon", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue("")]
+    public string half_icon
+    {
+      get { return _half_icon; }
+      set { _half_icon = value; }
+    }
+    private int _gain_soldier_type;
+    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name = @"gain_soldier_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int gain_soldier_type
+    {
+      get { return _gain_soldier_type; }
+      set { _gain_soldier_type = value; }
+    }
+    private com.quareno.got.config.Vector3Int _fragment_get;
+    [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name = @"fragment_get", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public com.quareno.got.config.Vector3Int fragment_get
+    {
+      get { return _fragment_get; }
+      set { _fragment_get = value; }
+    }
     private int _name;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"name", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]

@@ -7,9 +7,9 @@ namespace com.quareno.got.config
   public partial class Commander_pass_group : global::ProtoBuf.IExtensible
   {
     public Commander_pass_group() {}
-    private readonly global::System.Collections.Generic.List<com.quareno.got.config.Vector2Int> _commander_group = new global::System.Collections.Generic.List<com.quareno.got.config.Vector2Int>();
-    [global::ProtoBuf.ProtoMember(1, Name = @"commander_group", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<com.quareno.got.config.Vector2Int> commander_group
+    private readonly global::System.Collections.Generic.List<int> _commander_group = new global::System.Collections.Generic.List<int>();
+    [global::ProtoBuf.ProtoMember(1, Name = @"commander_group", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public global::System.Collections.Generic.List<int> commander_group
     {
       get { return _commander_group; }
     }

@@ -62,6 +62,32 @@ namespace com.quareno.got.protocol
         {
             get { return _tasks; }
         }
+        private int _id;
+        [ProtoMember(8, IsRequired = false, Name = @"id", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int id
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
+        private List<int> _gotFree = new List<int>();
+        [ProtoMember(9, Name = @"gotFree", DataFormat = DataFormat.TwosComplement)]
+        public List<int> gotFree
+        {
+            get { return _gotFree; }
+        }
+        private List<int> _gotA = new List<int>();
+        [ProtoMember(10, Name = @"gotA", DataFormat = DataFormat.TwosComplement)]
+        public List<int> gotA
+        {
+            get { return _gotA; }
+        }
+        private List<int> _gotB = new List<int>();
+        [ProtoMember(11, Name = @"gotB", DataFormat = DataFormat.TwosComplement)]
+        public List<int> gotB
+        {
+            get { return _gotB; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

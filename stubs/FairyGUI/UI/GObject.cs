@@ -7,6 +7,9 @@ namespace FairyGUI
 {
     public class GObject : EventDispatcher
     {
+        /// <summary>Whether the UI is laid out right to left (GRoot.IsRtlSupport).</summary>
+        public bool IsRtlSupport { get { return GRoot.IsRtlSupport; } }
+
         static uint _gInstanceCounter;
 
         public string id { get; private set; }

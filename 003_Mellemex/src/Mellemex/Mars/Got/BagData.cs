@@ -45,5 +45,13 @@ namespace Mellemex.Mars.Got
         {
             return CommonUtility.GetIconByTypeAndId(ALL_TYPE.ITEM, itemId);
         }
-    }
+    
+        /// <summary>
+        /// The item's name from its row, empty when it has none.
+        /// </summary>
+        public string GetItemName(int itemId)
+        {
+            return CommonUtility.GetName(ALL_TYPE.ITEM, itemId);
+        }
+}
 }

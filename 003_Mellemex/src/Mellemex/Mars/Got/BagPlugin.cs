@@ -25,5 +25,16 @@ namespace Mellemex.Mars.Got
             msg.buyItemRequest.num = num;
             NetworkManager.SendMessage(msg);
         }
-    }
+    
+        /// <summary>
+        /// Where each gained good's icon was on the screen (by type and id), so its drop flies
+        /// from there.
+        /// </summary>
+        public readonly System.Collections.Generic.Dictionary<long, UnityEngine.Vector2> DropItemPos = new System.Collections.Generic.Dictionary<long, UnityEngine.Vector2>();
+
+        public void AddDropItemPos(int type, int id, UnityEngine.Vector2 pos)
+        {
+            DropItemPos[((long)type << 32) | (uint)id] = pos;
+        }
+}
 }

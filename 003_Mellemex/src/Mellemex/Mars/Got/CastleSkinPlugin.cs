@@ -80,5 +80,20 @@ namespace Mellemex.Mars.Got
             }
             return total;
         }
-    }
+    
+        private const string SkinShopOpenedKey = "SkinShopOpened";
+
+        /// <summary>
+        /// The skin shop shows its red dot until the player has opened it once.
+        /// </summary>
+        public bool CanSkinShopShowRed()
+        {
+            return CommonUtility.GetLocalData(SkinShopOpenedKey, false) != 1;
+        }
+
+        public void SaveSkinShopOpened()
+        {
+            CommonUtility.SetLocalData(SkinShopOpenedKey, 1, false);
+        }
+}
 }

@@ -115,5 +115,13 @@ namespace Mellemex.Mars.Got
         {
             return StringUtils.NumberFormat(value);
         }
+
+        /// <summary>
+        /// The icon of a good by its type number (ALL_TYPE).
+        /// </summary>
+        public static string getIconByTypeAndId(int type, int id, bool big = false)
+        {
+            return GetIconByTypeAndId((ALL_TYPE)type, id);
+        }
 }
 }

@@ -6,5 +6,6 @@ namespace Mellemex.Mars.Got
     public enum GoToType
     {
         CollegeTech,
+        Task,
     }
 }

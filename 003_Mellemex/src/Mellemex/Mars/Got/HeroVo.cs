@@ -13,5 +13,18 @@ namespace Mellemex.Mars.Got
         /// <summary>The hero's remaining health and energy in the burning crusade.</summary>
         public int BurningCrusadeHp;
         public int BurningCrusadeEnergy;
+
+        /// <summary>The commander's row of the Commander table.</summary>
+        public com.quareno.got.config.Commander Template
+        {
+            get { return GotGame.configManager.commanderConfig.Get(Id); }
+        }
+
+        /// <summary>The commander's fragments (fragment_get's item) the player has in the bag.</summary>
+        public int GetFragmentCount()
+        {
+            var fragment = Template == null ? null : Template.fragment_get;
+            return fragment == null ? 0 : GotGame.Data.BagData.GetItemCount(fragment.y);
+        }
     }
 }

@@ -51,5 +51,13 @@ namespace Mellemex.Mars.Got
         {
             mRecovering[resource] = value;
         }
-    }
+    
+        /// <summary>
+        /// The resource's name.
+        /// </summary>
+        public string GetResourceName(uint id)
+        {
+            return CommonUtility.GetName(ALL_TYPE.RESOURCE, (int)id);
+        }
+}
 }

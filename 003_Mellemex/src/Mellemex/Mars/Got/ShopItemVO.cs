@@ -13,5 +13,15 @@ namespace Mellemex.Mars.Got
         public Item Item;
 
         public int ItemCount;
-    }
+    
+        /// <summary>
+        /// How many of the good may still be bought, as the shop's reply gave it (-1: not told).
+        /// </summary>
+        public int RestNum = -1;
+
+        public void UpdateRestNum(int restNum)
+        {
+            RestNum = restNum;
+        }
+}
 }

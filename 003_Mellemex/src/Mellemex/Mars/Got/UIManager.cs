@@ -82,5 +82,13 @@ namespace Mellemex.Mars.Got
             GotGame.networkManager.SendMessage(message);
             callback?.Invoke();
         }
-    }
+    
+        /// <summary>
+        /// Leads the player where the thing is done: the windows close back to the main screen.
+        /// </summary>
+        public static void GoTo(GoToType type, object data)
+        {
+            GotGame.guiManager.BackToMainMenu();
+        }
+}
 }

@@ -125,6 +125,14 @@ namespace Mellemex.Mars.WebGameFramework
         }
 
         /// <summary>
+        /// Shows the window with its param, both classes given.
+        /// </summary>
+        public T ShowWindow<T, TParam>(TParam param) where T : GuiWindow, new() where TParam : GuiWindowParam
+        {
+            return ShowWindow<T>(param);
+        }
+
+        /// <summary>
         /// The top window of the highest layer that shows one, or null.
         /// </summary>
         public GuiWindow GetTopWindow()

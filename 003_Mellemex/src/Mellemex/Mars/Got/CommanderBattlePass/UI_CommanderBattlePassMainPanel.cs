@@ -1,6 +1,8 @@
 using FairyGUI;
 using FairyGUI.Utils;
 using System.Collections.Generic;
+using Mellemex.Mars.Got.Timer;
+using GameStart = Mellemex.Mars.Util.GameStart;
 
 namespace Mellemex.Mars.Got.CommanderBattlePass
 {

@@ -2250,6 +2250,23 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Battle_pass_taskConfig m_battle_pass_taskConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Battle_pass_taskConfig battle_pass_taskConfig
+		{
+			get
+			{
+				if (m_battle_pass_taskConfig == null)
+				{
+					m_battle_pass_taskConfig = new Battle_pass_taskConfig();
+				}
+				return m_battle_pass_taskConfig;
+			}
+		}
+
 		private Terrain_typeConfig m_terrain_typeConfig;
 
 		/// <summary>
