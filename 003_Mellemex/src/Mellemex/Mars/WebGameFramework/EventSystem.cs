@@ -209,14 +209,5 @@ namespace Mellemex.Mars.WebGameFramework
                 (handler as Action<T1, T2, T3, T4>)?.Invoke(arg1, arg2, arg3, arg4);
             }
         }
-        public void AddEvent<T1, T2>(uint eventId, Action<T1, T2> handler)
-        {
-            AddEvent((int)eventId, handler);
-        }
-
-        public void RemoveEvent<T1, T2>(uint eventId, Action<T1, T2> handler)
-        {
-            RemoveEvent((int)eventId, handler);
-        }
     }
 }

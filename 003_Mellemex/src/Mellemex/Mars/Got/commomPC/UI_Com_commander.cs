@@ -10,11 +10,12 @@ namespace Mellemex.Mars.Got.commomPC
         public const string URL = "ui://h1he5w9lcmdr01";
 
         /// <summary>
-        /// What the card shows: All shows the level and stars as well.
+        /// What the card shows: All shows the level and stars as well, None the icon and name only.
         /// </summary>
         public enum ShowType
         {
             All,
+            None,
         }
 
         public Controller m_red;
@@ -33,6 +34,17 @@ namespace Mellemex.Mars.Got.commomPC
             m_txtLevel.text = hero.Level.ToString();
             m_star.selectedIndex = all ? System.Math.Min(hero.Star, m_star.pageCount - 1) : 0;
             m_red.selectedIndex = showRed ? 1 : 0;
+        }
+
+        /// <summary>
+        /// The card of a commander by its id: its icon and name from its row.
+        /// </summary>
+        public void Refresh(ShowType showType, int heroId)
+        {
+            var config = GotGame.configManager.commanderConfig.Get(heroId);
+            m_icon.url = config == null ? string.Empty : ResUtils.GetHeroBigImg(config.half_icon);
+            m_txtName.text = config == null ? string.Empty : LangUtil.Str(config.name);
+            m_txtLevel.visible = showType == ShowType.All;
         }
 
         public static UI_Com_commander CreateInstance()
