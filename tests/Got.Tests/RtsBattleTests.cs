@@ -159,8 +159,10 @@ namespace Got.Tests
                 Assert.True(operation.OnLeftMouseClick(own.Position));
                 Assert.True(run.RunUntil(() => own.IsSelect()));
                 operation.OnRightMouseClick(enemy.Position);
-                Assert.True(run.RunUntil(() => { lock (requests) return requests.Contains("rtsDragTroopRequest"); }));
+                // The attack mark shows at once and is taken back after a second of frames, so it is
+                // looked for before waiting on the server.
                 Assert.Contains(enemy.Transform.GetComponentsInChildren<Transform>(), t => t.name == "moveEff_enemy");
+                Assert.True(run.RunUntil(() => { lock (requests) return requests.Contains("rtsDragTroopRequest"); }));
 
                 var dead = Troop(1, MyPlayerId, RtsMarchStatus.StatusPark, RtsMarchType.Normal2, 0);
                 dead.battleInfo.soldierList[0].curNum = 0;
