@@ -134,6 +134,9 @@ namespace Got.Tests
                 Assert.Equal(1000, ownBar.m_content.m_bar_hp.max);
                 Assert.Equal((int)EWinterMarchTeam.SELF, ownBar.m_content.m_c1.selectedIndex);
                 Assert.Equal(new Vector3(15, 0, 0), HudPosition(enemy));
+
+                // Leaving the battle takes its marches down (the next run starts with none).
+                RTSScene.Instance.LeaveScene(null);
             }
         }
 
@@ -168,6 +171,9 @@ namespace Got.Tests
                 Assert.True(run.RunUntil(() => march.Type == EMarchType.Park));
                 Assert.Equal(0f, march.Position.x, 3);
                 Assert.Equal(march.Position, HudPosition(march));
+
+                // Leaving the battle takes its marches down (the next run starts with none).
+                RTSScene.Instance.LeaveScene(null);
             }
         }
 
@@ -206,6 +212,42 @@ namespace Got.Tests
                 // Only the order of the live, selected army went out.
                 for (int i = 0; i < 10; i++) EngineLoop.Tick(GameRun.FrameSeconds);
                 lock (requests) Assert.Single(requests, r => r == "rtsDragTroopRequest");
+
+                // Leaving the battle takes its marches down (the next run starts with none).
+                RTSScene.Instance.LeaveScene(null);
+            }
+        }
+
+        [Fact]
+        public void TheWinterfellItemOfTheServerIsCarriedByItsMarchAndFoundWhereItLies()
+        {
+            const string replies = @"{
+                ""rtsPlayerAllTroopInfoResponse"": { ""troops"": [
+                    { ""tid"": 1, ""playerId"": 7, ""troopMarch"": { ""status"": ""StatusPark"", ""coordinate"": { ""xAxis"": 500 } },
+                      ""battleInfo"": { ""soldierList"": [ { ""soldierId"": 1001, ""initNum"": 10, ""curNum"": 10 } ] } } ] },
+                ""getRtsWinterFellItemResponse"": { ""item"": { ""marchInfo"": { ""tid"": 1 }, ""status"": 1, ""statusBeginTime"": 100 } } }";
+            using (var server = new StandInServer(0, JsonDocument.Parse(replies).RootElement))
+            using (var run = new GameRun(server.Port))
+            {
+                EnterWinterfell(run);
+
+                Assert.True(run.RunUntil(() => MarchManager.GetMarchObj(1) != null && RTSInstanceHelper.WinterFellServerMsgExpand.GetWinterFellItem() != null));
+                var march = MarchManager.GetMarchObj(1);
+                var carrier = (WinterFellMarchExpandCom)march.ExpandCom;
+                Assert.True(carrier.IsCarryItem);
+                Assert.Equal(100000, carrier.CarryItemBeginTime);
+                Assert.Same(march, WinterFellMarchMgrExpandCom.GetWinterFellMarchObj());
+                Assert.Equal(new Vector3(5, 0, 0), WinterFellMarchMgrExpandCom.GetWinterFellPosition(1));
+
+                var dropped = new GetRtsWinterFellItemResponse { item = new RtsWinterFellItem { coordinate = new Coordinate { xAxis = 2000 } } };
+                GameBase.eventManager.TriggerEvent(40028, new SCMessage_1 { getRtsWinterFellItemResponse = dropped });
+
+                Assert.False(carrier.IsCarryItem);
+                Assert.Null(WinterFellMarchMgrExpandCom.GetWinterFellMarchObj());
+                Assert.Equal(new Vector3(20, 0, 0), WinterFellMarchMgrExpandCom.GetWinterFellPosition(1));
+
+                // Leaving the battle takes its marches down (the next run starts with none).
+                RTSScene.Instance.LeaveScene(null);
             }
         }
     }

@@ -79,9 +79,16 @@ namespace Mellemex.Mars.Got
             MarchManager.OnResLoadOver();
             RtsServerMsg = new RTSServerMsg(MarchManager, ArmyManager, CurWarType);
             RtsServerMsg.AddEvents();
+            if (CurWarType == com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeWinterfell)
+            {
+                RTSInstanceHelper.WinterFellServerMsgExpand = new WinterFellServerMsgExpandCom();
+                RTSInstanceHelper.WinterFellServerMsgExpand.AddEvents();
+                MarchManager.OnInitExpand(new WinterFellMarchMgrExpandCom(MarchManager));
+            }
             if (Mode == ERTSSceneMode.Formal)
             {
                 RtsServerMsg.SendPlayerAllTroopInfoRequest();
+                RTSInstanceHelper.WinterFellServerMsgExpand?.SendGetWinterFellItemRequest();
             }
             onComplete?.Invoke();
         }
@@ -92,6 +99,11 @@ namespace Mellemex.Mars.Got
             {
                 RtsServerMsg.RemoveEvents();
                 RtsServerMsg = null;
+            }
+            if (RTSInstanceHelper.WinterFellServerMsgExpand != null)
+            {
+                RTSInstanceHelper.WinterFellServerMsgExpand.RemoveEvents();
+                RTSInstanceHelper.WinterFellServerMsgExpand = null;
             }
             if (MarchManager != null)
             {

@@ -11,5 +11,10 @@ namespace Mellemex.Mars.Got.RTS
         {
             get { return _lostPlaceObjectMgrExpand; }
         }
+
+        /// <summary>
+        /// The Winterfell war's item talk, while a Winterfell battle is shown.
+        /// </summary>
+        public static WinterFellServerMsgExpandCom WinterFellServerMsgExpand { get; set; }
     }
 }
