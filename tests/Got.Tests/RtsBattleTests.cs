@@ -198,8 +198,8 @@ namespace Got.Tests
                 Assert.True(operation.OnLeftMouseClick(own.Position));
                 Assert.True(run.RunUntil(() => own.IsSelect()));
                 operation.OnRightMouseClick(enemy.Position);
-                Assert.True(run.RunUntil(() => { lock (requests) return requests.Contains("rtsDragTroopRequest"); }));
                 Assert.Contains(enemy.Transform.GetComponentsInChildren<Transform>(), t => t.name == "moveEff_enemy");
+                Assert.True(run.RunUntil(() => { lock (requests) return requests.Contains("rtsDragTroopRequest"); }));
 
                 var dead = Troop(1, MyPlayerId, RtsMarchStatus.StatusPark, RtsMarchType.Normal2, 0);
                 dead.battleInfo.soldierList[0].curNum = 0;
@@ -247,6 +247,30 @@ namespace Got.Tests
                 Assert.Equal(new Vector3(20, 0, 0), WinterFellMarchMgrExpandCom.GetWinterFellPosition(1));
 
                 // Leaving the battle takes its marches down (the next run starts with none).
+                RTSScene.Instance.LeaveScene(null);
+            }
+        }
+
+        [Fact]
+        public void FlyTextsOfThePlayerShowAtOnceAndOthersWaitTheirTurnThenGo()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = new GameRun(server.Port))
+            {
+                EnterWinterfell(run);
+                var panel = GRoot.inst.GetChildren().Last(c => c.name == "RTSHudPanel").asCom;
+                System.Func<string, bool> shown = t => panel.GetChildren().Any(c => c.asCom.GetChild("txt")?.text == t);
+
+                FlyTextManager.ShowFlyTextNormal("-120", new Vector3(1, 0, 0), 1, true);
+                Assert.True(shown("-120"));
+
+                FlyTextManager.ShowFlyTextNormal("-30", new Vector3(2, 0, 0), 2);
+                Assert.False(shown("-30"));
+                Assert.Equal(1, FlyTextManager.FlyTextQueueCount);
+                Assert.True(run.RunUntil(() => shown("-30")));
+                Assert.Equal(0, FlyTextManager.FlyTextQueueCount);
+
+                Assert.True(run.RunUntil(() => !shown("-120") && !shown("-30")));
                 RTSScene.Instance.LeaveScene(null);
             }
         }

@@ -34,6 +34,7 @@ namespace Mellemex.Mars.Got
         public ArmyManager ArmyManager { get; private set; }
         public MarchManager MarchManager { get; private set; }
         public BattleOperationManager OperationManager { get; private set; }
+        public FlyTextManager FlyTextManager { get; private set; }
 
         private GameObject cameraObj;
         private GComponent _hudPanel;
@@ -71,6 +72,8 @@ namespace Mellemex.Mars.Got
             cameraObj.AddComponent<CameraController>();
 
             RTSMap = new RTSMap();
+            FlyTextManager = new FlyTextManager();
+            FlyTextManager.Init();
             ArmyManager = new ArmyManager();
             MarchManager = new MarchManager();
             OperationManager = new BattleOperationManager();
@@ -113,6 +116,11 @@ namespace Mellemex.Mars.Got
             }
             ArmyManager = null;
             RTSMap = null;
+            if (FlyTextManager != null)
+            {
+                FlyTextManager.Dispose();
+                FlyTextManager = null;
+            }
             UnityEngine.Object.Destroy(cameraObj);
             cameraObj = null;
             _huds.Clear();
@@ -129,6 +137,7 @@ namespace Mellemex.Mars.Got
         public override void Update()
         {
             MarchManager?.Update();
+            FlyTextManager?.OnUpdate();
         }
 
         /// <summary>
