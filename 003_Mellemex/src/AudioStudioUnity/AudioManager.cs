@@ -23,6 +23,15 @@ namespace AudioStudioUnity
         }
 
         /// <summary>
+        /// Unloads the voice lines loaded for a model view; no audio is loaded here, so it is only
+        /// logged.
+        /// </summary>
+        public static void UnloadVoice()
+        {
+            Debug.Log("voice unloaded");
+        }
+
+        /// <summary>
         /// Plays a voice line on the object; no audio is output, so it is only logged.
         /// </summary>
         public static void PlayVoice(string name, GameObject source)

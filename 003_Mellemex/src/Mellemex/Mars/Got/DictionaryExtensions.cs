@@ -3,16 +3,13 @@ using System.Collections.Generic;
 namespace Mellemex.Mars.Got
 {
     /// <summary>
-    /// Checks on dictionaries.
+    /// Shorthands over dictionaries.
     /// </summary>
     public static class DictionaryExtensions
     {
-        /// <summary>
-        /// True for a null or empty dictionary.
-        /// </summary>
-        public static bool IsEmpty<TKey, TValue>(this Dictionary<TKey, TValue> dic)
+        public static bool IsEmpty<TKey, TValue>(this Dictionary<TKey, TValue> dictionary)
         {
-            return dic == null || dic.Count == 0;
+            return dictionary == null || dictionary.Count == 0;
         }
     }
 }

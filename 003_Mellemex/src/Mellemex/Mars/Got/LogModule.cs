@@ -8,5 +8,9 @@ namespace Mellemex.Mars.Got
         DragonShop = 1,
         ActivityNightKingCommander = 2,
         CommanderActivity = 3,
+        GloryWar = 4,
+        QuickFunction = 5,
+        SvipKnighthood = 6,
+        DigTreasureNew = 20,
     }
 }

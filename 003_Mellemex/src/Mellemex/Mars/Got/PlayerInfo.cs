@@ -14,6 +14,8 @@ namespace Mellemex.Mars.Got
         /// A LordSwitchGenderType value.
         /// </summary>
         public int firstChangeGender;
+        public int level;
+        public int exp;
 
         /// <summary>
         /// The grid of the player's castle on the world map.

@@ -82,16 +82,19 @@ namespace Mellemex.Mars.Got
             MarchManager.OnResLoadOver();
             RtsServerMsg = new RTSServerMsg(MarchManager, ArmyManager, CurWarType);
             RtsServerMsg.AddEvents();
-            if (CurWarType == com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeWinterfell)
+            bool isWinterfell = CurWarType == com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeWinterfell;
+            if (isWinterfell)
             {
-                RTSInstanceHelper.WinterFellServerMsgExpand = new WinterFellServerMsgExpandCom();
                 RTSInstanceHelper.WinterFellServerMsgExpand.AddEvents();
                 MarchManager.OnInitExpand(new WinterFellMarchMgrExpandCom(MarchManager));
             }
             if (Mode == ERTSSceneMode.Formal)
             {
                 RtsServerMsg.SendPlayerAllTroopInfoRequest();
-                RTSInstanceHelper.WinterFellServerMsgExpand?.SendGetWinterFellItemRequest();
+                if (isWinterfell)
+                {
+                    RTSInstanceHelper.WinterFellServerMsgExpand.SendGetWinterFellItemRequest();
+                }
             }
             onComplete?.Invoke();
         }
@@ -103,10 +106,9 @@ namespace Mellemex.Mars.Got
                 RtsServerMsg.RemoveEvents();
                 RtsServerMsg = null;
             }
-            if (RTSInstanceHelper.WinterFellServerMsgExpand != null)
+            if (CurWarType == com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeWinterfell)
             {
                 RTSInstanceHelper.WinterFellServerMsgExpand.RemoveEvents();
-                RTSInstanceHelper.WinterFellServerMsgExpand = null;
             }
             if (MarchManager != null)
             {
@@ -161,6 +163,10 @@ namespace Mellemex.Mars.Got
         /// </summary>
         public void RemoveHUD(int id)
         {
+            if (worldHuds.Remove(id))
+            {
+                return;
+            }
             HUDItem item;
             if (_huds.TryGetValue(id, out item))
             {

@@ -5,6 +5,11 @@ namespace Mellemex.Mars.Got
     /// </summary>
     public enum ShopType
     {
+        DIG_TREASURE_NEW = 1,
         GOLD = (int)com.quareno.got.protocol.Resource.GOLD,
+        /// <summary>
+        /// The box shop of the lord's equipment materials.
+        /// </summary>
+        LORD_MATERIAL = 100,
     }
 }

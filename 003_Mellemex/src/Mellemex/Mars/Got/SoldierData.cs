@@ -8,6 +8,11 @@ namespace Mellemex.Mars.Got
     public class SoldierData : BaseData
     {
         /// <summary>
+        /// The hospital's state as the server last pushed it (state: wounded soldiers wait).
+        /// </summary>
+        public com.quareno.got.protocol.SCUpdateHospitalState scHospitalState = new com.quareno.got.protocol.SCUpdateHospitalState();
+
+        /// <summary>
         /// The soldier's look; null for an unknown soldier.
         /// </summary>
         public Soldiers_exterior GetExteriorConfig(long soldierId)
@@ -20,5 +25,9 @@ namespace Mellemex.Mars.Got
             Soldiers_exterior config = GetExteriorConfig(soldierId);
             return config == null ? string.Empty : LangUtil.Str(config.soldier_name);
         }
+        /// <summary>
+        /// The last wounded soldiers reply.
+        /// </summary>
+        public com.quareno.got.protocol.WoundedSoldiersResponse woundedResp;
     }
 }

@@ -1,7 +1,10 @@
+using UnityEngine;
+
 namespace Mellemex.Mars.Got.RTS
 {
     /// <summary>
-    /// The map-specific parts of the battle scene now in use.
+    /// The map-specific parts of the battle scene now in use, and the instanced war's state the
+    /// main screen reads: where the player was born on its map.
     /// </summary>
     public static class RTSInstanceHelper
     {
@@ -13,8 +16,8 @@ namespace Mellemex.Mars.Got.RTS
         }
 
         /// <summary>
-        /// The Winterfell war's item talk, while a Winterfell battle is shown.
+        /// The Winterfell war's item talk (its events are on while a Winterfell battle is shown).
         /// </summary>
-        public static WinterFellServerMsgExpandCom WinterFellServerMsgExpand { get; set; }
+        public static readonly WinterFellServerMsgExpandCom WinterFellServerMsgExpand = new WinterFellServerMsgExpandCom();
     }
 }

@@ -1,5 +1,6 @@
 using com.quareno.got.protocol;
 using Mellemex.Mars.WebGameFramework;
+using UnityEngine;
 
 namespace Mellemex.Mars.Got.RTS
 {
@@ -16,14 +17,23 @@ namespace Mellemex.Mars.Got.RTS
 
         private RtsWinterFellItem _winterFellItem;
 
+        /// <summary>
+        /// Where the player's troops come into the war (zero while unknown).
+        /// </summary>
+        public Vector3 SelfBirthPosition = Vector3.zero;
+
         public void AddEvents()
         {
             GotGame.networkManager.GetEventSystem().AddEvent<SCMessage_1>(ID_GET_WINTER_FELL_ITEM_RESPONSE, OnGetWinterFellItemResponse);
         }
 
+        /// <summary>
+        /// Ends the talk with the battle: the item it knew is dropped.
+        /// </summary>
         public void RemoveEvents()
         {
             GotGame.networkManager.GetEventSystem().RemoveEvent<SCMessage_1>(ID_GET_WINTER_FELL_ITEM_RESPONSE, OnGetWinterFellItemResponse);
+            _winterFellItem = null;
         }
 
         public void SendGetWinterFellItemRequest()
