@@ -34,6 +34,7 @@ namespace Mellemex.Mars.Got
         public ArmyManager ArmyManager { get; private set; }
         public MarchManager MarchManager { get; private set; }
         public BattleOperationManager OperationManager { get; private set; }
+        public FlyTextManager FlyTextManager { get; private set; }
 
         private GameObject cameraObj;
         private GComponent _hudPanel;
@@ -71,6 +72,8 @@ namespace Mellemex.Mars.Got
             cameraObj.AddComponent<CameraController>();
 
             RTSMap = new RTSMap();
+            FlyTextManager = new FlyTextManager();
+            FlyTextManager.Init();
             ArmyManager = new ArmyManager();
             MarchManager = new MarchManager();
             OperationManager = new BattleOperationManager();
@@ -79,9 +82,19 @@ namespace Mellemex.Mars.Got
             MarchManager.OnResLoadOver();
             RtsServerMsg = new RTSServerMsg(MarchManager, ArmyManager, CurWarType);
             RtsServerMsg.AddEvents();
+            bool isWinterfell = CurWarType == com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeWinterfell;
+            if (isWinterfell)
+            {
+                RTSInstanceHelper.WinterFellServerMsgExpand.AddEvents();
+                MarchManager.OnInitExpand(new WinterFellMarchMgrExpandCom(MarchManager));
+            }
             if (Mode == ERTSSceneMode.Formal)
             {
                 RtsServerMsg.SendPlayerAllTroopInfoRequest();
+                if (isWinterfell)
+                {
+                    RTSInstanceHelper.WinterFellServerMsgExpand.SendGetWinterFellItemRequest();
+                }
             }
             onComplete?.Invoke();
         }
@@ -93,6 +106,10 @@ namespace Mellemex.Mars.Got
                 RtsServerMsg.RemoveEvents();
                 RtsServerMsg = null;
             }
+            if (CurWarType == com.quareno.got.protocol.AllianceWarTypeEnum.AllianceWarTypeWinterfell)
+            {
+                RTSInstanceHelper.WinterFellServerMsgExpand.RemoveEvents();
+            }
             if (MarchManager != null)
             {
                 MarchManager.Dispose();
@@ -101,6 +118,11 @@ namespace Mellemex.Mars.Got
             }
             ArmyManager = null;
             RTSMap = null;
+            if (FlyTextManager != null)
+            {
+                FlyTextManager.Dispose();
+                FlyTextManager = null;
+            }
             UnityEngine.Object.Destroy(cameraObj);
             cameraObj = null;
             _huds.Clear();
@@ -117,6 +139,7 @@ namespace Mellemex.Mars.Got
         public override void Update()
         {
             MarchManager?.Update();
+            FlyTextManager?.OnUpdate();
         }
 
         /// <summary>
