@@ -84,6 +84,34 @@ namespace Got.Tests
         }
 
         [Fact]
+        public void ATaskRowShowsItsProgressAndItsClaimButtonSendsTheAwardRequest()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = LoggedIn(server))
+            {
+                var received = new ConcurrentQueue<string>();
+                server.RequestReceived += received.Enqueue;
+                var plugin = ActivityNightKingCommanderPlugin.Instance;
+                var config = TaskConfig(5, 1, 2);
+                config.scAllTaskActivityConfig.accumulateChargeConfig[0].rows[1].taskDrop = new DisplayAssetPackage();
+                config.scAllTaskActivityConfig.accumulateChargeConfig[0].rows[1].taskDrop.asset.Add(new DisplayAsset { id = "501", num = 3 });
+                GameBase.eventManager.TriggerEvent((int)MsgId.scAllTaskActivityConfig, config);
+                GameBase.eventManager.TriggerEvent((int)MsgId.scAllTaskActivityInfo, TaskInfo(5, 2, 1));
+
+                var row = UI_NightKing_task_item_com.CreateInstance();
+                row.UpdateItem(plugin.TaskVo.Tasks[1], 5);
+                Assert.Equal(1, row.m_c1.selectedIndex);
+                Assert.Equal(1, row.m_list.numItems);
+                Assert.Equal("3", ((UI_Common_Item_all)row.m_list.GetChildAt(0)).m_2.title);
+
+                row.m_btn_recieve.onClick.Call();
+
+                Assert.True(run.RunUntil(() => plugin.TaskVo.Tasks[1].Info.status == 2));
+                Assert.Contains("awardTaskActivityRequest", received);
+            }
+        }
+
+        [Fact]
         public void RepliesOfAnotherTemplateOrActivityAreIgnored()
         {
             using (var server = new StandInServer(0))

@@ -38,5 +38,14 @@ namespace Mellemex.Mars.Got
 			m_2.title = asset.num.ToString();
 			m_2.icon = UIPackage.GetItemURL("ItemIcon", asset.id);
 		}
-	}
+	
+		/// <summary>
+		/// A good of a drop by its type, id and count.
+		/// </summary>
+		public void UpdateData(com.quareno.got.protocol.DisplayAssetType type, int id, int num)
+		{
+			m_2.title = num.ToString();
+			m_2.icon = UIPackage.GetItemURL("ItemIcon", id.ToString());
+		}
+}
 }

@@ -17,6 +17,7 @@ namespace Mellemex.Mars.Got.NightKing
 			FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_btn_move.URL, typeof(UI_btn_move));
 			FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_DataCom.URL, typeof(UI_DataCom));
 			FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_histogram.URL, typeof(UI_histogram));
+			FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_NightKing_task_item_com.URL, typeof(UI_NightKing_task_item_com));
 		}
 	}
 }
