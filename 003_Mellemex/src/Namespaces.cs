@@ -1,6 +1,5 @@
 // Namespaces that files of this part name in a using directive while nothing in the build declares
 // them; each is empty here so the directive resolves.
-
 namespace addUICode { }
 namespace Assets.Script.Config { }
 namespace Assets.Script.Game.moduls.commonPC { }
@@ -123,7 +122,6 @@ namespace Mellemex.Mars.Got.BattleMovie { }
 namespace Mellemex.Mars.Got.BigMap { }
 namespace Mellemex.Mars.Got.BindAccount { }
 namespace Mellemex.Mars.Got.CampPro { }
-namespace Mellemex.Mars.Got.CastleSurge { }
 namespace Mellemex.Mars.Got.CatapultTower { }
 namespace Mellemex.Mars.Got.Challenge { }
 namespace Mellemex.Mars.Got.College { }
@@ -154,7 +152,6 @@ namespace Mellemex.Mars.Got.FightReport { }
 namespace Mellemex.Mars.Got.framework.DataStore { }
 namespace Mellemex.Mars.Got.gameplay.data.ConfigData { }
 namespace Mellemex.Mars.Got.GlobalColiseum.View { }
-namespace Mellemex.Mars.Got.GloryWarUI { }
 namespace Mellemex.Mars.Got.GuiCore { }
 namespace Mellemex.Mars.Got.GuideData { }
 namespace Mellemex.Mars.Got.Guide.UI { }
@@ -235,7 +232,6 @@ namespace Script.Game.commom.Utils { }
 namespace Script.Game.config.AllianceWarLeveConfig { }
 namespace Script.Game.moduls.AllianceWar { }
 namespace Script.Game.moduls.GloryWar.Misc { }
-namespace Script.Game.moduls.GloryWar.View { }
 namespace Script.Game.moduls.Hospital { }
 namespace Script.Game.moduls.Hospital.HospitalQuickWindow { }
 namespace Script.Game.moduls.Plunder.PayingPlunder { }
@@ -246,3 +242,10 @@ namespace UI.Tool { }
 namespace Utils { }
 namespace web.response { }
 namespace YooUtils { }
+namespace Asset.Configs { }
+namespace Mellemex.Mars.Core.Math { }
+namespace Mellemex.Game.Configs { }
+namespace Logic.Managers { }
+namespace Mellemex.Mars.Got.Adventure { }
+namespace Mellemex.Mars.Got.MarchInfoUI { }
+namespace Mellemex.Mars.Got.LimitedTime { }

@@ -88,10 +88,39 @@ namespace ResourceManager
         }
 
         /// <summary>
+        /// The kinds of asset LoadResSync reads.
+        /// </summary>
+        public enum RES_EXT_TYPE
+        {
+            Texture,
+        }
+
+        /// <summary>
+        /// Reads the asset at path at once and hands it to onLoaded (with the request id), null when
+        /// there is no such asset.
+        /// </summary>
+        public static void LoadResSync<T>(object owner, RES_EXT_TYPE type, string path, Action<UnityEngine.Object, int, object> onLoaded)
+            where T : UnityEngine.Object
+        {
+            if (ByBundles && !string.IsNullOrEmpty(path))
+            {
+                string bundleName = BundleOf(ref path);
+                ResourceMgr.Instance.ReadSync<T>(owner, bundleName, path, onLoaded, false, null);
+                return;
+            }
+
+            var asset = string.IsNullOrEmpty(path) ? null : Resources.Load<T>(path);
+            if (onLoaded != null)
+            {
+                onLoaded(asset, 0, null);
+            }
+        }
+
+        /// <summary>
         /// Loads the texture at path and hands it to onLoaded, null when there is no such texture;
         /// an empty path calls onFailed instead.
         /// </summary>
-        public static void LoadTextureAsync(object owner, string path, Action<UnityEngine.Object> onLoaded, Action onFailed)
+        public static void LoadTextureAsync(object owner, string path, Action<UnityEngine.Object> onLoaded, Action onFailed = null)
         {
             if (ByBundles && !string.IsNullOrEmpty(path))
             {
@@ -169,6 +198,21 @@ namespace ResourceManager
                 if (onLoaded != null)
                 {
                     onLoaded(item);
+                }
+            });
+        }
+
+        /// <summary>
+        /// As LoadPrefabAsync, handing onLoaded the loaded object with lifeCycle, the token the
+        /// caller gave the load (so a caller can drop a load that is no longer its latest).
+        /// </summary>
+        public static void LoadPrefabAsync(object owner, string path, object lifeCycle, Action<GameObject, object> onLoaded)
+        {
+            LoadPrefabAsync(owner, path, item =>
+            {
+                if (onLoaded != null)
+                {
+                    onLoaded(item, lifeCycle);
                 }
             });
         }

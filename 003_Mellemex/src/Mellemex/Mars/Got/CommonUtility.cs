@@ -44,9 +44,9 @@ namespace Mellemex.Mars.Got
         /// <summary>
         /// How much of a good the player has: a resource's amount or an item's count in the bag.
         /// </summary>
-        public static long GetValue(ALL_TYPE type, int id)
+        public static uint GetValue(ALL_TYPE type, int id)
         {
-            return GetValue((int)type, id);
+            return (uint)GetValue((int)type, id);
         }
 
         public static long GetValue(int type, int id)
@@ -114,6 +114,18 @@ namespace Mellemex.Mars.Got
         public static string FormatData(long value)
         {
             return StringUtils.NumberFormat(value);
+        }
+        /// <summary>
+        /// Keeps a value for the player between runs, read back by GetPlayerData.
+        /// </summary>
+        public static void SetPlayerData(string key, string value, bool isColudBackup = false)
+        {
+            UnityEngine.PlayerPrefs.SetString(key, value);
+        }
+
+        public static void SavePlayerData(string key, string value)
+        {
+            SetPlayerData(key, value);
         }
 
         /// <summary>

@@ -41,6 +41,8 @@ namespace Mellemex.Mars.Got
         public WorldData worldData = new WorldData();
         public SmithyData SmithyData = new SmithyData();
         public EquipData EquipData = new EquipData();
+        public DrawWheelData DrawWheelData = new DrawWheelData();
+        public CommanderWeaponsData CommanderWeaponsData = new CommanderWeaponsData();
         public QueueData QueueData = new QueueData();
         public SoldierData SoldierData = new SoldierData();
         public CityDefendData CityDefendData = new CityDefendData();
@@ -117,5 +119,10 @@ namespace Mellemex.Mars.Got
         }
 
         public DigTreasureNewData DigTreasureNewData = new DigTreasureNewData();
+        public AnniverData AnniverData = new AnniverData();
+        public DragonData DragonData = new DragonData();
+        public EssosData EssosData = new EssosData();
+        public QuickFunctionData QuickFunctionData = new QuickFunctionData();
+        public StagePhotoData StagePhotoData = new StagePhotoData();
     }
 }

@@ -7,6 +7,9 @@ namespace Mellemex.Mars.Got
     public static class GameString
     {
         public static string Colon => GlobalCfg.getGlobalMsg("Colon");
+        public static string BuyGemBox => GlobalCfg.getGlobalMsg("BuyGemBox");
+        public static string BuyMaterialBox => GlobalCfg.getGlobalMsg("BuyMaterialBox");
+        public static string MaterialBoxShopTitle => GlobalCfg.getGlobalMsg("MaterialBoxShopTitle");
         public static string mail_SpyType_1 => GlobalCfg.getGlobalMsg("mail_SpyType_1");
         public static string mail_SpyType_2 => GlobalCfg.getGlobalMsg("mail_SpyType_2");
         public static string mail_SpyType_3 => GlobalCfg.getGlobalMsg("mail_SpyType_3");
@@ -77,5 +80,8 @@ namespace Mellemex.Mars.Got
         public static string GRASS => GlobalCfg.getGlobalMsg("GRASS");
 
         public static string TalentDetail => GlobalCfg.getGlobalMsg("TalentDetail");
+        public static string MAP_POS_TITLE => GlobalCfg.getGlobalMsg("MAP_POS_TITLE");
+        public static string MainUiChatWorld => GlobalCfg.getGlobalMsg("MainUiChatWorld");
+        public static string power => GlobalCfg.getGlobalMsg("power");
     }
 }

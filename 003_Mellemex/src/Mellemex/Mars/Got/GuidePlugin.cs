@@ -43,5 +43,22 @@ namespace Mellemex.Mars.Got
             msg.readCrowLetterRequest = new com.quareno.got.protocol.ReadCrowLetterRequest { uid = uid };
             GotGame.networkManager.SendMessage(msg, true, false);
         }
+        /// <summary>
+        /// The name of the main screen window, as OnShowWindow reports it.
+        /// </summary>
+        public const string mainUiName = "MainUiView";
+
+        /// <summary>
+        /// The guides' steps finished, by guide id and step.
+        /// </summary>
+        public readonly System.Collections.Generic.HashSet<long> finishedSteps = new System.Collections.Generic.HashSet<long>();
+
+        /// <summary>
+        /// The guide's step is done, or no guide runs at all.
+        /// </summary>
+        public bool CheckGuideFinished(int guideId, int stepId)
+        {
+            return !GuideEngine.Enabled || finishedSteps.Contains(((long)guideId << 32) | (uint)stepId);
+        }
     }
 }

@@ -8,8 +8,11 @@ namespace Mellemex.Mars.Got
         ClosePanel = 1,
         ClickBuy = 2,
         NotMeetCondition = 3,
+        OnClick = 4,
+        ClickIcon = 5,
         BuyMaxCount = 4,
         NotEnough = 5,
         BuySuccess = 6,
+        ExitWar = 20,
     }
 }

@@ -8,6 +8,28 @@ namespace Mellemex.Mars.Got
         public com.quareno.got.protocol.LordInfo lordInfo = new com.quareno.got.protocol.LordInfo();
 
         /// <summary>
+        /// The heroes shown on the lord's profile, by display slot (0: none).
+        /// </summary>
+        public System.Collections.Generic.List<int> ShowHero = new System.Collections.Generic.List<int>();
+
+        /// <summary>
+        /// The display slot being chosen for: the hero it shows now.
+        /// </summary>
+        public LordDisplayData displayData = new LordDisplayData();
+
+        /// <summary>
+        /// Sets the hero a display slot shows, growing the list to the slot.
+        /// </summary>
+        public void SetShowHero(int pos, int heroId)
+        {
+            while (ShowHero.Count <= pos)
+            {
+                ShowHero.Add(0);
+            }
+            ShowHero[pos] = heroId;
+        }
+
+        /// <summary>
         /// The talent's rows by level; null for an unknown talent.
         /// </summary>
         public System.Collections.Generic.Dictionary<uint, com.quareno.got.config.Lord_talent> GetlordTalentInfoDic(uint talentId)
@@ -18,6 +40,14 @@ namespace Mellemex.Mars.Got
         /// <summary>
         /// The talent's first level row (its name and kind); null for an unknown talent.
         /// </summary>
+        /// <summary>
+        /// Whether the hero is the player's lord.
+        /// </summary>
+        public bool IsLord(int heroId)
+        {
+            return heroId != 0 && lordInfo != null && lordInfo.lordId == heroId;
+        }
+
         public com.quareno.got.config.Lord_talent GetTalentConfig(uint talentId)
         {
             return GotGame.configManager.lord_talentConfig.Get(talentId, 1);
@@ -30,6 +60,33 @@ namespace Mellemex.Mars.Got
         {
             var row = GotGame.configManager.player_variablesConfig.Get(paramId);
             return row == null || string.IsNullOrEmpty(row.config_pic) ? string.Empty : FairyGUI.UIPackage.GetItemURL("ItemIcon", row.config_pic);
+        }
+        public class TalentPage
+        {
+            public uint useableTalentPoint;
+        }
+
+        /// <summary>
+        /// The lord's talent page in use.
+        /// </summary>
+        public TalentPage defaultTalent = new TalentPage();
+
+        /// <summary>
+        /// The lord's public attributes by LORD_PUBLIC_ATTR id.
+        /// </summary>
+        public System.Collections.Generic.Dictionary<int, long> displayArr = new System.Collections.Generic.Dictionary<int, long>();
+
+        /// <summary>
+        /// The attribute ids each LORD_ATTR_TYPE group shows.
+        /// </summary>
+        public System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<int>> displayDBArr = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<int>>
+        {
+            { (int)LORD_ATTR_TYPE.TYPE_POWER, new System.Collections.Generic.List<int>() },
+        };
+
+        public com.quareno.got.protocol.LordInfo GetLordInfo()
+        {
+            return lordInfo;
         }
 }
 }

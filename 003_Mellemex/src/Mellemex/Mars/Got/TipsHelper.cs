@@ -60,6 +60,21 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// On touch, shows the text that getText gives at that moment as a tip.
+        /// </summary>
+        public static void SetTextTipsListener(GObject obj, System.Func<string> getText, AlignType align = AlignType.Left)
+        {
+            obj.onTouchBegin.Set((EventContext context) =>
+            {
+                GTextField tip = new GTextField();
+                tip.name = "textTips";
+                tip.text = getText();
+                tip.data = align;
+                GRoot.inst.ShowPopup(tip);
+            });
+        }
+
+        /// <summary>
         /// On touch, shows the common tip that onShow fills.
         /// </summary>
         public static void SetTipsListener(GObject obj, System.Action<CommonTips> onShow)
@@ -72,6 +87,37 @@ namespace Mellemex.Mars.Got
                     onShow(tip);
                 }
                 GRoot.inst.ShowPopup(tip);
+            });
+        }
+        /// <summary>
+        /// On touch, shows the common tip that onShow fills, at the side of the object, moved by offset.
+        /// </summary>
+        public static void SetFixedPosTips(GObject obj, System.Action<CommonTips> onShow, FixedTipsPos pos = FixedTipsPos.Left, UnityEngine.Vector2 offset = default(UnityEngine.Vector2))
+        {
+            obj.onTouchBegin.Set((EventContext context) =>
+            {
+                var tip = new CommonTips();
+                if (onShow != null)
+                {
+                    onShow(tip);
+                }
+                var at = obj.LocalToGlobal(UnityEngine.Vector2.zero) + offset;
+                tip.SetXY(pos == FixedTipsPos.Left ? at.x - tip.width : at.x + obj.width, at.y);
+                GRoot.inst.ShowPopup(tip);
+            });
+        }
+
+        /// <summary>
+        /// On touch, shows the commomPC text tip (UI_tip_imgTips) that onShow fills.
+        /// </summary>
+        public static void SetTipsListener(GObject obj, System.Action<Mellemex.Mars.Got.commomPC.UI_tip_imgTips> onShow)
+        {
+            SetTipsListener(obj, Mellemex.Mars.Got.commomPC.UI_tip_imgTips.URL, context =>
+            {
+                if (onShow != null)
+                {
+                    onShow((Mellemex.Mars.Got.commomPC.UI_tip_imgTips)context.data);
+                }
             });
         }
     }

@@ -9,18 +9,18 @@ namespace Mellemex.Mars.Got
     /// </summary>
     public static class UIManager
     {
-        public static void ShowNetworkError(NetworkErrorType type, Action callback = null)
-        {
-            GotGame.guiManager.ShowWindow<NetworkErrorWindow>(new NetworkErrorWindow.Param { type = type, callback = callback });
-        }
-
         /// <summary>
-        /// The package component name of the window on top of all others, or "" when none is shown.
+        /// The package component name (Config.window) of the window on top, or "" when none is shown.
         /// </summary>
         public static string GetTopUIName()
         {
             var window = GotGame.guiManager.GetTopWindow();
-            return window == null ? string.Empty : window.Config.window;
+            return window != null ? window.Config.window : string.Empty;
+        }
+
+        public static void ShowNetworkError(NetworkErrorType type, Action callback = null)
+        {
+            GotGame.guiManager.ShowWindow<NetworkErrorWindow>(new NetworkErrorWindow.Param { type = type, callback = callback });
         }
 
         /// <summary>
@@ -82,7 +82,23 @@ namespace Mellemex.Mars.Got
             GotGame.networkManager.SendMessage(message);
             callback?.Invoke();
         }
-    
+        /// <summary>
+        /// The top window of the window layer.
+        /// </summary>
+        public static GuiWindow GetTopWindow()
+        {
+            return GotGame.guiManager.GetTopWindow(LayerDefine.WINDOW_LAYER);
+        }
+
+        /// <summary>
+        /// The window of the class named is shown.
+        /// </summary>
+        public static bool WindowIsShow(string windowName)
+        {
+            var top = GotGame.guiManager.GetTopWindow(LayerDefine.WINDOW_LAYER);
+            return top != null && top.GetType().Name == windowName;
+        }
+
         /// <summary>
         /// Leads the player where the thing is done: the windows close back to the main screen.
         /// </summary>
@@ -90,5 +106,5 @@ namespace Mellemex.Mars.Got
         {
             GotGame.guiManager.BackToMainMenu();
         }
-}
+    }
 }

@@ -42,9 +42,9 @@ namespace Mellemex.Mars.Got
         /// Sends the world view to a tile of a kingdom: the tile becomes the one the world scene
         /// goes to (worldData.targetToGoTileIdx) and the kingdom the one it shows.
         /// </summary>
-        public static void switchServerAndGoToIdx(int worldId, int idx, bool isCrossWorld = false)
+        public static void switchServerAndGoToIdx(long worldId, int idx, bool isCrossWorld = false)
         {
-            targetWorldId = worldId;
+            targetWorldId = (int)worldId;
             GotGame.Data.worldData.targetToGoTileIdx = idx;
         }
 
@@ -61,10 +61,18 @@ namespace Mellemex.Mars.Got
         /// <summary>
         /// The king of the world, 0 while it has none (or its data has not arrived).
         /// </summary>
-        public static long getKingIdByWorldID(int worldId)
+        public static long getKingIdByWorldID(long worldId)
         {
             long king;
-            return GotGame.Data.worldKings.TryGetValue(worldId, out king) ? king : 0;
+            return GotGame.Data.worldKings.TryGetValue((int)worldId, out king) ? king : 0;
+        }
+
+        /// <summary>
+        /// The number a world (server) is shown by as a kingdom: its world id.
+        /// </summary>
+        public static long getServerStr(long worldId)
+        {
+            return worldId;
         }
 
         /// <summary>
@@ -170,6 +178,13 @@ namespace Mellemex.Mars.Got
         public static bool IsFireworks(int status)
         {
             return status > 0;
+        }
+        /// <summary>
+        /// The world map shows the player's own server.
+        /// </summary>
+        public static bool isMyServer()
+        {
+            return getCurrentWorldID() == GotGame.Data.AccountData.WorldID;
         }
     }
 }

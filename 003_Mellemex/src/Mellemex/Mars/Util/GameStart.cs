@@ -62,12 +62,14 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.WhiteWalkerBuilding.WhiteWalkerBuildingPlugin());
             mPlugins.Add(new Got.CoordPlugin());
             mPlugins.Add(new Got.RTS.RTSPlugin());
+            mPlugins.Add(new Got.RTS.LostPlaceMapDataPlugin());
             mPlugins.Add(new Got.ActivityNightKingCommander.ActivityNightKingCommanderPlugin());
             mPlugins.Add(new ChatPlugin());
             mPlugins.Add(new FriendPlugin());
             mPlugins.Add(new GoToPlugin());
             mPlugins.Add(new LordUIPlugin());
             mPlugins.Add(new SmithyPlugin());
+            mPlugins.Add(new MailUIPlugin());
             mPlugins.Add(new CastleSkinPlugin());
             mPlugins.Add(new ActiveSkillsPlugin());
             mPlugins.Add(new Got.ShopMall.ShopMallPlugin());
@@ -83,6 +85,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.ActivityCarnival.ActivityCarnivalPlugin());
             mPlugins.Add(new Got.GloryWar.GloryWarPlugin());
             mPlugins.Add(new Got.KingdomCelebrationPlugin());
+            mPlugins.Add(new Got.RTS.LostPlaceMapDataPlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -211,6 +214,9 @@ namespace Mellemex.Mars.Util
             Got.CountryUIPVE.CountryUIPVEBinder.BindAll();
             Got.CountryUIPlaceInfoPanel.CountryUIPlaceInfoPanelBinder.BindAll();
             Got.CountryUIBigMap.CountryUIBigMapBinder.BindAll();
+            Got.GloryWarMapMain.GloryWarMapMainBinder.BindAll();
+            Got.GloryWarUI.GloryWarUIBinder.BindAll();
+            Got.CastleSurge.CastleSurgeBinder.BindAll();
         }
     }
 }

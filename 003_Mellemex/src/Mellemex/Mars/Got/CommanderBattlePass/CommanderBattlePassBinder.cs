@@ -11,7 +11,6 @@ namespace Mellemex.Mars.Got.CommanderBattlePass
         {
             FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_CommanderPopPanel.URL, typeof(UI_CommanderPopPanel));
             FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_btn_info.URL, typeof(UI_btn_info));
-            FairyGUI.UIObjectFactory.SetPackageItemExtension(Topsrv.Commander_secretary.UI_Com_commander.URL, typeof(Topsrv.Commander_secretary.UI_Com_commander));
             FairyGUI.UIObjectFactory.SetPackageItemExtension(commomPC.UI_Common_Item_New.URL, typeof(commomPC.UI_Common_Item_New));
             FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_CBPRewardCom.URL, typeof(UI_CBPRewardCom));
             FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_btn_plan.URL, typeof(UI_btn_plan));

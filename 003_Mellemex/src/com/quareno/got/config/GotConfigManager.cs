@@ -1702,6 +1702,45 @@ namespace com.quareno.got.config
 
 		// strengthen
 
+		private Lord_lvlConfig m_lord_lvlConfig;
+
+		public Lord_lvlConfig lord_lvlConfig
+		{
+			get{
+				if (m_lord_lvlConfig == null)
+				{
+					m_lord_lvlConfig = new Lord_lvlConfig ();
+				}
+				return m_lord_lvlConfig;
+			}
+		}
+
+		private Union_newofficialConfig m_union_newofficialConfig;
+
+		public Union_newofficialConfig union_newofficialConfig
+		{
+			get{
+				if (m_union_newofficialConfig == null)
+				{
+					m_union_newofficialConfig = new Union_newofficialConfig ();
+				}
+				return m_union_newofficialConfig;
+			}
+		}
+
+		private Player_military_titleConfig m_player_military_titleConfig;
+
+		public Player_military_titleConfig player_military_titleConfig
+		{
+			get{
+				if (m_player_military_titleConfig == null)
+				{
+					m_player_military_titleConfig = new Player_military_titleConfig ();
+				}
+				return m_player_military_titleConfig;
+			}
+		}
+
 		private StrengthenConfig m_strengthenConfig;
 
 		public StrengthenConfig strengthenConfig
@@ -1817,6 +1856,57 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Glory_war_bugle_packagesConfig m_glory_war_bugle_packagesConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Glory_war_bugle_packagesConfig glory_war_bugle_packagesConfig
+		{
+			get
+			{
+				if (m_glory_war_bugle_packagesConfig == null)
+				{
+					m_glory_war_bugle_packagesConfig = new Glory_war_bugle_packagesConfig();
+				}
+				return m_glory_war_bugle_packagesConfig;
+			}
+		}
+
+		private Glory_war_contributionConfig m_glory_war_contributionConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Glory_war_contributionConfig glory_war_contributionConfig
+		{
+			get
+			{
+				if (m_glory_war_contributionConfig == null)
+				{
+					m_glory_war_contributionConfig = new Glory_war_contributionConfig();
+				}
+				return m_glory_war_contributionConfig;
+			}
+		}
+
+		private Glory_war_campConfig m_glory_war_campConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Glory_war_campConfig glory_war_campConfig
+		{
+			get
+			{
+				if (m_glory_war_campConfig == null)
+				{
+					m_glory_war_campConfig = new Glory_war_campConfig();
+				}
+				return m_glory_war_campConfig;
+			}
+		}
+
 		private Glory_war_buildingConfig m_glory_war_buildingConfig;
 
 		/// <summary>
@@ -1865,6 +1955,23 @@ namespace com.quareno.got.config
 					m_lostplace_cityConfig = new Lostplace_cityConfig();
 				}
 				return m_lostplace_cityConfig;
+			}
+		}
+
+		private Audio_commanderConfig m_audio_commanderConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Audio_commanderConfig audio_commanderConfig
+		{
+			get
+			{
+				if (m_audio_commanderConfig == null)
+				{
+					m_audio_commanderConfig = new Audio_commanderConfig();
+				}
+				return m_audio_commanderConfig;
 			}
 		}
 
@@ -3916,6 +4023,57 @@ namespace com.quareno.got.config
 					m_global_languageConfig = new Global_languageConfig();
 				}
 				return m_global_languageConfig;
+			}
+		}
+
+		private Dragon_avatarConfig m_dragon_avatarConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Dragon_avatarConfig dragon_avatarConfig
+		{
+			get
+			{
+				if (m_dragon_avatarConfig == null)
+				{
+					m_dragon_avatarConfig = new Dragon_avatarConfig();
+				}
+				return m_dragon_avatarConfig;
+			}
+		}
+
+		private Dragon_rankupConfig m_dragon_rankupConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Dragon_rankupConfig dragon_rankupConfig
+		{
+			get
+			{
+				if (m_dragon_rankupConfig == null)
+				{
+					m_dragon_rankupConfig = new Dragon_rankupConfig();
+				}
+				return m_dragon_rankupConfig;
+			}
+		}
+
+		private Score_system_configConfig m_score_system_configConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Score_system_configConfig score_system_configConfig
+		{
+			get
+			{
+				if (m_score_system_configConfig == null)
+				{
+					m_score_system_configConfig = new Score_system_configConfig();
+				}
+				return m_score_system_configConfig;
 			}
 		}
 
