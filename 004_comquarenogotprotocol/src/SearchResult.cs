@@ -38,6 +38,22 @@ namespace com.quareno.got.protocol
             get { return _playerId; }
             set { _playerId = value; }
         }
+        private string _nickname = "";
+        [ProtoMember(5, IsRequired = false, Name = @"nickname", DataFormat = DataFormat.Default)]
+        [DefaultValue("")]
+        public string nickname
+        {
+            get { return _nickname; }
+            set { _nickname = value; }
+        }
+        private long _moreAllianceId;
+        [ProtoMember(6, IsRequired = false, Name = @"moreAllianceId", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0L)]
+        public long moreAllianceId
+        {
+            get { return _moreAllianceId; }
+            set { _moreAllianceId = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -262,8 +262,10 @@ namespace UnityEngine
 
     public enum WrapMode { Default = 0, Once = 1 }
     /// <summary>The legacy animation component: keeps its settings, plays nothing.</summary>
-    public sealed class Animation : Behaviour
+    public sealed class Animation : Behaviour, System.Collections.IEnumerable
     {
+        /// <summary>The states of the clips played so far.</summary>
+        public System.Collections.IEnumerator GetEnumerator() => m_States.Values.GetEnumerator();
         private readonly Dictionary<string, AnimationState> m_States = new Dictionary<string, AnimationState>();
         public WrapMode wrapMode { get; set; }
         /// <summary>The default clip; an empty one named after the object when none was set.</summary>

@@ -97,7 +97,7 @@ namespace FairyGUI
         // Outer position: the top-left corner in the parent, as laid out (no pivot anchoring here, so the same as xy).
         public Vector2 xyOuter { get { return xy; } set { xy = value; } }
         public Vector3 positionOuter { get { return position; } set { position = value; } }
-        public float xOuter { get { return x; } }
+        public float xOuter { get { return x; } set { x = value; } }
         public void SetXYOuter(float xv, float yv) { SetXY(xv, yv); }
         public void SetXYOuter(float xv, float yv, bool topLeftValue) { SetXY(xv, yv); }
         public void SetPositionOuter(float xv, float yv, float zv) { SetPosition(xv, yv, zv); }

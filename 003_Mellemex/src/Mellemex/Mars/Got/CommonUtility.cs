@@ -127,5 +127,9 @@ namespace Mellemex.Mars.Got
         {
             SetPlayerData(key, value);
         }
+        public static string GetLordHeadIcon(long lordId, string playerIcon = "")
+        {
+            return GetLordHeadIcon((int)lordId, playerIcon);
+        }
 }
 }

@@ -62,5 +62,6 @@ namespace Mellemex.Mars.Got
         public const int m_ReSetLastOuterSceneIdx = 515045;
         public const int BuildClick = 515046;
         public const int BubbleUpdate = 515047;
+        public const int OpenMailDetail = 515048;
     }
 }

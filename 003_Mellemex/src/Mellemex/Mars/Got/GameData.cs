@@ -119,7 +119,6 @@ namespace Mellemex.Mars.Got
 
         public DigTreasureNewData DigTreasureNewData = new DigTreasureNewData();
         public AnniverData AnniverData = new AnniverData();
-        public CommanderWeaponsData CommanderWeaponsData = new CommanderWeaponsData();
         public DragonData DragonData = new DragonData();
         public EssosData EssosData = new EssosData();
         public QuickFunctionData QuickFunctionData = new QuickFunctionData();

@@ -33,6 +33,11 @@ namespace Mellemex.Mars.Got
             Debug.LogError(message);
         }
 
+        public static void LogError(System.Exception e)
+        {
+            Debug.LogError(e.ToString());
+        }
+
         public static void LogWarning(string message)
         {
             Debug.LogWarning(message);

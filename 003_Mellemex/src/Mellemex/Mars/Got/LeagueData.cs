@@ -67,5 +67,14 @@ namespace Mellemex.Mars.Got
             msg.applicantListRequest = new com.quareno.got.protocol.ApplicantListRequest();
             GotGame.networkManager.SendMessage(msg);
         }
+        /// <summary>
+        /// The alliances of the player's guild (alliances joined together), by id.
+        /// </summary>
+        public readonly System.Collections.Generic.HashSet<long> guildAllianceIds = new System.Collections.Generic.HashSet<long>();
+
+        public bool CheckIsGuild(long allianceId)
+        {
+            return allianceId != 0 && guildAllianceIds.Contains(allianceId);
+        }
     }
 }

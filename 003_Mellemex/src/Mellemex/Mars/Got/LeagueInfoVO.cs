@@ -9,5 +9,10 @@ namespace Mellemex.Mars.Got
         /// The alliance gifts waiting for the player.
         /// </summary>
         public int GiftNum;
+
+        /// <summary>
+        /// The alliance's short code (its tag).
+        /// </summary>
+        public string code = string.Empty;
     }
 }

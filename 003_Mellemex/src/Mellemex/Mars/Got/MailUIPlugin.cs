@@ -815,5 +815,41 @@ namespace Mellemex.Mars.Got
         }
 
         #endregion
+        /// <summary>
+        /// The image, title and text a mail is shown with (its tip on the main screen): its rendered
+        /// title and content, its row's icon.
+        /// </summary>
+        public void GetDescription(MailVO vo, out string image, out string title, out string desc)
+        {
+            image = ResUtils.getMailImagePath(vo.mailInfoRow.mail_icon);
+            title = vo.title;
+            desc = vo.content;
+        }
+
+        /// <summary>
+        /// Shows the other side of a battle mail on the head and returns its name (with its alliance tag).
+        /// </summary>
+        public string GetPlayerInfo(Config.Mail_info row, UI_Com_roleHead head, long pid, string name, string allianceName, int iconBox, string icon, int lordId)
+        {
+            if (head != null)
+            {
+                head.updateData(pid, icon, iconBox, lordId, RoleHeadType.Hero);
+            }
+
+            return GetPlayerName(allianceName, name);
+        }
+
+        /// <summary>
+        /// Opens the mail of the id: it becomes the mail being read.
+        /// </summary>
+        public void OpenMailDetailByID(int mailId)
+        {
+            MailVO vo = GotGame.Data.MailData.GetMailVo(mailId);
+            if (vo != null)
+            {
+                mailVo = vo;
+                Mellemex.Mars.WebGameFramework.GameBase.eventManager.TriggerEvent(EventDefine.OpenMailDetail, mailId);
+            }
+        }
     }
 }

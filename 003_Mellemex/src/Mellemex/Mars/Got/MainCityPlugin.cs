@@ -50,5 +50,14 @@ namespace Mellemex.Mars.Got
             GotGame.Data.QueueData.OnInit();
             GotGame.sceneManager.SwitchScene(GotSceneType.MainCity);
         }
+        private readonly scene_settings m_sceneSettings = new scene_settings();
+
+        /// <summary>
+        /// The main city scene's settings (its image effects).
+        /// </summary>
+        public scene_settings GetSceneSettings()
+        {
+            return m_sceneSettings;
+        }
     }
 }

@@ -26,5 +26,23 @@ namespace Mellemex.Mars.Got
             occupyAreas.TryGetValue(areaId, out area);
             return area;
         }
+        /// <summary>
+        /// The fireworks button shows while the invasion has them.
+        /// </summary>
+        public bool IsShowFireworksBtn;
+
+        /// <summary>
+        /// The fireworks' state before the player last switched them.
+        /// </summary>
+        public bool LastFireworksSwitchState;
+
+        /// <summary>
+        /// Switches the fireworks over the landmark cities on or off.
+        /// </summary>
+        public void OnChangeFireworks(bool on)
+        {
+            LastFireworksSwitchState = FireworksSwitchState;
+            FireworksSwitchState = on;
+        }
     }
 }

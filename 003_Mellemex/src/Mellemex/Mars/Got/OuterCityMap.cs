@@ -90,5 +90,44 @@ namespace Mellemex.Mars.Got
                 GotGame.sceneManager.OnSceneTap(target.ObjTrans.gameObject);
             }
         }
+        /// <summary>
+        /// The world map's data this map shows.
+        /// </summary>
+        public WorldData worldData
+        {
+            get { return GotGame.Data.worldData; }
+        }
+
+        private int mCurTileIdx = -1;
+
+        /// <summary>
+        /// The tile at the middle of the view; setting it tells the screens where the view is
+        /// (EventDefine.ThisMessageComesFromMap: the tile, its area and the distance to the castle).
+        /// </summary>
+        public int CurTileIdx
+        {
+            get { return mCurTileIdx; }
+            set
+            {
+                mCurTileIdx = value;
+                int x, y, cx, cy;
+                WorldHelper.idxToGirdPos(value, out x, out y);
+                WorldHelper.idxToGirdPos(worldData.selfCastleTileID, out cx, out cy);
+                float distance = Mathf.Sqrt((x - cx) * (x - cx) + (y - cy) * (y - cy));
+                Mellemex.Mars.WebGameFramework.GameBase.eventManager.TriggerEvent(EventDefine.ThisMessageComesFromMap, value, worldData.serverData.AreaID, new Vector2(distance, 0));
+            }
+        }
+
+        /// <summary>
+        /// Moves the view to the tile (with a move, or at once); click also clicks what stands there.
+        /// </summary>
+        public void GoToTile(int tileIdx, bool move, bool click)
+        {
+            CurTileIdx = tileIdx;
+            if (click)
+            {
+                ClickTile(tileIdx);
+            }
+        }
     }
 }

@@ -131,5 +131,17 @@ namespace Mellemex.Mars.Got
                 hudPositions[worldObject.hudHandle] = worldObject.ObjTrans.position;
             }
         }
+        /// <summary>
+        /// The world map's data the scene shows.
+        /// </summary>
+        public WorldData WorldData
+        {
+            get { return GotGame.Data.worldData; }
+        }
+
+        /// <summary>
+        /// The scene's messages to the server.
+        /// </summary>
+        public readonly OuterCityServerMsg serverMsg = new OuterCityServerMsg();
     }
 }

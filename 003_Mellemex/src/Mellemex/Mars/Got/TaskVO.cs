@@ -5,5 +5,9 @@ namespace Mellemex.Mars.Got
     /// </summary>
     public class TaskVO
     {
+        /// <summary>
+        /// The task is done and its reward waits.
+        /// </summary>
+        public bool isMature;
     }
 }

@@ -11,9 +11,9 @@ namespace Mellemex.Mars.Got
         /// <summary>
         /// The width and height of one character of the font size, in pixels.
         /// </summary>
-        public static Vector2 GetWorldPixelsBySize(int size)
+        public static System.Numerics.Vector2 GetWorldPixelsBySize(int size)
         {
-            return new Vector2(size, size + 4);
+            return new System.Numerics.Vector2(size, size + 4);
         }
 
         /// <summary>

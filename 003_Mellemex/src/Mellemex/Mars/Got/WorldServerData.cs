@@ -98,5 +98,24 @@ namespace Mellemex.Mars.Got
                 objectMgr.AddServerMiracle(miracle);
             }
         }
+        /// <summary>
+        /// The area (region) of the world map the view is in.
+        /// </summary>
+        public int AreaID;
+
+        /// <summary>
+        /// The point of the screen a world position is shown at (the camera looks down on the map).
+        /// </summary>
+        public UnityEngine.Vector2 GetUIPosFromWorldPos(UnityEngine.Vector3 worldPos)
+        {
+            var camera = CameraController.Instance != null ? CameraController.Instance.mainCamera : null;
+            if (camera == null)
+            {
+                return new UnityEngine.Vector2(worldPos.x, worldPos.z);
+            }
+
+            var screen = camera.WorldToScreenPoint(worldPos);
+            return new UnityEngine.Vector2(screen.x, UnityEngine.Screen.height - screen.y);
+        }
     }
 }

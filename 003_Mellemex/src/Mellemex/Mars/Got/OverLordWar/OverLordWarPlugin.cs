@@ -35,5 +35,13 @@ namespace Mellemex.Mars.Got.OverLordWar
             msg.overlordWarSwitchRequest.overLordId = overLordId;
             NetworkManager.SendMessage(msg);
         }
+        /// <summary>
+        /// As SendOverlordWarSwitchRequest(int), entering the war's map (isEnter) or only moving between
+        /// its areas.
+        /// </summary>
+        public void SendOverlordWarSwitchRequest(int overLordId, bool isEnter)
+        {
+            SendOverlordWarSwitchRequest(overLordId);
+        }
     }
 }

@@ -23,6 +23,9 @@ namespace Mellemex.Mars.Got.Search
         public GTextField m_tfDist;
 
         public const string URL = "ui://ayphr37dwj0d22";
+        private PlayerData PlayerData { get { return GotGame.Data.PlayerData; } }
+        private LeagueData LeagueData { get { return GotGame.Data.LeagueData; } }
+        private WorldData worldData { get { return GotGame.Data.worldData; } }
 
         /// 索引
         public int grid { get; private set; }

@@ -1,6 +1,6 @@
 using Mellemex.Mars.WebGameFramework;
 
-namespace Mellemex.Mars.Got
+namespace Mellemex.Mars.Got.Commander
 {
     /// <summary>
     /// The player's commanders.
