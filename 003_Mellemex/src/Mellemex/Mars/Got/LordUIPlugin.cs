@@ -4,7 +4,8 @@ namespace Mellemex.Mars.Got
 {
     /// <summary>
     /// The lord's own data: changes the lord's gender and keeps the server's answer in
-    /// GotGame.Data.PlayerData.PlayerInfo.
+    /// GotGame.Data.PlayerData.PlayerInfo; the lord reply (lordGetResponse, sent after the login)
+    /// gives the player's id, name, level and experience.
     /// </summary>
     public class LordUIPlugin : GotLogicPluginBase
     {
@@ -18,11 +19,40 @@ namespace Mellemex.Mars.Got
         protected override void OnInstall()
         {
             EventSystem.AddEvent<SCMessage_1>(24350, OnChangeGenderResponse);
+            EventSystem.AddEvent<SCMessage>(LordGetResponseId, OnLordGetResponse);
         }
 
         protected override void OnUninstall()
         {
             EventSystem.RemoveEvent<SCMessage_1>(24350, OnChangeGenderResponse);
+            EventSystem.RemoveEvent<SCMessage>(LordGetResponseId, OnLordGetResponse);
+        }
+
+        /// <summary>
+        /// The lordGetResponse slot of SCMessage.
+        /// </summary>
+        public const int LordGetResponseId = 20201;
+
+        /// <summary>
+        /// Keeps the player's id, name, level and experience, then tells the screens the lord and
+        /// the main city's role changed.
+        /// </summary>
+        private void OnLordGetResponse(SCMessage msg)
+        {
+            LordGetResponse lord = msg.lordGetResponse;
+            if (lord == null)
+            {
+                return;
+            }
+
+            PlayerData playerData = GotGame.Data.PlayerData;
+            playerData.playerId = lord.playerId;
+            playerData.nickName = lord.nickname;
+            playerData.level = lord.level;
+            playerData.PlayerInfo.level = lord.level;
+            playerData.PlayerInfo.exp = lord.exp;
+            EventSystem.TriggerEvent((uint)MessageType.MessageTypeLordUpdate);
+            EventSystem.TriggerEvent(EventDefine.MainCityUpdate);
         }
 
         /// <summary>
