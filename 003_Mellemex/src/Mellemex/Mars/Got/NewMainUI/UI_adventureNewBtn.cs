@@ -15,6 +15,8 @@ namespace Mellemex.Mars.Got.NewMainUI
 		public GGraph m_effect_plot;
 		public Transition m_t0;
 
+		public const string URL = "ui://s1wmai3havn00";
+
 		public override void ConstructFromXML(XML xml)
 		{
 			base.ConstructFromXML(xml);

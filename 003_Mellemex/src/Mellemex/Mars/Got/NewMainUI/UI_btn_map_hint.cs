@@ -11,6 +11,8 @@ namespace Mellemex.Mars.Got.NewMainUI
 		public Controller m_c1;
 		public Transition m_t0;
 
+		public const string URL = "ui://s1wmai3hhnt00";
+
 		public override void ConstructFromXML(XML xml)
 		{
 			base.ConstructFromXML(xml);
