@@ -1,6 +1,5 @@
 // Namespaces that files of this part name in a using directive while nothing in the build declares
 // them; each is empty here so the directive resolves.
-
 namespace addUICode { }
 namespace Assets.Script.Config { }
 namespace Assets.Script.Game.moduls.commonPC { }
@@ -123,7 +122,6 @@ namespace Mellemex.Mars.Got.BattleMovie { }
 namespace Mellemex.Mars.Got.BigMap { }
 namespace Mellemex.Mars.Got.BindAccount { }
 namespace Mellemex.Mars.Got.CampPro { }
-namespace Mellemex.Mars.Got.CastleSurge { }
 namespace Mellemex.Mars.Got.CatapultTower { }
 namespace Mellemex.Mars.Got.Challenge { }
 namespace Mellemex.Mars.Got.College { }
@@ -244,6 +242,10 @@ namespace UI.Tool { }
 namespace Utils { }
 namespace web.response { }
 namespace YooUtils { }
+namespace Asset.Configs { }
+namespace Mellemex.Mars.Core.Math { }
+namespace Mellemex.Game.Configs { }
+namespace Logic.Managers { }
 namespace Mellemex.Mars.Got.Adventure { }
 namespace Mellemex.Mars.Got.MarchInfoUI { }
 namespace Mellemex.Mars.Got.LimitedTime { }

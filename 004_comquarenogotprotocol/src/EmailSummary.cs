@@ -51,6 +51,9 @@ namespace com.quareno.got.protocol
             get { return _battleTitleSummary; }
             set { _battleTitleSummary = value; }
         }
+        [ProtoMember(7, IsRequired = false, Name = @"isRead", DataFormat = DataFormat.Default)]
+        public bool isRead { get; set; }
+
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

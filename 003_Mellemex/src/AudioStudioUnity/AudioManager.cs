@@ -30,5 +30,13 @@ namespace AudioStudioUnity
         {
             Debug.Log("voice unloaded");
         }
+
+        /// <summary>
+        /// Plays a voice line on the object; no audio is output, so it is only logged.
+        /// </summary>
+        public static void PlayVoice(string name, GameObject source)
+        {
+            Debug.Log("voice: " + name);
+        }
     }
 }

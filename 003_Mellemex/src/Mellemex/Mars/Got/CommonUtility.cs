@@ -127,9 +127,18 @@ namespace Mellemex.Mars.Got
         {
             SetPlayerData(key, value);
         }
+
         public static string GetLordHeadIcon(long lordId, string playerIcon = "")
         {
             return GetLordHeadIcon((int)lordId, playerIcon);
         }
-}
+
+        /// <summary>
+        /// The icon of a good by its type number (ALL_TYPE).
+        /// </summary>
+        public static string getIconByTypeAndId(int type, int id, bool big = false)
+        {
+            return GetIconByTypeAndId((ALL_TYPE)type, id);
+        }
+    }
 }

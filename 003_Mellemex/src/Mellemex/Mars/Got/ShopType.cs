@@ -7,5 +7,9 @@ namespace Mellemex.Mars.Got
     {
         DIG_TREASURE_NEW = 1,
         GOLD = (int)com.quareno.got.protocol.Resource.GOLD,
+        /// <summary>
+        /// The box shop of the lord's equipment materials.
+        /// </summary>
+        LORD_MATERIAL = 100,
     }
 }

@@ -1958,6 +1958,23 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Audio_commanderConfig m_audio_commanderConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Audio_commanderConfig audio_commanderConfig
+		{
+			get
+			{
+				if (m_audio_commanderConfig == null)
+				{
+					m_audio_commanderConfig = new Audio_commanderConfig();
+				}
+				return m_audio_commanderConfig;
+			}
+		}
+
 		private Lostplace_warchariotConfig m_lostplace_warchariotConfig;
 
 		/// <summary>
@@ -2337,6 +2354,23 @@ namespace com.quareno.got.config
 					m_mysterious_boxConfig = new Mysterious_boxConfig();
 				}
 				return m_mysterious_boxConfig;
+			}
+		}
+
+		private Battle_pass_taskConfig m_battle_pass_taskConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Battle_pass_taskConfig battle_pass_taskConfig
+		{
+			get
+			{
+				if (m_battle_pass_taskConfig == null)
+				{
+					m_battle_pass_taskConfig = new Battle_pass_taskConfig();
+				}
+				return m_battle_pass_taskConfig;
 			}
 		}
 
@@ -4023,6 +4057,23 @@ namespace com.quareno.got.config
 					m_dragon_rankupConfig = new Dragon_rankupConfig();
 				}
 				return m_dragon_rankupConfig;
+			}
+		}
+
+		private Score_system_configConfig m_score_system_configConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Score_system_configConfig score_system_configConfig
+		{
+			get
+			{
+				if (m_score_system_configConfig == null)
+				{
+					m_score_system_configConfig = new Score_system_configConfig();
+				}
+				return m_score_system_configConfig;
 			}
 		}
 
