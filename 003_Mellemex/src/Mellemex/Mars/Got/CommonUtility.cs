@@ -128,6 +128,11 @@ namespace Mellemex.Mars.Got
             SetPlayerData(key, value);
         }
 
+        public static string GetLordHeadIcon(long lordId, string playerIcon = "")
+        {
+            return GetLordHeadIcon((int)lordId, playerIcon);
+        }
+
         /// <summary>
         /// The icon of a good by its type number (ALL_TYPE).
         /// </summary>
@@ -135,5 +140,5 @@ namespace Mellemex.Mars.Got
         {
             return GetIconByTypeAndId((ALL_TYPE)type, id);
         }
-}
+    }
 }
