@@ -29,6 +29,33 @@ namespace Got.Tests
         }
 
         [Fact]
+        public void PushedMarchesFillTheQueueListAndTheRestOfItsSlotsStayFree()
+        {
+            using (var run = new GameRun(GameRun.FreePort()))
+            {
+                // DigTreasureNewBinder binds these once the rest of its package's classes are in the build.
+                UIObjectFactory.SetPackageItemExtension(UI_com_middle_left.URL, typeof(UI_com_middle_left));
+                UIObjectFactory.SetPackageItemExtension(UI_btn_middle_left.URL, typeof(UI_btn_middle_left));
+                UIObjectFactory.SetPackageItemExtension("ui://cuiaem6qzd431p", typeof(UI_com_mine_queue));
+                var queue = UI_com_middle_left.CreateInstance();
+                queue.otherQueue = 1;
+                queue.BeforeShow();
+                Assert.Equal(2, queue.m_list.numItems);
+                Assert.Equal(0, ((UI_com_mine_queue)queue.m_list.GetChildAt(0)).m_c1.selectedIndex);
+
+                var marches = new SCNewDigTreasureWarPlayerMarchInfo();
+                marches.marches.Add(new NewDigTreasurePlayerMarch { marchId = 8, page = 2, pos = 5, endTime = Mellemex.Mars.Got.Timer.TimeUtils.GetServerTime() + 90 });
+                GameBase.eventManager.TriggerEvent(41522, new SCMessage_2 { scNewDigTreasureWarPlayerMarchInfo = marches });
+
+                var first = (UI_com_mine_queue)queue.m_list.GetChildAt(0);
+                Assert.Equal(1, first.m_c1.selectedIndex);
+                Assert.Equal("2-5", first.m_pos_txt.text);
+                Assert.Equal(0, ((UI_com_mine_queue)queue.m_list.GetChildAt(1)).m_c1.selectedIndex);
+                queue.OnHide();
+            }
+        }
+
+        [Fact]
         public void DiggingAMineSendsTheMarchToItAndThePushedChangeUpdatesIt()
         {
             using (var server = new StandInServer(0))

@@ -10,7 +10,7 @@ namespace Mellemex.Mars.Got
     {
         ShowMailWindow = 530002,
         DigTreasureNewRefreshSelect = (int)DigTreasureNewEvents.DigTreasureNewRefreshSelect,
-        /// <summary>The player's dig queues were arranged anew.</summary>
+        /// <summary>The player's dig queues were arranged anew (DigTreasureNewPlugin on the marches' push).</summary>
         ArrangeVoListHandle = 22710024,
     }
 }

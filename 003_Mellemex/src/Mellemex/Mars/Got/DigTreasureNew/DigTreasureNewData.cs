@@ -19,6 +19,18 @@ namespace Mellemex.Mars.Got.DigTreasureNew
             BattleRecordVos = records.ConvertAll(r => new BattleRecordVo(r));
         }
 
+        /// <summary>
+        /// The player's marches, keyed by march id, replace those held.
+        /// </summary>
+        public void UpdateQueues(List<NewDigTreasurePlayerMarch> marches)
+        {
+            DigTreasureNewQueueVos.Clear();
+            foreach (var march in marches)
+            {
+                DigTreasureNewQueueVos[march.marchId] = new DigTreasureNewQueueVo { MarchId = march.marchId, Page = march.page, Pos = march.pos, EndTime = march.endTime };
+            }
+        }
+
         public void UpdatePage(NewDigTreasurePageGetResponse page)
         {
             CurPage = page.curPage;

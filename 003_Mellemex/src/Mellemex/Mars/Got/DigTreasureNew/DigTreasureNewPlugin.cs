@@ -13,6 +13,7 @@ namespace Mellemex.Mars.Got.DigTreasureNew
         private const int NewDigTreasurePageGetResponseId = 41502;
         private const int SCNewDigTreasureMineInfoId = 41521;
         private const int DigTreasureBattleBriefRecordResponseId = 41504;
+        private const int SCNewDigTreasureWarPlayerMarchInfoId = 41522;
 
         public static DigTreasureNewPlugin Instance;
 
@@ -35,6 +36,7 @@ namespace Mellemex.Mars.Got.DigTreasureNew
             GameBase.eventManager.AddEvent<SCMessage_2>(NewDigTreasurePageGetResponseId, OnNewDigTreasurePageGetResponse);
             GameBase.eventManager.AddEvent<SCMessage_2>(SCNewDigTreasureMineInfoId, OnSCNewDigTreasureMineInfo);
             GameBase.eventManager.AddEvent<SCMessage_2>(DigTreasureBattleBriefRecordResponseId, OnDigTreasureBattleBriefRecordResponse);
+            GameBase.eventManager.AddEvent<SCMessage_2>(SCNewDigTreasureWarPlayerMarchInfoId, OnSCNewDigTreasureWarPlayerMarchInfo);
         }
 
         protected override void OnUninstall()
@@ -42,6 +44,7 @@ namespace Mellemex.Mars.Got.DigTreasureNew
             GameBase.eventManager.RemoveEvent<SCMessage_2>(NewDigTreasurePageGetResponseId, OnNewDigTreasurePageGetResponse);
             GameBase.eventManager.RemoveEvent<SCMessage_2>(SCNewDigTreasureMineInfoId, OnSCNewDigTreasureMineInfo);
             GameBase.eventManager.RemoveEvent<SCMessage_2>(DigTreasureBattleBriefRecordResponseId, OnDigTreasureBattleBriefRecordResponse);
+            GameBase.eventManager.RemoveEvent<SCMessage_2>(SCNewDigTreasureWarPlayerMarchInfoId, OnSCNewDigTreasureWarPlayerMarchInfo);
         }
 
         public void SendNewDigTreasurePageGetRequest(int page)
@@ -165,6 +168,19 @@ namespace Mellemex.Mars.Got.DigTreasureNew
             GotGame.Data.DigTreasureNewData.UpdatePage(msg.newDigTreasurePageGetResponse);
             curSelectMineId = 0;
             GameBase.eventManager.TriggerEvent((int)DigTreasureNewEvents.DigTreasureNewRefreshMap);
+        }
+
+        /// <summary>
+        /// The player's marches on the dig map replace the queues held; the queue list follows.
+        /// </summary>
+        private void OnSCNewDigTreasureWarPlayerMarchInfo(SCMessage_2 msg)
+        {
+            if (msg?.scNewDigTreasureWarPlayerMarchInfo == null)
+            {
+                return;
+            }
+            GotGame.Data.DigTreasureNewData.UpdateQueues(msg.scNewDigTreasureWarPlayerMarchInfo.marches);
+            GameBase.eventManager.TriggerEvent((int)EventIdHash.ArrangeVoListHandle);
         }
 
         private void OnSCNewDigTreasureMineInfo(SCMessage_2 msg)
