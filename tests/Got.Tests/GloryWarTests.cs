@@ -25,6 +25,8 @@ namespace Got.Tests
             ""scGloryWarBaseInfo"": { ""baseInfo"": { ""season"": 1, ""phase"": ""GLORY_WAR_PHASE_TWO"", ""gloryWarId"": 1, ""campId"": 2, ""isParticipated"": true } },
             ""gloryWarMapResponse"": { ""campInfo"": { ""campId"": 2, ""attackNum"": 12, ""defNum"": 7, ""food"": 5000, ""battleCoin"": 30 },
                                       ""cmds"": [ { ""endTime"": 1, ""content"": ""old"" }, { ""endTime"": 4102444800000, ""content"": ""hold the gate"" } ] },
+            ""scAllGloryWarImpeachVoteInfo"": { ""votes"": [ { ""impeachPlayer"": { ""playerId"": 9, ""name"": ""Cmd"" } } ] },
+            ""gloryWarHornGiftResponse"": { ""buyNum"": 2, ""refreshTime"": 4102444800000 },
             ""gloryWarCampResponse"": { ""campInfos"": [ { ""campId"": 2, ""worldIds"": [ 11, 12 ], ""power"": 123456, ""castleNum"": 8 } ] },
             ""gloryWarGetContributeHistoryResponse"": { ""infos"": [ { ""behaviorId"": 1, ""jobType"": ""kCommander"", ""time"": 1700000000123, ""score"": 1500 } ] } }";
 
@@ -136,6 +138,37 @@ namespace Got.Tests
                 Assert.Equal("#11、#12", own.m_txt_kingdom.text);
                 Assert.Equal("123,456", own.m_txt_power.text);
                 Assert.Equal(1, own.m_c1.selectedIndex);
+            }
+        }
+
+        [Fact]
+        public void TopRightShowsTheCampsResourcesAndTheImpeachButton()
+        {
+            using (var server = new StandInServer(0, JsonDocument.Parse(WarReplies).RootElement))
+            using (var run = new GameRun(server.Port))
+            {
+                LogIn(run);
+                Assert.True(run.RunUntil(() => GloryWarMapManager.Instance.SelfGloryWarCampInfo != null && GloryWarMapManager.Instance.ImpeachVoteList.Count == 1));
+
+                var view = UI_com_top_right.CreateInstance();
+                view.BeforeShow();
+                view.OnShow();
+
+                Assert.Equal(LangUtil.Str(10005182), view.m_txt_camp_name.text);
+                Assert.Equal(6, view.m_resList.numItems);
+                Assert.Equal(StringUtils.NumberBreviary(12), ((UI_ResLabelItem)view.m_resList.GetChildAt(0)).title);
+                Assert.Equal(StringUtils.NumberBreviary(5000), ((UI_ResLabelItem)view.m_resList.GetChildAt(4)).title);
+                Assert.Equal(1, view.m_c1.selectedIndex);
+
+                view.m_btn_impeach.onClick.Call();
+                Assert.NotNull(GotGame.guiManager.CheckUIWindowVisible(typeof(GloryImpeachPopWindow)));
+
+                // The horn gift button opens the gift pack, which asks for its purchases.
+                view.m_btn_horn_gift.onClick.Call();
+                var gift = (UI_GloryHornGift)GotGame.guiManager.CheckUIWindowVisible(typeof(GloryWarHornGiftWindow)).Root;
+                Assert.Equal("100", ((Mellemex.Mars.Got.commomPC.UI_btn_buy_mini)gift.m_btn_buy).m_txt_num.text);
+                Assert.True(run.RunUntil(() => gift.m_txt_limit.text == LangUtil.Str(10006383) + "3/5"));
+                view.OnHide();
             }
         }
     }

@@ -40,6 +40,16 @@ namespace Mellemex.Mars.Got.AdventureGift
             GotGame.networkManager.SendMessage(msg);
         }
 
+        /// <summary>
+        /// Asks for the surprise gifts of the glory war map.
+        /// </summary>
+        public void RequestAllGlorySurpriseGift()
+        {
+            CSMessage_2 msg = new CSMessage_2();
+            msg.allGlorySurpriseGiftRequest = new AllGlorySurpriseGiftRequest();
+            GotGame.networkManager.SendMessage(msg);
+        }
+
         public void GetAllSurpriseEventRequest()
         {
             CSMessage_2 msg = new CSMessage_2();

@@ -10,6 +10,14 @@ namespace Mellemex.Mars.Got.GloryWar
     /// </summary>
     public class GloryImpeachBtnWindow : GuiWindow
     {
+        public override void InitConfig()
+        {
+            Config.package = "GloryWarMapMain";
+            Config.res = "GUI/GloryWarMapMain";
+            Config.window = "GloryImpeachBtn";
+            Config.layer = LayerDefine.WINDOW_LAYER;
+        }
+
         public class GloryImpeachBtnParam : GuiWindowParam
         {
             public List<GloryWarImpeachVoteInfo> ImpeachList;

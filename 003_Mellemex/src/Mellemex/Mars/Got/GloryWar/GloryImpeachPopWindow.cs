@@ -7,6 +7,14 @@ namespace Mellemex.Mars.Got.GloryWar
     /// </summary>
     public class GloryImpeachPopWindow : GuiWindow
     {
+        public override void InitConfig()
+        {
+            Config.package = "GloryWarMapMain";
+            Config.res = "GUI/GloryWarMapMain";
+            Config.window = "GloryImpeachPop";
+            Config.layer = LayerDefine.WINDOW_LAYER;
+        }
+
         public class ShowWindowParam : GuiWindowParam
         {
             public long ImpeachPlayerId;

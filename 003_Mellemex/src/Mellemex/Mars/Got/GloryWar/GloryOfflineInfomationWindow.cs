@@ -7,5 +7,12 @@ namespace Mellemex.Mars.Got.GloryWar
     /// </summary>
     public class GloryOfflineInfomationWindow : GuiWindow
     {
+        public override void InitConfig()
+        {
+            Config.package = "GloryWarMapMain";
+            Config.res = "GUI/GloryWarMapMain";
+            Config.window = "GloryOfflineInfomation";
+            Config.layer = LayerDefine.WINDOW_LAYER;
+        }
     }
 }

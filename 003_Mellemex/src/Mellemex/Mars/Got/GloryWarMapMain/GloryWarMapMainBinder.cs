@@ -20,6 +20,10 @@ namespace Mellemex.Mars.Got.GloryWarMapMain
 			UIObjectFactory.SetPackageItemExtension(UI_com_commander_list.URL, typeof(UI_com_commander_list));
 			UIObjectFactory.SetPackageItemExtension(UI_GloryCommandHistoryWindow.URL, typeof(UI_GloryCommandHistoryWindow));
 			UIObjectFactory.SetPackageItemExtension(UI_GloryHornGift.URL, typeof(UI_GloryHornGift));
+			UIObjectFactory.SetPackageItemExtension(UI_ResLabelItem.URL, typeof(UI_ResLabelItem));
+			UIObjectFactory.SetPackageItemExtension(UI_tips_glory_coin.URL, typeof(UI_tips_glory_coin));
+			UIObjectFactory.SetPackageItemExtension(UI_com_top_right.URL, typeof(UI_com_top_right));
+			UIObjectFactory.SetPackageItemExtension("ui://q5u18gy7advb01", typeof(Mellemex.Mars.Got.NewMainUI.UI_adventureNewBtn));
 		}
 	}
 }

@@ -7,5 +7,12 @@ namespace Mellemex.Mars.Got.OverLordWarPop
     /// </summary>
     public class OverLordHonorWindow : GuiWindow
     {
+        public override void InitConfig()
+        {
+            Config.package = "OverLordWarPop";
+            Config.res = "GUI/OverLordWarPop";
+            Config.window = "OverLordHonor";
+            Config.layer = LayerDefine.WINDOW_LAYER;
+        }
     }
 }

@@ -7,6 +7,14 @@ namespace Mellemex.Mars.Got.OverLordWarPop
     /// </summary>
     public class OverLordRankWindow : GuiWindow
     {
+        public override void InitConfig()
+        {
+            Config.package = "OverLordWarPop";
+            Config.res = "GUI/OverLordWarPop";
+            Config.window = "OverLordRank";
+            Config.layer = LayerDefine.WINDOW_LAYER;
+        }
+
         public class ShowWindowParam : GuiWindowParam
         {
             public int OverLordId;

@@ -7,5 +7,12 @@ namespace Script.Game.moduls.GloryWar.View
     /// </summary>
     public class GloryWarGuideWindow : GuiWindow
     {
+        public override void InitConfig()
+        {
+            Config.package = "GloryWarMapMain";
+            Config.res = "GUI/GloryWarMapMain";
+            Config.window = "GloryWarGuide";
+            Config.layer = LayerDefine.WINDOW_LAYER;
+        }
     }
 }

@@ -7,5 +7,12 @@ namespace Script.Game.moduls.GloryWar.View
     /// </summary>
     public class GloryWarRankWindow : GuiWindow
     {
+        public override void InitConfig()
+        {
+            Config.package = "GloryWarMapMain";
+            Config.res = "GUI/GloryWarMapMain";
+            Config.window = "GloryWarRank";
+            Config.layer = LayerDefine.WINDOW_LAYER;
+        }
     }
 }

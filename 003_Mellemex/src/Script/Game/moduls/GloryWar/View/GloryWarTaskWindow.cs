@@ -7,5 +7,12 @@ namespace Script.Game.moduls.GloryWar.View
     /// </summary>
     public class GloryWarTaskWindow : GuiWindow
     {
+        public override void InitConfig()
+        {
+            Config.package = "GloryWarMapMain";
+            Config.res = "GUI/GloryWarMapMain";
+            Config.window = "GloryWarTask";
+            Config.layer = LayerDefine.WINDOW_LAYER;
+        }
     }
 }

@@ -7,6 +7,14 @@ namespace Script.Game.moduls.GloryWar.View
     /// </summary>
     public class GloryWarWheelWindow : GuiWindow
     {
+        public override void InitConfig()
+        {
+            Config.package = "GloryWarMapMain";
+            Config.res = "GUI/GloryWarMapMain";
+            Config.window = "GloryWarWheel";
+            Config.layer = LayerDefine.WINDOW_LAYER;
+        }
+
         public class ShowWindowParam : GuiWindowParam
         {
             /// <summary>
