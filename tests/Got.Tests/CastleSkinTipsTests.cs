@@ -11,8 +11,8 @@ namespace Got.Tests
     [Collection("GameRun")]
     public class CastleSkinTipsTests
     {
-        // The player owns skin 7 for good, at level 2.
-        private const string Replies = @"{ ""getCastleSkinInfoResponse"": { ""skins"": [ { ""skinId"": 7, ""time"": 0, ""level"": 2 } ] } }";
+        // The server tells of skin 7, owned for good at level 2, after the login.
+        private const string Replies = @"{ ""scNewCastleSkin"": { ""skin"": { ""skinId"": 7, ""time"": 0, ""level"": 2 } } }";
 
         private static GameRun LoggedIn(StandInServer server)
         {

@@ -1,12 +1,10 @@
 using System.Collections.Generic;
 using com.quareno.got.protocol;
-using Mellemex.Mars.WebGameFramework;
 
 namespace Mellemex.Mars.Got
 {
     /// <summary>
-    /// The castle skins the player owns: asked for once the player's data is loading, kept from
-    /// the skin info reply by skin id.
+    /// The castle skins the player owns, kept by skin id from the server's new-skin pushes.
     /// </summary>
     public class CastleSkinPlugin : GotLogicPluginBase
     {
@@ -21,36 +19,26 @@ namespace Mellemex.Mars.Got
 
         protected override void OnInstall()
         {
-            EventSystem.AddEvent<SCMessage>(20801, OnCastleSkinInfo);
-            GameBase.eventManager.AddEvent(EventDefine.ActorDataPreLoad, RequestCastleSkinInfo);
+            EventSystem.AddEvent<SCMessage>(20804, OnNewCastleSkin);
         }
 
         protected override void OnUninstall()
         {
-            EventSystem.RemoveEvent<SCMessage>(20801, OnCastleSkinInfo);
-            GameBase.eventManager.RemoveEvent(EventDefine.ActorDataPreLoad, RequestCastleSkinInfo);
+            EventSystem.RemoveEvent<SCMessage>(20804, OnNewCastleSkin);
         }
 
-        public void RequestCastleSkinInfo()
+        /// <summary>
+        /// A skin gained (or its time or level changed) replaces what was kept for it.
+        /// </summary>
+        private void OnNewCastleSkin(SCMessage msg)
         {
-            CSMessage msg = new CSMessage();
-            msg.getCastleSkinInfoRequest = new GetCastleSkinInfoRequest();
-            GotGame.networkManager.SendMessage(msg, true, false);
-        }
-
-        private void OnCastleSkinInfo(SCMessage msg)
-        {
-            var response = msg.getCastleSkinInfoResponse;
-            if (response == null)
+            var skin = msg.scNewCastleSkin == null ? null : msg.scNewCastleSkin.skin;
+            if (skin == null)
             {
                 return;
             }
-            _ownedSkins.Clear();
-            foreach (var skin in response.skins)
-            {
-                var config = GotGame.configManager.player_avatarConfig.GetId((uint)skin.skinId);
-                _ownedSkins[(uint)skin.skinId] = new SkinInfoVO(config, skin.time, skin.lastUseSkillTime, skin.level);
-            }
+            var config = GotGame.configManager.player_avatarConfig.GetId((uint)skin.skinId);
+            _ownedSkins[(uint)skin.skinId] = new SkinInfoVO(config, skin.time, skin.lastUseSkillTime, skin.level);
         }
 
         /// <summary>
