@@ -14,5 +14,24 @@ namespace Mellemex.Mars.Got
         {
             return t5BuildUnlocked;
         }
+
+        /// <summary>
+        /// The player's researches by id.
+        /// </summary>
+        public readonly System.Collections.Generic.Dictionary<uint, TechVo> techs = new System.Collections.Generic.Dictionary<uint, TechVo>();
+
+        /// <summary>
+        /// The research of that id; one not yet begun is at level 0.
+        /// </summary>
+        public TechVo GetTechVo(uint techId)
+        {
+            TechVo tech;
+            if (!techs.TryGetValue(techId, out tech))
+            {
+                tech = new TechVo { id = techId };
+                techs[techId] = tech;
+            }
+            return tech;
+        }
     }
 }

@@ -10,6 +10,9 @@ namespace Mellemex.Mars.Got
         public static string BuyGemBox => GlobalCfg.getGlobalMsg("BuyGemBox");
         public static string BuyMaterialBox => GlobalCfg.getGlobalMsg("BuyMaterialBox");
         public static string MaterialBoxShopTitle => GlobalCfg.getGlobalMsg("MaterialBoxShopTitle");
+        public static string Talent_Page => GlobalCfg.getGlobalMsg("Talent_Page");
+        public static string QuickEquipTitle => GlobalCfg.getGlobalMsg("QuickEquipTitle");
+        public static string city_wall_12 => GlobalCfg.getGlobalMsg("city_wall_12");
         public static string mail_SpyType_1 => GlobalCfg.getGlobalMsg("mail_SpyType_1");
         public static string mail_SpyType_2 => GlobalCfg.getGlobalMsg("mail_SpyType_2");
         public static string mail_SpyType_3 => GlobalCfg.getGlobalMsg("mail_SpyType_3");

@@ -44,6 +44,15 @@ namespace Mellemex.Mars.Got
             ShowConfirmPanel(param);
         }
 
+        /// <summary>
+        /// Jumps to the place of that type (e.g. a research of the college), as the "go to" event
+        /// 580002 asks.
+        /// </summary>
+        public static void GoTo(GoToType type, object param)
+        {
+            Mellemex.Mars.WebGameFramework.GameBase.eventManager.TriggerEvent<GoToType, object[]>(580002, type, new object[] { param });
+        }
+
         public static void ShowConfirmPanel(string content, Action onOk)
         {
             ShowConfirmPanel(content, true, onOk);

@@ -11,6 +11,9 @@ namespace Mellemex.Mars.Got.Talent
 		public static void BindAll()
 		{
 			UIObjectFactory.SetPackageItemExtension(UI_talentInfoPanel.URL, typeof(UI_talentInfoPanel));
+			UIObjectFactory.SetPackageItemExtension(UI_talentMemory.URL, typeof(UI_talentMemory));
+			UIObjectFactory.SetPackageItemExtension(UI_Com_template.URL, typeof(UI_Com_template));
+			UIObjectFactory.SetPackageItemExtension(UI_com_gotoItem.URL, typeof(UI_com_gotoItem));
 		}
 	}
 }

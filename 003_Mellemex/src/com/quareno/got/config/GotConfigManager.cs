@@ -4021,6 +4021,23 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Science_retrievalConfig m_science_retrievalConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Science_retrievalConfig science_retrievalConfig
+		{
+			get
+			{
+				if (m_science_retrievalConfig == null)
+				{
+					m_science_retrievalConfig = new Science_retrievalConfig();
+				}
+				return m_science_retrievalConfig;
+			}
+		}
+
 		private FunctionConfig m_functionConfig;
 
 		/// <summary>
