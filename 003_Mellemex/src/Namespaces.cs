@@ -122,7 +122,6 @@ namespace Mellemex.Mars.Got.BattleMovie { }
 namespace Mellemex.Mars.Got.BigMap { }
 namespace Mellemex.Mars.Got.BindAccount { }
 namespace Mellemex.Mars.Got.CampPro { }
-namespace Mellemex.Mars.Got.CastleSurge { }
 namespace Mellemex.Mars.Got.CatapultTower { }
 namespace Mellemex.Mars.Got.Challenge { }
 namespace Mellemex.Mars.Got.College { }
@@ -247,3 +246,6 @@ namespace Asset.Configs { }
 namespace Mellemex.Mars.Core.Math { }
 namespace Mellemex.Game.Configs { }
 namespace Logic.Managers { }
+namespace Mellemex.Mars.Got.Adventure { }
+namespace Mellemex.Mars.Got.MarchInfoUI { }
+namespace Mellemex.Mars.Got.LimitedTime { }

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Text.Json;
 using com.quareno.got.protocol;
 using FairyGUI;
 using GameServer;
@@ -105,6 +106,41 @@ namespace Got.Tests
         }
 
         [Fact]
+        public void EnteringTheRtsSceneShowsTheArmiesOfTheServersBattleDataWithTheirBars()
+        {
+            const string replies = @"{ ""rtsPlayerAllTroopInfoResponse"": { ""troops"": [
+                { ""tid"": 1, ""playerId"": 7, ""troopMarch"": { ""status"": ""StatusPark"", ""coordinate"": { ""xAxis"": 500 } },
+                  ""battleInfo"": { ""soldierList"": [ { ""soldierId"": 1001, ""initNum"": 1000, ""curNum"": 800 } ] } },
+                { ""tid"": 2, ""playerId"": 9, ""troopMarch"": { ""status"": ""StatusPark"", ""coordinate"": { ""xAxis"": 1500 } },
+                  ""battleInfo"": { ""soldierList"": [ { ""soldierId"": 2001, ""initNum"": 500, ""curNum"": 500 } ] } } ] } }";
+            using (var server = new StandInServer(0, JsonDocument.Parse(replies).RootElement))
+            using (var run = new GameRun(server.Port))
+            {
+                EnterWinterfell(run);
+
+                Assert.True(run.RunUntil(() => MarchManager.GetMarchObj(1) != null && MarchManager.GetMarchObj(2) != null));
+                var own = MarchManager.GetMarchObj(1);
+                var enemy = MarchManager.GetMarchObj(2);
+                Assert.Equal((int)EWinterMarchTeam.SELF, own.Team);
+                Assert.Equal((int)EWinterMarchTeam.ENEMY, enemy.Team);
+                Assert.Contains(own, MarchManager.GetSelfMarchList());
+                Assert.DoesNotContain(enemy, MarchManager.GetSelfMarchList());
+                Assert.Equal(new Vector3(5, 0, 0), own.Position);
+                Assert.Equal(800, own.SoldierCount);
+
+                var panel = GRoot.inst.GetChildren().Last(c => c.name == "RTSHudPanel").asCom;
+                var ownBar = panel.GetChildren().OfType<UI_ArmyInfo>().Single(b => b.m_content.m_txtName.text == "1");
+                Assert.Equal(800, ownBar.m_content.m_bar_hp.value);
+                Assert.Equal(1000, ownBar.m_content.m_bar_hp.max);
+                Assert.Equal((int)EWinterMarchTeam.SELF, ownBar.m_content.m_c1.selectedIndex);
+                Assert.Equal(new Vector3(15, 0, 0), HudPosition(enemy));
+
+                // Leaving the battle takes its marches down (the next run starts with none).
+                RTSScene.Instance.LeaveScene(null);
+            }
+        }
+
+        [Fact]
         public void AMarchSentToAPointWalksThereOverFramesWithItsHudAndAReturnSendsItHome()
         {
             using (var server = new StandInServer(0))
@@ -135,6 +171,9 @@ namespace Got.Tests
                 Assert.True(run.RunUntil(() => march.Type == EMarchType.Park));
                 Assert.Equal(0f, march.Position.x, 3);
                 Assert.Equal(march.Position, HudPosition(march));
+
+                // Leaving the battle takes its marches down (the next run starts with none).
+                RTSScene.Instance.LeaveScene(null);
             }
         }
 
@@ -159,8 +198,8 @@ namespace Got.Tests
                 Assert.True(operation.OnLeftMouseClick(own.Position));
                 Assert.True(run.RunUntil(() => own.IsSelect()));
                 operation.OnRightMouseClick(enemy.Position);
-                Assert.True(run.RunUntil(() => { lock (requests) return requests.Contains("rtsDragTroopRequest"); }));
                 Assert.Contains(enemy.Transform.GetComponentsInChildren<Transform>(), t => t.name == "moveEff_enemy");
+                Assert.True(run.RunUntil(() => { lock (requests) return requests.Contains("rtsDragTroopRequest"); }));
 
                 var dead = Troop(1, MyPlayerId, RtsMarchStatus.StatusPark, RtsMarchType.Normal2, 0);
                 dead.battleInfo.soldierList[0].curNum = 0;
@@ -173,6 +212,66 @@ namespace Got.Tests
                 // Only the order of the live, selected army went out.
                 for (int i = 0; i < 10; i++) EngineLoop.Tick(GameRun.FrameSeconds);
                 lock (requests) Assert.Single(requests, r => r == "rtsDragTroopRequest");
+
+                // Leaving the battle takes its marches down (the next run starts with none).
+                RTSScene.Instance.LeaveScene(null);
+            }
+        }
+
+        [Fact]
+        public void TheWinterfellItemOfTheServerIsCarriedByItsMarchAndFoundWhereItLies()
+        {
+            const string replies = @"{
+                ""rtsPlayerAllTroopInfoResponse"": { ""troops"": [
+                    { ""tid"": 1, ""playerId"": 7, ""troopMarch"": { ""status"": ""StatusPark"", ""coordinate"": { ""xAxis"": 500 } },
+                      ""battleInfo"": { ""soldierList"": [ { ""soldierId"": 1001, ""initNum"": 10, ""curNum"": 10 } ] } } ] },
+                ""getRtsWinterFellItemResponse"": { ""item"": { ""marchInfo"": { ""tid"": 1 }, ""status"": 1, ""statusBeginTime"": 100 } } }";
+            using (var server = new StandInServer(0, JsonDocument.Parse(replies).RootElement))
+            using (var run = new GameRun(server.Port))
+            {
+                EnterWinterfell(run);
+
+                Assert.True(run.RunUntil(() => MarchManager.GetMarchObj(1) != null && RTSInstanceHelper.WinterFellServerMsgExpand.GetWinterFellItem() != null));
+                var march = MarchManager.GetMarchObj(1);
+                var carrier = (WinterFellMarchExpandCom)march.ExpandCom;
+                Assert.True(carrier.IsCarryItem);
+                Assert.Equal(100000, carrier.CarryItemBeginTime);
+                Assert.Same(march, WinterFellMarchMgrExpandCom.GetWinterFellMarchObj());
+                Assert.Equal(new Vector3(5, 0, 0), WinterFellMarchMgrExpandCom.GetWinterFellPosition(1));
+
+                var dropped = new GetRtsWinterFellItemResponse { item = new RtsWinterFellItem { coordinate = new Coordinate { xAxis = 2000 } } };
+                GameBase.eventManager.TriggerEvent(40028, new SCMessage_1 { getRtsWinterFellItemResponse = dropped });
+
+                Assert.False(carrier.IsCarryItem);
+                Assert.Null(WinterFellMarchMgrExpandCom.GetWinterFellMarchObj());
+                Assert.Equal(new Vector3(20, 0, 0), WinterFellMarchMgrExpandCom.GetWinterFellPosition(1));
+
+                // Leaving the battle takes its marches down (the next run starts with none).
+                RTSScene.Instance.LeaveScene(null);
+            }
+        }
+
+        [Fact]
+        public void FlyTextsOfThePlayerShowAtOnceAndOthersWaitTheirTurnThenGo()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = new GameRun(server.Port))
+            {
+                EnterWinterfell(run);
+                var panel = GRoot.inst.GetChildren().Last(c => c.name == "RTSHudPanel").asCom;
+                System.Func<string, bool> shown = t => panel.GetChildren().Any(c => c.asCom.GetChild("txt")?.text == t);
+
+                FlyTextManager.ShowFlyTextNormal("-120", new Vector3(1, 0, 0), 1, true);
+                Assert.True(shown("-120"));
+
+                FlyTextManager.ShowFlyTextNormal("-30", new Vector3(2, 0, 0), 2);
+                Assert.False(shown("-30"));
+                Assert.Equal(1, FlyTextManager.FlyTextQueueCount);
+                Assert.True(run.RunUntil(() => shown("-30")));
+                Assert.Equal(0, FlyTextManager.FlyTextQueueCount);
+
+                Assert.True(run.RunUntil(() => !shown("-120") && !shown("-30")));
+                RTSScene.Instance.LeaveScene(null);
             }
         }
     }

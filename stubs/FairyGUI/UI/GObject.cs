@@ -7,6 +7,9 @@ namespace FairyGUI
 {
     public class GObject : EventDispatcher
     {
+        /// <summary>Whether the UI is laid out right to left (GRoot.IsRtlSupport).</summary>
+        public bool IsRtlSupport { get { return GRoot.IsRtlSupport; } }
+
         static uint _gInstanceCounter;
 
         public string id { get; private set; }
@@ -100,6 +103,7 @@ namespace FairyGUI
         public float xOuter { get { return x; } }
         public void SetXYOuter(float xv, float yv) { SetXY(xv, yv); }
         public void SetXYOuter(float xv, float yv, bool topLeftValue) { SetXY(xv, yv); }
+        public void SetPositionOuter(float xv, float yv, float zv) { SetPosition(xv, yv, zv); }
 
         /// <summary>Runs once a frame while the object is shown under GRoot.</summary>
         protected virtual void OnUpdate() { }

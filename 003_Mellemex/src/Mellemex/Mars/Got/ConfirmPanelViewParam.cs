@@ -11,6 +11,8 @@ namespace Mellemex.Mars.Got
         public bool showCancel = true;
         public Action onOk;
         public Action onCancel;
+        /// <summary>Whether the panel shows its don't-ask-again box.</summary>
+        public bool showSelect;
         /// <summary>The OK button's text; the panel's own text when null.</summary>
         public string ensureTitle;
         /// <summary>Called once the panel is closed, true when it was closed by OK.</summary>

@@ -9,6 +9,8 @@ namespace Mellemex.Mars.Got
         ActivityNightKingCommander = 2,
         CommanderActivity = 3,
         GloryWar = 4,
+        QuickFunction = 5,
+        SvipKnighthood = 6,
         DigTreasureNew = 20,
     }
 }

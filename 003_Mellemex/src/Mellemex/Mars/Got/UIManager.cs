@@ -10,12 +10,12 @@ namespace Mellemex.Mars.Got
     public static class UIManager
     {
         /// <summary>
-        /// The view name of the topmost shown window ("" when none is shown).
+        /// The package component name (Config.window) of the window on top, or "" when none is shown.
         /// </summary>
         public static string GetTopUIName()
         {
             var window = GotGame.guiManager.GetTopWindow();
-            return window != null ? window.Config.window : "";
+            return window != null ? window.Config.window : string.Empty;
         }
 
         public static void ShowNetworkError(NetworkErrorType type, Action callback = null)
@@ -42,15 +42,6 @@ namespace Mellemex.Mars.Got
             param.onOk += onOk;
             param.onCancel += onCancel;
             ShowConfirmPanel(param);
-        }
-
-        /// <summary>
-        /// Jumps to the place of that type (e.g. a research of the college), as the "go to" event
-        /// 580002 asks.
-        /// </summary>
-        public static void GoTo(GoToType type, object param)
-        {
-            Mellemex.Mars.WebGameFramework.GameBase.eventManager.TriggerEvent<GoToType, object[]>(580002, type, new object[] { param });
         }
 
         public static void ShowConfirmPanel(string content, Action onOk)
@@ -90,6 +81,32 @@ namespace Mellemex.Mars.Got
             var message = new com.quareno.got.protocol.CSMessage { worldPlayerInfoRequest = new com.quareno.got.protocol.WorldPlayerInfoRequest { playerId = playerId } };
             GotGame.networkManager.SendMessage(message);
             callback?.Invoke();
+        }
+        /// <summary>
+        /// The top window of the window layer.
+        /// </summary>
+        public static GuiWindow GetTopWindow()
+        {
+            return GotGame.guiManager.GetTopWindow(LayerDefine.WINDOW_LAYER);
+        }
+
+        /// <summary>
+        /// The window of the class named is shown.
+        /// </summary>
+        public static bool WindowIsShow(string windowName)
+        {
+            var top = GotGame.guiManager.GetTopWindow(LayerDefine.WINDOW_LAYER);
+            return top != null && top.GetType().Name == windowName;
+        }
+
+        /// <summary>
+        /// Leads the player where the thing is done: the windows close back to the main screen and
+        /// the "go to" event 580002 names the place (e.g. a research of the college).
+        /// </summary>
+        public static void GoTo(GoToType type, object data)
+        {
+            GotGame.guiManager.BackToMainMenu();
+            Mellemex.Mars.WebGameFramework.GameBase.eventManager.TriggerEvent<GoToType, object[]>(580002, type, new object[] { data });
         }
     }
 }

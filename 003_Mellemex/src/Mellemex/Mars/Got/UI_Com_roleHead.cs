@@ -8,6 +8,7 @@ namespace Mellemex.Mars.Got
 	public class UI_Com_roleHead : GLabel
 	{
 		public GLoader m_iconBox;
+		public Controller m_CtrlRole;
 
 		public void updateData(long id, string headIcon, int iconBox, long lordId, RoleHeadType headType, bool showBox = true, bool clickable = false)
 		{
@@ -19,6 +20,12 @@ namespace Mellemex.Mars.Got
 			base.ConstructFromXML(xml);
 
 			m_iconBox = (GLoader)GetChild("iconBox");
+			m_CtrlRole = GetController("CtrlRole");
+		}
+
+		public void SetIconUrl(string url)
+		{
+			icon = url;
 		}
 	}
 }

@@ -12,5 +12,15 @@ namespace Mellemex.Mars.Got.NightKingInvade
         /// waits.
         /// </summary>
         public string nightkingvideo;
+
+        /// <summary>
+        /// The invasion's stages now open.
+        /// </summary>
+        public readonly System.Collections.Generic.HashSet<InvadeStage> openStages = new System.Collections.Generic.HashSet<InvadeStage>();
+
+        public bool GetWarmActOpen(InvadeStage stage)
+        {
+            return openStages.Contains(stage);
+        }
     }
 }
