@@ -100,11 +100,13 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
-        /// Leads the player where the thing is done: the windows close back to the main screen.
+        /// Leads the player where the thing is done: the windows close back to the main screen and
+        /// the "go to" event 580002 names the place (e.g. a research of the college).
         /// </summary>
         public static void GoTo(GoToType type, object data)
         {
             GotGame.guiManager.BackToMainMenu();
+            Mellemex.Mars.WebGameFramework.GameBase.eventManager.TriggerEvent<GoToType, object[]>(580002, type, new object[] { data });
         }
     }
 }
