@@ -15,11 +15,9 @@ namespace Mellemex.Mars.Got.RTS
             get { return _lostPlaceObjectMgrExpand; }
         }
 
-        public class ServerMsgExpand
-        {
-            public Vector3 SelfBirthPosition = Vector3.zero;
-        }
-
-        public static readonly ServerMsgExpand WinterFellServerMsgExpand = new ServerMsgExpand();
+        /// <summary>
+        /// The Winterfell war's item talk (its events are on while a Winterfell battle is shown).
+        /// </summary>
+        public static readonly WinterFellServerMsgExpandCom WinterFellServerMsgExpand = new WinterFellServerMsgExpandCom();
     }
 }
