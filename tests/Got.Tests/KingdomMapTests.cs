@@ -172,6 +172,39 @@ namespace Got.Tests
         }
 
         [Fact]
+        public void MarchLineRunsFromSourceToTargetInDotsOfTheMarchersAlliance()
+        {
+            using (new GameRun(GameRun.FreePort()))
+            {
+                GotGame.Data.PlayerData.allianceId = 7;
+                UIPackage.AddPackage("GUI/CountryUIBigMap");
+                var map = new UI_com_warMap();
+                map.SetSize(WorldTool.MapWidth, WorldTool.MapWidth);
+                var line = UI_list_line.CreateInstance();
+                line.ArmyHead = UI_armyHead.CreateInstance();
+                var march = new WorldMarch { ID = 3, AllianceID = 7, PlayerName = "Arya", Source = WorldTool.GridPosToIdx(new UnityEngine.Vector2(100, 100)), Target = WorldTool.GridPosToIdx(new UnityEngine.Vector2(200, 100)) };
+
+                line.UpdateView(march, map, MapShowType.Team);
+
+                // 100 tiles at one point a tile: three whole dots of 28 points.
+                Assert.Equal(3, line.m_list.numItems);
+                Assert.Equal(0, ((UI_com_line)line.m_list.GetChildAt(0)).m_c1.selectedIndex);
+                Assert.Equal(new UnityEngine.Vector2(150, 100), line.xy);
+                Assert.Equal(0f, line.rotation, 3);
+                Assert.Equal("Arya", line.ArmyHead.m_txt_name.text);
+                Assert.Equal(0, line.m_c1.selectedIndex);
+
+                march.AllianceID = 8;
+                march.State = (int)MarchState.ReturnMarch;
+                line.UpdateView(march, map, MapShowType.Team);
+                // A march going home runs from its target back and shows no head.
+                Assert.Equal(180f, line.rotation, 3);
+                Assert.False(line.ArmyHead.visible);
+                line.Destory();
+            }
+        }
+
+        [Fact]
         public void LostPlaceMarkersShowCampAndStateAndATapOnACityAsksForIt()
         {
             using (var server = new StandInServer(0))

@@ -91,6 +91,12 @@ namespace Mellemex.Mars.Got
             return allianceId > 0;
         }
 
+        /// <summary>Whether an alliance id is the player's own alliance.</summary>
+        public bool checkIsMyAlliance(long id)
+        {
+            return isHasAlliance() && id == allianceId;
+        }
+
         public long GetAllianceId()
         {
             return allianceId;

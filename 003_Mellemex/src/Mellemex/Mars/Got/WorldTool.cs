@@ -9,6 +9,18 @@ namespace Mellemex.Mars.Got
     {
         public const int MapWidth = 1200;
 
+        /// <summary>Tiles across the whole map (the map is square).</summary>
+        public static float GetBigMapWidth()
+        {
+            return MapWidth;
+        }
+
+        /// <summary>Tiles down the whole map.</summary>
+        public static float GetBigMapHeight()
+        {
+            return MapWidth;
+        }
+
         public static Vector3 IdxToWorldPos(int idx)
         {
             return new Vector3(idx % MapWidth, 0, idx / MapWidth);

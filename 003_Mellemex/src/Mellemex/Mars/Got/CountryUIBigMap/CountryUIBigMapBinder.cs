@@ -13,6 +13,9 @@ namespace Mellemex.Mars.Got.CountryUIBigMap
 			UIObjectFactory.SetPackageItemExtension(UI_com_mapInfo.URL, typeof(UI_com_mapInfo));
 			UIObjectFactory.SetPackageItemExtension(UI_lostplace_map_city.URL, typeof(UI_lostplace_map_city));
 			UIObjectFactory.SetPackageItemExtension(UI_lostplace_map_village.URL, typeof(UI_lostplace_map_village));
+			UIObjectFactory.SetPackageItemExtension(UI_list_line.URL, typeof(UI_list_line));
+			UIObjectFactory.SetPackageItemExtension(UI_com_line.URL, typeof(UI_com_line));
+			UIObjectFactory.SetPackageItemExtension(UI_armyHead.URL, typeof(UI_armyHead));
 		}
 	}
 }

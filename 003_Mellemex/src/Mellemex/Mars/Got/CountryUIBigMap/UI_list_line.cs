@@ -13,6 +13,7 @@ using Mellemex.Mars.Got.RTS;
 using System.Collections.Generic;
 using com.quareno.got.config;
 using com.quareno.got.protocol;
+using Mellemex.Mars.Got.Timer;
 namespace Mellemex.Mars.Got.CountryUIBigMap{
 
     /// <summary>
@@ -44,7 +45,7 @@ namespace Mellemex.Mars.Got.CountryUIBigMap{
             var endPos = UnityEngine.Vector2.zero;
             // A returning march travels from Target back to Source, so the two ends are swapped to
             // keep the line and head moving the right way.
-            if (worldMarch.State == MarchState.ReturnMarch) //返回行军逻辑要倒一下
+            if ((MarchState)worldMarch.State == MarchState.ReturnMarch) //返回行军逻辑要倒一下
             {
                 startPos = WorldTool.IdxToGirdPos(worldMarch.Target);
                 startOffset = GetOffset(startPos);
@@ -82,7 +83,7 @@ namespace Mellemex.Mars.Got.CountryUIBigMap{
 
             this.UpdateLines(Vector2.Distance(startLocalPos, endLocalPos));
 
-            if (showType == MapShowType.Team && worldMarch.State != MarchState.ReturnMarch)
+            if (showType == MapShowType.Team && (MarchState)worldMarch.State != MarchState.ReturnMarch)
             {
                 StartTimer();
                 this.m_c1.selectedIndex = GotGame.Data.PlayerData.checkIsMyAlliance(worldMarch.AllianceID) ? 0 : 1;
