@@ -15,5 +15,14 @@ namespace Mellemex.Mars.Got
             msg.getOperateActivityRequest = new GetOperateActivityRequest();
             GotGame.networkManager.SendMessage(msg);
         }
+
+        /// <summary>
+        /// The download page of the game a task asks to install (the global message
+        /// GTA_DOWNLOAD_URL) is opened.
+        /// </summary>
+        public void GotoDownLoadGta()
+        {
+            UnityEngine.Application.OpenURL(GlobalCfg.getGlobalMsg("GTA_DOWNLOAD_URL"));
+        }
     }
 }
