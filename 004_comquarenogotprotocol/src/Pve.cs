@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System.Collections.Generic;
 using ProtoBuf;
 
@@ -11,6 +12,14 @@ namespace com.quareno.got.protocol
         public List<HeroInfo> commanders
         {
             get { return _commanders; }
+        }
+        private int _pveId;
+        [ProtoMember(2, IsRequired = false, Name = @"pveId", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int pveId
+        {
+            get { return _pveId; }
+            set { _pveId = value; }
         }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)

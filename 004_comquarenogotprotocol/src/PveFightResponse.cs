@@ -22,6 +22,14 @@ namespace com.quareno.got.protocol
             get { return _modeType; }
             set { _modeType = value; }
         }
+        private Pve _pve = null;
+        [ProtoMember(3, IsRequired = false, Name = @"pve", DataFormat = DataFormat.Default)]
+        [DefaultValue(null)]
+        public Pve pve
+        {
+            get { return _pve; }
+            set { _pve = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -5,6 +5,9 @@ namespace com.quareno.got.protocol
     [ProtoContract(Name = @"PveHangRewardResponse")]
     public partial class PveHangRewardResponse : IExtensible
     {
+        [ProtoMember(1, Name = @"pves", DataFormat = DataFormat.Default)]
+        public System.Collections.Generic.List<Pve> pves { get; } = new System.Collections.Generic.List<Pve>();
+
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -1,0 +1,12 @@
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+    /// <summary>
+    /// Holds the members the client names. Values it does not name pass through as numbers.
+    /// </summary>
+    [ProtoContract(Name = @"PveRecommendType", EnumPassthru = true)]
+    public enum PveRecommendType
+    {
+    }
+}
