@@ -21,6 +21,38 @@ namespace com.quareno.got.config
     {
       get { return _tw_cost_item; }
     }
+    private uint _id = default(uint);
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(uint))]
+    public uint id
+    {
+      get { return _id; }
+      set { _id = value; }
+    }
+    private uint _dvl_cost_tm = default(uint);
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"dvl_cost_tm", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(uint))]
+    public uint dvl_cost_tm
+    {
+      get { return _dvl_cost_tm; }
+      set { _dvl_cost_tm = value; }
+    }
+    private uint _whwk_cost_tm = default(uint);
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"whwk_cost_tm", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(uint))]
+    public uint whwk_cost_tm
+    {
+      get { return _whwk_cost_tm; }
+      set { _whwk_cost_tm = value; }
+    }
+    private uint _sow_cost_tm = default(uint);
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"sow_cost_tm", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(uint))]
+    public uint sow_cost_tm
+    {
+      get { return _sow_cost_tm; }
+      set { _sow_cost_tm = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -360,6 +360,11 @@ namespace com.quareno.got.config {
       get { return _source_id; }
       set { _source_id = value; }
     }
+    /// <summary>
+    /// Not a table field: when the player's buff of this row ends (server seconds), set by
+    /// BuffData.GetVOByID.
+    /// </summary>
+    public long finishTime;
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using ProtoBuf;
 
 namespace com.quareno.got.protocol
@@ -5,6 +6,16 @@ namespace com.quareno.got.protocol
     [ProtoContract(Name = @"AllianceWarEnterRequest")]
     public partial class AllianceWarEnterRequest : IExtensible
     {
+        [ProtoMember(1, IsRequired = false, Name = @"isJoin", DataFormat = DataFormat.Default)]
+        public bool isJoin { get; set; }
+        private readonly List<AttendSoldier> _soldiers = new List<AttendSoldier>();
+        [ProtoMember(2, Name = @"soldiers", DataFormat = DataFormat.Default)]
+        public List<AttendSoldier> soldiers
+        {
+            get { return _soldiers; }
+        }
+        [ProtoMember(3, IsRequired = false, Name = @"warType", DataFormat = DataFormat.TwosComplement)]
+        public AllianceWarTypeEnum warType { get; set; }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -32,5 +32,26 @@ namespace Mellemex.Mars.Got
         /// The grid of the player's castle on the cross-server map, 0 until the server reports it.
         /// </summary>
         public long crossServerCastleIndex;
+
+        /// <summary>
+        /// The player's variables inside each war, by variable id, as the server reports them.
+        /// </summary>
+        public readonly System.Collections.Generic.Dictionary<com.quareno.got.protocol.AllianceWarTypeEnum, System.Collections.Generic.Dictionary<int, long>> playerVariables =
+            new System.Collections.Generic.Dictionary<com.quareno.got.protocol.AllianceWarTypeEnum, System.Collections.Generic.Dictionary<int, long>>();
+
+        /// <summary>
+        /// The player's variable in the war with its decimals (digits of them); defaultValue when
+        /// the war holds none.
+        /// </summary>
+        public double GetPlayerRealParamById(PlayerVariablesId id, double defaultValue, int digits, com.quareno.got.protocol.AllianceWarTypeEnum warType)
+        {
+            System.Collections.Generic.Dictionary<int, long> vars;
+            long value;
+            if (!playerVariables.TryGetValue(warType, out vars) || !vars.TryGetValue((int)id, out value))
+            {
+                return defaultValue;
+            }
+            return value / Math.Pow(10, digits);
+        }
     }
 }

@@ -34,5 +34,25 @@ namespace Mellemex.Mars.Got
         {
             return playerBuffs;
         }
+
+        /// <summary>
+        /// The buff's row with the time the player's buff of it ends; null when the player has none.
+        /// </summary>
+        public Buff GetVOByID(int buffId)
+        {
+            foreach (var b in playerBuffs)
+            {
+                if (b.buffId == (uint)buffId)
+                {
+                    Buff vo = GetBuffConfig(buffId);
+                    if (vo != null)
+                    {
+                        vo.finishTime = b.finishTime;
+                    }
+                    return vo;
+                }
+            }
+            return null;
+        }
     }
 }

@@ -16,6 +16,14 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// True once T5 is unlocked (the heal rules then list the fifth soldier level).
+        /// </summary>
+        public bool CheckT5Unlock()
+        {
+            return IsT5BuildUnlock();
+        }
+
+        /// <summary>
         /// The player's researches by id.
         /// </summary>
         public readonly System.Collections.Generic.Dictionary<uint, TechVo> techs = new System.Collections.Generic.Dictionary<uint, TechVo>();

@@ -49,6 +49,19 @@ namespace Mellemex.Mars.Got
             return (uint)GetValue((int)type, id);
         }
 
+        /// <summary>
+        /// The gold that finishes the given seconds at once: one gold for each minute begun.
+        /// </summary>
+        public static int GetGoldByTime(int seconds)
+        {
+            return seconds <= 0 ? 0 : (seconds + 59) / 60;
+        }
+
+        public static long GetValue(long type, long id)
+        {
+            return GetValue((int)type, (int)id);
+        }
+
         public static long GetValue(int type, int id)
         {
             if (type == (int)ALL_TYPE.RESOURCE)

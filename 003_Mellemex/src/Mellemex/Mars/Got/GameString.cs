@@ -86,5 +86,8 @@ namespace Mellemex.Mars.Got
         public static string MAP_POS_TITLE => GlobalCfg.getGlobalMsg("MAP_POS_TITLE");
         public static string MainUiChatWorld => GlobalCfg.getGlobalMsg("MainUiChatWorld");
         public static string power => GlobalCfg.getGlobalMsg("power");
+        public static string ALLChoose => GlobalCfg.getGlobalMsg("ALLChoose");
+        public static string ALLClear => GlobalCfg.getGlobalMsg("ALLClear");
+        public static string build_building_36 => GlobalCfg.getGlobalMsg("build_building_36");
     }
 }

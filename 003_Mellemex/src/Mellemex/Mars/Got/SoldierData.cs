@@ -29,5 +29,24 @@ namespace Mellemex.Mars.Got
         /// The last wounded soldiers reply.
         /// </summary>
         public com.quareno.got.protocol.WoundedSoldiersResponse woundedResp;
+
+        /// <summary>
+        /// The player's soldier kinds by soldier id.
+        /// </summary>
+        public readonly System.Collections.Generic.Dictionary<int, SoldierVo> soldierVos = new System.Collections.Generic.Dictionary<int, SoldierVo>();
+
+        /// <summary>
+        /// The soldier kind; a locked one with none in camp when the player has none of it yet.
+        /// </summary>
+        public SoldierVo GetSoldierVo(int soldierId)
+        {
+            SoldierVo vo;
+            if (!soldierVos.TryGetValue(soldierId, out vo))
+            {
+                vo = new SoldierVo() { id = soldierId, config = GetExteriorConfig(soldierId) };
+                soldierVos.Add(soldierId, vo);
+            }
+            return vo;
+        }
     }
 }

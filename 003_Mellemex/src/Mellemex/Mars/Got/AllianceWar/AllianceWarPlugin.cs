@@ -42,6 +42,96 @@ namespace Mellemex.Mars.Got.AllianceWar
 
         private readonly Dictionary<AllianceWarTypeEnum, Action> mWoundCallbacks = new Dictionary<AllianceWarTypeEnum, Action>();
 
+        /// <summary>Reply slot of SCMessage_1 that carries AllianceWarEnterResponse.</summary>
+        private const int EnterResponseId = 23508;
+
+        /// <summary>Reply slot of SCMessage_1 that carries AllianceWarCureSoldiersResponse.</summary>
+        private const int CureSoldiersResponseId = 23541;
+
+        /// <summary>
+        /// The most soldiers the player may take into the war.
+        /// </summary>
+        public int maxCapacity;
+
+        /// <summary>
+        /// How many soldiers the troop attend window has chosen so far.
+        /// </summary>
+        public int hasSelected;
+
+        /// <summary>
+        /// Set while the war is fought in camps (sides) instead of levels.
+        /// </summary>
+        public bool campOpen;
+
+        /// <summary>
+        /// The last wounded soldiers reply of each war.
+        /// </summary>
+        public readonly Dictionary<AllianceWarTypeEnum, AllianceWarWoundedSoldiersResponse> woundedSoldiersDict = new Dictionary<AllianceWarTypeEnum, AllianceWarWoundedSoldiersResponse>();
+
+        private bool mListening;
+        private Action mEnterCallback;
+        private Action mCureCallback;
+
+        public bool bCampOpen()
+        {
+            return campOpen;
+        }
+
+        /// <summary>
+        /// Asks to join (or leave) the war with the chosen soldiers; then runs on the reply.
+        /// </summary>
+        public void EnterWar(bool isJoin, List<AttendSoldier> soldiers, Action then)
+        {
+            Listen();
+            mEnterCallback = then;
+            CSMessage_1 msg = new CSMessage_1();
+            msg.allianceWarEnterRequest = new AllianceWarEnterRequest { isJoin = isJoin, warType = AllianceWarTypeEnum.ONE };
+            if (soldiers != null)
+            {
+                msg.allianceWarEnterRequest.soldiers.AddRange(soldiers);
+            }
+            GotGame.networkManager.SendMessage(msg);
+        }
+
+        /// <summary>
+        /// Asks to heal the chosen wounded soldiers of the war (type 1 in time, 2 at once for
+        /// gold); then runs on the reply.
+        /// </summary>
+        public void RequestCureSoldiers(int type, List<AttendSoldier> soldiers, AllianceWarTypeEnum warType, Action then)
+        {
+            Listen();
+            mCureCallback = then;
+            CSMessage_1 msg = new CSMessage_1();
+            msg.allianceWarCureSoldiersRequest = new AllianceWarCureSoldiersRequest { type = type, warType = warType };
+            msg.allianceWarCureSoldiersRequest.soldiers.AddRange(soldiers);
+            GotGame.networkManager.SendMessage(msg);
+        }
+
+        private void Listen()
+        {
+            if (mListening)
+            {
+                return;
+            }
+            mListening = true;
+            Mellemex.Mars.WebGameFramework.GameBase.eventManager.AddEvent<SCMessage_1>(EnterResponseId, OnEnterResponse);
+            Mellemex.Mars.WebGameFramework.GameBase.eventManager.AddEvent<SCMessage_1>(CureSoldiersResponseId, OnCureSoldiersResponse);
+        }
+
+        private void OnEnterResponse(SCMessage_1 msg)
+        {
+            Action then = mEnterCallback;
+            mEnterCallback = null;
+            then?.Invoke();
+        }
+
+        private void OnCureSoldiersResponse(SCMessage_1 msg)
+        {
+            Action then = mCureCallback;
+            mCureCallback = null;
+            then?.Invoke();
+        }
+
         public bool GetHospitalRedDotStateByWarType(AllianceWarTypeEnum warType)
         {
             return woundedWars.Contains(warType);

@@ -10,6 +10,8 @@ using Mellemex.Mars.Got.RTS;
 using Mellemex.Mars.Got.RTSShared;
 using Mellemex.Mars.Got.RtsLostPlaceMap;
 using Mellemex.Mars.Got.WhiteWalker;
+using Mellemex.Mars.Got.Timer;
+using Mellemex.Mars.Util;
 using Mellemex.Mars.WebGameFramework;
 using ResourceManager;
 using Vector3Int = com.quareno.got.config.Vector3Int;

@@ -17,6 +17,16 @@ namespace Mellemex.Mars.Got.RTS
         /// </summary>
         public bool IsSpectator;
 
+        /// <summary>
+        /// The most soldiers the player may take into the war.
+        /// </summary>
+        public int maxCapacity;
+
+        /// <summary>
+        /// How many soldiers the troop attend window has chosen so far.
+        /// </summary>
+        public int hasSelected;
+
         public readonly HashSet<AllianceWarTypeEnum> woundedWars = new HashSet<AllianceWarTypeEnum>();
 
         public bool GetHospitalRedDotStateByWarType(AllianceWarTypeEnum warType)

@@ -16,6 +16,9 @@ namespace Mellemex.Mars.Got.WhiteWalker
         /// <summary>Reply slot of SCMessage_1 that carries SCWhiteWalkerBaseInfo.</summary>
         private const int BaseInfoId = 23772;
 
+        /// <summary>Reply slot of SCMessage_1 that carries AllianceWarEnterResponse.</summary>
+        private const int EnterResponseId = 23508;
+
         /// <summary>
         /// The most alliances a battle holds; building exp thresholds are scaled by the share of it
         /// that takes part.
@@ -26,6 +29,18 @@ namespace Mellemex.Mars.Got.WhiteWalker
 
         /// <summary>The ids of the alliances in the battle.</summary>
         public List<long> battleAlliances = new List<long>();
+
+        /// <summary>
+        /// The most soldiers the player may take into the battle.
+        /// </summary>
+        public int maxCapacity;
+
+        /// <summary>
+        /// How many soldiers the troop attend window has chosen so far.
+        /// </summary>
+        public int hasSelected;
+
+        private System.Action mEnterCallback;
 
         private readonly Dictionary<int, WhiteWalkerResource> mResources = new Dictionary<int, WhiteWalkerResource>();
 
@@ -38,12 +53,14 @@ namespace Mellemex.Mars.Got.WhiteWalker
         {
             GameBase.eventManager.AddEvent<SCMessage_1>(ResourceChangeId, OnResourceChange);
             GameBase.eventManager.AddEvent<SCMessage_1>(BaseInfoId, OnBaseInfo);
+            GameBase.eventManager.AddEvent<SCMessage_1>(EnterResponseId, OnEnterResponse);
         }
 
         protected override void OnUninstall()
         {
             GameBase.eventManager.RemoveEvent<SCMessage_1>(ResourceChangeId, OnResourceChange);
             GameBase.eventManager.RemoveEvent<SCMessage_1>(BaseInfoId, OnBaseInfo);
+            GameBase.eventManager.RemoveEvent<SCMessage_1>(EnterResponseId, OnEnterResponse);
         }
 
         /// <summary>
@@ -52,6 +69,28 @@ namespace Mellemex.Mars.Got.WhiteWalker
         public WhiteWalkerResource GetWalkerResByType(int type)
         {
             return mResources.GetValue(type);
+        }
+
+        /// <summary>
+        /// Asks to join (or leave) the battle with the chosen soldiers; then runs on the reply.
+        /// </summary>
+        public void EnterWar(bool isJoin, List<AttendSoldier> soldiers, System.Action then)
+        {
+            mEnterCallback = then;
+            CSMessage_1 msg = new CSMessage_1();
+            msg.allianceWarEnterRequest = new AllianceWarEnterRequest { isJoin = isJoin, warType = AllianceWarTypeEnum.TWO };
+            if (soldiers != null)
+            {
+                msg.allianceWarEnterRequest.soldiers.AddRange(soldiers);
+            }
+            GotGame.networkManager.SendMessage(msg);
+        }
+
+        private void OnEnterResponse(SCMessage_1 msg)
+        {
+            System.Action then = mEnterCallback;
+            mEnterCallback = null;
+            then?.Invoke();
         }
 
         private void OnResourceChange(SCMessage_1 msg)

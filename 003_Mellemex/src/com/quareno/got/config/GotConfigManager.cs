@@ -2391,6 +2391,40 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private City_hospitalConfig m_city_hospitalConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public City_hospitalConfig city_hospitalConfig
+		{
+			get
+			{
+				if (m_city_hospitalConfig == null)
+				{
+					m_city_hospitalConfig = new City_hospitalConfig();
+				}
+				return m_city_hospitalConfig;
+			}
+		}
+
+		private Buff_effect1Config m_buff_effectConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Buff_effect1Config buff_effectConfig
+		{
+			get
+			{
+				if (m_buff_effectConfig == null)
+				{
+					m_buff_effectConfig = new Buff_effect1Config();
+				}
+				return m_buff_effectConfig;
+			}
+		}
+
 		private Soldiers_exteriorConfig m_soldiers_exteriorConfig;
 
 		/// <summary>
