@@ -26,10 +26,5 @@ namespace Mellemex.Mars.Got
             }
             base.EnterScene(onComplete, mode);
         }
-
-        public override void LoadingEnd()
-        {
-            GotGame.guiManager.ShowWindow<MainUiView>(true);
-        }
     }
 }

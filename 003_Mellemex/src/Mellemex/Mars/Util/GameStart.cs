@@ -217,7 +217,6 @@ namespace Mellemex.Mars.Util
             Got.GloryWarMapMain.GloryWarMapMainBinder.BindAll();
             Got.GloryWarUI.GloryWarUIBinder.BindAll();
             Got.CastleSurge.CastleSurgeBinder.BindAll();
-            Got.NewMainUI.NewMainUIBinder.BindAll();
         }
     }
 }
