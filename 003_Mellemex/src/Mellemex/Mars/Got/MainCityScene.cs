@@ -26,5 +26,10 @@ namespace Mellemex.Mars.Got
             }
             base.EnterScene(onComplete, mode);
         }
+
+        public override void LoadingEnd()
+        {
+            GotGame.guiManager.ShowWindow<MainUiView>(true);
+        }
     }
 }

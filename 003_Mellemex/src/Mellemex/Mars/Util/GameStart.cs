@@ -217,6 +217,7 @@ namespace Mellemex.Mars.Util
             Got.GloryWarMapMain.GloryWarMapMainBinder.BindAll();
             Got.GloryWarUI.GloryWarUIBinder.BindAll();
             Got.CastleSurge.CastleSurgeBinder.BindAll();
+            Got.NewMainUI.NewMainUIBinder.BindAll();
         }
     }
 }
