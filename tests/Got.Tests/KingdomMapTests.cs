@@ -29,7 +29,7 @@ namespace Got.Tests
             bool preload = false;
             GameBase.eventManager.AddEvent(EventDefine.ActorDataPreLoad, () => preload = true);
             run.Login("kingdom");
-            Assert.True(run.RunUntil(() => preload));
+            Assert.True(run.RunUntil(() => preload && GotGame.guiManager.CheckUIWindowVisible(typeof(MainUiView)) != null));
             return run;
         }
 
