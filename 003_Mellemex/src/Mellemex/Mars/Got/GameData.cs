@@ -119,6 +119,16 @@ namespace Mellemex.Mars.Got
         }
 
         public DigTreasureNewData DigTreasureNewData = new DigTreasureNewData();
+        public RecallPlayer.RecallPlayerData RecallPlayerData = Inited(new RecallPlayer.RecallPlayerData());
+
+        /// <summary>
+        /// The data once its OnInit has set it up.
+        /// </summary>
+        private static T Inited<T>(T data) where T : BaseData
+        {
+            data.OnInit();
+            return data;
+        }
         public AnniverData AnniverData = new AnniverData();
         public DragonData DragonData = new DragonData();
         public EssosData EssosData = new EssosData();
