@@ -55,6 +55,7 @@ namespace Mellemex.APIModels.PublicDatas { }
 namespace Mellemex.Biz.ResourceManager { }
 namespace Mellemex.Biz.RideProp { }
 namespace Mellemex.Config { }
+namespace Mellemex.Config.SchemeSerializable { }
 namespace Mellemex.Framework { }
 namespace Mellemex.Game { }
 namespace Mellemex.Game.Client { }

@@ -1,4 +1,5 @@
 using UnityEngine;
+using Mellemex.Mars.Got.SpriteAnim;
 
 namespace Mellemex.Mars.Got
 {
@@ -13,6 +14,20 @@ namespace Mellemex.Mars.Got
         public void OnDragonFinish(GameObject dragon, bool hide)
         {
             dragon.SetActive(!hide);
+        }
+
+        /// <summary>
+        /// Starts the frame-sequence animation the model carries and hands it back; null when the
+        /// model has none.
+        /// </summary>
+        public SpriteQueueConfig ShowSingleSpriteQueueAnimation(Transform model)
+        {
+            SpriteQueueConfig config = model.GetComponentInChildren<SpriteQueueConfig>();
+            if (config != null)
+            {
+                config.Show();
+            }
+            return config;
         }
     }
 }

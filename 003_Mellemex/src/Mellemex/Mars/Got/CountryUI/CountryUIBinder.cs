@@ -12,6 +12,7 @@ namespace Mellemex.Mars.Got.CountryUI
         public static void BindAll()
         {
             FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_DetectPanel.URL, typeof(UI_DetectPanel));
+            FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_BuildUpView.URL, typeof(UI_BuildUpView));
         }
     }
 }

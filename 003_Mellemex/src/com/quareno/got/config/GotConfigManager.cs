@@ -1771,6 +1771,40 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private City_zoneConfig m_city_zoneConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public City_zoneConfig city_zoneConfig
+		{
+			get
+			{
+				if (m_city_zoneConfig == null)
+				{
+					m_city_zoneConfig = new City_zoneConfig();
+				}
+				return m_city_zoneConfig;
+			}
+		}
+
+		private City_zone_monsterConfig m_city_zone_monsterConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public City_zone_monsterConfig city_zone_monsterConfig
+		{
+			get
+			{
+				if (m_city_zone_monsterConfig == null)
+				{
+					m_city_zone_monsterConfig = new City_zone_monsterConfig();
+				}
+				return m_city_zone_monsterConfig;
+			}
+		}
+
 		private Field_armyConfig m_field_armyConfig;
 
 		/// <summary>
