@@ -22,6 +22,14 @@ namespace com.quareno.got.protocol
             get { return _grid; }
             set { _grid = value; }
         }
+        private int _id;
+        [ProtoMember(3, IsRequired = false, Name = @"id", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int id
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

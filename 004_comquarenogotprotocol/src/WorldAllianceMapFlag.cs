@@ -14,6 +14,22 @@ namespace com.quareno.got.protocol
             get { return _grid; }
             set { _grid = value; }
         }
+        private long _allianceId;
+        [ProtoMember(2, IsRequired = false, Name = @"allianceId", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0L)]
+        public long allianceId
+        {
+            get { return _allianceId; }
+            set { _allianceId = value; }
+        }
+        private NPCType _type;
+        [ProtoMember(3, IsRequired = false, Name = @"type", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(NPCType.FLOATSHIP)]
+        public NPCType type
+        {
+            get { return _type; }
+            set { _type = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

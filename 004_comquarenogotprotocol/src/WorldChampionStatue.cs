@@ -22,6 +22,14 @@ namespace com.quareno.got.protocol
             get { return _grid; }
             set { _grid = value; }
         }
+        private long _playerId;
+        [ProtoMember(3, IsRequired = false, Name = @"playerId", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0L)]
+        public long playerId
+        {
+            get { return _playerId; }
+            set { _playerId = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

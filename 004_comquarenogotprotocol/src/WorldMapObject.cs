@@ -46,6 +46,14 @@ namespace com.quareno.got.protocol
             get { return _ID; }
             set { _ID = value; }
         }
+        private long _allianceId;
+        [ProtoMember(6, IsRequired = false, Name = @"allianceId", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0L)]
+        public long allianceId
+        {
+            get { return _allianceId; }
+            set { _allianceId = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -28,5 +28,10 @@ namespace Mellemex.Mars.Got
         public const int ExecuteDragReturnCommand = 30000018;
         public const int RtsKeyClick = 30000020;
         public const int CancelSelectAll = 300000022;
+
+        // The world map's taps.
+        public const int AfterTapCellOnMap = 31000001;
+        public const int OnSelectUseActivationSkillTarget = 31000002;
+        public const int ShowGreatWallWindow = 31000003;
     }
 }

@@ -15,5 +15,15 @@ namespace Mellemex.Mars.Got
             msg.allHostingInfoRequest = new AllHostingInfoRequest();
             GotGame.networkManager.SendMessage(msg);
         }
+
+        /// <summary>
+        /// Asks for the alliance's camp boss info of the kind given (e.g. its damage ranking).
+        /// </summary>
+        public void AllianceCampBossInfoRequest(LeagueCampBossPanel.OperationTypeEnum type)
+        {
+            CSMessage_2 msg = new CSMessage_2();
+            msg.allianceCampBossInfoRequest = new AllianceCampBossInfoRequest { operationType = (int)type };
+            GotGame.networkManager.SendMessage(msg);
+        }
     }
 }

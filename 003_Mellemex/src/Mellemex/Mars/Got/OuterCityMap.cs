@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using ResourceManager;
 using UnityEngine;
 
@@ -21,6 +22,24 @@ namespace Mellemex.Mars.Got
         /// </summary>
         private Rect viewRect;
         public WorldVisionMgr visionMgr;
+
+        /// <summary>
+        /// The tiles the map marks, one a mark: the highlighted tile and the pointed one.
+        /// </summary>
+        public readonly Dictionary<MARK_TILE_TYPE, Vector2> markedGrids = new Dictionary<MARK_TILE_TYPE, Vector2>();
+
+        /// <summary>
+        /// Marks the tile (a small-grid position); the mark leaves the tile it was on.
+        /// </summary>
+        public void ShowGrid(Vector2 smallGridPos, MARK_TILE_TYPE type)
+        {
+            markedGrids[type] = smallGridPos;
+        }
+
+        public void HideGrid(MARK_TILE_TYPE type)
+        {
+            markedGrids.Remove(type);
+        }
 
         /// <summary>
         /// The map was dragged: the view now spans these grids, and the objects out of it are taken

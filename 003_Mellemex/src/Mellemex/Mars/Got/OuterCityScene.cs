@@ -27,6 +27,11 @@ namespace Mellemex.Mars.Got
         public WorldVisionMgr visionMgr;
 
         /// <summary>
+        /// Picks the object a tap on the map hits and opens its panel.
+        /// </summary>
+        public WorldTouchMgr touchMgr;
+
+        /// <summary>
         /// True while a camera timeline plays over the map (landmark cities then stay loaded).
         /// </summary>
         public bool IsPlayingCameraTimeline { get; set; }
@@ -64,6 +69,7 @@ namespace Mellemex.Mars.Got
             GotGame.Data.worldData.outerCityMap = outerCityMap;
             visionMgr = new WorldVisionMgr { objectMgr = GotGame.Data.worldData.serverData.objectMgr, worldData = GotGame.Data.worldData, outerCityMap = outerCityMap };
             outerCityMap.visionMgr = visionMgr;
+            touchMgr = new WorldTouchMgr { objectsMgr = GotGame.Data.worldData.serverData.objectMgr, outerCityMap = outerCityMap };
             base.EnterScene(onComplete, mode);
 
             WorldData worldData = GotGame.Data.worldData;
@@ -80,7 +86,13 @@ namespace Mellemex.Mars.Got
             }
             huds.Clear();
             hudPositions.Clear();
+            touchMgr.Clear();
             base.LeaveScene(onComplete);
+        }
+
+        public override void OnSceneTap(GameObject obj)
+        {
+            touchMgr.OnSceneTap(obj);
         }
 
         /// <summary>

@@ -186,5 +186,168 @@ namespace Mellemex.Mars.Got
         {
             return getCurrentWorldID() == GotGame.Data.AccountData.WorldID;
         }
+    
+        /// <summary>
+        /// The pointer over a tile of the world map (the player's own castle when tapped).
+        /// </summary>
+        public static void showTilePointer(int x, int y)
+        {
+            OuterCityMap map = GotGame.Data.worldData.outerCityMap;
+            if (map != null)
+            {
+                map.ShowGrid(new Vector2(x, y), MARK_TILE_TYPE.Pointer);
+            }
+        }
+
+        public static void hideTilePointer()
+        {
+            OuterCityMap map = GotGame.Data.worldData.outerCityMap;
+            if (map != null)
+            {
+                map.HideGrid(MARK_TILE_TYPE.Pointer);
+            }
+        }
+
+        /// <summary>
+        /// Highlights the tile of a small-grid index.
+        /// </summary>
+        public static void showHighLightGridByIdx(int idx)
+        {
+            OuterCityMap map = GotGame.Data.worldData.outerCityMap;
+            if (map != null)
+            {
+                int x, y;
+                idxToGirdPos(idx, out x, out y);
+                map.ShowGrid(new Vector2(x, y), MARK_TILE_TYPE.HighLight);
+            }
+        }
+
+        public static void hideAllHighLightGrid()
+        {
+            OuterCityMap map = GotGame.Data.worldData.outerCityMap;
+            if (map != null)
+            {
+                map.HideGrid(MARK_TILE_TYPE.HighLight);
+            }
+        }
+
+        /// <summary>
+        /// The detail of the tapped place (MapDetailWindow): the area of the map in view and the tile's
+        /// terrain. Nothing opens while the area has no Map_info row.
+        /// </summary>
+        private static void OpenPlaceDetail(Vector2 smallGridPos)
+        {
+            WorldData worldData = GotGame.Data.worldData;
+            com.quareno.got.config.Map_info info = worldData.config.mapInfoConfig.Get((uint)worldData.serverData.AreaID);
+            if (info == null)
+            {
+                return;
+            }
+            int grid = gridPosToIdx((int)smallGridPos.x, (int)smallGridPos.y);
+            GotGame.guiManager.ShowWindow(new MapDetailParam { mapinfo = info, terrainId = (uint)grid, grid = grid });
+        }
+
+        /// <summary>
+        /// The scout panel for the tapped object of a menu type and level.
+        /// </summary>
+        private static void OpenScoutPanel(Vector2 smallGridPos, MAP_MENU_TYPE type, int level)
+        {
+            var param = new WorldScoutPanel.ShowViewParam();
+            param.worldShowParam = new WorldScoutShowParam { Grid = gridPosToIdx((int)smallGridPos.x, (int)smallGridPos.y), level = level, GridTypeValue = type };
+            GotGame.guiManager.ShowWindow(param);
+        }
+
+        public static void OpenEarthPanel(GameObject obj, Vector2 smallGridPos)
+        {
+            OpenPlaceDetail(smallGridPos);
+        }
+
+        public static void OpenWorldMonsterPanel(WorldMonsterObject monster, Vector2 smallGridPos)
+        {
+            OpenPlaceDetail(smallGridPos);
+        }
+
+        public static void OpenRebelsInfoWindow(WorldRebelObject rebel, Vector2 smallGridPos)
+        {
+            OpenPlaceDetail(smallGridPos);
+        }
+
+        public static void OpenStrongRebelsInfoWindow(WorldStrongRebelObject rebel, Vector2 smallGridPos)
+        {
+            OpenPlaceDetail(smallGridPos);
+        }
+
+        public static void OpenWorldDragonNestWindow(WorldDragonNestObject dragonNest, Vector2 smallGridPos)
+        {
+            OpenPlaceDetail(smallGridPos);
+        }
+
+        public static void OpenWorlCurchWindow(WorldChurchObject church)
+        {
+            OpenPlaceDetail(church.SmallGridPos);
+        }
+
+        public static void OpenAllianceMapBadge(WorldAllianceMapBadgeObject badge)
+        {
+            OpenPlaceDetail(badge.SmallGridPos);
+        }
+
+        public static void OpenWorldFieldPanel(GameObject obj, WorldFieldObject field, Vector2 smallGridPos)
+        {
+            OpenScoutPanel(smallGridPos, MAP_MENU_TYPE.FIELD, field.objLevel);
+        }
+
+        public static void OpenWorldCampPanel(GameObject obj, WorldCampObject camp, Vector2 smallGridPos)
+        {
+            OpenScoutPanel(smallGridPos, MAP_MENU_TYPE.CAMPOBJECT, camp.objLevel);
+        }
+
+        /// <summary>
+        /// A castle's panel (CastleInfoWindow), as the tap judged it (own or other castle).
+        /// </summary>
+        public static void OpenWorldCastlePanel(GridType type, WorldCastleObject castle, Vector2 smallGridPos)
+        {
+            GotGame.guiManager.ShowWindow(new CastleInfoParam { grid = castle.svrData.Grid, castleData = castle.svrData, gridType = type, isCastle = true });
+        }
+
+        /// <summary>
+        /// The panel of a march parked on the map (CastleInfoWindow with the march as its station).
+        /// </summary>
+        public static void OpenWorldCastlePanelByParkmarch(GridType type, WorldMarchObject march, Vector2 smallGridPos)
+        {
+            GotGame.guiManager.ShowWindow(new CastleInfoParam { grid = march.svrData.Target, stationData = march.svrData, gridType = type, isCastle = false });
+        }
+
+        public static void OpenWorldMarchPanel(WorldMarchObject march, Vector2 smallGridPos)
+        {
+            GotGame.guiManager.ShowWindow<MarchInfoUI.MarchInfosWindow>();
+        }
+
+        /// <summary>
+        /// A landmark city's detail (MiracleDetailWindow): its table row and its state.
+        /// </summary>
+        public static void OpenWorldMiraclePanel(WorldMiracleObject wonder, Vector2 smallGridPos)
+        {
+            GotGame.guiManager.ShowWindow(new MiracleDetailParam { config = wonder.config, worldMiracle = wonder.svrData });
+        }
+
+        public static void OpenWorldCrossBattleBuildingPanel(GridType type, WorldMiracleObject wonder)
+        {
+            OpenWorldMiraclePanel(wonder, wonder.SmallGridPos);
+        }
+
+        public static void OpenOverLordMiraclePanel(WorldMiracleObject wonder, Vector2 smallGridPos)
+        {
+            GotGame.guiManager.ShowWindow(new OverLordMiracleInnerWindow.OverLordMiracleInnerParam
+            {
+                worldMiracle = wonder.svrData,
+                config = GotGame.configManager.alliance_war_buildingConfig.Get((uint)wonder.svrData.MiracleID),
+            });
+        }
+
+        public static void OpenNightKingInvade()
+        {
+            GotGame.guiManager.ShowWindow<NightKing.NightKingMainWindow>();
+        }
     }
 }

@@ -61,6 +61,14 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// The area of the map the world shows (as the server's map view gave it).
+        /// </summary>
+        public int GetAreaID()
+        {
+            return GotGame.Data.worldData.serverData.AreaID;
+        }
+
+        /// <summary>
         /// Asks the server for the map around a grid of the map the world shows.
         /// </summary>
         public void SendWorldMapViewRequest(int grid)

@@ -32,6 +32,12 @@ namespace Mellemex.Mars.Got
         public Dictionary<long, WorldSeaWarLightHouseObject> WorldSeaWarLightHouseObjects = new Dictionary<long, WorldSeaWarLightHouseObject>();
         public Dictionary<long, WorldSeaWarFloatShipObject> WorldSeaWarFloatShipObjects = new Dictionary<long, WorldSeaWarFloatShipObject>();
         public Dictionary<long, WorldChampionHeroObject> WorldChampionHeroObjects = new Dictionary<long, WorldChampionHeroObject>();
+        public Dictionary<long, WorldObjectBase> NkInvadeHeroObjects = new Dictionary<long, WorldObjectBase>();
+
+        /// <summary>
+        /// The great wall's landmark city on the great wall war's map; null elsewhere.
+        /// </summary>
+        public WorldMiracleObject greatWallMiracleObject;
 
         /// <summary>
         /// Makes the objects of the data the server has sent (the world scene was not shown when it

@@ -1,3 +1,5 @@
+using com.quareno.got.protocol;
+
 namespace Mellemex.Mars.Got
 {
     /// <summary>
@@ -5,5 +7,22 @@ namespace Mellemex.Mars.Got
     /// </summary>
     public class WorldSeaWarLightHouseObject : WorldObjectBase
     {
+        /// <summary>
+        /// The server's lighthouse this object shows.
+        /// </summary>
+        public NavalLightHouse ObjData;
+
+        /// <summary>
+        /// The lighthouse's building id and tile, from its server data.
+        /// </summary>
+        public int LightHouseID
+        {
+            get { return ObjData.id; }
+        }
+
+        public int Grid
+        {
+            get { return ObjData.grid; }
+        }
     }
 }

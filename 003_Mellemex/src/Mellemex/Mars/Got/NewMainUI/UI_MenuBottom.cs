@@ -16,6 +16,7 @@ using FairyGUI;
 using UnityEngine;
 using Mellemex.Mars.WebGameFramework;
 using Mellemex.Mars.Got.ActiveSkills;
+using Mellemex.Mars.Got.FlowerFestivalActivity;
 using Mellemex.Mars.Got.AllianceWar;
 using Mellemex.Mars.Got.CountryUIBigMap;
 

@@ -17,5 +17,22 @@ namespace Mellemex.Mars.Got.OverLordWar
         {
             return CurOverLordWarInfo;
         }
+
+        /// <summary>
+        /// The war of the overlord map with this id (the shown map's or the player's own); null
+        /// for another map.
+        /// </summary>
+        public OverLordWarActiveInfo GetOverLordWarInfoById(int id)
+        {
+            if (CurOverLordWarInfo != null && CurOverLordWarInfo.GetOverLordId() == id)
+            {
+                return CurOverLordWarInfo;
+            }
+            if (SelfOverLordBaseInfo != null && SelfOverLordBaseInfo.GetOverLordId() == id)
+            {
+                return SelfOverLordBaseInfo;
+            }
+            return null;
+        }
     }
 }

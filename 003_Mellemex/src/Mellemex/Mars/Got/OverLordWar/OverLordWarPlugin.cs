@@ -43,6 +43,11 @@ namespace Mellemex.Mars.Got.OverLordWar
             GotGame.Data.OverLordWarData.BattleInfo.SetOverLordInfo(msg.scOverlordWarBaseInfo.overLordInfo);
         }
 
+        public void OpenWarFieldWindow(int mapId)
+        {
+            GotGame.guiManager.ShowWindow(new OverLordWarFieldWindow.ShowViewParam { mapId = mapId });
+        }
+
         public void OpenOverLordRuleWindow()
         {
             GotGame.guiManager.ShowWindow<OverLordRuleWindow>(true);

@@ -1,6 +1,7 @@
 using Mellemex.Mars.WebGameFramework;
+using UnityEngine;
 
-namespace Mellemex.Mars.Got
+namespace Mellemex.Mars.Got.FlowerFestivalActivity
 {
     /// <summary>
     /// The flower festival's fireworks.
@@ -13,6 +14,17 @@ namespace Mellemex.Mars.Got
             Config.package = "FlowerFestival";
             Config.window = "FlowerFestivalSetOffFireWorkWindow";
             Config.layer = LayerDefine.WINDOW_LAYER;
+        }
+
+        public class ShowViewParam : GuiWindowParam
+        {
+            public int marchId;
+            public Vector2 posVec2;
+
+            public override System.Type windowType
+            {
+                get { return typeof(FlowerFestivalSetOffFireWorkWindow); }
+            }
         }
     }
 }
