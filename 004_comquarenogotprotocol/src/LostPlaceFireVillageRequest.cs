@@ -5,6 +5,8 @@ namespace com.quareno.got.protocol
     [ProtoContract(Name = @"LostPlaceFireVillageRequest")]
     public partial class LostPlaceFireVillageRequest : IExtensible
     {
+        [ProtoMember(1, IsRequired = false, Name = @"cityId", DataFormat = DataFormat.TwosComplement)]
+        public int cityId { get; set; }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -7,7 +7,7 @@ namespace com.quareno.got.protocol
     public partial class RtsLabel : IExtensible
     {
         [ProtoMember(1, IsRequired = false, Name = @"id", DataFormat = DataFormat.TwosComplement)]
-        public long id { get; set; }
+        public int id { get; set; }
         [ProtoMember(2, IsRequired = false, Name = @"type", DataFormat = DataFormat.TwosComplement)]
         public int type { get; set; }
         [ProtoMember(3, IsRequired = false, Name = @"description", DataFormat = DataFormat.Default)]

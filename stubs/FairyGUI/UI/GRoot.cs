@@ -6,7 +6,7 @@ namespace FairyGUI
 {
     public class GRoot : GComponent
     {
-        static GRoot _inst;
+        public static GRoot _inst;
 
         public static GRoot inst
         {

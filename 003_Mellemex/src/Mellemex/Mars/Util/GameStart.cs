@@ -86,7 +86,6 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.GloryWar.GloryWarPlugin());
             mPlugins.Add(new Got.KingdomCelebrationPlugin());
             mPlugins.Add(new Got.RecallPlayerPlugin());
-            mPlugins.Add(new Got.RTS.LostPlaceMapDataPlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -215,6 +214,7 @@ namespace Mellemex.Mars.Util
             Got.CountryUIPVE.CountryUIPVEBinder.BindAll();
             Got.CountryUIPlaceInfoPanel.CountryUIPlaceInfoPanelBinder.BindAll();
             Got.CountryUIBigMap.CountryUIBigMapBinder.BindAll();
+            Got.RtsLostPlaceMap.RtsLostPlaceMapBinder.BindAll();
             Got.GloryWarMapMain.GloryWarMapMainBinder.BindAll();
             Got.GloryWarUI.GloryWarUIBinder.BindAll();
             Got.CastleSurge.CastleSurgeBinder.BindAll();

@@ -16,6 +16,18 @@ namespace Mellemex.Mars.Got.CountryUIBigMap
 			UIObjectFactory.SetPackageItemExtension(UI_list_line.URL, typeof(UI_list_line));
 			UIObjectFactory.SetPackageItemExtension(UI_com_line.URL, typeof(UI_com_line));
 			UIObjectFactory.SetPackageItemExtension(UI_armyHead.URL, typeof(UI_armyHead));
+			UIObjectFactory.SetPackageItemExtension(UI_lostplace_big_map_panel.URL, typeof(UI_lostplace_big_map_panel));
+			UIObjectFactory.SetPackageItemExtension(UI_lostplace_big_com_map.URL, typeof(UI_lostplace_big_com_map));
+			UIObjectFactory.SetPackageItemExtension(UI_lostplace_map_image.URL, typeof(UI_lostplace_map_image));
+			UIObjectFactory.SetPackageItemExtension(UI_lostplace_villageBtn.URL, typeof(UI_lostplace_villageBtn));
+			UIObjectFactory.SetPackageItemExtension(UI_lostplace_battleReportBtn.URL, typeof(UI_lostplace_battleReportBtn));
+			UIObjectFactory.SetPackageItemExtension(UI_lostplace_map_com_top_left.URL, typeof(UI_lostplace_map_com_top_left));
+			UIObjectFactory.SetPackageItemExtension(UI_lostplace_map_label.URL, typeof(UI_lostplace_map_label));
+			UIObjectFactory.SetPackageItemExtension(UI_lost_place_map_march.URL, typeof(UI_lost_place_map_march));
+			UIObjectFactory.SetPackageItemExtension(UI_com_map_tip_panel.URL, typeof(UI_com_map_tip_panel));
+			UIObjectFactory.SetPackageItemExtension(UI_com_city.URL, typeof(UI_com_city));
+			UIObjectFactory.SetPackageItemExtension(UI_com_village.URL, typeof(UI_com_village));
+			UIObjectFactory.SetPackageItemExtension(UI_com_waring.URL, typeof(UI_com_waring));
 		}
 	}
 }

@@ -37,6 +37,7 @@ using Mellemex.Smile;
 using Mellemex.Mars.Got.RtsLostPlaceMap;
 using Mellemex.Mars.Got.RtsLostPlace;
 using Mellemex.Mars.Got.RTS;
+using Mellemex.Mars.Got.Timer;
 
 namespace Mellemex.Mars.Got.CountryUIBigMap
 {

@@ -1,11 +1,19 @@
 using FairyGUI;
+using FairyGUI.Utils;
 
 namespace Mellemex.Mars.Got.CountryUIBigMap
 {
 	/// <summary>
-	/// A component of the CountryUIBigMap package that the package binds to this class.
+	/// The big map's button to the war's battle reports.
 	/// </summary>
-	public class UI_lostplace_battleReportBtn : GComponent
+	public class UI_lostplace_battleReportBtn : GButton
 	{
+		public const string URL = "ui://3hmlrpp4e9ppdj";
+
+		public override void ConstructFromXML(XML xml)
+		{
+			base.ConstructFromXML(xml);
+
+		}
 	}
 }

@@ -1,11 +1,21 @@
 using FairyGUI;
+using FairyGUI.Utils;
 
 namespace Mellemex.Mars.Got.CountryUIBigMap
 {
 	/// <summary>
-	/// A component of the CountryUIBigMap package that the package binds to this class.
+	/// The big map's button that tells whether the villages are shown.
 	/// </summary>
-	public class UI_lostplace_villageBtn : GComponent
+	public class UI_lostplace_villageBtn : GButton
 	{
+		public Controller m_c1;
+		public const string URL = "ui://3hmlrpp4e9ppdi";
+
+		public override void ConstructFromXML(XML xml)
+		{
+			base.ConstructFromXML(xml);
+
+			m_c1 = GetController("c1");
+		}
 	}
 }

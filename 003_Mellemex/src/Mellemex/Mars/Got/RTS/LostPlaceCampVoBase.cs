@@ -31,6 +31,16 @@ namespace Mellemex.Mars.Got.RTS
             }
         }
 
+        /// <summary>The camp's name; empty for no camp.</summary>
+        public string CampName
+        {
+            get
+            {
+                var config = GotGame.configManager.lostplace_campConfig.Get((uint)CampId);
+                return config != null ? LangUtil.Str(config.camps_name) : string.Empty;
+            }
+        }
+
         /// <summary>The camp's colour as "#rrggbb".</summary>
         public string CampColor
         {

@@ -8,5 +8,6 @@ namespace Mellemex.Mars.Got.RTS
     {
         Normal = 1,
         Birth = 2,
+        Village = 3,
     }
 }

@@ -26,6 +26,12 @@ namespace Mellemex.Mars.Got.RTS
         /// <summary>The camp that holds the city; camp 0 while nobody does.</summary>
         public LostPlaceCampVoBase Camp { get; private set; } = new LostPlaceCampVoBase(0);
 
+        /// <summary>The kind of the city (the city table's city_type).</summary>
+        public LostPlaceCityTypeEnum CityType { get; protected set; }
+
+        /// <summary>When the city's current stage ends (ms), as the server reports it.</summary>
+        public long EndTime { get; set; }
+
         public LostPlaceCityVoBase(int cityId)
         {
             CityId = cityId;

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using com.quareno.got.config;
 using com.quareno.got.protocol;
 using FairyGUI;
@@ -22,11 +23,32 @@ namespace Mellemex.Mars.Got.RTS
             Coordinate = new Coordinate { xAxis = config.coordinates_x, zAxis = config.coordinates_y };
             CityName = LangUtil.Str(config.name);
             Icon = UIPackage.GetItemURL("CommonIcon_GloryAndLostPlace", config.icon);
+            CityType = (LostPlaceCityTypeEnum)config.city_type;
+            _buildVos.Add(new LostPlaceBuildVoBase(this, LostPlaceBuildTypeEnum.Municipal));
         }
 
-        public LostPlaceCityTypeEnum CityType
+        private readonly List<LostPlaceBuildVoBase> _buildVos = new List<LostPlaceBuildVoBase>();
+
+        /// <summary>The icon's background on the tip of the city.</summary>
+        public string BgIcon
         {
-            get { return (LostPlaceCityTypeEnum)Config.city_type; }
+            get { return UIPackage.GetItemURL("CommonIcon_GloryAndLostPlace", Config.icon + "_bg"); }
+        }
+
+        /// <summary>Who is taking the city and how fast, as the city's strategy info tells it; null while nobody is.</summary>
+        public LostPlaceOccupyProcess OccupyProcess { get; private set; }
+
+        public void SetOccupyProcess(LostPlaceOccupyProcess process)
+        {
+            OccupyProcess = process;
+            InfoChangeHandler?.Invoke(LostPlaceCityInfoChangeEvent.OccupyProgressChangeEvent);
+        }
+
+        /// <summary>The index-th building of the kind in the city, null when there is none.</summary>
+        public LostPlaceBuildVoBase GetBuildVoByType(LostPlaceBuildTypeEnum type, int index)
+        {
+            var builds = _buildVos.FindAll(b => b.BuildType == type);
+            return index < builds.Count ? builds[index] : null;
         }
 
         /// <summary>Whether war may be declared on the city (the table's declare_war_switch).</summary>

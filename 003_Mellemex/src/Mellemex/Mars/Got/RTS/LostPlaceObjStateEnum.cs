@@ -11,5 +11,6 @@ namespace Mellemex.Mars.Got.RTS
         PEACE = 2,
         LP_DECLARE = 4,
         SHIELD = 8,
+        LP_VILLAGE_FIRE = 16,
     }
 }

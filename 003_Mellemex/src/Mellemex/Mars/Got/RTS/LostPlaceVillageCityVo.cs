@@ -21,6 +21,28 @@ namespace Mellemex.Mars.Got.RTS
             Coordinate = new Coordinate { xAxis = config.coordinates_x, zAxis = config.coordinates_y };
             CityName = LangUtil.Str(config.name);
             Icon = UIPackage.GetItemURL(IconPackage, config.icon);
+            CityType = LostPlaceCityTypeEnum.Village;
+            _buildVo = new LostPlaceBuildVoBase(this, LostPlaceBuildTypeEnum.Village);
+        }
+
+        private readonly LostPlaceBuildVoBase _buildVo;
+
+        /// <summary>The village's icon on its tip.</summary>
+        public string VillageIcon
+        {
+            get { return Icon; }
+        }
+
+        /// <summary>The icon's background on the tip of the village.</summary>
+        public string BgIcon
+        {
+            get { return UIPackage.GetItemURL(IconPackage, "village_bg"); }
+        }
+
+        /// <summary>The village's building (a village has one, index 0).</summary>
+        public LostPlaceBuildVoBase GetBuildVo(int index)
+        {
+            return index == 0 ? _buildVo : null;
         }
 
         public bool IsFortress

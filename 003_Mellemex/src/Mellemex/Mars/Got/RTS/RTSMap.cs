@@ -23,6 +23,14 @@ namespace Mellemex.Mars.Got.RTS
         /// </summary>
         public bool isHitWorldObj;
 
+        /// <summary>
+        /// The index of the tile the map looks at.
+        /// </summary>
+        public int CurTileIdx
+        {
+            get { return WorldTool.WorldPosToIdx(Center); }
+        }
+
         public Vector3 Center
         {
             get { return _focus != null ? _focus.position : _center; }

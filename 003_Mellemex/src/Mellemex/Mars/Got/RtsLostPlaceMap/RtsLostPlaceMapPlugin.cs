@@ -11,5 +11,10 @@ namespace Mellemex.Mars.Got.RtsLostPlaceMap
         /// The most soldiers the player may take into the lost place.
         /// </summary>
         public int MaxCapacity;
+
+        /// <summary>
+        /// Who commands the player's camp in the war.
+        /// </summary>
+        public readonly LostPlaceCommandManager CommandManager = new LostPlaceCommandManager();
     }
 }
