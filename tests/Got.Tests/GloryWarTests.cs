@@ -171,5 +171,25 @@ namespace Got.Tests
                 view.OnHide();
             }
         }
+
+        [Fact]
+        public void BlacklistTitlesItsTabsAndAsksForTheFortressBlacklist()
+        {
+            using (var server = new StandInServer(0, JsonDocument.Parse(WarReplies).RootElement))
+            using (var run = new GameRun(server.Port))
+            {
+                LogIn(run);
+                var received = new ConcurrentQueue<string>();
+                server.RequestReceived += received.Enqueue;
+                var view = UI_GloryBlacklist.CreateInstance();
+                view.BeforeShow();
+                view.OnShow();
+
+                Assert.Equal(LangUtil.Str(10005304), view.m_btn_search.title);
+                Assert.Equal(LangUtil.Str(10000135), view.m_btn_blacklist.title);
+                Assert.True(run.RunUntil(() => received.Contains("gloryWarGetFortressBlackListRequest")));
+                view.OnHide();
+            }
+        }
     }
 }

@@ -218,6 +218,7 @@ namespace Mellemex.Mars.Util
             Got.GloryWarUI.GloryWarUIBinder.BindAll();
             Got.CastleSurge.CastleSurgeBinder.BindAll();
             Got.NewMainUI.NewMainUIBinder.BindAll();
+            Got.AllianceWarPop.AllianceWarPopBinder.BindAll();
         }
     }
 }

@@ -8,6 +8,8 @@ namespace Mellemex.Mars.Got.AllianceWarPop
     /// </summary>
     public class UI_AllianceWarAttendTroop : GComponent
     {
+        public const string URL = "ui://awpop001att01";
+
         public Controller m_c1;
         public Controller m_c2;
         public Controller m_c3;

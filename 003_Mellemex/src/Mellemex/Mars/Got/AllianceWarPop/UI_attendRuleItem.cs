@@ -8,6 +8,8 @@ namespace Mellemex.Mars.Got.AllianceWarPop
     /// </summary>
     public class UI_attendRuleItem : GComponent
     {
+        public const string URL = "ui://awpop001ari01";
+
         public GTextField m_txt;
 
         public override void ConstructFromXML(XML xml)

@@ -13,6 +13,8 @@ namespace Mellemex.Mars.Got.AllianceWarPop
     /// </summary>
     public class UI_attendTroopItem : GComponent
     {
+        public const string URL = "ui://awpop001ati01";
+
         public GTextField m_nameTxt;
         public GTextField m_numTxt;
         public GButton m_subBtn;

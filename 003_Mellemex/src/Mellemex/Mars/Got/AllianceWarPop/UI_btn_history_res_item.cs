@@ -10,6 +10,8 @@ namespace Mellemex.Mars.Got.AllianceWarPop
     /// </summary>
     public class UI_btn_history_res_item : GButton
     {
+        public const string URL = "ui://awpop001hri01";
+
         public GLoader m_icon;
         public GTextField m_txt_num;
 

@@ -8,6 +8,8 @@ namespace Mellemex.Mars.Got.AllianceWarPop
     /// </summary>
     public class UI_com_heroCure : GComponent
     {
+        public const string URL = "ui://awpop001hcu01";
+
         public override void ConstructFromXML(XML xml)
         {
             base.ConstructFromXML(xml);

@@ -9,6 +9,8 @@ namespace Mellemex.Mars.Got.AllianceWarPop
     /// </summary>
     public class UI_com_progressState : GComponent
     {
+        public const string URL = "ui://awpop001cps01";
+
         public GProgressBar m_progress;
         public GTextField m_timeTxt;
 

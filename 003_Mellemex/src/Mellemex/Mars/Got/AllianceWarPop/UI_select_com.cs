@@ -10,6 +10,8 @@ namespace Mellemex.Mars.Got.AllianceWarPop
     /// </summary>
     public class UI_select_com : GComponent
     {
+        public const string URL = "ui://awpop001sel01";
+
         public GList m_list;
         private List<LostPlaceHospitalType> _types;
 

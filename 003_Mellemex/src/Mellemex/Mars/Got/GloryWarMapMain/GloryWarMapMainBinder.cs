@@ -23,6 +23,9 @@ namespace Mellemex.Mars.Got.GloryWarMapMain
 			UIObjectFactory.SetPackageItemExtension(UI_ResLabelItem.URL, typeof(UI_ResLabelItem));
 			UIObjectFactory.SetPackageItemExtension(UI_tips_glory_coin.URL, typeof(UI_tips_glory_coin));
 			UIObjectFactory.SetPackageItemExtension(UI_com_top_right.URL, typeof(UI_com_top_right));
+			UIObjectFactory.SetPackageItemExtension(UI_com_blacklist_search.URL, typeof(UI_com_blacklist_search));
+			UIObjectFactory.SetPackageItemExtension(UI_com_blacklist.URL, typeof(UI_com_blacklist));
+			UIObjectFactory.SetPackageItemExtension(UI_GloryBlacklist.URL, typeof(UI_GloryBlacklist));
 			UIObjectFactory.SetPackageItemExtension("ui://q5u18gy7advb01", typeof(Mellemex.Mars.Got.NewMainUI.UI_adventureNewBtn));
 		}
 	}
