@@ -1,12 +1,33 @@
 namespace com.quareno.got.config
 {
   /// <summary>
-  /// One row. The client reads none of its fields; fields the data holds are kept in the extension object.
+  /// One row: a stage's (id) battle of the given index and its battlefield; other fields the data holds are kept in the extension object.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"Battle")]
   public partial class Battle : global::ProtoBuf.IExtensible
   {
     public Battle() {}
+    private int _id;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(0)]
+    public int id {
+      get { return _id; }
+      set { _id = value; }
+    }
+    private int _index;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"index", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(0)]
+    public int index {
+      get { return _index; }
+      set { _index = value; }
+    }
+    private int _battlefield;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"battlefield", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(0)]
+    public int battlefield {
+      get { return _battlefield; }
+      set { _battlefield = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

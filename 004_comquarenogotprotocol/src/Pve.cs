@@ -21,6 +21,22 @@ namespace com.quareno.got.protocol
             get { return _pveId; }
             set { _pveId = value; }
         }
+        private int _star;
+        [ProtoMember(3, IsRequired = false, Name = @"star", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int star
+        {
+            get { return _star; }
+            set { _star = value; }
+        }
+        private int _num;
+        [ProtoMember(4, IsRequired = false, Name = @"num", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int num
+        {
+            get { return _num; }
+            set { _num = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -12,5 +12,16 @@ namespace GameFramework.Battle.Core
         /// <summary>Where the replay is fetched from.</summary>
         public string apiUrl;
         public bool showLoadTips;
+        public int battleFieldId;
+        public int formationId;
+        /// <summary>The stage whose npc table and Pve_main row the battle is fought on.</summary>
+        public int npcTable;
+        public int pveMainId;
+        public int qualityType;
+        public bool showFrame;
+        /// <summary>The attacker's heroes as GotGame.Data.EmbattleData writes them.</summary>
+        public string attackerLineup;
+        /// <summary>Called when the battle scene is left.</summary>
+        public System.Action<GameFramework.Battle.External.BaseEventArgs> exitHandler;
     }
 }

@@ -21,5 +21,13 @@ namespace Mellemex.Mars.Got
         {
             return heros.Find(h => h.Id == id);
         }
+
+        /// <summary>
+        /// The heroes the new player's guide battle is fought with: the player's commanders.
+        /// </summary>
+        public List<HeroVo> GetNewPlayerGuideHero()
+        {
+            return heros;
+        }
     }
 }

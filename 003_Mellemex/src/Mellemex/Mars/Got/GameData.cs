@@ -29,6 +29,9 @@ namespace Mellemex.Mars.Got
         public FriendData FriendData = new FriendData();
         public Mellemex.Mars.Got.BurningCrusade.BurningCrusadeData BurningCrusadeData = new Mellemex.Mars.Got.BurningCrusade.BurningCrusadeData();
         public CommanderData CommanderData = new CommanderData();
+        public Mellemex.Mars.Got.Chapter.ChapterData ChapterData = new Mellemex.Mars.Got.Chapter.ChapterData();
+        public EmbattleData EmbattleData = new EmbattleData();
+        public ArenaData ArenaData = new ArenaData();
         public BlackListData BlackListData = new BlackListData();
         public ActivityData ActivityData = new ActivityData();
         public LeagueData LeagueData = new LeagueData();

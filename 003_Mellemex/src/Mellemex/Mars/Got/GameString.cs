@@ -7,6 +7,7 @@ namespace Mellemex.Mars.Got
     public static class GameString
     {
         public static string Colon => GlobalCfg.getGlobalMsg("Colon");
+        public static string SweepNoVitality => GlobalCfg.getGlobalMsg("SweepNoVitality");
         public static string BuyGemBox => GlobalCfg.getGlobalMsg("BuyGemBox");
         public static string BuyMaterialBox => GlobalCfg.getGlobalMsg("BuyMaterialBox");
         public static string MaterialBoxShopTitle => GlobalCfg.getGlobalMsg("MaterialBoxShopTitle");

@@ -15,6 +15,14 @@ namespace Mellemex.Mars.Got
         /// <summary>
         /// The game's data (GotGame.Data).
         /// </summary>
+        protected GuiManager GuiManager
+        {
+            get { return GotGame.guiManager; }
+        }
+
+        /// <summary>
+        /// The game's data (GotGame.Data).
+        /// </summary>
         protected GameData Data
         {
             get { return GotGame.Data; }

@@ -10,6 +10,8 @@ namespace Mellemex.Mars.Got
         public int Star;
         public int Rank;
         public int WeaponId;
+        /// <summary>The hero's power in formation battles.</summary>
+        public int PowerSrpg;
         /// <summary>The hero's remaining health and energy in the burning crusade.</summary>
         public int BurningCrusadeHp;
         public int BurningCrusadeEnergy;

@@ -37,6 +37,14 @@ namespace Mellemex.Mars.Got
 
         private readonly System.Collections.Generic.Dictionary<PlayerEventType, System.Action> listeners = new System.Collections.Generic.Dictionary<PlayerEventType, System.Action>();
 
+        /// <summary>
+        /// Keeps a player variable the server sent (its id and value).
+        /// </summary>
+        public void UpdateParam(com.quareno.got.protocol.IntPair param)
+        {
+            variables[param.key] = param.value;
+        }
+
         public long GetParamDictValue(string name)
         {
             long value;

@@ -55,6 +55,8 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.DragonEgg.DragonEggPlugin());
             mPlugins.Add(new Got.CommanderActivity.CommanderActivityPlugin());
             mPlugins.Add(new Got.Chapter.MemoryChapterPlugin());
+            mPlugins.Add(new Got.Chapter.ChapterPlugin());
+            mPlugins.Add(new Got.LeagueChallengePlugin());
             mPlugins.Add(new ChooseSeverPlugin());
             mPlugins.Add(new Got.DigTreasureNew.DigTreasureNewPlugin());
             mPlugins.Add(new Got.RtsLostPlace.RtsLostPlacePlugin());

@@ -79,6 +79,21 @@ namespace Mellemex.Mars.WebGameFramework
             return window;
         }
 
+        /// <summary>
+        /// Shows the window, puts it over the others of its layer when top is true, and hands it to
+        /// onShown once it is shown.
+        /// </summary>
+        public T ShowWindow<T>(Action<T> onShown, bool top) where T : GuiWindow, new()
+        {
+            var window = ShowWindow<T>(new GuiWindowParam(w => onShown((T)w)));
+            if (top)
+            {
+                GetLayer(window).SetWindowTop(window);
+            }
+
+            return window;
+        }
+
         public void HideWindow<T>() where T : GuiWindow
         {
             HideWindow(typeof(T));
@@ -159,6 +174,21 @@ namespace Mellemex.Mars.WebGameFramework
             }
 
             return (T) window;
+        }
+
+        /// <summary>
+        /// The window of the class, made on first use, as GetWindowInstance&lt;T&gt;.
+        /// </summary>
+        public GuiWindow GetWindowInstance(Type windowType)
+        {
+            GuiWindow window;
+            if (!m_Windows.TryGetValue(windowType, out window))
+            {
+                window = (GuiWindow) System.Activator.CreateInstance(windowType);
+                m_Windows.Add(windowType, window);
+            }
+
+            return window;
         }
 
         /// <summary>

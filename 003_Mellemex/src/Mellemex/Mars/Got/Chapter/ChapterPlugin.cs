@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Mellemex.Mars.WebGameFramework;
-using Mellemex.Mars.WebGameFramework.GuiWindowParam;
+using static Mellemex.Mars.WebGameFramework.GuiWindowParam;
 using Mellemex.Mars.Got.Timer;
 using com.quareno.got.protocol;
 using com.quareno.got.config;
@@ -12,6 +12,8 @@ using UnityEngine.SceneManagement;
 using Mellemex.Mars.Got.Challenge;
 using GameFramework.Battle.External;
 using Mellemex.Mars.Got.commomPC;
+using GameFramework.Battle;
+using Vector2Int = UnityEngine.Vector2Int;
 
 namespace Mellemex.Mars.Got.Chapter
 {
@@ -84,6 +86,7 @@ namespace Mellemex.Mars.Got.Chapter
         {
             EventSystem.AddEvent<ChapterData.COPY_TYPE, int,bool,bool>(631101, OnOpen);
             EventSystem.AddEvent(631116, OnCloseChapterWindow);
+            EventSystem.AddEvent<SCMessage>(20301, OnpveGetResponse);
             EventSystem.AddEvent<SCMessage>(20305, onPveStoryResponse);
             EventSystem.AddEvent<SCMessage>(20308, onPveStoryItemReceiveResponse);
             EventSystem.AddEvent<SCMessage>(20304, OnSweepResponse);
@@ -103,6 +106,7 @@ namespace Mellemex.Mars.Got.Chapter
         {
             EventSystem.RemoveEvent<ChapterData.COPY_TYPE, int,bool,bool>(631101, OnOpen);
             EventSystem.RemoveEvent(631116, OnCloseChapterWindow);
+            EventSystem.RemoveEvent<SCMessage>(20301, OnpveGetResponse);
             EventSystem.RemoveEvent<SCMessage>(20305, onPveStoryResponse);
             EventSystem.RemoveEvent<SCMessage>(20308, onPveStoryItemReceiveResponse);
             EventSystem.RemoveEvent<SCMessage>(20304, OnSweepResponse);

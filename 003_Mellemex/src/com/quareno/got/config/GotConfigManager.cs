@@ -4213,6 +4213,23 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Pve_mainConfig m_pve_mainConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Pve_mainConfig pve_mainConfig
+		{
+			get
+			{
+				if (m_pve_mainConfig == null)
+				{
+					m_pve_mainConfig = new Pve_mainConfig();
+				}
+				return m_pve_mainConfig;
+			}
+		}
+
 		private BattleConfig m_battleConfig;
 
 		/// <summary>

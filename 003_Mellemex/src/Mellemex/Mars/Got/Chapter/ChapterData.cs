@@ -1,0 +1,270 @@
+using System.Collections.Generic;
+using com.quareno.got.config;
+using com.quareno.got.protocol;
+using Mellemex.Mars.WebGameFramework;
+using Pve = com.quareno.got.protocol.Pve;
+
+namespace Mellemex.Mars.Got.Chapter
+{
+    /// <summary>
+    /// The chapters (pve stages): the server's stage results, the chapters unlocked from them and the
+    /// chapter and scene awards. A chapter id holds its copy type in its thousands (1005: normal
+    /// chapter 5); a stage belongs to the chapter its Pve_main row names.
+    /// </summary>
+    public class ChapterData : BaseData
+    {
+        public enum COPY_TYPE
+        {
+            NORMAL = 1,
+            SUPER = 2,
+            LEISURE = 3,
+            HandUp = 4,
+        }
+
+        private readonly Dictionary<int, Pve> _serverPves = new Dictionary<int, Pve>();
+        private readonly Dictionary<int, SCChapter> _chapterRewards = new Dictionary<int, SCChapter>();
+        private readonly HashSet<int> _unlockChapters = new HashSet<int>();
+        private readonly HashSet<int> _storyReceivedPveIds = new HashSet<int>();
+        private readonly Dictionary<int, ChapterLevelVo> _levelModels = new Dictionary<int, ChapterLevelVo>();
+        private int _firstPassPveId;
+
+        /// <summary>
+        /// The stage challenges a day allows for the stages of pve_type 3.
+        /// </summary>
+        public int ChanllengeCount;
+
+        public Pve_main GetPveMain(int pveId)
+        {
+            return GotGame.configManager.pve_mainConfig.Get((uint)pveId);
+        }
+
+        public int GetChapterIdByLevelID(int pveId)
+        {
+            var cfg = GetPveMain(pveId);
+            return cfg == null ? 0 : (int)cfg.chapter_id;
+        }
+
+        public int GetChapterIDByNum(COPY_TYPE type, int num)
+        {
+            return (int)type * 1000 + num;
+        }
+
+        public int GetChapterNumByID(int chapterId)
+        {
+            return chapterId % 1000;
+        }
+
+        /// <summary>
+        /// The server's result of the stage; a stage never played gives an empty one (num 0, star 0).
+        /// </summary>
+        public Pve GetPassedLevelByLevelId(int pveId)
+        {
+            Pve pve;
+            return _serverPves.TryGetValue(pveId, out pve) ? pve : new Pve { pveId = pveId };
+        }
+
+        public int GetStarCountInLevel(uint pveId)
+        {
+            Pve pve;
+            return _serverPves.TryGetValue((int)pveId, out pve) ? pve.star : 0;
+        }
+
+        public void SetServerPves(PveGetResponse response)
+        {
+            SetPves(response.pves);
+        }
+
+        public void UpdateServerPves(PveSweepResponse response)
+        {
+            if (response != null)
+            {
+                SetPves(response.pves);
+            }
+        }
+
+        public void RefreshHandUpPvesByPves(List<Pve> pves)
+        {
+            SetPves(pves);
+        }
+
+        private void SetPves(List<Pve> pves)
+        {
+            foreach (var pve in pves)
+            {
+                _serverPves[pve.pveId] = pve;
+            }
+            InitUnlockChapters();
+            GameBase.eventManager.TriggerEvent((int)EventTypes.Event_CHAPTER_DATA_CHANGED);
+        }
+
+        public void SetChapterRewareds(List<SCChapter> chapters)
+        {
+            _chapterRewards.Clear();
+            foreach (var chapter in chapters)
+            {
+                _chapterRewards[chapter.chapterId] = chapter;
+            }
+        }
+
+        public void SetPveStoryResponse(PveStoryResponse response)
+        {
+            _storyReceivedPveIds.Clear();
+            foreach (var pveId in response.receivedPveIds)
+            {
+                _storyReceivedPveIds.Add(pveId);
+            }
+        }
+
+        public void SetFirstPassPve(int pveId)
+        {
+            _firstPassPveId = pveId;
+        }
+
+        /// <summary>
+        /// The player's stamina changed: the views showing it refresh.
+        /// </summary>
+        public void VitalityValChange()
+        {
+            GameBase.eventManager.TriggerEvent((int)EventTypes.Event_PALYER_DATA_CHANGED);
+        }
+
+        /// <summary>
+        /// The chapters unlocked: the first chapter of each copy type, every chapter with a stage the
+        /// server has a result for, and the chapter after one whose stages all have a star. Worked
+        /// out again whenever the server's stage results change.
+        /// </summary>
+        public void InitUnlockChapters()
+        {
+            _unlockChapters.Clear();
+            var chapterLevels = new SortedDictionary<int, List<Pve_main>>();
+            foreach (var cfg in GotGame.configManager.pve_mainConfig.items.Values)
+            {
+                List<Pve_main> lvs;
+                if (!chapterLevels.TryGetValue((int)cfg.chapter_id, out lvs))
+                {
+                    lvs = new List<Pve_main>();
+                    chapterLevels.Add((int)cfg.chapter_id, lvs);
+                }
+                lvs.Add(cfg);
+            }
+
+            foreach (var pair in chapterLevels)
+            {
+                int chapterId = pair.Key;
+                bool allPassed = true;
+                foreach (var cfg in pair.Value)
+                {
+                    if (_serverPves.ContainsKey((int)cfg.pve_id))
+                    {
+                        _unlockChapters.Add(chapterId);
+                    }
+                    if (GetStarCountInLevel(cfg.pve_id) <= 0)
+                    {
+                        allPassed = false;
+                    }
+                }
+                if (GetChapterNumByID(chapterId) == 1)
+                {
+                    _unlockChapters.Add(chapterId);
+                }
+                if (allPassed && chapterLevels.ContainsKey(chapterId + 1))
+                {
+                    _unlockChapters.Add(chapterId + 1);
+                }
+            }
+        }
+
+        public bool IsUnlockChapter(int chapterId)
+        {
+            return _unlockChapters.Contains(chapterId);
+        }
+
+        public bool IsLeisureUnlock()
+        {
+            return IsUnlockChapter(GetChapterIDByNum(COPY_TYPE.LEISURE, 1));
+        }
+
+        /// <summary>
+        /// The hang-up chapters exist: some stage is of the hang-up copy type.
+        /// </summary>
+        public bool IsNewChapter()
+        {
+            foreach (var cfg in GotGame.configManager.pve_mainConfig.items.Values)
+            {
+                if (cfg.copy_type == (uint)COPY_TYPE.HandUp)
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// The last unlocked chapter of the copy type, else its first chapter.
+        /// </summary>
+        public int GetNextChapterShow(COPY_TYPE type)
+        {
+            int show = GetChapterIDByNum(type, 1);
+            foreach (var chapterId in _unlockChapters)
+            {
+                if (chapterId / 1000 == (int)type && chapterId > show)
+                {
+                    show = chapterId;
+                }
+            }
+            return show;
+        }
+
+        /// <summary>
+        /// The unlocked chapter of the same copy type before chapterId, or -1.
+        /// </summary>
+        public int GetPreAvliableChapterId(int chapterId)
+        {
+            int pre = -1;
+            foreach (var id in _unlockChapters)
+            {
+                if (id / 1000 == chapterId / 1000 && id < chapterId && id > pre)
+                {
+                    pre = id;
+                }
+            }
+            return pre;
+        }
+
+        /// <summary>
+        /// The stages of the chapter in their order, or null when the chapter has none or is locked.
+        /// </summary>
+        public List<Pve_main> GetChapterLvs(int chapterId)
+        {
+            if (!IsUnlockChapter(chapterId))
+            {
+                return null;
+            }
+            var lvs = new List<Pve_main>();
+            foreach (var cfg in GotGame.configManager.pve_mainConfig.items.Values)
+            {
+                if (cfg.chapter_id == (uint)chapterId)
+                {
+                    lvs.Add(cfg);
+                }
+            }
+            if (lvs.Count == 0)
+            {
+                return null;
+            }
+            lvs.Sort((a, b) => a.pve_id.CompareTo(b.pve_id));
+            return lvs;
+        }
+
+        public ChapterLevelVo GetLevelModel(int pveId)
+        {
+            ChapterLevelVo vo;
+            if (!_levelModels.TryGetValue(pveId, out vo))
+            {
+                vo = new ChapterLevelVo(pveId);
+                _levelModels.Add(pveId, vo);
+            }
+            return vo;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using Mellemex.Mars.WebGameFramework;
+
+namespace Mellemex.Mars.Got
+{
+    /// <summary>
+    /// A commander screen the chapter screen closes when it opens over it.
+    /// </summary>
+    public class CommanderDetailsWindow : GuiWindow
+    {
+        public override void InitConfig()
+        {
+            Config.res = "GUI/Commander";
+            Config.package = "Commander";
+            Config.window = "CommanderDetailsWindow";
+            Config.layer = LayerDefine.WINDOW_LAYER;
+        }
+    }
+}

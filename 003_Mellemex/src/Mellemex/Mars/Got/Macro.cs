@@ -1,0 +1,11 @@
+namespace Mellemex.Mars.Got
+{
+    /// <summary>
+    /// The battle the formation being edited is for.
+    /// </summary>
+    public static class Macro
+    {
+        public static EBattleType battleType;
+        public static EBattleSubType battleSubType;
+    }
+}

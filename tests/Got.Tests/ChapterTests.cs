@@ -1,0 +1,124 @@
+using System.Collections.Concurrent;
+using System.Linq;
+using com.quareno.got.config;
+using com.quareno.got.protocol;
+using GameServer;
+using Mellemex.Mars.Got;
+using Mellemex.Mars.Got.Chapter;
+using Mellemex.Mars.WebGameFramework;
+using Xunit;
+
+namespace Got.Tests
+{
+    [Collection("GameRun")]
+    public class ChapterTests
+    {
+        // Both stages of normal chapter 1 have stars, so chapter 2 (1002) is unlocked and shown.
+        private const string Replies = @"{ ""pveGetResponse"": { ""pves"": [ { ""pveId"": 100101, ""star"": 3, ""num"": 1 }, { ""pveId"": 100102, ""star"": 2 } ] } }";
+
+        private static GameRun LoggedIn(StandInServer server)
+        {
+            var run = new GameRun(server.Port);
+            bool preload = false;
+            GameBase.eventManager.AddEvent(EventDefine.ActorDataPreLoad, () => preload = true);
+            run.Login("chapter");
+            Assert.True(run.RunUntil(() => preload));
+            var stages = GotGame.configManager.pve_mainConfig.items;
+            stages.Clear();
+            foreach (uint id in new uint[] { 100101, 100102, 100201 })
+            {
+                stages[id] = new Pve_main { pve_id = id, chapter_id = id / 100, copy_type = 1, mode_type = 1, pve_type = 1, physical_strength_consume = 6, item_name = 1 };
+            }
+            return run;
+        }
+
+        [Fact]
+        public void TheChapterReplyFillsTheChapterScreen()
+        {
+            using (var server = new StandInServer(0, System.Text.Json.JsonDocument.Parse(Replies).RootElement))
+            using (var run = LoggedIn(server))
+            {
+                var received = new ConcurrentQueue<string>();
+                server.RequestReceived += received.Enqueue;
+
+                GameBase.eventManager.TriggerEvent<ChapterData.COPY_TYPE, int, bool, bool>(631101, ChapterData.COPY_TYPE.NORMAL, 0, true, true);
+
+                ChapterMainWindow window = null;
+                Assert.True(run.RunUntil(() => (window = (ChapterMainWindow)GotGame.guiManager.CheckUIWindowVisible(typeof(ChapterMainWindow))) != null));
+                Assert.Contains("pveGetRequest", received);
+                Assert.Contains("pveStoryRequest", received);
+                Assert.Equal(2, window.chapterInfo.One);
+                Assert.Equal(1002, window.chapterInfo.Two);
+                Assert.Equal("2", window.Root.GetChild("title").text);
+                Assert.Equal(3, GotGame.Data.ChapterData.GetStarCountInLevel(100101));
+                Assert.True(ChapterPlugin.Instance.isGetPves);
+            }
+        }
+
+        [Fact]
+        public void ASceneAwardReplyShowsTheAwardAndAsksForTheStagesAgain()
+        {
+            using (var server = new StandInServer(0, System.Text.Json.JsonDocument.Parse(Replies).RootElement))
+            using (var run = LoggedIn(server))
+            {
+                var received = new ConcurrentQueue<string>();
+                server.RequestReceived += received.Enqueue;
+
+                GameBase.eventManager.TriggerEvent(20308, new SCMessage { pveStoryItemReceiveResponse = new PveStoryItemReceiveResponse { pveId = 100102 } });
+
+                ChapterGetSceneAwardWindow window = null;
+                Assert.True(run.RunUntil(() => (window = (ChapterGetSceneAwardWindow)GotGame.guiManager.CheckUIWindowVisible(typeof(ChapterGetSceneAwardWindow))) != null));
+                Assert.Equal(LangUtil.Str(1), window.Root.GetChild("txt_name").text);
+                Assert.True(run.RunUntil(() => received.Contains("pveGetRequest")));
+
+                window.Root.GetChild("btn_close").onClick.Call();
+                Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(ChapterGetSceneAwardWindow)));
+            }
+        }
+
+        [Fact]
+        public void ASweepWithoutStaminaOrOfAnUnknownStageSendsNothing()
+        {
+            using (var server = new StandInServer(0, System.Text.Json.JsonDocument.Parse(Replies).RootElement))
+            using (var run = LoggedIn(server))
+            {
+                var received = new ConcurrentQueue<string>();
+                server.RequestReceived += received.Enqueue;
+
+                GotGame.Data.ResourceData.SetPlayerResouce(Resource.PHYSICALSTRENGTH, 5);
+                ChapterPlugin.OnSweepRequest(1, 100101);
+                Assert.NotNull(GotGame.guiManager.CheckUIWindowVisible(typeof(ConfirmPanelView)));
+                ChapterPlugin.OnSweepRequest(1, 999999);
+                run.RunUntil(() => false);
+                Assert.DoesNotContain("pveSweepRequest", received);
+
+                GotGame.Data.ResourceData.SetPlayerResouce(Resource.PHYSICALSTRENGTH, 6);
+                ChapterPlugin.OnSweepRequest(2, 100101, 7, 0);
+                Assert.True(run.RunUntil(() => received.Contains("pveSweepRequest")));
+            }
+        }
+
+        [Fact]
+        public void ANewPlayersGuideFormationIsSentOnlyWithHeroesAndBeforeTheFirstStar()
+        {
+            using (var server = new StandInServer(0, System.Text.Json.JsonDocument.Parse(Replies).RootElement))
+            using (var run = LoggedIn(server))
+            {
+                var received = new ConcurrentQueue<string>();
+                server.RequestReceived += received.Enqueue;
+
+                GotGame.Data.CommanderData.heros.Clear();
+                ChapterPlugin.Instance.NewPlayerChapter();
+                run.RunUntil(() => false);
+                Assert.DoesNotContain("srpgFormationEditRequest", received);
+
+                GotGame.Data.CommanderData.heros.Add(new HeroVo { Id = 7, PowerSrpg = 100 });
+                ChapterPlugin.Instance.NewPlayerChapter();
+                Assert.True(run.RunUntil(() => received.Contains("srpgFormationEditRequest")));
+                var formation = ChapterPlugin.Instance._getEditedFormation(EBattleType.Quests).Two;
+                Assert.Equal(SrpgFormationType.SRPGFORMATIONTYPEPVE, formation.formationType);
+                Assert.Equal(new long[] { 7, 0, 0, 0, 0, 0 }, formation.detail.heros.Select(h => h.heroId));
+            }
+        }
+    }
+}
