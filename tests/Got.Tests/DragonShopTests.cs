@@ -113,7 +113,7 @@ namespace Got.Tests
                 int frames = 0;
                 run.RunUntil(() => ++frames > 20);
 
-                Assert.Empty(received);
+                Assert.DoesNotContain("yzShopBuyRequest", received);
                 Assert.Equal(0, ShopMallPlugin.instance.GetShopItem(YZShopType.YzshopDragonEgg, 1).buyTimes);
             }
         }

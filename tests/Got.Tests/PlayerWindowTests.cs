@@ -247,4 +247,43 @@ namespace Got.Tests
             }
         }
     }
+
+    [Collection("GameRun")]
+    public class MedalPanelTests
+    {
+        [Fact]
+        public void TheMedalPanelShowsItsPageAndItsCloseButtonHidesIt()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = new GameRun(server.Port))
+            {
+                bool closed = false;
+                GameBase.eventManager.AddEvent(22101001, () => closed = true);
+                var window = GotGame.guiManager.ShowWindow(new MedalPanelWindow.ShowViewParam { Page = 2, PageId = 40 });
+                var view = (UI_talentMedalPanel)window.Root;
+                Assert.Equal(2, view.m_c1.selectedIndex);
+                Assert.Equal(1, view.FindGeminlayIndex(5, 41));
+
+                ((UI_panel_1)view.m_frame).m_btnClose.onClick.Call();
+
+                Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(MedalPanelWindow)));
+                Assert.True(closed);
+            }
+        }
+
+        [Fact]
+        public void OpenedWithoutItsParamThePanelStaysUnbound()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = new GameRun(server.Port))
+            {
+                var window = GotGame.guiManager.ShowWindow<MedalPanelWindow>();
+                var view = (UI_talentMedalPanel)window.Root;
+
+                ((UI_panel_1)view.m_frame).m_btnClose.onClick.Call();
+
+                Assert.NotNull(GotGame.guiManager.CheckUIWindowVisible(typeof(MedalPanelWindow)));
+            }
+        }
+    }
 }

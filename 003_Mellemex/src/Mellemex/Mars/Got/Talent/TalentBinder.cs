@@ -14,6 +14,7 @@ namespace Mellemex.Mars.Got.Talent
 			UIObjectFactory.SetPackageItemExtension(UI_talentMemory.URL, typeof(UI_talentMemory));
 			UIObjectFactory.SetPackageItemExtension(UI_Com_template.URL, typeof(UI_Com_template));
 			UIObjectFactory.SetPackageItemExtension(UI_com_gotoItem.URL, typeof(UI_com_gotoItem));
+			UIObjectFactory.SetPackageItemExtension(UI_talentMedalPanel.URL, typeof(UI_talentMedalPanel));
 		}
 	}
 }
