@@ -7,9 +7,9 @@ namespace com.quareno.got.config
   public partial class City_zone : global::ProtoBuf.IExtensible
   {
     public City_zone() {}
-    private readonly global::System.Collections.Generic.List<uint> _monster_lock = new global::System.Collections.Generic.List<uint>();
+    private readonly global::System.Collections.Generic.List<int> _monster_lock = new global::System.Collections.Generic.List<int>();
     [global::ProtoBuf.ProtoMember(1, Name = @"monster_lock", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public global::System.Collections.Generic.List<uint> monster_lock
+    public global::System.Collections.Generic.List<int> monster_lock
     {
       get { return _monster_lock; }
     }
@@ -21,13 +21,29 @@ namespace com.quareno.got.config
       get { return _type; }
       set { _type = value; }
     }
-    private uint _id;
+    private int _id;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint id
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int id
     {
       get { return _id; }
       set { _id = value; }
+    }
+    private int _name;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"name", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int name
+    {
+      get { return _name; }
+      set { _name = value; }
+    }
+    private com.quareno.got.config.Vector3Int _effect_position = null;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"effect_position", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public com.quareno.got.config.Vector3Int effect_position
+    {
+      get { return _effect_position; }
+      set { _effect_position = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

@@ -30,6 +30,22 @@ namespace com.quareno.got.protocol
             get { return _zoneId; }
             set { _zoneId = value; }
         }
+        private AttackZoneResult _result = null;
+        [ProtoMember(4, IsRequired = false, Name = @"result", DataFormat = DataFormat.Default)]
+        [DefaultValue(null)]
+        public AttackZoneResult result
+        {
+            get { return _result; }
+            set { _result = value; }
+        }
+        private long _resultId;
+        [ProtoMember(5, IsRequired = false, Name = @"resultId", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0L)]
+        public long resultId
+        {
+            get { return _resultId; }
+            set { _resultId = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -18,6 +18,12 @@ namespace com.quareno.got.protocol
         {
             get { return _soldiers; }
         }
+        private List<int> _dragonId = new List<int>();
+        [ProtoMember(3, Name = @"dragonId", DataFormat = DataFormat.TwosComplement)]
+        public List<int> dragonId
+        {
+            get { return _dragonId; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

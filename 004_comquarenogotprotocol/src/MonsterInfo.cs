@@ -30,6 +30,14 @@ namespace com.quareno.got.protocol
             get { return _monsterId; }
             set { _monsterId = value; }
         }
+        private int _status;
+        [ProtoMember(4, IsRequired = false, Name = @"status", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -23,5 +23,9 @@ namespace GameFramework.Battle.Core
         public string attackerLineup;
         /// <summary>Called when the battle scene is left.</summary>
         public System.Action<GameFramework.Battle.External.BaseEventArgs> exitHandler;
+        /// <summary>The name the defending side is shown with (a city zone's monster).</summary>
+        public string npcName;
+        /// <summary>The soldier skins the attacker's soldiers are shown in.</summary>
+        public System.Collections.Generic.List<BattleSoldierSKin> attackerSkinInfo;
     }
 }

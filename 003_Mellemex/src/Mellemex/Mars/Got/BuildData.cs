@@ -43,6 +43,22 @@ namespace Mellemex.Mars.Got
         /// <summary>
         /// The City_building row with this id; null for an unknown id.
         /// </summary>
+        /// <summary>
+        /// The building positions of the city (City_position).
+        /// </summary>
+        public com.quareno.got.config.City_positionConfig GetCityPosConfig()
+        {
+            return GotGame.configManager.city_positionConfig;
+        }
+
+        /// <summary>
+        /// The position's row; null for an unknown position.
+        /// </summary>
+        public com.quareno.got.config.City_position GetBuildPosConfig(int positionId)
+        {
+            return GotGame.configManager.city_positionConfig.Get(positionId);
+        }
+
         public com.quareno.got.config.City_building GetBuildBaseConfig(long id)
         {
             return GotGame.configManager.city_buildingConfig.Get((uint)id);

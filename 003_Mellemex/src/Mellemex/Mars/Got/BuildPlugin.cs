@@ -20,6 +20,17 @@ namespace Mellemex.Mars.Got
         /// </summary>
         public readonly HashSet<int> unlockIds = new HashSet<int>();
 
+        /// <summary>
+        /// The keys of the unlock windows that have played (a city zone's scout window: 9000 +
+        /// zone * 10 + monster).
+        /// </summary>
+        public readonly HashSet<int> playedUnlockWindows = new HashSet<int>();
+
+        public bool CheckUnlockWindowPlayed(int key)
+        {
+            return playedUnlockWindows.Contains(key);
+        }
+
         public bool CheckFunctionUnlock(int unlockId)
         {
             return unlockIds.Contains(unlockId);

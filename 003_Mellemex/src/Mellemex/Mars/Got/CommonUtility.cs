@@ -136,9 +136,9 @@ namespace Mellemex.Mars.Got
             UnityEngine.PlayerPrefs.SetString(key, value);
         }
 
-        public static void SavePlayerData(string key, string value)
+        public static void SavePlayerData(string key, string value, bool isColudBackup = false)
         {
-            SetPlayerData(key, value);
+            SetPlayerData(key, value, isColudBackup);
         }
 
         public static string GetLordHeadIcon(long lordId, string playerIcon = "")

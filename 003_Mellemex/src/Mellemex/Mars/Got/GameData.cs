@@ -48,6 +48,7 @@ namespace Mellemex.Mars.Got
         public CommanderWeaponsData CommanderWeaponsData = new CommanderWeaponsData();
         public QueueData QueueData = new QueueData();
         public SoldierData SoldierData = new SoldierData();
+        public ZoneData ZoneData = Inited(new ZoneData());
         public CityDefendData CityDefendData = new CityDefendData();
         public VipData VipData = new VipData();
         public CollegeData CollegeData = new CollegeData();

@@ -7,5 +7,10 @@ namespace Mellemex.Mars.Got
     {
         public static EBattleType battleType;
         public static EBattleSubType battleSubType;
+
+        /// <summary>
+        /// The battle report of the battle shows its back button.
+        /// </summary>
+        public static bool IsShowBackBtn;
     }
 }

@@ -9,7 +9,7 @@ namespace Mellemex.Mars.Got
         public long attackerId;
         public string attackerName;
         public string attackerAlliance;
-        public int attackerLord;
+        public long attackerLord;
         public int attackerTotal;
         public int attackerSurvive;
         public string attackerIcon;
@@ -21,6 +21,7 @@ namespace Mellemex.Mars.Got
         public int defenderSurvive;
         public string defenderIcon;
         public bool isWin;
+        public long winPid;
         public bool isZone;
     }
 }

@@ -13,6 +13,11 @@ namespace Mellemex.Mars.Got
         public com.quareno.got.protocol.SCUpdateHospitalState scHospitalState = new com.quareno.got.protocol.SCUpdateHospitalState();
 
         /// <summary>
+        /// The skins the player's soldiers wear, by soldier id.
+        /// </summary>
+        public readonly System.Collections.Generic.Dictionary<int, GameFramework.Battle.Core.BattleSoldierSKin> skinInfo = new System.Collections.Generic.Dictionary<int, GameFramework.Battle.Core.BattleSoldierSKin>();
+
+        /// <summary>
         /// The soldier's look; null for an unknown soldier.
         /// </summary>
         public Soldiers_exterior GetExteriorConfig(long soldierId)

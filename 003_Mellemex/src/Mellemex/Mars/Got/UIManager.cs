@@ -36,7 +36,7 @@ namespace Mellemex.Mars.Got
             GotGame.guiManager.ShowWindow<ConfirmPanelView>(param);
         }
 
-        public static void ShowConfirmPanel(string content, bool showCancel, Action onOk, Action onCancel = null)
+        public static void ShowConfirmPanel(string content, bool showCancel, Action onOk = null, Action onCancel = null)
         {
             var param = new ConfirmPanelViewParam { content = content, showCancel = showCancel };
             param.onOk += onOk;

@@ -71,6 +71,11 @@ namespace Mellemex.Mars.Got
             public com.quareno.got.protocol.EmailSummary Summary;
             public EBattleReportType reportType;
 
+            /// <summary>
+            /// Runs before the battle replay is entered from the report.
+            /// </summary>
+            public Action beforeEnterReport;
+
             public override Type windowType
             {
                 get { return typeof(UnlockReportWindow); }

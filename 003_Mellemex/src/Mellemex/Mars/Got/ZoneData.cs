@@ -583,7 +583,7 @@ namespace Mellemex.Mars.Got
                 Army army = armyConfig.Get(monsterConfig.army_id);
                 // The defender shown is the first commander of the monster's army, written into
                 // the report before any window reads it.
-                Commander commander = GotGame.configManager.commanderConfig.Get(army.commander1[0]);
+                com.quareno.got.config.Commander commander = GotGame.configManager.commanderConfig.Get(army.commander1[0]);
                 resp.result.defInfo.commanderId = army.commander1[0];
                 resp.result.defInfo.playerName = LangUtil.Str(commander.name);
 

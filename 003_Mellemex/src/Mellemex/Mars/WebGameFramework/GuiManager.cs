@@ -83,7 +83,7 @@ namespace Mellemex.Mars.WebGameFramework
         /// Shows the window, puts it over the others of its layer when top is true, and hands it to
         /// onShown once it is shown.
         /// </summary>
-        public T ShowWindow<T>(Action<T> onShown, bool top) where T : GuiWindow, new()
+        public T ShowWindow<T>(Action<T> onShown, bool top = false) where T : GuiWindow, new()
         {
             var window = ShowWindow<T>(new GuiWindowParam(w => onShown((T)w)));
             if (top)

@@ -1771,6 +1771,23 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private City_positionConfig m_city_positionConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public City_positionConfig city_positionConfig
+		{
+			get
+			{
+				if (m_city_positionConfig == null)
+				{
+					m_city_positionConfig = new City_positionConfig();
+				}
+				return m_city_positionConfig;
+			}
+		}
+
 		private City_zoneConfig m_city_zoneConfig;
 
 		/// <summary>
