@@ -62,15 +62,17 @@ namespace com.quareno.got.config
       get { return _spine; }
       set { _spine = value; }
     }
-    private readonly global::System.Collections.Generic.List<int> _legion_skill_pair = new global::System.Collections.Generic.List<int>();
-    [global::ProtoBuf.ProtoMember(5, Name = @"legion_skill_pair", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public global::System.Collections.Generic.List<int> legion_skill_pair
+    private int _legion_skill_pair;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"legion_skill_pair", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int legion_skill_pair
     {
       get { return _legion_skill_pair; }
+      set { _legion_skill_pair = value; }
     }
-    private readonly global::System.Collections.Generic.List<com.quareno.got.config.Vector3Int> _rtspassive_skill_show = new global::System.Collections.Generic.List<com.quareno.got.config.Vector3Int>();
-    [global::ProtoBuf.ProtoMember(6, Name = @"rtspassive_skill_show", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<com.quareno.got.config.Vector3Int> rtspassive_skill_show
+    private readonly global::System.Collections.Generic.List<int> _rtspassive_skill_show = new global::System.Collections.Generic.List<int>();
+    [global::ProtoBuf.ProtoMember(6, Name = @"rtspassive_skill_show", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public global::System.Collections.Generic.List<int> rtspassive_skill_show
     {
       get { return _rtspassive_skill_show; }
     }

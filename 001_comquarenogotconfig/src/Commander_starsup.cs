@@ -131,6 +131,19 @@ public partial class Commander_starsup : IExtensible
 		set { _rts_skill_pair = value; }
 	}
 
+	/// <summary>
+	/// The soldiers a commander of this star leads. It reads 0 when omitted.
+	/// </summary>
+	private uint _legion_soldier = default(uint);
+
+	[ProtoMember(13, IsRequired = false, Name=@"legion_soldier", DataFormat = DataFormat.TwosComplement)]
+	[DefaultValue(default(uint))]
+	public uint legion_soldier
+	{
+		get { return _legion_soldier; }
+		set { _legion_soldier = value; }
+	}
+
 	private IExtension extensionObject;
 	IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -250,3 +250,4 @@ namespace Logic.Managers { }
 namespace Mellemex.Mars.Got.Adventure { }
 namespace Mellemex.Mars.Got.MarchInfoUI { }
 namespace Mellemex.Mars.Got.LimitedTime { }
+namespace Com.Quareno.GOT.ProtoConfig { }

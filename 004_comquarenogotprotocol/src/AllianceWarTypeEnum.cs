@@ -3,7 +3,8 @@ using ProtoBuf;
 namespace com.quareno.got.protocol
 {
     /// <summary>
-    /// Holds the members the client names. Values it does not name pass through as numbers.
+    /// Holds the members the client names. Values it does not name pass through as numbers. The
+    /// names the client gives the Winterfell war and the lost-place war share one value each.
     /// </summary>
     [ProtoContract(Name = @"AllianceWarTypeEnum", EnumPassthru = true)]
     public enum AllianceWarTypeEnum
@@ -12,11 +13,11 @@ namespace com.quareno.got.protocol
         RTS_ONE = 1,
         TWO = 2,
         ONE = 3,
-        LOST_PLACE = 4,
+        LOST_PLACE = AllianceWarTypeLostPlace,
         AllianceWarTypeLostPlace = 5,
         AllianceWarTypeWinterfell = 6,
-        RTS_WINTERFELL = 7,
-        LOSTPLACE = 8,
+        RTS_WINTERFELL = AllianceWarTypeWinterfell,
+        LOSTPLACE = AllianceWarTypeLostPlace,
         AllianceWar_LostTemple = 9,
         Overlord = 10,
         AllianceWar = 11,
@@ -24,14 +25,14 @@ namespace com.quareno.got.protocol
         NORMAL = 13,
         AWT_Alliance_War = 14,
         AWT_Overlord_War = 15,
-        ALLIANCE_WAR_TYPE_LOST_PLACE = 16,
+        ALLIANCE_WAR_TYPE_LOST_PLACE = AllianceWarTypeLostPlace,
         Undefined = 17,
-        LostPlace = 18,
-        WinterFell = 19,
+        LostPlace = AllianceWarTypeLostPlace,
+        WinterFell = AllianceWarTypeWinterfell,
         KING_LAND = 20,
         AW_TypeRTSDhHidden = 21,
         NONE = 22,
-        ALLIANCE_RTS_LostPlace = 23,
+        ALLIANCE_RTS_LostPlace = AllianceWarTypeLostPlace,
         MineData = 24,
         AWT_Escosse_War = 25,
         AWT_White_Walker_War = 26,
@@ -54,9 +55,9 @@ namespace com.quareno.got.protocol
         OVERLORD_WAR = 43,
         KING_BATTLE = 44,
         WHITE_WALKER = 45,
-        AllianceWarLostPlace = 46,
-        AWTypeLostPlace = 47,
-        AWTypeWinterFallRes = 48,
+        AllianceWarLostPlace = AllianceWarTypeLostPlace,
+        AWTypeLostPlace = AllianceWarTypeLostPlace,
+        AWTypeWinterFallRes = AllianceWarTypeWinterfell,
         SEA_WAR = 49,
         JG = 50,
         NightKing = 51,
@@ -73,7 +74,7 @@ namespace com.quareno.got.protocol
         ESSOS_WAR = 62,
         ALLIANCE_WAR = 63,
         CROSS_SERVER = 64,
-        WINTER_FELL = 65,
+        WINTER_FELL = AllianceWarTypeWinterfell,
         DRAGON = 66,
         WhiteWalk = 67,
         CrossServeBattle = 68,

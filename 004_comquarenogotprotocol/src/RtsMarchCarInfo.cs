@@ -21,6 +21,14 @@ namespace com.quareno.got.protocol
         {
             get { return _skillInfo; }
         }
+        private int _durable;
+        [ProtoMember(3, IsRequired = false, Name = @"durable", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int durable
+        {
+            get { return _durable; }
+            set { _durable = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -53,5 +53,13 @@ namespace Mellemex.Mars.Got
             }
             return value / Math.Pow(10, digits);
         }
-    }
+    
+        /// <summary>
+        /// The player's dragon of the id as it goes into the war of the type.
+        /// </summary>
+        public DragonVo GetDragonVo(uint dragonId, com.quareno.got.protocol.AllianceWarTypeEnum warType)
+        {
+            return GotGame.Data.DragonData.GetDragonVo((int)dragonId);
+        }
+}
 }

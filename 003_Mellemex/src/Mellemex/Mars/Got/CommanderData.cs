@@ -29,5 +29,13 @@ namespace Mellemex.Mars.Got
         {
             return heros;
         }
+
+        /// <summary>
+        /// The URL of a skill's icon in the commomPC package.
+        /// </summary>
+        public static string GetSkillIcon(string icon)
+        {
+            return FairyGUI.UIPackage.GetItemURL("commomPC", icon);
+        }
     }
 }

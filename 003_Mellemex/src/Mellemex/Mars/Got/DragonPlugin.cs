@@ -44,5 +44,23 @@ namespace Mellemex.Mars.Got
             DragonVo vo = GotGame.Data.DragonData.GetDragonVo(DefaultDragon);
             btn.grayed = vo == null;
         }
-    }
+    
+        /// <summary>
+        /// The head icon of the dragon (commomPC's "icon_dragon_" and its id; a kind other than 1
+        /// adds "_" and the kind, e.g. 2 the small head).
+        /// </summary>
+        public string GetDragonIcon(uint dragonId, int iconType = 1)
+        {
+            return FairyGUI.UIPackage.GetItemURL("commomPC", "icon_dragon_" + dragonId + (iconType == 1 ? string.Empty : "_" + iconType));
+        }
+
+        /// <summary>
+        /// The dragon's name of its DragonInfo row; empty when the table has no row for it.
+        /// </summary>
+        public string GetDragonName(int dragonId)
+        {
+            var info = GotGame.configManager.dragonInfoConfig.GetId(dragonId);
+            return info == null || info.main == null ? string.Empty : LangUtil.Str(info.main.name);
+        }
+}
 }

@@ -148,5 +148,13 @@ namespace Mellemex.Mars.Got
         public static string FormatColor(string text, string color)
         {
             return "[color=" + color + "]" + text + "[/color]";
-        }    }
+        }    
+        /// <summary>
+        /// A level as shown beside a head ("Lv.12").
+        /// </summary>
+        public static string GetLvFormat(int level)
+        {
+            return "Lv." + level;
+        }
+}
 }

@@ -120,5 +120,15 @@ namespace Mellemex.Mars.Got
                 }
             });
         }
-    }
+    
+        /// <summary>
+        /// On touch, shows the war chariot of the row: its kind and its durability left of its full
+        /// durability.
+        /// </summary>
+        public static void SetWarChariotTipsListener(GObject obj, int cfgId, int durable)
+        {
+            var cfg = GotGame.configManager.lostplace_warchariotConfig.Get((uint)cfgId);
+            SetTextTipsListener(obj, cfg == null ? durable.ToString() : LangUtil.Str(cfg.type_name) + " " + durable + "/" + cfg.durable);
+        }
+}
 }

@@ -59,5 +59,16 @@ namespace Mellemex.Mars.Got
 			state = info == null || info.dragon_id == 0 ? ADD_STATE : FILL_STATE;
 			m_c1.selectedIndex = state;
 		}
-	}
+	
+		/// <summary>
+		/// Fills the slot with the commander: its head and level.
+		/// </summary>
+		public void Update(HeroVo hero)
+		{
+			state = FILL_STATE;
+			m_c1.selectedIndex = FILL_STATE;
+			icon = CommonUtility.GetLordHeadIcon(hero.Id);
+			title = hero.Level.ToString();
+		}
+}
 }

@@ -132,5 +132,24 @@ namespace Mellemex.Mars.Got.RTS
             }
             return rangeList;
         }
-    }
+    
+        /// <summary>
+        /// A commander skill's attribute value in the table is this many times what it shows.
+        /// </summary>
+        public const float CommanderAttributeConversion = 1f;
+
+        /// <summary>
+        /// The description of a commander's real-time skill at level 1, its shown values filled in
+        /// (Skill_initiative_rts desc with desc_show0..3).
+        /// </summary>
+        public static string GetCommanderSkillDesc(int skillId)
+        {
+            var skill = GotGame.configManager.skill_initiative_rtsConfig.Get(skillId, 1);
+            if (skill == null)
+            {
+                return string.Empty;
+            }
+            return LangUtil.StrFormat(skill.desc, skill.desc_show0, skill.desc_show1, skill.desc_show2, skill.desc_show3);
+        }
+}
 }

@@ -1,11 +1,17 @@
+using System.Collections.Generic;
+using UnityEngine;
+
 namespace Mellemex.Mars.Got.RTS
 {
     /// <summary>
     /// A building of a lost-place city: its kind, and the city it stands in (whose camp and states
-    /// are the building's).
+    /// are the building's). Marches can aim at it on the battle map: where it stands, its side, its
+    /// hit points and the marches attacking it.
     /// </summary>
-    public class LostPlaceBuildVoBase
+    public class LostPlaceBuildVoBase : IRtsBattleObjectVo
     {
+        private readonly List<IRtsBattleObjectVo> _attackingList = new List<IRtsBattleObjectVo>();
+
         public LostPlaceCityVoBase CityVo { get; }
 
         public LostPlaceBuildTypeEnum BuildType { get; }
@@ -14,6 +20,48 @@ namespace Mellemex.Mars.Got.RTS
         {
             CityVo = cityVo;
             BuildType = buildType;
+        }
+
+        public Vector3 Position
+        {
+            get { return CityVo.Coordinate == null ? Vector3.zero : BattleUtils.GetVector3(CityVo.Coordinate, true); }
+        }
+
+        public int Team { get; protected set; }
+
+        public bool IsInUse { get; protected set; }
+
+        public bool IsDead
+        {
+            get { return Hp <= 0; }
+        }
+
+        public long TargetId
+        {
+            get { return CityVo.CityId; }
+        }
+
+        public int Hp { get; protected set; }
+
+        public int MaxHp { get; protected set; }
+
+        /// <summary>The building's small icon, shown as the enemy of a march attacking it.</summary>
+        public string MiniIcon
+        {
+            get { return CityVo.Icon; }
+        }
+
+        public void AddAttackingMarchObject(IRtsBattleObjectVo obj)
+        {
+            if (!_attackingList.Contains(obj))
+            {
+                _attackingList.Add(obj);
+            }
+        }
+
+        public void RemoveAttackingMarchObject(IRtsBattleObjectVo obj)
+        {
+            _attackingList.Remove(obj);
         }
     }
 }

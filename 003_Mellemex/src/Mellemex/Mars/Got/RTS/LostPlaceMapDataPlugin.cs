@@ -216,5 +216,17 @@ namespace Mellemex.Mars.Got.RTS
             msg.lostPlaceRemoveLabelRequest = new LostPlaceRemoveLabelRequest { labelId = labelId };
             NetworkManager.SendMessage(msg);
         }
+
+        /// <summary>
+        /// Asks for the march's special info of the kinds (endurance, destroyed share, ...).
+        /// </summary>
+        public void OnLostPlaceMarchSpecialInfoRequest(long tid, LPMarchSpecialEnum[] types)
+        {
+            CSMessage_2 msg = new CSMessage_2();
+            msg.lostPlaceMarchSpecialInfoRequest = new LostPlaceMarchSpecialInfoRequest();
+            msg.lostPlaceMarchSpecialInfoRequest.tid = tid;
+            msg.lostPlaceMarchSpecialInfoRequest.types.AddRange(types);
+            NetworkManager.SendMessage(msg);
+        }
     }
 }

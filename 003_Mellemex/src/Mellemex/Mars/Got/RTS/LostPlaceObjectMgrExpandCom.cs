@@ -9,15 +9,15 @@ namespace Mellemex.Mars.Got.RTS
     /// </summary>
     public class LostPlaceObjectMgrExpandCom
     {
-        private readonly Dictionary<TargetCoordinateType, Dictionary<int, IRtsBattleObjectVo>> _buildObjects = new Dictionary<TargetCoordinateType, Dictionary<int, IRtsBattleObjectVo>>();
+        private readonly Dictionary<TargetCoordinateType, Dictionary<int, LostPlaceBuildVoBase>> _buildObjects = new Dictionary<TargetCoordinateType, Dictionary<int, LostPlaceBuildVoBase>>();
 
         /// <summary>
         /// The building of the kind and id on the map, null when it is not there.
         /// </summary>
-        public IRtsBattleObjectVo GetBuildBattleObjectVo(int id, TargetCoordinateType type)
+        public LostPlaceBuildVoBase GetBuildBattleObjectVo(int id, TargetCoordinateType type)
         {
-            Dictionary<int, IRtsBattleObjectVo> objects;
-            IRtsBattleObjectVo obj;
+            Dictionary<int, LostPlaceBuildVoBase> objects;
+            LostPlaceBuildVoBase obj;
             if (_buildObjects.TryGetValue(type, out objects) && objects.TryGetValue(id, out obj))
             {
                 return obj;

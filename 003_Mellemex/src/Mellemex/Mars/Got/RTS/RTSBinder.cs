@@ -23,6 +23,35 @@ namespace Mellemex.Mars.Got.RTS
 			UIObjectFactory.SetPackageItemExtension(UI_AttackNotifyPoint.URL, typeof(UI_AttackNotifyPoint));
 			UIObjectFactory.SetPackageItemExtension(UI_ArmyProgress.URL, typeof(UI_ArmyProgress));
 			UIObjectFactory.SetPackageItemExtension(UI_ArmyReturnCity.URL, typeof(UI_ArmyReturnCity));
+			UIObjectFactory.SetPackageItemExtension(UI_CommanderHeadSquare.URL, typeof(UI_CommanderHeadSquare));
+			UIObjectFactory.SetPackageItemExtension(UI_iconHead.URL, typeof(UI_iconHead));
+			UIObjectFactory.SetPackageItemExtension(UI_btnArmyExtend.URL, typeof(UI_btnArmyExtend));
+			UIObjectFactory.SetPackageItemExtension(UI_soldierTypeIcon.URL, typeof(UI_soldierTypeIcon));
+			UIObjectFactory.SetPackageItemExtension(UI_btnGotoArrow.URL, typeof(UI_btnGotoArrow));
+			UIObjectFactory.SetPackageItemExtension(UI_btnGotoBattle.URL, typeof(UI_btnGotoBattle));
+			UIObjectFactory.SetPackageItemExtension(UI_MidArmyInfoItemBattleState.URL, typeof(UI_MidArmyInfoItemBattleState));
+			UIObjectFactory.SetPackageItemExtension(UI_MarchStateIcon.URL, typeof(UI_MarchStateIcon));
+			UIObjectFactory.SetPackageItemExtension(UI_MidArmyInfoItemNotBattleState.URL, typeof(UI_MidArmyInfoItemNotBattleState));
+			UIObjectFactory.SetPackageItemExtension(UI_ArmySoliderInfo.URL, typeof(UI_ArmySoliderInfo));
+			UIObjectFactory.SetPackageItemExtension(UI_ComLostPlaceAsset.URL, typeof(UI_ComLostPlaceAsset));
+			UIObjectFactory.SetPackageItemExtension(UI_ComLostPlaceEndurance.URL, typeof(UI_ComLostPlaceEndurance));
+			UIObjectFactory.SetPackageItemExtension(UI_MidArmyCreate.URL, typeof(UI_MidArmyCreate));
+			UIObjectFactory.SetPackageItemExtension(UI_MidArmyInfoItem.URL, typeof(UI_MidArmyInfoItem));
+			UIObjectFactory.SetPackageItemExtension(UI_MidArmyShellItem.URL, typeof(UI_MidArmyShellItem));
+			UIObjectFactory.SetPackageItemExtension(UI_MidArmyList.URL, typeof(UI_MidArmyList));
+			UIObjectFactory.SetPackageItemExtension(UI_MidOuterArmyInfo.URL, typeof(UI_MidOuterArmyInfo));
+			UIObjectFactory.SetPackageItemExtension(UI_MidDepositArmyInfo.URL, typeof(UI_MidDepositArmyInfo));
+			UIObjectFactory.SetPackageItemExtension(UI_RtsMainBottomMid.URL, typeof(UI_RtsMainBottomMid));
+			UIObjectFactory.SetPackageItemExtension(UI_SkillIcon.URL, typeof(UI_SkillIcon));
+			UIObjectFactory.SetPackageItemExtension(UI_comSkillIconFrame.URL, typeof(UI_comSkillIconFrame));
+			UIObjectFactory.SetPackageItemExtension(UI_comCommanderSkillInitiative.URL, typeof(UI_comCommanderSkillInitiative));
+			UIObjectFactory.SetPackageItemExtension(UI_comCommanderSkillPassive.URL, typeof(UI_comCommanderSkillPassive));
+			UIObjectFactory.SetPackageItemExtension(UI_CommanderTips.URL, typeof(UI_CommanderTips));
+			UIObjectFactory.SetPackageItemExtension(UI_com_dragonAtt.URL, typeof(UI_com_dragonAtt));
+			UIObjectFactory.SetPackageItemExtension(UI_DragonTips.URL, typeof(UI_DragonTips));
+			UIObjectFactory.SetPackageItemExtension(UI_BtnRightOperate.URL, typeof(UI_BtnRightOperate));
+			// The commander head of the commander tip is the shared commander slot.
+			UIObjectFactory.SetPackageItemExtension("ui://1nlouo3nb8cm01", typeof(UI_commander_item));
 		}
 	}
 }

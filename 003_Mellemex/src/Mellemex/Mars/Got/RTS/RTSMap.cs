@@ -39,7 +39,7 @@ namespace Mellemex.Mars.Got.RTS
         /// <summary>
         /// Looks at the position (isImmediately: without gliding; the view has no glide here).
         /// </summary>
-        public void GoToTargetPosition(Vector3 position, bool isImmediately)
+        public void GoToTargetPosition(Vector3 position, bool isImmediately = false)
         {
             _focus = null;
             _center = new Vector3(position.x, 0f, position.z);

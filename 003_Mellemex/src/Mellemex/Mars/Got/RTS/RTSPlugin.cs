@@ -61,5 +61,25 @@ namespace Mellemex.Mars.Got.RTS
             RTSScene.Instance.CurWarType = warType;
             GotGame.sceneManager.SwitchScene(GotSceneType.RTS, new RTSSceneParam { WarType = warType });
         }
-    }
+    
+        /// <summary>
+        /// The commander of the id as it fights in the war: the player's own, or a hired one (level
+        /// and star 1) when the player has none of that id.
+        /// </summary>
+        public HeroVo GetHeroVo(int heroId, AllianceWarTypeEnum warType, bool isEmploy)
+        {
+            HeroVo hero = isEmploy ? null : GotGame.Data.CommanderData.GetHeroVo(heroId);
+            return hero ?? new HeroVo { Id = heroId, Level = 1, Star = 1 };
+        }
+
+        /// <summary>
+        /// Asks to raise the army of the slot (order from 1) by the player's castle.
+        /// </summary>
+        public void CreateArmyNearCastle(AllianceWarTypeEnum warType, int order)
+        {
+            var msg = new CSMessage_1();
+            msg.rtsCreateTroopRequest = new RtsCreateTroopRequest { warType = warType, order = order };
+            NetworkManager.SendMessage(msg);
+        }
+}
 }

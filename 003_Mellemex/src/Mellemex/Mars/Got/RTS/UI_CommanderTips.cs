@@ -5,7 +5,6 @@ using FairyGUI.Utils;
 using Mellemex.Gameplay.Liveclient;
 using Mellemex.Mars.Got.Commander;
 using Mellemex.Mars.Got.commomPC;
-using Mellemex.Mars.Mellemex.Mars.Got;
 using com.quareno.got.config;
 using com.quareno.got.protocol;
 using System;
@@ -34,7 +33,7 @@ namespace Mellemex.Mars.Got.RTS
         public void Refresh(int commanderId,bool isHireHero,HeroVo hero)
         {
             heroVo = hero;
-            Commander commander = GotGame.configManager.commanderConfig.Get(commanderId);
+            com.quareno.got.config.Commander commander = GotGame.configManager.commanderConfig.Get(commanderId);
             m_commanderHead.Update(hero);
             m_txtName.text = LangUtil.Str(commander.name);    
             m_troopsTxt.text= StringUtils.NumberFormat(heroVo.GetLegionSoldier());

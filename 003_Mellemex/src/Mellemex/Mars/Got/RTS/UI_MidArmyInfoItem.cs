@@ -6,6 +6,7 @@ using FairyGUI.Utils;
 using Mellemex.Mars.Got.commomPC;
 using Mellemex.Mars.Got.Commander;
 using Mellemex.Mars.Got.DataBundles;
+using Mellemex.Mars.Got.Timer;
 using Mellemex.Mars.WebGameFramework;
 
 namespace Mellemex.Mars.Got.RTS

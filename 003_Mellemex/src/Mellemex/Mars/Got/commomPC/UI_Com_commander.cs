@@ -61,5 +61,18 @@ namespace Mellemex.Mars.Got.commomPC
             m_txtName = (GTextField)GetChild("txtName");
             m_txtLevel = (GTextField)GetChild("txtLevel");
         }
-    }
+    
+        /// <summary>
+        /// The card of a dragon: its icon, its name, its level.
+        /// </summary>
+        public void DragonRefresh(int dragonId, int rank, int level, System.Collections.Generic.List<com.quareno.got.protocol.DragonStoneSimpleInfo> stoneList, System.Collections.Generic.List<com.quareno.got.protocol.DragonBaseParam> baseParams, long power)
+        {
+            m_icon.url = DragonPlugin.Instance.GetDragonIcon((uint)dragonId);
+            m_txtName.text = DragonPlugin.Instance.GetDragonName(dragonId);
+            m_txtLevel.visible = true;
+            m_txtLevel.text = level.ToString();
+            m_star.selectedIndex = System.Math.Min(rank, m_star.pageCount - 1);
+            m_red.selectedIndex = 0;
+        }
+}
 }

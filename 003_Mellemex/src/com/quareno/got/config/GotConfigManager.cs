@@ -4111,6 +4111,40 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Passive_effect_rtsConfig m_passive_effect_rtsConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Passive_effect_rtsConfig passive_effect_rtsConfig
+		{
+			get
+			{
+				if (m_passive_effect_rtsConfig == null)
+				{
+					m_passive_effect_rtsConfig = new Passive_effect_rtsConfig();
+				}
+				return m_passive_effect_rtsConfig;
+			}
+		}
+
+		private Passive_variablesConfig m_passive_variablesConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Passive_variablesConfig passive_variablesConfig
+		{
+			get
+			{
+				if (m_passive_variablesConfig == null)
+				{
+					m_passive_variablesConfig = new Passive_variablesConfig();
+				}
+				return m_passive_variablesConfig;
+			}
+		}
+
 		private Dragon_rankupConfig m_dragon_rankupConfig;
 
 		/// <summary>
