@@ -149,5 +149,29 @@ namespace Got.Tests
                 GotGame.guiManager.HideWindow<LostPlaceBigMapWindow>();
             }
         }
+
+        [Fact]
+        public void SmallMapShowsTheCitiesUnderItsViewFrame()
+        {
+            using (var server = new StandInServer(0, JsonDocument.Parse(Replies).RootElement))
+            using (var run = InLostPlaceBattle(server))
+            {
+                LostPlaceMapDataPlugin.Instance.SendLostPlaceWarStrategyMapRequest(StrategyMapLod.STRATEGY_MAP_SMALL);
+                Assert.True(run.RunUntil(() => LostPlaceMapDataPlugin.Instance.SelfCampVo.BirthNormalCityVo != null));
+                // The battle looks at the birth city's tile (200, 100), which the small map shows
+                // at (200, 200) of the map; the other city (600, 600) is out of its frame.
+                RTSScene.Instance.RTSMap.GoToTargetPosition(new UnityEngine.Vector3(200, 0, 100), true);
+                var small = UI_com_lostPlace_map.CreateInstance();
+                GRoot.inst.AddChild(small);
+
+                small.UpdateView();
+
+                var shown = small.m_mapImg.m_cityRoot.GetChildren().OfType<UI_lostplace_map_city>().Where(c => c.parent != null).ToList();
+                Assert.Single(shown);
+                Assert.Contains("901", shown[0].m_txt_name.text);
+                small.Destory();
+                small.RemoveFromParent();
+            }
+        }
     }
 }

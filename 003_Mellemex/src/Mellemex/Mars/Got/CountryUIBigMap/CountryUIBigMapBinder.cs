@@ -28,6 +28,8 @@ namespace Mellemex.Mars.Got.CountryUIBigMap
 			UIObjectFactory.SetPackageItemExtension(UI_com_city.URL, typeof(UI_com_city));
 			UIObjectFactory.SetPackageItemExtension(UI_com_village.URL, typeof(UI_com_village));
 			UIObjectFactory.SetPackageItemExtension(UI_com_waring.URL, typeof(UI_com_waring));
+			UIObjectFactory.SetPackageItemExtension(UI_com_lostPlace_map.URL, typeof(UI_com_lostPlace_map));
+			UIObjectFactory.SetPackageItemExtension(UI_com_cur_rect.URL, typeof(UI_com_cur_rect));
 		}
 	}
 }

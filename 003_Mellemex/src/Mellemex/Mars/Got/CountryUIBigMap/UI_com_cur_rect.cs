@@ -7,5 +7,6 @@ namespace Mellemex.Mars.Got.CountryUIBigMap
 	/// </summary>
 	public class UI_com_cur_rect : GComponent
 	{
+		public const string URL = "ui://3hmlrpp4e9ppdo";
 	}
 }
