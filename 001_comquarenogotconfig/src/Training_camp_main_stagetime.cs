@@ -1,12 +1,28 @@
 namespace com.quareno.got.config
 {
   /// <summary>
-  /// One row. The client reads none of its fields; fields the data holds are kept in the extension object.
+  /// One row: a training camp stage and the wait before each sign-up type's admission opens.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"Training_camp_main_stagetime")]
   public partial class Training_camp_main_stagetime : global::ProtoBuf.IExtensible
   {
     public Training_camp_main_stagetime() {}
+
+    private uint _id;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(uint))]
+    public uint id
+    {
+      get { return _id; }
+      set { _id = value; }
+    }
+
+    private readonly global::System.Collections.Generic.List<int> _waiting_admission_sustained_time = new global::System.Collections.Generic.List<int>();
+    [global::ProtoBuf.ProtoMember(2, Name=@"waiting_admission_sustained_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public global::System.Collections.Generic.List<int> waiting_admission_sustained_time
+    {
+      get { return _waiting_admission_sustained_time; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

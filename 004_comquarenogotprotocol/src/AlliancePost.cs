@@ -6,5 +6,6 @@ namespace com.quareno.got.protocol
     public enum AlliancePost
     {
         Empty = 0,
+        ALLIANCE_POST_UNKNOWN = -1,
     }
 }

@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Text.Json;
 using com.quareno.got.config;
 using com.quareno.got.protocol;
 using FairyGUI;
@@ -12,7 +13,8 @@ using Xunit;
 namespace Got.Tests
 {
     /// <summary>
-    /// The alliance war: choosing the troops that attend it.
+    /// The alliance war: signing the alliance up on its sign-up page, choosing the troops that
+    /// attend it.
     /// </summary>
     [Collection("GameRun")]
     public class AllianceWarTests
@@ -40,6 +42,70 @@ namespace Got.Tests
         {
             return Enumerable.Range(0, view.m_itemList.numChildren)
                 .Select(i => ((UI_attendTroopItem)view.m_itemList.GetChildAt(i)).m_numTxt.text).ToArray();
+        }
+
+        private const string SignPhase = @"{ ""scAllianceWarBaseInfo"": { ""season"": 2, ""phase"": ""ALLIANCE_WAR_PHASE_SIGN_ENTER"", ""round"": 1,
+            ""isApply"": false, ""applyEnd"": 2000000000, ""matchLevel"": { ""matchLevel"": ""DIVISION_1"" } } }";
+
+        /// <summary>
+        /// Logs in as a player of alliance 7 with the grade given, once the war's state is pushed.
+        /// </summary>
+        private static void LogInToAlliance(GameRun run, MemberGrade grade)
+        {
+            bool pushed = false;
+            GameBase.eventManager.AddEvent((int)EventID.AllianceWarPhaseUpdate, () => pushed = true);
+            run.Login("alice");
+            Assert.True(run.RunUntil(() => pushed));
+            GotGame.Data.PlayerData.allianceId = 7;
+            GotGame.Data.LeagueData.allianceId = 7;
+            GotGame.Data.LeagueData.GetMyMembersInfo().grade = grade;
+        }
+
+        private static UI_AllianceWarMainSign ShowSignPage(GameRun run)
+        {
+            var page = new AllianceWarMainSignWindow();
+            page.show(GRoot.inst);
+            Assert.True(run.RunUntil(() => page.GetRootView() != null));
+            return (UI_AllianceWarMainSign)page.GetRootView();
+        }
+
+        [Fact]
+        public void SignUpSendsTheSignUpAndThePageShowsTheAllianceSigned()
+        {
+            using var server = new StandInServer(0, JsonDocument.Parse(SignPhase).RootElement);
+            int applies = 0;
+            server.RequestReceived += name => { if (name == "allianceWarApplyRequest") applies++; };
+            using var run = new GameRun(server.Port);
+            LogInToAlliance(run, MemberGrade.MEMBER_LEADER);
+
+            var view = ShowSignPage(run);
+            Assert.Equal(0, view.m_c1.selectedIndex);
+            Assert.Equal(GlobalCfg.getGlobalMsg("dvl_ui_dec81"), view.m_signTxt.text);
+            Assert.Equal(1, view.m_signBtn.m_c1.selectedIndex);
+
+            view.m_signBtn.onClick.Call();
+            var choose = (UI_AllianceWarSignChoose)GotGame.guiManager.CheckUIWindowVisible(typeof(AllianceWarSignChooseWindow)).Root;
+            choose.m_btn_sign.onClick.Call();
+
+            Assert.True(run.RunUntil(() => view.m_c1.selectedIndex == 1));
+            Assert.Equal(1, applies);
+            Assert.Equal(GlobalCfg.getGlobalMsg("dvl_ui_dec94"), view.m_signTxt.text);
+            Assert.Equal(0, view.m_signBtn.m_c1.selectedIndex);
+        }
+
+        [Fact]
+        public void SignUpByAMemberWithoutTheRankIsRefusedAndOpensNothing()
+        {
+            using var server = new StandInServer(0, JsonDocument.Parse(SignPhase).RootElement);
+            using var run = new GameRun(server.Port);
+            LogInToAlliance(run, MemberGrade.R5);
+
+            var view = ShowSignPage(run);
+            view.m_signBtn.onClick.Call();
+
+            Assert.Contains(GRoot.inst.GetChildren(), c => c.name == "FlyText" && c.text == GlobalCfg.getGlobalMsg("dvl_ui_dec7"));
+            Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(AllianceWarSignChooseWindow)));
+            Assert.Equal(0, view.m_c1.selectedIndex);
         }
 
         [Fact]

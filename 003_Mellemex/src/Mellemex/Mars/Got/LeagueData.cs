@@ -34,6 +34,11 @@ namespace Mellemex.Mars.Got
         {
             return memberIds.Contains(playerId);
         }
+        /// <summary>
+        /// The members of the player's alliance as last received; null before any.
+        /// </summary>
+        public System.Collections.Generic.List<com.quareno.got.protocol.AllianceMembersInfo> MyLeagueMemberList;
+
         private LeagueInfoVO mMyLeague;
         private com.quareno.got.protocol.AllianceMembersInfo mMyMembersInfo;
 

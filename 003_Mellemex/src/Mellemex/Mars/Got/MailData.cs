@@ -56,6 +56,38 @@ namespace Mellemex.Mars.Got
             return count;
         }
 
+        /// <summary>
+        /// How many mails of the box are unread war mails of the kind.
+        /// </summary>
+        public int GetWarUnReadNum(MailType type)
+        {
+            int count = 0;
+            foreach (MailVO vo in mails.Values)
+            {
+                if (!vo.EMailsummary.isRead && vo.mailInfoRow.war_mail_type == (int)type)
+                {
+                    count++;
+                }
+            }
+            return count;
+        }
+
+        /// <summary>
+        /// The id of the box's newest war mail of the kind; 0 when it holds none.
+        /// </summary>
+        public int GetNewestWarMailId(MailType type)
+        {
+            int id = 0;
+            foreach (MailVO vo in mails.Values)
+            {
+                if (vo.mailInfoRow.war_mail_type == (int)type && vo.EMailsummary.emailId > id)
+                {
+                    id = vo.EMailsummary.emailId;
+                }
+            }
+            return id;
+        }
+
         public void AddMail(MailVO vo)
         {
             mails[vo.EMailsummary.emailId] = vo;

@@ -848,6 +848,22 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// The unread report mails of the real-time battles.
+        /// </summary>
+        public int GetAllRTSUnReadNum()
+        {
+            return GotGame.Data.MailData.GetWarUnReadNum(MailType.RTSReport);
+        }
+
+        /// <summary>
+        /// Opens the report mail of the id, or with id 0 the newest report mail of the kind.
+        /// </summary>
+        public void OpenSingleReportMailWindow(int mailId, MailType type)
+        {
+            OpenMailDetailByID(mailId > 0 ? mailId : GotGame.Data.MailData.GetNewestWarMailId(type));
+        }
+
+        /// <summary>
         /// Opens the mail of the id: it becomes the mail being read.
         /// </summary>
         public void OpenMailDetailByID(int mailId)

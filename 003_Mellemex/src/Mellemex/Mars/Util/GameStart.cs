@@ -63,6 +63,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.CoordPlugin());
             mPlugins.Add(new Got.RTS.RTSPlugin());
             mPlugins.Add(new Got.RTS.LostPlaceMapDataPlugin());
+            mPlugins.Add(Got.AllianceWar.AllianceWarPlugin.instance);
             mPlugins.Add(new Got.ActivityNightKingCommander.ActivityNightKingCommanderPlugin());
             mPlugins.Add(new ChatPlugin());
             mPlugins.Add(new FriendPlugin());
@@ -86,6 +87,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.GloryWar.GloryWarPlugin());
             mPlugins.Add(new Got.KingdomCelebrationPlugin());
             mPlugins.Add(new Got.RTS.LostPlaceMapDataPlugin());
+            mPlugins.Add(Got.AllianceWar.AllianceWarPlugin.instance);
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -219,6 +221,7 @@ namespace Mellemex.Mars.Util
             Got.CastleSurge.CastleSurgeBinder.BindAll();
             Got.NewMainUI.NewMainUIBinder.BindAll();
             Got.AllianceWarPop.AllianceWarPopBinder.BindAll();
+            Got.AllianceWar.AllianceWarBinder.BindAll();
         }
     }
 }

@@ -4,8 +4,9 @@ using Mellemex.Gameplay.Liberty;
 using Mellemex.Managers.SoundManager;
 using Mellemex.Mars.Got.AllianceWarPop;
 using Mellemex.Mars.Got.commomPC;
-using Mellemex.Mars.Got.Got;
 using Mellemex.Mars.Got.RTS;
+using Mellemex.Mars.Got.Timer;
+using Mellemex.Mars.Util;
 using Mellemex.Mars.WebGameFramework;
 using com.quareno.got.protocol;
 

@@ -27,6 +27,11 @@ namespace Mellemex.Mars.Got.RTS
         /// </summary>
         public int hasSelected;
 
+        /// <summary>
+        /// Set while the war is fought in the northern camp.
+        /// </summary>
+        public bool bNorthernCamp;
+
         public readonly HashSet<AllianceWarTypeEnum> woundedWars = new HashSet<AllianceWarTypeEnum>();
 
         public bool GetHospitalRedDotStateByWarType(AllianceWarTypeEnum warType)

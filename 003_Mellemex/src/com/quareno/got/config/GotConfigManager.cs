@@ -1715,6 +1715,19 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Training_camp_main_stagetimeConfig m_training_camp_main_stagetimeConfig;
+
+		public Training_camp_main_stagetimeConfig training_camp_main_stagetimeConfig
+		{
+			get{
+				if (m_training_camp_main_stagetimeConfig == null)
+				{
+					m_training_camp_main_stagetimeConfig = new Training_camp_main_stagetimeConfig ();
+				}
+				return m_training_camp_main_stagetimeConfig;
+			}
+		}
+
 		private Union_newofficialConfig m_union_newofficialConfig;
 
 		public Union_newofficialConfig union_newofficialConfig
