@@ -55,6 +55,8 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.DragonEgg.DragonEggPlugin());
             mPlugins.Add(new Got.CommanderActivity.CommanderActivityPlugin());
             mPlugins.Add(new Got.Chapter.MemoryChapterPlugin());
+            mPlugins.Add(new Got.Chapter.ChapterPlugin());
+            mPlugins.Add(new Got.LeagueChallengePlugin());
             mPlugins.Add(new ChooseSeverPlugin());
             mPlugins.Add(new Got.DigTreasureNew.DigTreasureNewPlugin());
             mPlugins.Add(new Got.RtsLostPlace.RtsLostPlacePlugin());
@@ -86,7 +88,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.ActivityCarnival.ActivityCarnivalPlugin());
             mPlugins.Add(new Got.GloryWar.GloryWarPlugin());
             mPlugins.Add(new Got.KingdomCelebrationPlugin());
-            mPlugins.Add(new Got.RTS.LostPlaceMapDataPlugin());
+            mPlugins.Add(new Got.RecallPlayerPlugin());
             mPlugins.Add(Got.AllianceWar.AllianceWarPlugin.instance);
             foreach (var plugin in mPlugins)
             {
@@ -216,6 +218,7 @@ namespace Mellemex.Mars.Util
             Got.CountryUIPVE.CountryUIPVEBinder.BindAll();
             Got.CountryUIPlaceInfoPanel.CountryUIPlaceInfoPanelBinder.BindAll();
             Got.CountryUIBigMap.CountryUIBigMapBinder.BindAll();
+            Got.RtsLostPlaceMap.RtsLostPlaceMapBinder.BindAll();
             Got.GloryWarMapMain.GloryWarMapMainBinder.BindAll();
             Got.GloryWarUI.GloryWarUIBinder.BindAll();
             Got.CastleSurge.CastleSurgeBinder.BindAll();
