@@ -53,6 +53,8 @@ namespace Mellemex.Mars.Got
             playerData.nickName = lord.nickname;
             playerData.level = lord.level;
             playerData.PlayerInfo.level = lord.level;
+            playerData.PlayerInfo.playerId = lord.playerId;
+            playerData.PlayerInfo.nickname = lord.nickname;
             playerData.PlayerInfo.exp = lord.exp;
             EventSystem.TriggerEvent((uint)MessageType.MessageTypeLordUpdate);
             EventSystem.TriggerEvent(EventDefine.MainCityUpdate);

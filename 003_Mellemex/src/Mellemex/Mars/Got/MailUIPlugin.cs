@@ -848,6 +848,26 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// Opens a mail shared by a player (sharerName, sharerId) that need not be in the mail box:
+        /// it is rendered by its template and becomes the mail being read. fromChat, onClosed and
+        /// the chat's time, alliance and world tell where it was shared.
+        /// </summary>
+        public void OpenShareMailDetail(string sharerName, Protocol.EmailSummary summary, long sharerId, bool fromChat, System.Action onClosed, long chatTime, long allianceId, long worldId)
+        {
+            MailVO vo = new MailVO();
+            vo.EMailsummary = summary;
+            vo.mailInfoRow = GotGame.Data.MailData.mailInfoConfig.Get((uint)summary.mailTeamplate);
+            if (vo.mailInfoRow == null)
+            {
+                GotDebug.LogError("!!!!!!!!!!!!! mail error,ID: " + summary.mailTeamplate);
+                return;
+            }
+
+            RenderMail(vo);
+            Mellemex.Mars.WebGameFramework.GameBase.eventManager.TriggerEvent(EventDefine.OpenMailDetail, summary.emailId);
+        }
+
+        /// <summary>
         /// Opens the mail of the id: it becomes the mail being read.
         /// </summary>
         public void OpenMailDetailByID(int mailId)

@@ -15,6 +15,8 @@ namespace Mellemex.Mars.Got
         /// </summary>
         public int firstChangeGender;
         public int level;
+        public long playerId;
+        public string nickname = string.Empty;
         public int exp;
 
         /// <summary>

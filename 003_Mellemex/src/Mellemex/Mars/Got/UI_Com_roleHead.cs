@@ -15,6 +15,14 @@ namespace Mellemex.Mars.Got
 			icon = headIcon;
 		}
 
+		/// <summary>
+		/// As updateData, for a head shown in a team of the given kind.
+		/// </summary>
+		public void updateData(long id, string headIcon, int iconBox, long lordId, RoleHeadType headType, bool showBox, bool clickable, TeamTypeEnum teamType)
+		{
+			updateData(id, headIcon, iconBox, lordId, headType, showBox, clickable);
+		}
+
 		public override void ConstructFromXML(FairyGUI.Utils.XML xml)
 		{
 			base.ConstructFromXML(xml);

@@ -5,6 +5,7 @@ namespace Mellemex.Mars.Got.BurningCrusade
     using FairyGUI.Utils;
     using Mellemex.Mars.Got;
     using Mellemex.Mars.Got.commomPC;
+    using Mellemex.Mars.Got.Timer;
 
     public class UI_ReportItem : GComponent
     {
@@ -47,7 +48,7 @@ namespace Mellemex.Mars.Got.BurningCrusade
             ((UI_Com_roleHead) this.m_header).updateData(leaderInfo.id, leaderInfo.icon, leaderInfo.iconBox, leaderInfo.commanderId, RoleHeadType.Hero, true, false, TeamTypeEnum.NormalTeam);
             // Set replaces any earlier handler, so a reused row opens only the report it was last
             // given.
-            this.m_btn_detail.onClick.Set(delegate {
+            this.m_btn_detail.onClick.Set(delegate () {
                 MailUIPlugin.Instance.OpenShareMailDetail(GotGame.Data.PlayerData.PlayerInfo.nickname, report, GotGame.Data.PlayerData.PlayerInfo.playerId, false, null, 0L, 0L, 0L);
             });
         }
