@@ -65,6 +65,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.CoordPlugin());
             mPlugins.Add(new Got.RTS.RTSPlugin());
             mPlugins.Add(new Got.RTS.LostPlaceMapDataPlugin());
+            mPlugins.Add(Got.AllianceWar.AllianceWarPlugin.instance);
             mPlugins.Add(new Got.ActivityNightKingCommander.ActivityNightKingCommanderPlugin());
             mPlugins.Add(new ChatPlugin());
             mPlugins.Add(new FriendPlugin());
@@ -88,6 +89,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.GloryWar.GloryWarPlugin());
             mPlugins.Add(new Got.KingdomCelebrationPlugin());
             mPlugins.Add(new Got.RecallPlayerPlugin());
+            mPlugins.Add(Got.AllianceWar.AllianceWarPlugin.instance);
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -222,6 +224,7 @@ namespace Mellemex.Mars.Util
             Got.CastleSurge.CastleSurgeBinder.BindAll();
             Got.NewMainUI.NewMainUIBinder.BindAll();
             Got.AllianceWarPop.AllianceWarPopBinder.BindAll();
+            Got.AllianceWar.AllianceWarBinder.BindAll();
         }
     }
 }

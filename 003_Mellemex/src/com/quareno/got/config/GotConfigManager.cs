@@ -1715,6 +1715,19 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Training_camp_main_stagetimeConfig m_training_camp_main_stagetimeConfig;
+
+		public Training_camp_main_stagetimeConfig training_camp_main_stagetimeConfig
+		{
+			get{
+				if (m_training_camp_main_stagetimeConfig == null)
+				{
+					m_training_camp_main_stagetimeConfig = new Training_camp_main_stagetimeConfig ();
+				}
+				return m_training_camp_main_stagetimeConfig;
+			}
+		}
+
 		private Union_newofficialConfig m_union_newofficialConfig;
 
 		public Union_newofficialConfig union_newofficialConfig
@@ -4125,6 +4138,40 @@ namespace com.quareno.got.config
 					m_dragon_avatarConfig = new Dragon_avatarConfig();
 				}
 				return m_dragon_avatarConfig;
+			}
+		}
+
+		private Passive_effect_rtsConfig m_passive_effect_rtsConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Passive_effect_rtsConfig passive_effect_rtsConfig
+		{
+			get
+			{
+				if (m_passive_effect_rtsConfig == null)
+				{
+					m_passive_effect_rtsConfig = new Passive_effect_rtsConfig();
+				}
+				return m_passive_effect_rtsConfig;
+			}
+		}
+
+		private Passive_variablesConfig m_passive_variablesConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Passive_variablesConfig passive_variablesConfig
+		{
+			get
+			{
+				if (m_passive_variablesConfig == null)
+				{
+					m_passive_variablesConfig = new Passive_variablesConfig();
+				}
+				return m_passive_variablesConfig;
 			}
 		}
 
