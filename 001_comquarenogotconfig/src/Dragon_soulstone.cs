@@ -7,9 +7,9 @@ namespace com.quareno.got.config
   public partial class Dragon_soulstone : global::ProtoBuf.IExtensible
   {
     public Dragon_soulstone() {}
-    private readonly global::System.Collections.Generic.List<int> _skill = new global::System.Collections.Generic.List<int>();
-    [global::ProtoBuf.ProtoMember(1, Name = @"skill", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public global::System.Collections.Generic.List<int> skill
+    private readonly global::System.Collections.Generic.List<com.quareno.got.config.Vector2Int> _skill = new global::System.Collections.Generic.List<com.quareno.got.config.Vector2Int>();
+    [global::ProtoBuf.ProtoMember(1, Name = @"skill", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<com.quareno.got.config.Vector2Int> skill
     {
       get { return _skill; }
     }

@@ -7,7 +7,7 @@ namespace com.quareno.got.protocol
     public partial class LordInfo : IExtensible
     {
         [ProtoMember(1, IsRequired = false, Name = @"lordId", DataFormat = DataFormat.TwosComplement)]
-        public long lordId { get; set; }
+        public int lordId { get; set; }
         [ProtoMember(2, IsRequired = false, Name = @"iconBox", DataFormat = DataFormat.TwosComplement)]
         public int iconBox { get; set; }
         [ProtoMember(3, IsRequired = false, Name = @"url", DataFormat = DataFormat.Default)]

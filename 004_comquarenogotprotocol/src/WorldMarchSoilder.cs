@@ -6,10 +6,10 @@ namespace com.quareno.got.protocol
     [ProtoContract(Name = @"WorldMarchSoilder")]
     public partial class WorldMarchSoilder : IExtensible
     {
-        private long _Count;
+        private int _Count;
         [ProtoMember(1, IsRequired = false, Name = @"Count", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(0)]
-        public long Count
+        public int Count
         {
             get { return _Count; }
             set { _Count = value; }

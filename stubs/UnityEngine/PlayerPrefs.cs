@@ -15,5 +15,6 @@ namespace UnityEngine
 
         public static int GetInt(string key, int defaultValue) => mInts.TryGetValue(key, out var value) ? value : defaultValue;
         public static void SetInt(string key, int value) => mInts[key] = value;
+        public static void DeleteKey(string key) { mStrings.Remove(key); mInts.Remove(key); }
     }
 }

@@ -7,5 +7,6 @@ namespace Mellemex.Mars.Got
     {
         RESOURCE = 1,
         ITEM = 2,
+        SOLDIER = 5,
     }
 }

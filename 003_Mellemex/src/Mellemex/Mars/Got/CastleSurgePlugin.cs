@@ -31,6 +31,9 @@ namespace Mellemex.Mars.Got
 
         public int SurplusAmountRedState;
 
+        /// <summary>The extra attacks on the rebels' camps left today.</summary>
+        public int surplusAmount;
+
         /// <summary>The world's miracles by id, from the last view reply.</summary>
         public readonly Dictionary<int, WorldMiracle> CastleInfo = new Dictionary<int, WorldMiracle>();
 

@@ -8,6 +8,24 @@ namespace Mellemex.Mars.Got
     public class CityDefendData : BaseData
     {
         /// <summary>
+        /// The commanders defending the city wall.
+        /// </summary>
+        public readonly System.Collections.Generic.List<int> wallHeros = new System.Collections.Generic.List<int>();
+
+        public System.Collections.Generic.List<int> GetWallHeros()
+        {
+            return wallHeros;
+        }
+
+        /// <summary>
+        /// The commander's id when it defends the wall, else -1.
+        /// </summary>
+        public int CheckIsDefending(int heroId)
+        {
+            return wallHeros.Contains(heroId) ? heroId : -1;
+        }
+
+        /// <summary>
         /// The apparatus row with this id; null for an unknown id.
         /// </summary>
         public Apparatus GetApparatusConfig(long id)

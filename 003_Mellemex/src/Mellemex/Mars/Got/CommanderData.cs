@@ -21,5 +21,21 @@ namespace Mellemex.Mars.Got
         {
             return heros.Find(h => h.Id == id);
         }
+
+        /// <summary>
+        /// The commanders free to march; the wall's defenders only when withDefending.
+        /// </summary>
+        public List<HeroVo> GetCanDispatchCommanders(bool withDefending)
+        {
+            return heros.FindAll(h => h.State == HeroStateEnum.None && (withDefending || GotGame.Data.CityDefendData.CheckIsDefending(h.Id) < 0));
+        }
+
+        /// <summary>
+        /// Orders commanders strongest first.
+        /// </summary>
+        public int CommandPowerSort(HeroVo a, HeroVo b)
+        {
+            return b.PowerSrpg.CompareTo(a.PowerSrpg);
+        }
     }
 }

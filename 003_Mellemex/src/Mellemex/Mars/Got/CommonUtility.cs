@@ -80,6 +80,10 @@ namespace Mellemex.Mars.Got
             {
                 return ((com.quareno.got.protocol.Resource)id).ToString();
             }
+            if (type == ALL_TYPE.SOLDIER)
+            {
+                return GotGame.Data.SoldierData.GetSoldierName(id);
+            }
             var item = GotGame.configManager.itemConfig.Get((uint)id);
             return item != null ? LangUtil.Str(item.name) : string.Empty;
         }
@@ -136,9 +140,30 @@ namespace Mellemex.Mars.Got
             UnityEngine.PlayerPrefs.SetString(key, value);
         }
 
-        public static void SavePlayerData(string key, string value)
+        public static void SavePlayerData(string key, string value, bool isColudBackup = false)
         {
             SetPlayerData(key, value);
+        }
+
+        public static void DeletePlayerData(string key, bool isColudBackup = false)
+        {
+            UnityEngine.PlayerPrefs.DeleteKey(key);
+        }
+
+        /// <summary>
+        /// The name of a resource.
+        /// </summary>
+        public static string getResName(com.quareno.got.protocol.Resource res)
+        {
+            return GetName(ALL_TYPE.RESOURCE, (int)res);
+        }
+
+        /// <summary>
+        /// The shown name of a player variable.
+        /// </summary>
+        public static string GetPlayerValuableNameByType(uint type)
+        {
+            return GotGame.Data.PlayerData.GetPlayerVariablesChsName(type);
         }
 
         public static string GetLordHeadIcon(long lordId, string playerIcon = "")

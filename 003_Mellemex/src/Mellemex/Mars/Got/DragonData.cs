@@ -9,11 +9,29 @@ namespace Mellemex.Mars.Got
     {
         public readonly Dictionary<int, DragonVo> dragons = new Dictionary<int, DragonVo>();
 
+        /// <summary>
+        /// What the player's dragon looks add to player variables, as rates, by variable id.
+        /// </summary>
+        public readonly Dictionary<int, float> dressUpBuffs = new Dictionary<int, float>();
+
         public DragonVo GetDragonVo(int dragonId)
         {
             DragonVo vo;
             dragons.TryGetValue(dragonId, out vo);
             return vo;
+        }
+
+        public DragonVo GetDragonVo(uint dragonId)
+        {
+            return GetDragonVo((int)dragonId);
+        }
+
+        /// <summary>
+        /// Orders dragons strongest first.
+        /// </summary>
+        public int SortDragonPower(DragonVo a, DragonVo b)
+        {
+            return b.GetPower().CompareTo(a.GetPower());
         }
     }
 }

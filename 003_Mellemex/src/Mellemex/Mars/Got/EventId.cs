@@ -28,5 +28,16 @@ namespace Mellemex.Mars.Got
         public const int ExecuteDragReturnCommand = 30000018;
         public const int RtsKeyClick = 30000020;
         public const int CancelSelectAll = 300000022;
+
+        // The send-troops panel's events: a soldier count chosen (soldier id, count), the presets
+        // changed, the square troops and their formation, the player's attack, the team's deployment
+        // and the rebels' attacks left.
+        public const int SOLDIER_NUM_CHANGE = 40000001;
+        public const int PRE_FORMATION_CHANGE = 40000002;
+        public const int REFRESH_SQUARE_TROOP_INFO = 40000003;
+        public const int SQUARE_TROOP_UPDATA_FORMATION = 40000004;
+        public const int PLAYER_ATTACK_UPDATE = 40000005;
+        public const int UPDATE_OPERATION_TEAM_INFO = 40000006;
+        public const int REBELREFRESHATTACK = 40000007;
     }
 }

@@ -32,6 +32,7 @@ namespace Mellemex.Mars.Got
         public BlackListData BlackListData = new BlackListData();
         public ActivityData ActivityData = new ActivityData();
         public LeagueData LeagueData = new LeagueData();
+        public Mellemex.Mars.Got.LeagueSocialContent.LeagueSocialContentData LeagueSocialContentData = new Mellemex.Mars.Got.LeagueSocialContent.LeagueSocialContentData();
         public LordData LordData = new LordData();
         public ResourceData ResourceData = new ResourceData();
         public ShopData ShopData = new ShopData();

@@ -88,6 +88,7 @@ namespace Mellemex.Mars.Got
         public static string power => GlobalCfg.getGlobalMsg("power");
         public static string ALLChoose => GlobalCfg.getGlobalMsg("ALLChoose");
         public static string ALLClear => GlobalCfg.getGlobalMsg("ALLClear");
+        public static string alchemy_3 => GlobalCfg.getGlobalMsg("alchemy_3");
         public static string build_building_36 => GlobalCfg.getGlobalMsg("build_building_36");
     }
 }

@@ -16,6 +16,14 @@ namespace Mellemex.Mars.Got
 
         public bool Guiding;
 
+        /// <summary>
+        /// The send-troops panel filled its army; a guide waiting on it would go on from here (no
+        /// guide step waits on it in this client).
+        /// </summary>
+        public void DIspatchAppearCom()
+        {
+        }
+
         public GuidePlugin()
         {
             _instance = this;

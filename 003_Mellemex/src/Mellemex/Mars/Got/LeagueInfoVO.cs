@@ -14,5 +14,10 @@ namespace Mellemex.Mars.Got
         /// The alliance's short code (its tag).
         /// </summary>
         public string code = string.Empty;
+
+        /// <summary>
+        /// The world (server) the alliance belongs to.
+        /// </summary>
+        public int worldId;
     }
 }

@@ -84,6 +84,11 @@ namespace Mellemex.Mars.Got
             { (int)LORD_ATTR_TYPE.TYPE_POWER, new System.Collections.Generic.List<int>() },
         };
 
+        /// <summary>
+        /// Where each player variable's value comes from (origin and value), by variable id.
+        /// </summary>
+        public System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<com.quareno.got.protocol.ParamValue>> ParamOrigins = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<com.quareno.got.protocol.ParamValue>>();
+
         public com.quareno.got.protocol.LordInfo GetLordInfo()
         {
             return lordInfo;

@@ -11,5 +11,6 @@ namespace Mellemex.Mars.Got
         WONDER,
         CAMPOBJECT,
         PARKMARCH,
+        DRAGONNEST,
     }
 }

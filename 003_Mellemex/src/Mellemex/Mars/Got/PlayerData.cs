@@ -44,6 +44,15 @@ namespace Mellemex.Mars.Got
             return value;
         }
 
+        /// <summary>
+        /// The shown name of the player variable; empty for an unknown one.
+        /// </summary>
+        public string GetPlayerVariablesChsName(uint id)
+        {
+            var row = GotGame.configManager.player_variablesConfig.Get(id);
+            return row == null ? string.Empty : LangUtil.Str(row.config_name_chs);
+        }
+
         public long GetPlayerVariablesValue(int id)
         {
             long value;

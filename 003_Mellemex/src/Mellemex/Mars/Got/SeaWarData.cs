@@ -5,6 +5,18 @@ namespace Mellemex.Mars.Got
     /// </summary>
     public class SeaWarData
     {
+        /// <summary>
+        /// The naval war's bonuses to the player's variables, by variable id.
+        /// </summary>
+        public readonly System.Collections.Generic.Dictionary<int, long> buffValues = new System.Collections.Generic.Dictionary<int, long>();
+
+        public long GetBuffValue(int variableId)
+        {
+            long value;
+            buffValues.TryGetValue(variableId, out value);
+            return value;
+        }
+
         public bool IsInSeaWar { get; set; }
         /// <summary>
         /// The player may leave the sea war for the world map.

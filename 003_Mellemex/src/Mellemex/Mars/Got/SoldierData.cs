@@ -20,6 +20,14 @@ namespace Mellemex.Mars.Got
             return GotGame.configManager.soldiers_exteriorConfig.Get((int)soldierId);
         }
 
+        /// <summary>
+        /// The soldier's numbers (power, load, speed); null for an unknown soldier.
+        /// </summary>
+        public Soldiers_data GetSoliderDataConfig(int soldierId)
+        {
+            return GotGame.configManager.soldiers_dataConfig.Get((uint)soldierId);
+        }
+
         public string GetSoldierName(long soldierId)
         {
             Soldiers_exterior config = GetExteriorConfig(soldierId);

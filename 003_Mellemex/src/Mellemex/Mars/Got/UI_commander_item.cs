@@ -19,6 +19,8 @@ namespace Mellemex.Mars.Got
 
 		public bool isShowEff;
 		public WorldMarchDragons dragonInfo;
+		/// <summary>The commander in the slot; null while it holds none.</summary>
+		public HeroVo vo;
 		private int state = ADD_STATE;
 
 		public override void ConstructFromXML(XML xml)
@@ -32,6 +34,7 @@ namespace Mellemex.Mars.Got
 		public void init()
 		{
 			dragonInfo = null;
+			vo = null;
 			ToAddState();
 		}
 
@@ -51,6 +54,18 @@ namespace Mellemex.Mars.Got
 		{
 			state = ADD_STATE;
 			m_c1.selectedIndex = ADD_STATE;
+			vo = null;
+		}
+
+		/// <summary>
+		/// Fills the slot with the commander (canChange: the player may take it out; isTeam: it is
+		/// already deployed with the team).
+		/// </summary>
+		public void setVOData(HeroVo hero, bool canChange = true, bool isTeam = false)
+		{
+			vo = hero;
+			state = hero == null ? ADD_STATE : FILL_STATE;
+			m_c1.selectedIndex = state;
 		}
 
 		public void UpdateDragonInfo(WorldMarchDragons info, AllianceWarTypeEnum warType)

@@ -7,6 +7,9 @@ namespace Mellemex.Mars.Got
     {
         public static readonly WorldSearchPlugin Instance = new WorldSearchPlugin();
 
+        /// <summary>The power of the monster last searched for, which the army is rated against.</summary>
+        public long curMonsterPower;
+
         public void OpenDefaultSearchWin()
         {
             GotGame.guiManager.ShowWindow<WorldSearchWindow>(true);

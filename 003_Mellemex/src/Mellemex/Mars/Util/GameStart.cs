@@ -86,6 +86,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.GloryWar.GloryWarPlugin());
             mPlugins.Add(new Got.KingdomCelebrationPlugin());
             mPlugins.Add(new Got.RecallPlayerPlugin());
+            mPlugins.Add(new Got.WarHall.WarHallPlugin());
             mPlugins.Add(new Got.RTS.LostPlaceMapDataPlugin());
             foreach (var plugin in mPlugins)
             {
@@ -219,6 +220,7 @@ namespace Mellemex.Mars.Util
             Got.GloryWarUI.GloryWarUIBinder.BindAll();
             Got.CastleSurge.CastleSurgeBinder.BindAll();
             Got.NewMainUI.NewMainUIBinder.BindAll();
+            Got.Dispatch.DispatchBinder.BindAll();
         }
     }
 }

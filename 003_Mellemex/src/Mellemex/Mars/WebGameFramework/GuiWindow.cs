@@ -154,6 +154,12 @@ namespace Mellemex.Mars.WebGameFramework
         /// <summary>
         /// Hides this window through the manager that shows it.
         /// </summary>
+        /// <summary>The game's window manager, for windows this one opens.</summary>
+        protected GuiManager guiManager
+        {
+            get { return Mellemex.Mars.Got.GotGame.guiManager; }
+        }
+
         public void Hide()
         {
             Mellemex.Mars.Got.GotGame.guiManager.HideWindow(this);

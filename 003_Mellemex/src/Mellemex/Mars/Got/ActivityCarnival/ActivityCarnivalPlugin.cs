@@ -22,6 +22,16 @@ namespace Mellemex.Mars.Got.ActivityCarnival
         private const int EVT_GLORY_LOTTERY_RED_DOT = 222000042;
 
         private GloryWarLotteryInfoResponse _gloryLotteryInfo;
+
+        /// <summary>The carnival's rewards taken today, by kind.</summary>
+        public readonly System.Collections.Generic.Dictionary<CarnivalActivityRewardTimesType, int> awardTimes = new System.Collections.Generic.Dictionary<CarnivalActivityRewardTimesType, int>();
+
+        public int GetAwardTimesByType(CarnivalActivityRewardTimesType type)
+        {
+            int times;
+            awardTimes.TryGetValue(type, out times);
+            return times;
+        }
         private GetGloryWarActivityTaskInfoResponse _gloryTaskInfo;
 
         public ActivityCarnivalPlugin()

@@ -18,6 +18,10 @@ namespace Mellemex.Mars.Got.Common
 			UIObjectFactory.SetPackageItemExtension(UI_SpecialLetterView.URL, typeof(UI_SpecialLetterView));
 			UIObjectFactory.SetPackageItemExtension(UI_SpecialLetterContext.URL, typeof(UI_SpecialLetterContext));
 			UIObjectFactory.SetPackageItemExtension(UI_FullSceneText.URL, typeof(UI_FullSceneText));
+			UIObjectFactory.SetPackageItemExtension(UI_NumberCount.URL, typeof(UI_NumberCount));
+			UIObjectFactory.SetPackageItemExtension(UI_slider_bar.URL, typeof(UI_slider_bar));
+			UIObjectFactory.SetPackageItemExtension(UI_Com_slider.URL, typeof(UI_Com_slider));
+			UIObjectFactory.SetPackageItemExtension(UI_Com_chooseTroops.URL, typeof(UI_Com_chooseTroops));
 		}
 	}
 }

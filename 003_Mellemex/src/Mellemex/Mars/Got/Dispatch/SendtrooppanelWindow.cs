@@ -19,8 +19,9 @@ using Mellemex.Mars.Got.Mission;
 using Mellemex.Mars.Got.GloryWar;
 using Script.Game.moduls.AllianceWar;
 using Mellemex.Mars.Got.TeamUp;
-using Mellemex.Mars.Got.Buff;
 using Mellemex.Mars.Got.Shop;
+using Mellemex.Mars.Got.Timer;
+using Mellemex.Mars.Util;
 using Vector2Int = com.quareno.got.config.Vector2Int;
 namespace Mellemex.Mars.Got.Dispatch
 {

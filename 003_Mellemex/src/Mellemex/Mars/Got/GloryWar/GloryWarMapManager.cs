@@ -27,6 +27,9 @@ namespace Mellemex.Mars.Got.GloryWar
         private readonly Dictionary<int, GloryWarMapBuilding> _buildings = new Dictionary<int, GloryWarMapBuilding>();
         private readonly Dictionary<int, SCGloryWarBuildingBattleInfo> _buildingBattles = new Dictionary<int, SCGloryWarBuildingBattleInfo>();
 
+        /// <summary>The player's variables on the war's map.</summary>
+        public GloryWarPropertyManager PropertyManager { get; } = new GloryWarPropertyManager();
+
         public CGlory_war_matching MatchingConfig { get; private set; }
 
         public Glory_war_Battlefield BattlefieldConfig { get; private set; }

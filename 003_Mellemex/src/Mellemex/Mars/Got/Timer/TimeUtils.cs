@@ -21,6 +21,14 @@ namespace Mellemex.Mars.Got.Timer
         }
 
         /// <summary>
+        /// True when both times (seconds since 1970) fall on the same day.
+        /// </summary>
+        public static bool ISSameDay(long seconds1, long seconds2)
+        {
+            return TimeToDay(seconds1) == TimeToDay(seconds2);
+        }
+
+        /// <summary>
         /// Milliseconds since 1970-01-01 UTC by this machine's clock.
         /// </summary>
         public static long GetServerTimeMs()

@@ -2340,6 +2340,91 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private ListFrameConfig m_listFrameConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public ListFrameConfig listFrameConfig
+		{
+			get
+			{
+				if (m_listFrameConfig == null)
+				{
+					m_listFrameConfig = new ListFrameConfig();
+				}
+				return m_listFrameConfig;
+			}
+		}
+
+		private Player_variables_come_fromConfig m_player_variables_come_fromConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Player_variables_come_fromConfig player_variables_come_fromConfig
+		{
+			get
+			{
+				if (m_player_variables_come_fromConfig == null)
+				{
+					m_player_variables_come_fromConfig = new Player_variables_come_fromConfig();
+				}
+				return m_player_variables_come_fromConfig;
+			}
+		}
+
+		private Special_buffConfig m_special_buffConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Special_buffConfig special_buffConfig
+		{
+			get
+			{
+				if (m_special_buffConfig == null)
+				{
+					m_special_buffConfig = new Special_buffConfig();
+				}
+				return m_special_buffConfig;
+			}
+		}
+
+		private Special_buff_1Config m_special_buff_1Config;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Special_buff_1Config special_buff_1Config
+		{
+			get
+			{
+				if (m_special_buff_1Config == null)
+				{
+					m_special_buff_1Config = new Special_buff_1Config();
+				}
+				return m_special_buff_1Config;
+			}
+		}
+
+		private Soldiers_dataConfig m_soldiers_dataConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Soldiers_dataConfig soldiers_dataConfig
+		{
+			get
+			{
+				if (m_soldiers_dataConfig == null)
+				{
+					m_soldiers_dataConfig = new Soldiers_dataConfig();
+				}
+				return m_soldiers_dataConfig;
+			}
+		}
+
 		private Mysterious_boxConfig m_mysterious_boxConfig;
 
 		/// <summary>
