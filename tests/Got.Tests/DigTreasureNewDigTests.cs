@@ -6,6 +6,7 @@ using FairyGUI;
 using GameServer;
 using Mellemex.Mars.Got;
 using Mellemex.Mars.Got.DigTreasureNew;
+using Mellemex.Mars.Got.Dispatch;
 using Mellemex.Mars.WebGameFramework;
 using Xunit;
 
@@ -26,6 +27,48 @@ namespace Got.Tests
             run.Login("finn");
             Assert.True(run.RunUntil(() => preload));
             return run;
+        }
+
+        [Fact]
+        public void PageReplyFillsTheMapsMinesAndAttackingOneSendsTheMarchAndItsPushedChangeShows()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = LoggedIn(server))
+            {
+                var received = new ConcurrentQueue<string>();
+                server.RequestReceived += received.Enqueue;
+                var view = (UI_DigTreasureNewMainPanel)GotGame.guiManager.ShowWindow<DigTreasureNewMainWindow>(true).Root;
+                var map = view.m_com_mask.m_com_map;
+
+                var page = new NewDigTreasurePageGetResponse { curPage = 1, totalPage = 2 };
+                page.mines.Add(new NewDigTreasureMineInfo { pos = 5, page = 1, x = 100, y = 200, level = 3, playerId = 99 });
+                GameBase.eventManager.TriggerEvent(41502, new SCMessage_2 { newDigTreasurePageGetResponse = page });
+
+                Assert.Equal(1, map.m_com_mine_root.numChildren);
+                var mine = (UI_com_mine)map.m_com_mine_root.GetChildAt(0);
+                Assert.Equal("[color=#ffffff]Lv.3[/color]", mine.m_des.text);
+                Assert.Equal(new UnityEngine.Vector2(100, 200), mine.xy);
+                Assert.Equal("1/2", view.m_com_top_middle.m_page_txt.text);
+                Assert.True(view.m_right_btn.visible);
+                Assert.False(view.m_left_btn.visible);
+
+                mine.m_icon.onClick.Call();
+                var menu = ((UI_com_menu)map.m_com_mine_menu_root.GetChildAt(0)).m_com_mine_btn_menu;
+                Assert.Equal(5, DigTreasureNewPlugin.Instance.curSelectMineId);
+                Assert.Equal(0, view.m_c1.selectedIndex);
+                Assert.Equal(0, menu.m_c1.selectedIndex);
+                Assert.Equal(DigTreasureButtonType.Attack, menu.m_btn_1.data);
+
+                menu.m_btn_1.onClick.Call();
+                Assert.NotNull(GotGame.guiManager.CheckUIWindowVisible(typeof(SendtrooppanelWindow)));
+                menu.DispatchCallback(new SendTroopVO { SoldierInfo = { new WorldMarchSoilder { SoilderID = 1, Count = 10 } } });
+                Assert.True(run.RunUntil(() => received.Contains("digTreasureWarCreateMarchRequest")));
+
+                var attacked = new NewDigTreasureMineInfo { pos = 5, page = 1, x = 100, y = 200, level = 3, playerId = 99, state = (int)MineState.ATTACKING, attackStartTime = Mellemex.Mars.Got.Timer.TimeUtils.GetServerTime() + 60 };
+                GameBase.eventManager.TriggerEvent(41521, new SCMessage_2 { scNewDigTreasureMineInfo = new SCNewDigTreasureMineInfo { mine = attacked } });
+                Assert.Equal(2, mine.m_c1.selectedIndex);
+                Assert.Equal("[color=#ff4040]Lv.3[/color]", mine.m_des.text);
+            }
         }
 
         [Fact]
