@@ -90,6 +90,8 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.KingdomCelebrationPlugin());
             mPlugins.Add(new Got.RecallPlayerPlugin());
             mPlugins.Add(Got.AllianceWar.AllianceWarPlugin.instance);
+            mPlugins.Add(new Got.WarHall.WarHallPlugin());
+            mPlugins.Add(new Got.RTS.LostPlaceMapDataPlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -215,6 +217,7 @@ namespace Mellemex.Mars.Util
             Got.WorldHud.WorldHudBinder.BindAll();
             Got.CountryUIMark.CountryUIMarkBinder.BindAll();
             Got.DrawWheel.DrawWheelBinder.BindAll();
+            Got.DigTreasureNew.DigTreasureNewBinder.BindAll();
             Got.CountryUIPVE.CountryUIPVEBinder.BindAll();
             Got.CountryUIPlaceInfoPanel.CountryUIPlaceInfoPanelBinder.BindAll();
             Got.CountryUIBigMap.CountryUIBigMapBinder.BindAll();
@@ -225,6 +228,7 @@ namespace Mellemex.Mars.Util
             Got.NewMainUI.NewMainUIBinder.BindAll();
             Got.AllianceWarPop.AllianceWarPopBinder.BindAll();
             Got.AllianceWar.AllianceWarBinder.BindAll();
+            Got.Dispatch.DispatchBinder.BindAll();
         }
     }
 }
