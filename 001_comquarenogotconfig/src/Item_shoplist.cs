@@ -31,6 +31,14 @@ namespace com.quareno.got.config
       get { return _item_id; }
       set { _item_id = value; }
     }
+    private int _shop_id;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"shop_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int shop_id
+    {
+      get { return _shop_id; }
+      set { _shop_id = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

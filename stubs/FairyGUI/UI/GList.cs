@@ -175,7 +175,7 @@ namespace FairyGUI
             return ret;
         }
 
-        public void AddSelection(int index, bool scrollItToView)
+        public void AddSelection(int index, bool scrollItToView = false)
         {
             if (selectionMode == ListSelectionMode.None) return;
             if (selectionMode == ListSelectionMode.Single) ClearSelection();

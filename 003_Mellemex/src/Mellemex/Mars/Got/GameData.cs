@@ -42,6 +42,7 @@ namespace Mellemex.Mars.Got
         public SmithyData SmithyData = new SmithyData();
         public EquipData EquipData = new EquipData();
         public DrawWheelData DrawWheelData = new DrawWheelData();
+        public Mellemex.Mars.Got.RuinsActivity.RuinsActivityData RuinsActivityData = new Mellemex.Mars.Got.RuinsActivity.RuinsActivityData();
         public CommanderWeaponsData CommanderWeaponsData = new CommanderWeaponsData();
         public QueueData QueueData = new QueueData();
         public SoldierData SoldierData = new SoldierData();

@@ -55,6 +55,11 @@ namespace Mellemex.Mars.Got
         public const string Compare = "{0}/{1}";
 
         /// <summary>
+        /// What the player holds against a cost: string.Format(SlipWave, 3, 5) gives "3/5".
+        /// </summary>
+        public const string SlipWave = "{0}/{1}";
+
+        /// <summary>
         /// As Compare, the count drawn in the colour {1}.
         /// </summary>
         public const string CompareColor = "[color={1}]{0}[/color]/{2}";

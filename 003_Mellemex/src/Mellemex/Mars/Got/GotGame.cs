@@ -31,5 +31,13 @@ namespace Mellemex.Mars.Got
         public static ParticalManager ParticalManager = new ParticalManager();
         public static ShortcutManager shortcutManager = new ShortcutManager();
         public static UIDynamicEffectManager UIDynamicEffectManager = new UIDynamicEffectManager();
+
+        /// <summary>
+        /// The display type a currency shown as an item slot carries.
+        /// </summary>
+        public enum currency
+        {
+            VitCurcurrency = (int)ALL_TYPE.ITEM,
+        }
     }
 }

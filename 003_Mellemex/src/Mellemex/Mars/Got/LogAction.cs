@@ -14,5 +14,6 @@ namespace Mellemex.Mars.Got
         NotEnough = 5,
         BuySuccess = 6,
         ExitWar = 20,
+        ChangePage = 21,
     }
 }

@@ -40,6 +40,23 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// The rows of a shop list by their item id, in table order (tag_type is then the good's
+        /// tag, e.g. the troop type an event shop filters by).
+        /// </summary>
+        public Dictionary<uint, Item_shoplist> GetShopListItem(int shopId)
+        {
+            var rows = new Dictionary<uint, Item_shoplist>();
+            foreach (var row in GotGame.configManager.item_shoplistConfig.items)
+            {
+                if (row.shop_id == shopId)
+                {
+                    rows[(uint)row.item_id] = row;
+                }
+            }
+            return rows;
+        }
+
+        /// <summary>
         /// The goods of a shop (the shop list rows whose tag_type is the shop type), in table order,
         /// each with its item and how many of it the player holds.
         /// </summary>

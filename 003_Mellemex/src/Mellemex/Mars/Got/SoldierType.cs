@@ -14,6 +14,17 @@ namespace Mellemex.Mars.Got
         public const int BARTIZAN = 7;
     }
 
+    /// <summary>
+    /// The troop types of SoldiersType (1 to 4) as an enum, for lists that go through every type.
+    /// </summary>
+    public enum SoldierType
+    {
+        INFANTRY = SoldiersType.INFANTRY,
+        CAVALRY = SoldiersType.CAVALRY,
+        PIKEMAN = SoldiersType.PIKEMAN,
+        ARCHER = SoldiersType.ARCHER,
+    }
+
     public class SoldierRarity
     {
         /// <summary>

@@ -86,6 +86,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.GloryWar.GloryWarPlugin());
             mPlugins.Add(new Got.KingdomCelebrationPlugin());
             mPlugins.Add(new Got.RTS.LostPlaceMapDataPlugin());
+            mPlugins.Add(new Got.RuinsActivity.RuinsActivityPlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -209,6 +210,7 @@ namespace Mellemex.Mars.Util
             Got.Appearance.AppearanceBinder.BindAll();
             Got.Smithy.SmithyBinder.BindAll();
             Got.WorldHud.WorldHudBinder.BindAll();
+            Got.RuinsActivity.RuinsActivityBinder.BindAll();
             Got.CountryUIMark.CountryUIMarkBinder.BindAll();
             Got.DrawWheel.DrawWheelBinder.BindAll();
             Got.CountryUIPVE.CountryUIPVEBinder.BindAll();

@@ -36,6 +36,14 @@ namespace Mellemex.Mars.Got.Charge
             Unpaid("Microsoft Store");
         }
 
+        /// <summary>
+        /// The button opens the charge: there is no store here, so it ends unpaid.
+        /// </summary>
+        public static void GotoCharge(FairyGUI.GButton btn)
+        {
+            btn.onClick.Set(() => Unpaid("charge"));
+        }
+
         private static void Unpaid(string store)
         {
             Debug.Log("charge through " + store + ": no billing here, unpaid");

@@ -50,6 +50,18 @@ namespace Mellemex.Mars.Got.commomPC
 		}
 
 		/// <summary>
+		/// Shows an item row with no count; the display options change nothing in this slot.
+		/// </summary>
+		public void updateData(com.quareno.got.config.Item item, bool option1, bool option2, bool option3)
+		{
+			type = (int)ALL_TYPE.ITEM;
+			id = item == null ? 0 : (int)item.id;
+			num = 0;
+			icon = item == null ? null : CommonUtility.getItemIconByName(item.icon);
+			title = string.Empty;
+		}
+
+		/// <summary>
 		/// Shows an item row that is not a plain reward (e.g. a gift made from another table): its type,
 		/// id, icon and the count.
 		/// </summary>
