@@ -254,6 +254,13 @@ namespace com.quareno.got.config {
       get { return _m_box_id; }
       set { _m_box_id = value; }
     }
+    private int _boss_hp;
+    [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name=@"boss_hp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
+    public int boss_hp
+    {
+      get { return _boss_hp; }
+      set { _boss_hp = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -87,6 +87,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.KingdomCelebrationPlugin());
             mPlugins.Add(new Got.RTS.LostPlaceMapDataPlugin());
             mPlugins.Add(new Got.RuinsActivity.RuinsActivityPlugin());
+            mPlugins.Add(new Got.LeagueChallenge.LeagueChallengePlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -211,6 +212,7 @@ namespace Mellemex.Mars.Util
             Got.Smithy.SmithyBinder.BindAll();
             Got.WorldHud.WorldHudBinder.BindAll();
             Got.RuinsActivity.RuinsActivityBinder.BindAll();
+            Got.LeagueChallenge.LeagueChallengeBinder.BindAll();
             Got.CountryUIMark.CountryUIMarkBinder.BindAll();
             Got.DrawWheel.DrawWheelBinder.BindAll();
             Got.CountryUIPVE.CountryUIPVEBinder.BindAll();

@@ -17,6 +17,31 @@ namespace Mellemex.Mars.Got.LeagueChallenge
         }
 
         /// <summary>
+        /// The icon of a league (1 bronze to 4 platinum) in the Mobilization package.
+        /// </summary>
+        public static string GetLeagueChallengeLevelIcon(int leagueId)
+        {
+            return "icon_league_" + leagueId;
+        }
+
+        /// <summary>
+        /// What rewards are worth together: each item's value in its row times its count.
+        /// </summary>
+        public static long CaculateRewardItem(List<Vector3Int> rewards)
+        {
+            long sum = 0;
+            foreach (var reward in rewards)
+            {
+                var item = GotGame.configManager.itemConfig.Get((uint)reward.y);
+                if (item != null)
+                {
+                    sum += (long)item.value * reward.z;
+                }
+            }
+            return sum;
+        }
+
+        /// <summary>
         /// The rewards of several drops together, the same good added up once.
         /// </summary>
         public static List<Vector3Int> GetRewardList(List<uint> dropIds)

@@ -32,7 +32,7 @@ namespace Mellemex.Mars.Got.commomPC
 		/// <summary>
 		/// As updateByConfig(data); the display options change nothing in this slot.
 		/// </summary>
-		public void updateByConfig(com.quareno.got.config.Vector3Int data, bool option1, bool option2, bool option3, int numStyle, bool option4, bool option5)
+		public void updateByConfig(com.quareno.got.config.Vector3Int data, bool option1, bool option2, bool option3, int numStyle, bool option4, bool option5 = false)
 		{
 			UpdateView(data.x, data.y, data.z, numStyle);
 		}

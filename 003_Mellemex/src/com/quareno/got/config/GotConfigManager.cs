@@ -2627,6 +2627,24 @@ namespace com.quareno.got.config
         private AudioConfig m_audioConfig;
         private Global_msgsConfig m_global_msgsConfig;
         private Global_variables8Config m_global_variablesConfig;
+        private Activity_league_bossConfig m_activity_league_bossConfig;
+        private Activity_league_mainConfig m_activity_league_mainConfig;
+        private Activity_league_reward_rankConfig m_activity_league_reward_rankConfig;
+
+        public Activity_league_bossConfig activity_league_bossConfig
+        {
+            get { return m_activity_league_bossConfig ?? (m_activity_league_bossConfig = new Activity_league_bossConfig()); }
+        }
+
+        public Activity_league_mainConfig activity_league_mainConfig
+        {
+            get { return m_activity_league_mainConfig ?? (m_activity_league_mainConfig = new Activity_league_mainConfig()); }
+        }
+
+        public Activity_league_reward_rankConfig activity_league_reward_rankConfig
+        {
+            get { return m_activity_league_reward_rankConfig ?? (m_activity_league_reward_rankConfig = new Activity_league_reward_rankConfig()); }
+        }
 
         public Global_msgsConfig global_msgsConfig
         {
