@@ -92,6 +92,8 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(Got.AllianceWar.AllianceWarPlugin.instance);
             mPlugins.Add(new Got.WarHall.WarHallPlugin());
             mPlugins.Add(new Got.RTS.LostPlaceMapDataPlugin());
+            mPlugins.Add(new Got.RuinsActivity.RuinsActivityPlugin());
+            mPlugins.Add(new Got.LeagueChallenge.LeagueChallengePlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -215,6 +217,8 @@ namespace Mellemex.Mars.Util
             Got.Appearance.AppearanceBinder.BindAll();
             Got.Smithy.SmithyBinder.BindAll();
             Got.WorldHud.WorldHudBinder.BindAll();
+            Got.RuinsActivity.RuinsActivityBinder.BindAll();
+            Got.LeagueChallenge.LeagueChallengeBinder.BindAll();
             Got.CountryUIMark.CountryUIMarkBinder.BindAll();
             Got.DrawWheel.DrawWheelBinder.BindAll();
             Got.DigTreasureNew.DigTreasureNewBinder.BindAll();

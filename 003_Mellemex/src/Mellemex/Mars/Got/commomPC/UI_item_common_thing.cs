@@ -32,7 +32,7 @@ namespace Mellemex.Mars.Got.commomPC
 		/// <summary>
 		/// As updateByConfig(data); the display options change nothing in this slot.
 		/// </summary>
-		public void updateByConfig(com.quareno.got.config.Vector3Int data, bool option1, bool option2, bool option3, int numStyle, bool option4, bool option5)
+		public void updateByConfig(com.quareno.got.config.Vector3Int data, bool option1, bool option2, bool option3, int numStyle, bool option4, bool option5 = false)
 		{
 			UpdateView(data.x, data.y, data.z, numStyle);
 		}
@@ -47,6 +47,18 @@ namespace Mellemex.Mars.Got.commomPC
 			num = 0;
 			title = string.Empty;
 			icon = null;
+		}
+
+		/// <summary>
+		/// Shows an item row with no count; the display options change nothing in this slot.
+		/// </summary>
+		public void updateData(com.quareno.got.config.Item item, bool option1, bool option2, bool option3)
+		{
+			type = (int)ALL_TYPE.ITEM;
+			id = item == null ? 0 : (int)item.id;
+			num = 0;
+			icon = item == null ? null : CommonUtility.getItemIconByName(item.icon);
+			title = string.Empty;
 		}
 
 		/// <summary>
