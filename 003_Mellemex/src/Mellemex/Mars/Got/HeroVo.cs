@@ -10,8 +10,33 @@ namespace Mellemex.Mars.Got
         public int Star;
         public int Rank;
         public int WeaponId;
-        /// <summary>The hero's power in formation battles.</summary>
+        /// <summary>What the commander is doing (None: free to march).</summary>
+        public HeroStateEnum State;
+        /// <summary>The commander's power in the strategy battles.</summary>
         public int PowerSrpg;
+        /// <summary>The commander's awakened potentials (id, value), none before awakening.</summary>
+        public System.Collections.Generic.List<com.quareno.got.config.Vector2Int> AwakePotValues = new System.Collections.Generic.List<com.quareno.got.config.Vector2Int>();
+
+        public bool HaveAwale
+        {
+            get { return AwakePotValues.Count > 0; }
+        }
+
+        public System.Collections.Generic.List<com.quareno.got.config.Vector2Int> GetAwakeAllPotValue(SpecialBuffType type)
+        {
+            return AwakePotValues;
+        }
+
+        public HeroStateEnum GetCommandersState(com.quareno.got.protocol.GloryWarType gloryWarType)
+        {
+            return State;
+        }
+
+        public HeroStateEnum GetHeroState(com.quareno.got.protocol.GloryWarType gloryWarType)
+        {
+            return State;
+        }
+
         /// <summary>The hero's remaining health and energy in the burning crusade.</summary>
         public int BurningCrusadeHp;
         public int BurningCrusadeEnergy;
@@ -38,10 +63,10 @@ namespace Mellemex.Mars.Got
         /// <summary>
         /// The soldiers the commander leads (Commander_starsup's legion soldiers of its star).
         /// </summary>
-        public long GetLegionSoldier()
+        public int GetLegionSoldier()
         {
             var starUp = StarUpTemplate;
-            return starUp == null ? 0 : starUp.legion_soldier;
+            return starUp == null ? 0 : (int)starUp.legion_soldier;
         }
 
         /// <summary>

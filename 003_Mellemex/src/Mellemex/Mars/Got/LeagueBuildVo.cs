@@ -4,13 +4,17 @@ namespace Mellemex.Mars.Got
 {
     /// <summary>
     /// An alliance building on the world map, of a building type (the flag's NPCType), filled from
-    /// the server's flag.
+    /// the server's flag; a social building of the alliance is unlocked, built, and runs out at
+    /// ExpireTime.
     /// </summary>
     public class LeagueBuildVo
     {
         public int Type;
         public int Grid;
         public long AllianceId;
+        public bool IsUnlock;
+        public bool IsCreate;
+        public long ExpireTime;
 
         public LeagueBuildVo(int type)
         {

@@ -18,5 +18,14 @@ namespace Mellemex.Mars.Got
             msg.getAllianceMemberRequest = new GetAllianceMemberRequest { allianceId = allianceId };
             GotGame.networkManager.SendMessage(msg);
         }
+
+        /// <summary>
+        /// Shows an alliance's view: asks the server for that alliance's members, which the view
+        /// lists.
+        /// </summary>
+        public void showLeagueView(long allianceId)
+        {
+            getAllianceMemeberRequest(allianceId);
+        }
     }
 }
