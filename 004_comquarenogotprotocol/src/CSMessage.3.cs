@@ -73,6 +73,14 @@ namespace com.quareno.got.protocol {
       get { return _worldmapviewRequest; }
       set { _worldmapviewRequest = value; }
     }
+    private com.quareno.got.protocol.WorldAreaIdRequest _worldAreaIdRequest = default(com.quareno.got.protocol.WorldAreaIdRequest);
+    [global::ProtoBuf.ProtoMember(9011, IsRequired = false, Name=@"worldAreaIdRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public com.quareno.got.protocol.WorldAreaIdRequest worldAreaIdRequest
+    {
+      get { return _worldAreaIdRequest; }
+      set { _worldAreaIdRequest = value; }
+    }
     private com.quareno.got.protocol.WorldEnterMapRequest _worldEnterMapRequest = default(com.quareno.got.protocol.WorldEnterMapRequest);
     /// <summary>
     /// 9006 is this field's wire number. Entering and leaving the map use separate fields, so a

@@ -12,6 +12,8 @@ namespace com.quareno.got.protocol
         public int iconBox { get; set; }
         [ProtoMember(3, IsRequired = false, Name = @"url", DataFormat = DataFormat.Default)]
         public string url { get; set; }
+        [ProtoMember(4, IsRequired = false, Name = @"loveStatus", DataFormat = DataFormat.TwosComplement)]
+        public LordLoveStateEnum loveStatus { get; set; }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

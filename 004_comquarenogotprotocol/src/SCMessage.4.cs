@@ -25,6 +25,15 @@ namespace com.quareno.got.protocol
       set { _worldObjectsNotify = value; }
     }
     
+    private WorldAreaIdResponse _worldAreaIdResponse = null;
+    [global::ProtoBuf.ProtoMember(9011, IsRequired = false, Name=@"worldAreaIdResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public WorldAreaIdResponse worldAreaIdResponse
+    {
+      get { return _worldAreaIdResponse; }
+      set { _worldAreaIdResponse = value; }
+    }
+    
     private WorldMiracleViewResponse _worldMiracleViewResponse = null;
     /// <summary>
     /// DataFormat.Default on a message-typed member means it is written as a length-prefixed

@@ -21,6 +21,24 @@ namespace com.quareno.got.protocol
             get { return _stage; }
             set { _stage = value; }
         }
+        [ProtoMember(3, IsRequired = false, Name = @"churchID", DataFormat = DataFormat.TwosComplement)]
+        public int churchID { get; set; }
+        [ProtoMember(4, IsRequired = false, Name = @"playerId", DataFormat = DataFormat.Default)]
+        public WorldChurchPlayer playerId { get; set; }
+        [ProtoMember(5, IsRequired = false, Name = @"partner", DataFormat = DataFormat.Default)]
+        public WorldChurchPlayer partner { get; set; }
+        private readonly System.Collections.Generic.List<long> _visitorPlayers = new System.Collections.Generic.List<long>();
+        [ProtoMember(6, Name = @"visitorPlayers", DataFormat = DataFormat.TwosComplement)]
+        public System.Collections.Generic.List<long> visitorPlayers
+        {
+            get { return _visitorPlayers; }
+        }
+        [ProtoMember(7, IsRequired = false, Name = @"stageStartTime", DataFormat = DataFormat.TwosComplement)]
+        public long stageStartTime { get; set; }
+        [ProtoMember(8, IsRequired = false, Name = @"stageDuration", DataFormat = DataFormat.TwosComplement)]
+        public long stageDuration { get; set; }
+        [ProtoMember(9, IsRequired = false, Name = @"teamId", DataFormat = DataFormat.TwosComplement)]
+        public long teamId { get; set; }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -36,6 +36,14 @@ namespace com.quareno.got.protocol
             get { return _warType; }
             set { _warType = value; }
         }
+        private long _AssemblyID;
+        [ProtoMember(5, IsRequired = false, Name = @"AssemblyID", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0L)]
+        public long AssemblyID
+        {
+            get { return _AssemblyID; }
+            set { _AssemblyID = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

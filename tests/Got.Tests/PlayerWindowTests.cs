@@ -286,4 +286,99 @@ namespace Got.Tests
             }
         }
     }
+
+    [Collection("GameRun")]
+    public class JoinWeddingTests
+    {
+        // The server places grid 1005 in area 5.
+        private const string Replies = @"{ ""worldAreaIdResponse"": { ""areaId"": 5 } }";
+
+        private static GameRun LoggedIn(StandInServer server)
+        {
+            var run = new GameRun(server.Port);
+            bool preload = false;
+            GameBase.eventManager.AddEvent(EventDefine.ActorDataPreLoad, () => preload = true);
+            run.Login("dave");
+            Assert.True(run.RunUntil(() => preload));
+            return run;
+        }
+
+        private static com.quareno.got.protocol.WorldChurch Church(com.quareno.got.protocol.MarriageStageEnum stage)
+        {
+            return new com.quareno.got.protocol.WorldChurch
+            {
+                grid = 1005, stage = stage, teamId = 77,
+                playerId = new com.quareno.got.protocol.WorldChurchPlayer { playerId = 901 },
+                partner = new com.quareno.got.protocol.WorldChurchPlayer { playerId = 902 },
+                stageStartTime = Mellemex.Mars.Got.Timer.TimeUtils.GetServerTime(), stageDuration = 600
+            };
+        }
+
+        [Fact]
+        public void ASingleLordJoinsAWeddingUnderWayAndItsPlaceIsBookmarkedByItsArea()
+        {
+            using (var server = new StandInServer(0, System.Text.Json.JsonDocument.Parse(Replies).RootElement))
+            using (var run = LoggedIn(server))
+            {
+                GotGame.configManager.map_infoConfig.items[5] = new Map_info { id = 5, area_name = 501 };
+                var received = new ConcurrentQueue<string>();
+                server.RequestReceived += received.Enqueue;
+                var window = GotGame.guiManager.ShowWindow(new JoinWeddingWindow.ShowParam { grid = 1005, ServerData = Church(com.quareno.got.protocol.MarriageStageEnum.WEDDING_WEDDING) });
+                var view = (Mellemex.Mars.Got.CountryUIPlaceInfoPanel.UI_JoinWeddingPanel)window.Root;
+                int x, y;
+                WorldHelper.idxToGirdPos(1005, out x, out y);
+                Assert.Equal(WorldHelper.FormatGridNoK(x, y), view.m_title_coordinate.text);
+                Assert.Equal(0, view.m_c1.selectedIndex);
+                Assert.True(view.m_StageNameTime.visible);
+                Assert.True(run.RunUntil(() => System.Linq.Enumerable.Contains(received, "worldAreaIdRequest")));
+                string area = LangUtil.Str(501);
+                Assert.True(run.RunUntil(() =>
+                {
+                    view.m_btn_collect.onClick.Call();
+                    var edit = GotGame.guiManager.CheckUIWindowVisible(typeof(CoordEditWindow));
+                    return edit != null && edit.Root.GetChild("txt_name").text == area;
+                }));
+
+                view.m_btn_goto.onClick.Call();
+
+                Assert.True(run.RunUntil(() => System.Linq.Enumerable.Contains(received, "worldmarchRequest")));
+            }
+        }
+
+        [Fact]
+        public void AGuestOfTheWeddingCannotJoinItAgainAndBeforeItStartsASingleLordWaits()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = LoggedIn(server))
+            {
+                var church = Church(com.quareno.got.protocol.MarriageStageEnum.WEDDING_WEDDING);
+                church.visitorPlayers.Add(GotGame.Data.PlayerData.getPlayerID());
+                var window = GotGame.guiManager.ShowWindow(new JoinWeddingWindow.ShowParam { grid = 1005, ServerData = church });
+                var view = (Mellemex.Mars.Got.CountryUIPlaceInfoPanel.UI_JoinWeddingPanel)window.Root;
+                Assert.Equal(3, view.m_c1.selectedIndex);
+                Assert.False(view.m_StageNameTime.visible);
+                window.Hide();
+
+                GotGame.guiManager.ShowWindow(new JoinWeddingWindow.ShowParam { grid = 1005, ServerData = Church(com.quareno.got.protocol.MarriageStageEnum.WEDDING_NOT_START) });
+                Assert.Equal(1, view.m_c1.selectedIndex);
+                Assert.False(view.m_StageNameTime.visible);
+            }
+        }
+
+        [Fact]
+        public void WithoutAWeddingTeamOfTwoProposingOpensTheGiftBag()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = LoggedIn(server))
+            {
+                GotGame.Data.TeamData.myTeams[TeamTypeEnum.WEDDING_SQUARE] = new TeamVO { players = { 1 } };
+                var window = GotGame.guiManager.ShowWindow(new JoinWeddingWindow.ShowParam { grid = 1005, ServerData = Church(com.quareno.got.protocol.MarriageStageEnum.WEDDING_WEDDING) });
+
+                ((Mellemex.Mars.Got.CountryUIPlaceInfoPanel.UI_JoinWeddingPanel)window.Root).m_btn_propose.onClick.Call();
+
+                Assert.NotNull(GotGame.guiManager.CheckUIWindowVisible(typeof(Mellemex.Mars.Got.WeddingGiftBag.WeddingGiftBagWindow)));
+                Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(WeddingTeamWindow)));
+            }
+        }
+    }
 }

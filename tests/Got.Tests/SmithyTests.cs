@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Collections.Concurrent;
 using com.quareno.got.config;
 using GameServer;
@@ -107,6 +108,88 @@ namespace Got.Tests
                 Assert.Equal(LangUtil.Str(880), ((UI_SourceItem)info.m_list.GetChildAt(1)).title);
                 ((UI_SourceItem)info.m_list.GetChildAt(2)).m_btnGo.onClick.Call();
                 Assert.Equal(9030, MultiStepJumpPlugin.Instance.weakGuideId);
+            }
+        }
+    }
+
+    [Collection("GameRun")]
+    public class SmithyBreakFuseTests
+    {
+        private static GameRun LoggedIn(StandInServer server)
+        {
+            var run = new GameRun(server.Port);
+            bool preload = false;
+            GameBase.eventManager.AddEvent(EventDefine.ActorDataPreLoad, () => preload = true);
+            run.Login("fuse");
+            Assert.True(run.RunUntil(() => preload));
+            return run;
+        }
+
+        // Material 501..505 in five tiers, four of a tier make one of the next; 502 is also made
+        // from three of the spare 600.
+        private static UI_SmithyBreakFuse Open(int spare)
+        {
+            for (uint id = 501; id <= 505; id++)
+            {
+                GotGame.configManager.itemConfig.items[id] = new Item { id = id, name = (int)id, quality = id - 500, icon = "item_" + id };
+                GotGame.configManager.item_forge_compoundConfig.items[id] = new Item_forge_compound
+                {
+                    item_id = id, last_id = id > 501 ? id - 1 : 0, next_id = id < 505 ? id + 1 : 0, updata_cost = 4
+                };
+            }
+            GotGame.configManager.lord_equip_material_transformConfig.items[502] = new Lord_equip_material_transform { id = 502, transform_item_id = 600, num = 3 };
+            GotGame.Data.BagData.SetItemCount(501, 9);
+            GotGame.Data.BagData.SetItemCount(502, 1);
+            GotGame.Data.BagData.SetItemCount(600, spare);
+            var window = GotGame.guiManager.ShowWindow(new SmithyBreakFuseWindow.ShowViewParam { Item = GotGame.configManager.itemConfig.Get(502), Cost = 10 });
+            return (UI_SmithyBreakFuse)window.Root;
+        }
+
+        [Fact]
+        public void TheTiersShowTheirCountsAndCombiningBreakingAndExchangingSendTheirRequests()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = LoggedIn(server))
+            {
+                var view = Open(7);
+                Assert.Equal(0, view.m_c2.selectedIndex);
+                Assert.Equal(string.Format(GameString.CompareColor, 9, ColorEnumStr.GREEN, 4), ((Mellemex.Mars.Got.commomPC.UI_item_common_thing)view.m_quilitySelect.m_item1).m_item_acount.text);
+                Assert.Equal(1, view.m_c3.selectedIndex);
+                var received = new ConcurrentQueue<string>();
+                server.RequestReceived += received.Enqueue;
+
+                view.m_btnOne.onClick.Call();
+                view.m_c1.selectedIndex = 1;
+                Assert.Equal(1, view.m_c2.selectedIndex);
+                view.m_btnAll.onClick.Call();
+                view.m_c1.selectedIndex = 2;
+                Assert.EndsWith("(3+7/10)", view.m_conversion_text.text);
+                Assert.EndsWith(":1", view.m_txt_item1.text);
+                view.m_btnExchange.onClick.Call();
+
+                Assert.True(run.RunUntil(() => received.Contains("materialCompoundRequest") && received.Contains("materialResolveRequest") && received.Contains("equipMaterialTransformRequest")));
+                Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(SmithyBreakFuseWindow)));
+            }
+        }
+
+        [Fact]
+        public void WithoutSpareMaterialNothingIsExchanged()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = LoggedIn(server))
+            {
+                var view = Open(2);
+                var received = new ConcurrentQueue<string>();
+                server.RequestReceived += received.Enqueue;
+                view.m_c1.selectedIndex = 2;
+                Assert.True(view.m_btnExchange.grayed);
+
+                view.m_btnExchange.onClick.Call();
+                int frames = 0;
+                run.RunUntil(() => ++frames > 10);
+
+                Assert.DoesNotContain("equipMaterialTransformRequest", received);
+                Assert.NotNull(GotGame.guiManager.CheckUIWindowVisible(typeof(SmithyBreakFuseWindow)));
             }
         }
     }

@@ -49,6 +49,11 @@ namespace Mellemex.Mars.Got
         /// <summary>
         /// The item's name from its row, empty when it has none.
         /// </summary>
+        public string GetItemName(uint itemId)
+        {
+            return GetItemName((int)itemId);
+        }
+
         public string GetItemName(int itemId)
         {
             return CommonUtility.GetName(ALL_TYPE.ITEM, itemId);

@@ -36,6 +36,29 @@ namespace Mellemex.Mars.Got
             privateChatIcon = icon;
         }
         /// <summary>
+        /// Shares a grid of a kingdom's world map in a chat channel: "K:kingdom X:x Y:y".
+        /// </summary>
+        public void ShareWorldGrid(long kingId, int x, int y, ChatChannel channel)
+        {
+            SendChat(channel, CoordPlugin.Instance.GetCoordInfoStr(kingId, x, y));
+        }
+
+        /// <summary>
+        /// Shares a grid of a war map, which has no kingdom: "X:x Y:y".
+        /// </summary>
+        public void ShareWhiteWalkerGrid(int x, int y, ChatChannel channel)
+        {
+            SendChat(channel, WorldHelper.FormatGridNoK(x, y));
+        }
+
+        private void SendChat(ChatChannel channel, string content)
+        {
+            CSMessage msg = new CSMessage();
+            msg.chatRequest = new ChatRequest { channel = channel, content = content };
+            GotGame.networkManager.SendMessage(msg, true, false);
+        }
+
+        /// <summary>
         /// Set when the player asks for the board, so its reply opens the board.
         /// </summary>
         public bool isClickBoard;

@@ -153,5 +153,19 @@ namespace Mellemex.Mars.Got
         {
             return GetIconByTypeAndId((ALL_TYPE)type, id);
         }
-    }
+    
+        /// <summary>
+        /// Colours of the item qualities 1 (white) to 6 (red), as the names are drawn.
+        /// </summary>
+        private static readonly string[] QualityColors = { "#ffffff", "#00904b", "#2f8fe0", "#a43fe8", "#f08a1c", "#e9410d" };
+
+        /// <summary>
+        /// The name drawn in the colour of its quality; a quality outside 1-6 draws it white.
+        /// </summary>
+        public static string GetFormatNameByQuality(string name, uint quality)
+        {
+            string color = quality >= 1 && quality <= QualityColors.Length ? QualityColors[quality - 1] : QualityColors[0];
+            return string.Format("[color={0}]{1}[/color]", color, name);
+        }
+}
 }

@@ -40,5 +40,21 @@ namespace Mellemex.Mars.Got
         {
             return GotGame.configManager.terrain_typeConfig.Get(terrainId);
         }
-    }
+    
+        /// <summary>
+        /// The map area row with this id; null for an unknown id.
+        /// </summary>
+        public Map_info GetMapInfoById(uint areaId)
+        {
+            return GotGame.configManager.map_infoConfig.Get(areaId);
+        }
+
+        /// <summary>
+        /// Kind of a bookmark of a place.
+        /// </summary>
+        public enum CoordMarkType
+        {
+            COLLECTION
+        }
+}
 }

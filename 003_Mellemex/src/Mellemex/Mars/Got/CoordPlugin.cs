@@ -33,6 +33,16 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// "X:x Y:y" of the grid index, without its kingdom.
+        /// </summary>
+        public string GetCoordInfoStrNoK(int idx)
+        {
+            int x, y;
+            WorldHelper.idxToGirdPos(idx, out x, out y);
+            return WorldHelper.FormatGridNoK(x, y);
+        }
+
+        /// <summary>
         /// The text a map label of this type shows while its owner wrote no description: the
         /// type's number.
         /// </summary>

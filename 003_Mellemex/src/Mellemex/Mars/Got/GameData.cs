@@ -48,6 +48,8 @@ namespace Mellemex.Mars.Got
         public CityDefendData CityDefendData = new CityDefendData();
         public VipData VipData = new VipData();
         public CollegeData CollegeData = new CollegeData();
+        public WeddingData WeddingData = new WeddingData();
+        public TeamData TeamData = new TeamData();
 
         /// <summary>
         /// The king's player id of each world the server has reported.

@@ -59,6 +59,11 @@ namespace Mellemex.Mars.Got
         /// </summary>
         public const string CompareColor = "[color={1}]{0}[/color]/{2}";
 
+        /// <summary>
+        /// A count to be added: "+{0}".
+        /// </summary>
+        public const string PositiveFormat = "+{0}";
+
         public static string QUALITY_1 { get { return GlobalCfg.getGlobalMsg("QUALITY_1"); } }
         public static string QUALITY_2 { get { return GlobalCfg.getGlobalMsg("QUALITY_2"); } }
         public static string QUALITY_3 { get { return GlobalCfg.getGlobalMsg("QUALITY_3"); } }

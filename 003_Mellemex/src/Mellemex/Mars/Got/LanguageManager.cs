@@ -25,6 +25,11 @@ namespace Mellemex.Mars.Got
         /// A language's name in the current language (Global_language table); the code itself
         /// when the table has no row for it.
         /// </summary>
+        public bool IsArabic()
+        {
+            return CurrentLang == "ar";
+        }
+
         public string GetLanguageDes(string code)
         {
             var row = GotGame.configManager.global_languageConfig.Get(code);

@@ -88,5 +88,21 @@ namespace Mellemex.Mars.Got
         {
             return lordInfo;
         }
+
+        /// <summary>
+        /// The lord's love state as a number: 0 single.
+        /// </summary>
+        public int GetLordState()
+        {
+            return (int)lordInfo.loveStatus;
+        }
+
+        /// <summary>
+        /// The lord's hero id (One) and its love state (Two).
+        /// </summary>
+        public TwoEntry<int, int> GetLordIdAndState()
+        {
+            return new TwoEntry<int, int>((int)lordInfo.lordId, GetLordState());
+        }
 }
 }

@@ -49,6 +49,16 @@ namespace Mellemex.Mars.Got
             GotGame.networkManager.SendMessage(msg, true, false);
         }
 
+        /// <summary>
+        /// Exchanges spare material for num of the material itemId (its transform rule).
+        /// </summary>
+        public void SendExcahngMat(int itemId, int num)
+        {
+            CSMessage_2 msg = new CSMessage_2();
+            msg.equipMaterialTransformRequest = new EquipMaterialTransformRequest { itemId = itemId, num = num };
+            GotGame.networkManager.SendMessage(msg, true, false);
+        }
+
         public void OnEquipSlotRefineResetRequest(EqupSlot slot, int spotId)
         {
             CSMessage_1 msg = new CSMessage_1();

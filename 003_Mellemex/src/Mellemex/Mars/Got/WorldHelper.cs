@@ -53,6 +53,19 @@ namespace Mellemex.Mars.Got
         /// </summary>
         public static int targetWorldId;
 
+        /// <summary>
+        /// The kingdom of the war map the world scene shows, 0 on the player's own world.
+        /// </summary>
+        public static short curWarWorldId;
+
+        /// <summary>
+        /// Goes back to the player's main city on the player's own world.
+        /// </summary>
+        public static void gotoMyCity()
+        {
+            GoToIdx(getMainCityIdx(), com.quareno.got.protocol.AllianceWarTypeEnum.DEFAULT_TYPE);
+        }
+
         public static int getCurrentWorldID()
         {
             return GotGame.Data.AccountData.WorldID;

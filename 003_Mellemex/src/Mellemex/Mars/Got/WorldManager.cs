@@ -19,6 +19,16 @@ namespace Mellemex.Mars.Got
         /// </summary>
         public const int MapViewResponseId = 9001;
 
+        /// <summary>
+        /// The reply slot that carries the area of a grid (worldAreaIdResponse).
+        /// </summary>
+        public const int AreaIdResponseId = 9011;
+
+        /// <summary>
+        /// The event that carries the area id of the grid last asked for to the windows.
+        /// </summary>
+        public const int AreaIdEvent = 610005;
+
         public static WorldManager Instance;
 
         public WorldManager()
@@ -30,12 +40,14 @@ namespace Mellemex.Mars.Got
         {
             EventSystem.AddEvent<SCMessage>(20018, OnMarchTimeResponse);
             EventSystem.AddEvent<SCMessage>(MapViewResponseId, OnWorldMapViewResponse);
+            EventSystem.AddEvent<SCMessage>(AreaIdResponseId, OnAreaIdResponse);
         }
 
         protected override void OnUninstall()
         {
             EventSystem.RemoveEvent<SCMessage>(20018, OnMarchTimeResponse);
             EventSystem.RemoveEvent<SCMessage>(MapViewResponseId, OnWorldMapViewResponse);
+            EventSystem.RemoveEvent<SCMessage>(AreaIdResponseId, OnAreaIdResponse);
         }
 
         /// <summary>
@@ -76,5 +88,22 @@ namespace Mellemex.Mars.Got
                 GotGame.Data.worldData.serverData.UpdateMapView(msg.worldMapViewResponse);
             }
         }
-    }
+    
+        /// <summary>
+        /// Asks the server which area of the map a grid lies in; the answer comes as event 610005.
+        /// </summary>
+        public void SendAeraIDRequest(int grid)
+        {
+            var request = new WorldAreaIdRequest { grid = grid };
+            GotGame.networkManager.SendMessage(new CSMessage { worldAreaIdRequest = request }, true, false);
+        }
+
+        private void OnAreaIdResponse(SCMessage msg)
+        {
+            if (msg.worldAreaIdResponse != null)
+            {
+                GameBase.eventManager.TriggerEvent<int>(AreaIdEvent, msg.worldAreaIdResponse.areaId);
+            }
+        }
+}
 }

@@ -20,6 +20,8 @@ namespace Mellemex.Mars.Got.Smithy
 			UIObjectFactory.SetPackageItemExtension(UI_attribute_bar.URL, typeof(UI_attribute_bar));
 			UIObjectFactory.SetPackageItemExtension(UI_SourceInfo.URL, typeof(UI_SourceInfo));
 			UIObjectFactory.SetPackageItemExtension(UI_SourceItem.URL, typeof(UI_SourceItem));
+			UIObjectFactory.SetPackageItemExtension(UI_SmithyBreakFuse.URL, typeof(UI_SmithyBreakFuse));
+			UIObjectFactory.SetPackageItemExtension(UI_equip_quilityList.URL, typeof(UI_equip_quilityList));
 		}
 	}
 }

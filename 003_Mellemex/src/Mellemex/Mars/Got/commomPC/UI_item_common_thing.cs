@@ -11,7 +11,14 @@ namespace Mellemex.Mars.Got.commomPC
 		public int type;
 		public int id;
 		public long num;
+		public GTextField m_item_acount;
 		public const string URL = "ui://h1he5w9litct1";
+
+		public override void ConstructFromXML(FairyGUI.Utils.XML xml)
+		{
+			base.ConstructFromXML(xml);
+			m_item_acount = (GTextField)GetChild("item_acount");
+		}
 
 		/// <summary>
 		/// numStyle 0 shows the count shortened (12.3K), any other value in full (12,345).
@@ -22,6 +29,14 @@ namespace Mellemex.Mars.Got.commomPC
 			this.id = id;
 			this.num = num;
 			title = numStyle == 0 ? StringUtils.NumberBreviary(num) : StringUtils.NumberFormat(num);
+		}
+
+		/// <summary>
+		/// As UpdateView(type, id, num); the display options change nothing in this slot.
+		/// </summary>
+		public void UpdateView(int type, int id, long num, long option1, bool option2)
+		{
+			UpdateView(type, id, num);
 		}
 
 		public void updateByConfig(com.quareno.got.config.Vector3Int data)
@@ -61,5 +76,25 @@ namespace Mellemex.Mars.Got.commomPC
 			icon = CommonUtility.getItemIconByName(item.icon);
 			title = StringUtils.NumberBreviary(count);
 		}
-	}
+	
+		/// <summary>
+		/// Shows an item row without a count: its type, id and icon.
+		/// </summary>
+		public void Refresh(com.quareno.got.config.Item item)
+		{
+			type = (int)item.type;
+			id = (int)item.id;
+			num = 0;
+			icon = CommonUtility.getItemIconByName(item.icon);
+			title = string.Empty;
+		}
+
+		/// <summary>
+		/// As Refresh(item); the display option changes nothing in this slot.
+		/// </summary>
+		public void updateData(com.quareno.got.config.Item item, bool option)
+		{
+			Refresh(item);
+		}
+}
 }

@@ -16,6 +16,8 @@ namespace Mellemex.Mars.Got.commomPC
 			UIObjectFactory.SetPackageItemExtension("ui://h1he5w9lrdt01", typeof(UI_RedDotAllNew));
 			UIObjectFactory.SetPackageItemExtension("ui://h1he5w9lpnl02", typeof(UI_panel_2));
 			UIObjectFactory.SetPackageItemExtension(UI_item_common_thing.URL, typeof(UI_item_common_thing));
+			UIObjectFactory.SetPackageItemExtension(UI_barPart.URL, typeof(UI_barPart));
+			UIObjectFactory.SetPackageItemExtension(UI_Com_actionPower.URL, typeof(UI_Com_actionPower));
 			UIObjectFactory.SetPackageItemExtension(UI_WatchRewardPanel.URL, typeof(UI_WatchRewardPanel));
 			UIObjectFactory.SetPackageItemExtension(UI_VitalityTips.URL, typeof(UI_VitalityTips));
 			UIObjectFactory.SetPackageItemExtension(UI_WeaponModel.URL, typeof(UI_WeaponModel));

@@ -4264,6 +4264,40 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Item_forge_compoundConfig m_item_forge_compoundConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Item_forge_compoundConfig item_forge_compoundConfig
+		{
+			get
+			{
+				if (m_item_forge_compoundConfig == null)
+				{
+					m_item_forge_compoundConfig = new Item_forge_compoundConfig();
+				}
+				return m_item_forge_compoundConfig;
+			}
+		}
+
+		private Lord_equip_material_transformConfig m_lord_equip_material_transformConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Lord_equip_material_transformConfig lord_equip_material_transformConfig
+		{
+			get
+			{
+				if (m_lord_equip_material_transformConfig == null)
+				{
+					m_lord_equip_material_transformConfig = new Lord_equip_material_transformConfig();
+				}
+				return m_lord_equip_material_transformConfig;
+			}
+		}
+
 		private Map_infoConfig m_map_infoConfig;
 
 		/// <summary>
