@@ -29,6 +29,9 @@ namespace Mellemex.Mars.Got
         public FriendData FriendData = new FriendData();
         public Mellemex.Mars.Got.BurningCrusade.BurningCrusadeData BurningCrusadeData = new Mellemex.Mars.Got.BurningCrusade.BurningCrusadeData();
         public CommanderData CommanderData = new CommanderData();
+        public Mellemex.Mars.Got.Chapter.ChapterData ChapterData = new Mellemex.Mars.Got.Chapter.ChapterData();
+        public EmbattleData EmbattleData = new EmbattleData();
+        public ArenaData ArenaData = new ArenaData();
         public BlackListData BlackListData = new BlackListData();
         public ActivityData ActivityData = new ActivityData();
         public LeagueData LeagueData = new LeagueData();
@@ -121,6 +124,16 @@ namespace Mellemex.Mars.Got
         }
 
         public DigTreasureNewData DigTreasureNewData = new DigTreasureNewData();
+        public RecallPlayer.RecallPlayerData RecallPlayerData = Inited(new RecallPlayer.RecallPlayerData());
+
+        /// <summary>
+        /// The data once its OnInit has set it up.
+        /// </summary>
+        private static T Inited<T>(T data) where T : BaseData
+        {
+            data.OnInit();
+            return data;
+        }
         public AnniverData AnniverData = new AnniverData();
         public DragonData DragonData = new DragonData();
         public EssosData EssosData = new EssosData();
