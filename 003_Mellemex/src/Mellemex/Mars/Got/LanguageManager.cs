@@ -25,15 +25,25 @@ namespace Mellemex.Mars.Got
         /// A language's name in the current language (Global_language table); the code itself
         /// when the table has no row for it.
         /// </summary>
+        public string GetLanguageDes(string code)
+        {
+            var row = GotGame.configManager.global_languageConfig.Get(code);
+            return row == null ? code : GetText(row.des);
+        }
+
         public bool IsArabic()
         {
             return CurrentLang == "ar";
         }
 
-        public string GetLanguageDes(string code)
+        /// <summary>
+        /// The code a web page is told for a language: its Global_language row's code, the
+        /// language itself when the table has no row for it.
+        /// </summary>
+        public string GetLanguageCode(string lang)
         {
-            var row = GotGame.configManager.global_languageConfig.Get(code);
-            return row == null ? code : GetText(row.des);
+            var row = GotGame.configManager.global_languageConfig.Get(lang);
+            return row == null ? lang : row.code;
         }
 
         public string GetText(int id)

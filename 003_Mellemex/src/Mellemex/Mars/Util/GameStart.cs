@@ -222,6 +222,7 @@ namespace Mellemex.Mars.Util
             Got.CastleSurge.CastleSurgeBinder.BindAll();
             Got.NewMainUI.NewMainUIBinder.BindAll();
             Got.AllianceWarPop.AllianceWarPopBinder.BindAll();
+            Got.OfficalHistorian.OfficalHistorianBinder.BindAll();
         }
     }
 }

@@ -22,6 +22,12 @@ namespace Mellemex.Mars.WebGameFramework
             set { view.alpha = value; }
         }
 
+        public bool touchable
+        {
+            get { return view.touchable; }
+            set { view.touchable = value; }
+        }
+
         /// <summary>
         /// Shows or hides the resource bar whatever the shown windows ask.
         /// </summary>

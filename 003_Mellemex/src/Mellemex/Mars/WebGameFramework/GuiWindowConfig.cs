@@ -18,6 +18,10 @@ namespace Mellemex.Mars.WebGameFramework
         public WindowStyle style = WindowStyle.FixSize;
         public bool useMask = true;
         public bool isHideBottomWindow = true;
+        /// <summary>
+        /// Whether a click beside the window closes it.
+        /// </summary>
+        public bool isClickCloseWindow = true;
         public bool isNeedHideNotTop;
         public bool isBigWindow;
         public bool isFullScreen;

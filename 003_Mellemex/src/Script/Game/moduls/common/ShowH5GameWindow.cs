@@ -11,6 +11,8 @@ using Mellemex.Mars.Got.Chapter;
 using Mellemex.Mars.WebGameFramework;
 using Mellemex.Mars.Got.OfficalHistorian;
 using Mellemex.Mars.Got;
+using Mellemex.Mars.Got.Timer;
+using Mellemex.Mars.Util;
 
 namespace Script.Game.moduls.common
 {
