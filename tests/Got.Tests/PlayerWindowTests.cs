@@ -381,4 +381,74 @@ namespace Got.Tests
             }
         }
     }
+
+    [Collection("GameRun")]
+    public class ImmagementTests
+    {
+        private static GameRun LoggedIn(StandInServer server)
+        {
+            var run = new GameRun(server.Port);
+            bool preload = false;
+            GameBase.eventManager.AddEvent(EventDefine.ActorDataPreLoad, () => preload = true);
+            run.Login("erin");
+            Assert.True(run.RunUntil(() => preload));
+            return run;
+        }
+
+        // A newcomer's castle (level up to 10) relocates with one of item 10202, which the bag holds.
+        private static Mellemex.Mars.Got.CountryUIPlaceInfoPanel.UI_immagement Open(int newRank)
+        {
+            foreach (var (name, value) in new[] { ("new_kingdom_protection_time", 7u), ("semi_open_kingdom_protection_time", 14u), ("New_Player_Itemuselv", 10u) })
+            {
+                GotGame.configManager.global_variablesConfig.items[name] = new Global_variables { config_name = name, config_value = value };
+            }
+            GotGame.Data.BuildData.buildDatas[103] = new BuildingData { buildingId = 103, level = 1 };
+            GotGame.configManager.itemConfig.items[10202] = new Item { id = 10202, name = 102, desc = 103, icon = "item_10202" };
+            GotGame.Data.BagData.SetItemCount(10202, 1);
+            var window = GotGame.guiManager.ShowWindow(new ImmagementParam { grid = 2040, worldId = 7, arenaRank = 5, oldRank = 20, newRank = newRank });
+            return (Mellemex.Mars.Got.CountryUIPlaceInfoPanel.UI_immagement)window.Root;
+        }
+
+        [Fact]
+        public void TheRelocationShowsTheRanksAndItsCostAndSendsTheMoveOnceConfirmed()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = LoggedIn(server))
+            {
+                var view = Open(30);
+                Assert.Equal("5", view.m_com_immagement.m_text_rank.text);
+                Assert.Equal("20->30", view.m_com_immagement.m_txt_strength.text);
+                Assert.Equal("1", view.m_txt_needNum.text);
+                Assert.Equal(1, view.m_c4.selectedIndex);
+                Assert.Equal(1, view.m_c2.selectedIndex);
+                var received = new ConcurrentQueue<string>();
+                server.RequestReceived += received.Enqueue;
+
+                view.m_btn_useItem.onClick.Call();
+                ConfirmPanelView confirm = null;
+                Assert.True(run.RunUntil(() => (confirm = (ConfirmPanelView)GotGame.guiManager.CheckUIWindowVisible(typeof(ConfirmPanelView))) != null));
+                confirm.Root.GetChild("btn_ok").onClick.Call();
+
+                Assert.True(run.RunUntil(() => System.Linq.Enumerable.Contains(received, "WorldImmigrantRequest")));
+                Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(ImmagementWindow)));
+            }
+        }
+
+        [Fact]
+        public void AKingCannotRelocateAndARankPast100ShowsAsUnranked()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = LoggedIn(server))
+            {
+                GotGame.Data.PlayerData.PlayerInfo.title = OfficialVO.KING;
+                var view = Open(120);
+                Assert.Equal(LangUtil.Str(10001671), view.m_com_immagement.m_txt_strength.text);
+
+                view.m_btn_useItem.onClick.Call();
+
+                Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(ConfirmPanelView)));
+                Assert.NotNull(GotGame.guiManager.CheckUIWindowVisible(typeof(ImmagementWindow)));
+            }
+        }
+    }
 }

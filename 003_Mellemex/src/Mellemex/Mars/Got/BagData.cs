@@ -58,5 +58,14 @@ namespace Mellemex.Mars.Got
         {
             return CommonUtility.GetName(ALL_TYPE.ITEM, itemId);
         }
+
+        /// <summary>
+        /// The item with the count the player holds; null while the player holds none.
+        /// </summary>
+        public ItemVO getItemVOByItemId(int itemId)
+        {
+            int count = GetItemCount(itemId);
+            return count > 0 ? new ItemVO { Item = GetItemConfig(itemId), ItemCount = count } : null;
+        }
 }
 }

@@ -55,5 +55,13 @@ namespace Mellemex.Mars.Got
         {
             return castleLevel >= level;
         }
-    }
+    
+        /// <summary>
+        /// A building's row at a level.
+        /// </summary>
+        public BuildingLvConfig GetBuildLvConfig(int buildingId, int level)
+        {
+            return new BuildingLvConfig { building = GetBuildBaseConfig(buildingId), level = level };
+        }
+}
 }

@@ -56,5 +56,21 @@ namespace Mellemex.Mars.Got
         {
             COLLECTION
         }
+
+        /// <summary>
+        /// The relocation cost row whose rank interval holds the kingdom strength rank; null when
+        /// none does.
+        /// </summary>
+        public Immigrant GetCostConfig(int rank)
+        {
+            foreach (var row in GotGame.configManager.immigrantConfig.items.Values)
+            {
+                if (row.rank_interval != null && rank >= row.rank_interval.x && rank <= row.rank_interval.y)
+                {
+                    return row;
+                }
+            }
+            return null;
+        }
 }
 }

@@ -43,6 +43,17 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// Relocates the player's city to a grid of a kingdom, at the kingdom strength rank it
+        /// will have there.
+        /// </summary>
+        public void WorldImmigrantRequest(int grid, int newRank, int worldId)
+        {
+            var msg = new com.quareno.got.protocol.CSMessage();
+            msg.WorldImmigrantRequest = new com.quareno.got.protocol.WorldImmigrantRequest { grid = grid, newRank = newRank, worldId = worldId };
+            GotGame.networkManager.SendMessage(msg, true, false);
+        }
+
+        /// <summary>
         /// The text a map label of this type shows while its owner wrote no description: the
         /// type's number.
         /// </summary>

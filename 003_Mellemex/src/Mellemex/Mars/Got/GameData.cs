@@ -53,6 +53,7 @@ namespace Mellemex.Mars.Got
         public CollegeData CollegeData = new CollegeData();
         public WeddingData WeddingData = new WeddingData();
         public TeamData TeamData = new TeamData();
+        public KnightageData KnightageData = new KnightageData();
 
         /// <summary>
         /// The king's player id of each world the server has reported.

@@ -65,6 +65,12 @@ namespace Mellemex.Mars.Got
         /// </summary>
         public const string PositiveFormat = "+{0}";
 
+        public static string YIMING => GlobalCfg.getGlobalMsg("YIMING");
+        public static string IMMAGEMENTTITLE => GlobalCfg.getGlobalMsg("IMMAGEMENTTITLE");
+        public static string YIMINCOSTTXT => GlobalCfg.getGlobalMsg("YIMINCOSTTXT");
+        public static string BUYTRANSTIPS => GlobalCfg.getGlobalMsg("BUYTRANSTIPS");
+        public static string TRNSFERCONFIRM => GlobalCfg.getGlobalMsg("TRNSFERCONFIRM");
+
         public static string QUALITY_1 { get { return GlobalCfg.getGlobalMsg("QUALITY_1"); } }
         public static string QUALITY_2 { get { return GlobalCfg.getGlobalMsg("QUALITY_2"); } }
         public static string QUALITY_3 { get { return GlobalCfg.getGlobalMsg("QUALITY_3"); } }

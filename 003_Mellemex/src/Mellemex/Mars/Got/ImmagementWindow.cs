@@ -6,6 +6,7 @@ using com.quareno.got.protocol;
 using Mellemex.Mars.Got.Activity;
 using Mellemex.Mars.Got.commomPC;
 using Mellemex.Mars.Got.CountryUIPlaceInfoPanel;
+using Mellemex.Mars.Got.Timer;
 using Mellemex.Mars.WebGameFramework;
 
 namespace Mellemex.Mars.Got

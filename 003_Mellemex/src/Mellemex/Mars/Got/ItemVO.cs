@@ -10,5 +10,10 @@ namespace Mellemex.Mars.Got
         public Item Item;
 
         public int ItemCount;
+
+        public long ItemId
+        {
+            get { return Item != null ? Item.id : 0; }
+        }
     }
 }

@@ -40,5 +40,18 @@ namespace Mellemex.Mars.Got
             marches.TryGetValue(warType, out list);
             return list;
         }
-    }
+    
+        /// <summary>
+        /// How many marches the player has out, on every map.
+        /// </summary>
+        public int GetMarchCount()
+        {
+            int count = 0;
+            foreach (var list in marches.Values)
+            {
+                count += list.Count;
+            }
+            return count;
+        }
+}
 }

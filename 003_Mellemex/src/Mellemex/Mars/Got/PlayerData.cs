@@ -202,5 +202,14 @@ namespace Mellemex.Mars.Got
         {
             return GetPlayerVariablesValue(id) / 100.0;
         }
-    }
+    
+        /// <summary>
+        /// The player variable with its two decimals, added to baseValue and rounded to digits
+        /// decimals.
+        /// </summary>
+        public double GetPlayerRealParamById(PlayerVariablesId id, long baseValue, int digits)
+        {
+            return System.Math.Round(baseValue + GetPlayerRealParamById(id), digits);
+        }
+}
 }

@@ -21,5 +21,10 @@ namespace Mellemex.Mars.Got
         /// The grid of the player's castle on the world map.
         /// </summary>
         public int castleGrid;
+
+        /// <summary>
+        /// The official title the player holds (OfficialVO), 0 for none.
+        /// </summary>
+        public int title;
     }
 }

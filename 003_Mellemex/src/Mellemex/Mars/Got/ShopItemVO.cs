@@ -13,6 +13,14 @@ namespace Mellemex.Mars.Got
         public Item Item;
 
         public int ItemCount;
+
+        /// <summary>
+        /// The good as a bag item: its row and how many the player holds.
+        /// </summary>
+        public ItemVO ItemVo
+        {
+            get { return new ItemVO { Item = Item, ItemCount = ItemCount }; }
+        }
     
         /// <summary>
         /// How many of the good may still be bought, as the shop's reply gave it (-1: not told).

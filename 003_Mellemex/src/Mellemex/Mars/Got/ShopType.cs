@@ -11,5 +11,9 @@ namespace Mellemex.Mars.Got
         /// The box shop of the lord's equipment materials.
         /// </summary>
         LORD_MATERIAL = 100,
+        /// <summary>
+        /// The silver shop.
+        /// </summary>
+        SILVER = 101,
     }
 }

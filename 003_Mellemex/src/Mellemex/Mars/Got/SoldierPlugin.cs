@@ -8,5 +8,23 @@ namespace Mellemex.Mars.Got
         public static readonly SoldierPlugin Instance = new SoldierPlugin();
 
         public bool HasGetWoundedSolider;
+
+        /// <summary>
+        /// The wounded soldiers the hospitals hold, by soldier id.
+        /// </summary>
+        public readonly System.Collections.Generic.Dictionary<int, long> woundedSoldiers = new System.Collections.Generic.Dictionary<int, long>();
+
+        /// <summary>
+        /// All wounded soldiers the hospitals hold.
+        /// </summary>
+        public long GetAllWoundNum()
+        {
+            long sum = 0;
+            foreach (var num in woundedSoldiers.Values)
+            {
+                sum += num;
+            }
+            return sum;
+        }
     }
 }

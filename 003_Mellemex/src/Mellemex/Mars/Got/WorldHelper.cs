@@ -31,6 +31,14 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// The brief info of the kingdom the world view shows, from the kingdom list.
+        /// </summary>
+        public static com.quareno.got.protocol.WorldBriefInfo getCurrentServerData()
+        {
+            return ChooseSeverPlugin.instance.GetServerDetailByWorldId(getCurrentWorldID()).BriefInfo;
+        }
+
+        /// <summary>
         /// The tile of the player's main city on the world map, -1 while it is not known.
         /// </summary>
         public static int getMainCityIdx()

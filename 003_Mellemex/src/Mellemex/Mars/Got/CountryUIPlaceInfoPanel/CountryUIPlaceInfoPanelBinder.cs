@@ -41,6 +41,8 @@ namespace Mellemex.Mars.Got.CountryUIPlaceInfoPanel
             FairyGUI.UIObjectFactory.SetPackageItemExtension("ui://va9wuipzs8e73a", typeof(UI_JoinWeddingPanel));
             FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_choose_serve_new.URL, typeof(UI_choose_serve_new));
             FairyGUI.UIObjectFactory.SetPackageItemExtension("ui://va9wuipzxwp13j", typeof(UI_ComTxtDes));
+            FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_stateIcon.URL, typeof(UI_stateIcon));
+            FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_item_com.URL, typeof(UI_item_com));
         }
     }
 }

@@ -26,7 +26,7 @@ namespace Mellemex.Mars.Got.CountryUIPlaceInfoPanel
         public FairyGUI.GImage m_icon_tip3;
         public FairyGUI.GTextField m_text_cacel;
         public FairyGUI.GImage m_line_3;
-        public FairyGUI.GLabel m_icon_satisfy;
+        public UI_stateIcon m_icon_satisfy;
         public FairyGUI.GTextField m_label_strenRank;
         public FairyGUI.GImage m_icon_tip4;
         public FairyGUI.GTextField m_text_power;
@@ -37,11 +37,11 @@ namespace Mellemex.Mars.Got.CountryUIPlaceInfoPanel
         public FairyGUI.GImage m_line_1_2;
         public FairyGUI.GTextField m_label_myStatus;
         public FairyGUI.GTextField m_txt_canImmagement;
-        public FairyGUI.GLabel m_icon_immagement;
-        public FairyGUI.GLabel m_label_isOver;
-        public FairyGUI.GLabel m_icon_tips;
-        public FairyGUI.GLabel m_tip22;
-        public FairyGUI.GLabel m_icon_hospital;
+        public UI_stateIcon m_icon_immagement;
+        public UI_stateIcon m_label_isOver;
+        public UI_stateIcon m_icon_tips;
+        public UI_stateIcon m_tip22;
+        public UI_stateIcon m_icon_hospital;
         public FairyGUI.GTextField m_label_hospital;
         public FairyGUI.GImage m_icon_tip1_3;
         public FairyGUI.GImage m_line_1_3;
@@ -84,7 +84,7 @@ namespace Mellemex.Mars.Got.CountryUIPlaceInfoPanel
             m_icon_tip3 = (FairyGUI.GImage)GetChild("icon_tip3");
             m_text_cacel = (FairyGUI.GTextField)GetChild("text_cacel");
             m_line_3 = (FairyGUI.GImage)GetChild("line_3");
-            m_icon_satisfy = (FairyGUI.GLabel)GetChild("icon_satisfy");
+            m_icon_satisfy = (UI_stateIcon)GetChild("icon_satisfy");
             m_label_strenRank = (FairyGUI.GTextField)GetChild("label_strenRank");
             m_icon_tip4 = (FairyGUI.GImage)GetChild("icon_tip4");
             m_text_power = (FairyGUI.GTextField)GetChild("text_power");
@@ -97,11 +97,11 @@ namespace Mellemex.Mars.Got.CountryUIPlaceInfoPanel
             m_line_1_2 = (FairyGUI.GImage)GetChild("line_1");
             m_label_myStatus = (FairyGUI.GTextField)GetChild("label_myStatus");
             m_txt_canImmagement = (FairyGUI.GTextField)GetChild("txt_canImmagement");
-            m_icon_immagement = (FairyGUI.GLabel)GetChild("icon_immagement");
-            m_label_isOver = (FairyGUI.GLabel)GetChild("label_isOver");
-            m_icon_tips = (FairyGUI.GLabel)GetChild("icon_tips");
-            m_tip22 = (FairyGUI.GLabel)GetChild("tip22");
-            m_icon_hospital = (FairyGUI.GLabel)GetChild("icon_hospital");
+            m_icon_immagement = (UI_stateIcon)GetChild("icon_immagement");
+            m_label_isOver = (UI_stateIcon)GetChild("label_isOver");
+            m_icon_tips = (UI_stateIcon)GetChild("icon_tips");
+            m_tip22 = (UI_stateIcon)GetChild("tip22");
+            m_icon_hospital = (UI_stateIcon)GetChild("icon_hospital");
             m_label_hospital = (FairyGUI.GTextField)GetChild("label_hospital");
             // These are the same lookups again, so the _3 fields also share the first icon and
             // line.

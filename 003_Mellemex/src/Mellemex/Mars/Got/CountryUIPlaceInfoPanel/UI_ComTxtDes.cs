@@ -1,4 +1,5 @@
 using FairyGUI;
+using FairyGUI.Utils;
 
 namespace Mellemex.Mars.Got.CountryUIPlaceInfoPanel
 {
@@ -7,5 +8,12 @@ namespace Mellemex.Mars.Got.CountryUIPlaceInfoPanel
 	/// </summary>
 	public class UI_ComTxtDes : GComponent
 	{
+		public GTextField m_text_description;
+
+		public override void ConstructFromXML(XML xml)
+		{
+			base.ConstructFromXML(xml);
+			m_text_description = (GTextField)GetChild("text_description");
+		}
 	}
 }

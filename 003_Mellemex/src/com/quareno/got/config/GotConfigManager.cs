@@ -4349,6 +4349,23 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private ImmigrantConfig m_immigrantConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public ImmigrantConfig immigrantConfig
+		{
+			get
+			{
+				if (m_immigrantConfig == null)
+				{
+					m_immigrantConfig = new ImmigrantConfig();
+				}
+				return m_immigrantConfig;
+			}
+		}
+
 		private Map_infoConfig m_map_infoConfig;
 
 		/// <summary>
