@@ -93,7 +93,6 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.WarHall.WarHallPlugin());
             mPlugins.Add(new Got.RTS.LostPlaceMapDataPlugin());
             mPlugins.Add(new Got.RuinsActivity.RuinsActivityPlugin());
-            mPlugins.Add(new Got.LeagueChallenge.LeagueChallengePlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -233,6 +232,7 @@ namespace Mellemex.Mars.Util
             Got.AllianceWarPop.AllianceWarPopBinder.BindAll();
             Got.AllianceWar.AllianceWarBinder.BindAll();
             Got.Dispatch.DispatchBinder.BindAll();
+            Got.OfficalHistorian.OfficalHistorianBinder.BindAll();
         }
     }
 }
