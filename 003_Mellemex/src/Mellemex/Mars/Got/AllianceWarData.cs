@@ -60,6 +60,15 @@ namespace Mellemex.Mars.Got
         }
     
         /// <summary>
+        /// The player's variable of that name with its last digits as decimals (1234 with 2 is
+        /// 12.34), in the war when the war holds it, else the player's own.
+        /// </summary>
+        public double GetParamDictRealValue(string name, int digits, com.quareno.got.protocol.AllianceWarTypeEnum warType)
+        {
+            return GetParamDictRealValue(name, SpecialBuffType.RealTime, warType) / Math.Pow(10, digits);
+        }
+
+        /// <summary>
         /// The player's variable of that name (its Player_variables config_name), in the war when the
         /// war holds it, else the player's own.
         /// </summary>

@@ -21,6 +21,44 @@ namespace Mellemex.Mars.Got
         public static bool SendTroopPanelWindowIsCanClickGoBtn = true;
 
         /// <summary>
+        /// Opens the send-troops panel for a march of the type from one grid to another: the
+        /// troops it may take (maxNum, reinforceNum), whether the lord may lead, the target's menu
+        /// type and war, troops filled in ahead (null: none) and the camp; callBack gets the chosen
+        /// troops (null when cancelled).
+        /// </summary>
+        public static void ShowDispatchViewByPosId(int startPos, int endPos, MARCH_TYPE_HASH dType, Action<SendTroopVO> callBack,
+            int maxNum, long reinforceNum, bool isCommander, int ridId, MAP_MENU_TYPE targetType, int formationIndex,
+            List<WorldMarchSoilder> soldierInfo, List<WorldMarchLeader> heroInfo, List<WorldMarchDragons> dragonInfo,
+            AllianceWarTypeEnum warType, AssemblySoldierConditionInfo condition, bool canUseReadyGroup, HashSet<int> forbiddenDragon,
+            long endTime, bool isDigTreasure, uint campType)
+        {
+            var param = new SendtrooppanelWindow.ShowViewParam
+            {
+                startPos = startPos,
+                endPos = endPos,
+                dType = dType,
+                callBackAction = callBack,
+                myMaxNum = maxNum,
+                canReinforceNum = reinforceNum,
+                isCommander = isCommander,
+                ridId = ridId,
+                targetType = targetType,
+                formationIndex = formationIndex,
+                soldierInfo = soldierInfo,
+                heroInfo = heroInfo,
+                dragonInfo = dragonInfo,
+                warType = warType,
+                condition = condition,
+                canUseReadyGroup = canUseReadyGroup,
+                forbiddenDragon = forbiddenDragon,
+                endTime = endTime,
+                isDigTreasure = isDigTreasure,
+                campType = campType,
+            };
+            GotGame.guiManager.ShowWindow(param);
+        }
+
+        /// <summary>
         /// The player's march speed bonus for a march of the kind to a map object of the kind.
         /// </summary>
         public static long GetSpeedAdd(MARCH_TYPE_HASH marchType, MAP_MENU_TYPE mapType, List<WorldMarchDragons> dragonInfo = null, AllianceWarTypeEnum warType = default(AllianceWarTypeEnum))

@@ -56,6 +56,13 @@ namespace Mellemex.Mars.Got
         public const string Compare = "{0}/{1}";
 
         /// <summary>
+        /// A place of the world map: string.Format(XY, 5, 3) gives "X:5 Y:3"; KXY puts the kingdom
+        /// first ("K:1 X:5 Y:3"), as WorldHelper's FormatGridNoK and FormatGridWithK write it.
+        /// </summary>
+        public const string XY = "X:{0} Y:{1}";
+        public const string KXY = "K:{0} X:{1} Y:{2}";
+
+        /// <summary>
         /// What the player holds against a cost: string.Format(SlipWave, 3, 5) gives "3/5".
         /// </summary>
         public const string SlipWave = "{0}/{1}";

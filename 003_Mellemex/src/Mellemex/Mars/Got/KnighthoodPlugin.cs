@@ -20,6 +20,22 @@ namespace Mellemex.Mars.Got
         public readonly List<int> PlayerKnightTask = new List<int>();
         public readonly List<int> ApprenticeTask = new List<int>();
 
+        /// <summary>
+        /// Asks the server to start the knights' rally on a target (by its id) that the player was
+        /// invited to by invitePid, gathering for time minutes with the chosen troops.
+        /// </summary>
+        public void OnCreateSpreadAssemblyRequest(int targetId, long invitePid, int time, List<WorldMarchLeader> leaders, List<WorldMarchSoilder> soldiers, List<WorldMarchDragons> dragons)
+        {
+            var request = new CreateSpreadAssemblyRequest { targetId = targetId, invitePid = invitePid, runTime = time };
+            if (leaders != null)
+            {
+                request.leaders.AddRange(leaders);
+            }
+            request.soldiers.AddRange(soldiers);
+            request.dragons.AddRange(dragons);
+            GotGame.networkManager.SendMessage(new CSMessage_2 { CreateSpreadAssemblyRequest = request });
+        }
+
         public bool CheckApplyRed()
         {
             return applyCount > 0;
