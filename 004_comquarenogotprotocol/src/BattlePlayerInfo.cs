@@ -58,6 +58,10 @@ namespace com.quareno.got.protocol
             get { return _iconBox; }
             set { _iconBox = value; }
         }
+        [ProtoMember(7, IsRequired = false, Name = @"grid", DataFormat = DataFormat.TwosComplement)]
+        public int grid { get; set; }
+        [ProtoMember(8, IsRequired = false, Name = @"isSavage", DataFormat = DataFormat.Default)]
+        public bool isSavage { get; set; }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -26,6 +26,12 @@ namespace com.quareno.got.protocol
             get { return _surplus; }
             set { _surplus = value; }
         }
+        [ProtoMember(3, IsRequired = false, Name = @"lost", DataFormat = DataFormat.TwosComplement)]
+        public int lost { get; set; }
+        [ProtoMember(4, IsRequired = false, Name = @"Wounded", DataFormat = DataFormat.TwosComplement)]
+        public int Wounded { get; set; }
+        [ProtoMember(5, IsRequired = false, Name = @"power", DataFormat = DataFormat.TwosComplement)]
+        public long power { get; set; }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -29,6 +29,8 @@ namespace com.quareno.got.protocol
             get { return _playerId; }
             set { _playerId = value; }
         }
+        [ProtoMember(4, IsRequired = false, Name = @"commanderLeve", DataFormat = DataFormat.TwosComplement)]
+        public int commanderLeve { get; set; }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

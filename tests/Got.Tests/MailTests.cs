@@ -106,9 +106,70 @@ namespace Got.Tests
         {
             return new GvgBattleReport
             {
-                att = new GvgBattleSide { leader = new GvgBattleLeader { playerId = attId, allianceName = attAlliance, playerName = attName } },
-                def = new GvgBattleSide { leader = new GvgBattleLeader { playerId = defId, allianceName = defAlliance, playerName = defName } },
+                att = new GvgBattleCamp { leader = new GvgBattleLeader { playerId = attId, allianceName = attAlliance, playerName = attName } },
+                def = new GvgBattleCamp { leader = new GvgBattleLeader { playerId = defId, allianceName = defAlliance, playerName = defName } },
             };
+        }
+    }
+
+    [Collection("GameRun")]
+    public class BattleReportTopTests
+    {
+        private static BattleSoliderInfo Troops(int lost, int surplus, int wounded)
+        {
+            return new BattleSoliderInfo { total = lost + surplus + wounded, lost = lost, surplus = surplus, Wounded = wounded, power = 1200 };
+        }
+
+        // The player (id 0 before a login) attacks Eve at grid 2006 from grid 1005; win tells
+        // whether the attacker won.
+        private static Mellemex.Mars.Got.MailUI.UI_BattleTop Top(bool playerAttacks, bool attackerWon)
+        {
+            long self = GotGame.Data.PlayerData.getPlayerID();
+            var me = new BattlePlayerInfo { id = self, playerName = "Me", grid = 1005 };
+            var eve = new BattlePlayerInfo { id = 20000000, playerName = "Eve", allianceName = "XYZ", grid = 2006 };
+            var mine = new GvgBattleCamp { leader = new GvgBattleLeader { playerId = self }, solider = Troops(20, 50, 30) };
+            var hers = new GvgBattleCamp { leader = new GvgBattleLeader { playerId = 20000000 }, solider = Troops(60, 40, 0) };
+            var report = new GvgBattleReport { att = playerAttacks ? mine : hers, def = playerAttacks ? hers : mine, grid = playerAttacks ? 2006 : 1005, win = attackerWon };
+            var mail = new MailVO { EMailsummary = new EmailSummary { mailTeamplate = 100 } };
+            var top = Mellemex.Mars.Got.MailUI.UI_BattleTop.CreateInstance();
+            top.SetItemData(mail, report, null, playerAttacks ? me : eve, playerAttacks ? eve : me,
+                playerAttacks ? mine.solider : hers.solider, playerAttacks ? hers.solider : mine.solider, 0, 1, new Mail_info { id = 100 }, attackerWon);
+            top.UpdateBattleEmailInfo(false, 0);
+            return top;
+        }
+
+        [Fact]
+        public void AWonAttackShowsThePlayerLeftWithItsTroopsAndTheEnemyRight()
+        {
+            using (var run = new GameRun(GameRun.FreePort()))
+            {
+                var top = Top(true, true);
+                Assert.Equal(0, top.m_isAtk.selectedIndex);
+                Assert.Equal(0, top.m_victory.selectedIndex);
+                Assert.Equal(0, top.m_topImage.m_c1.selectedIndex);
+                Assert.Equal("Me", top.m_playerName0.text);
+                Assert.EndsWith("Eve", top.m_playerName1.text);
+                Assert.Equal("80/[color=#c4b192]100[/color]", top.m_battlePoint0.text);
+                Assert.Equal(50f, (float)top.m_bar0.value);
+                Assert.Equal("20", top.m_detal0.m_battlePoint0.text);
+                Assert.Equal("30", top.m_detal0.m_battlePoint1.text);
+                Assert.Equal(CoordPlugin.Instance.GetCoordInfoStr(WorldHelper.getKingIdByWorldID(1), 2006), top.m_btn_kxy1.title);
+            }
+        }
+
+        [Fact]
+        public void ALostDefenceStillShowsThePlayerLeftAsTheDefender()
+        {
+            using (var run = new GameRun(GameRun.FreePort()))
+            {
+                var top = Top(false, true);
+                Assert.Equal(1, top.m_isAtk.selectedIndex);
+                Assert.Equal(1, top.m_victory.selectedIndex);
+                Assert.Equal("Me", top.m_playerName0.text);
+                Assert.Equal("20", top.m_detal0.m_battlePoint0.text);
+                Assert.Equal("60", top.m_detal1.m_battlePoint0.text);
+                Assert.Equal(CoordPlugin.Instance.GetCoordInfoStr(WorldHelper.getKingIdByWorldID(1), 1005), top.m_btn_kxy0.title);
+            }
         }
     }
 }

@@ -65,6 +65,7 @@ namespace Mellemex.Mars.Got
         /// </summary>
         public const string PositiveFormat = "+{0}";
 
+        public static string WhiteWalkerMailName => GlobalCfg.getGlobalMsg("WhiteWalkerMailName");
         public static string YIMING => GlobalCfg.getGlobalMsg("YIMING");
         public static string IMMAGEMENTTITLE => GlobalCfg.getGlobalMsg("IMMAGEMENTTITLE");
         public static string YIMINCOSTTXT => GlobalCfg.getGlobalMsg("YIMINCOSTTXT");

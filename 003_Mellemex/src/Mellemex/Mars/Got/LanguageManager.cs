@@ -31,6 +31,11 @@ namespace Mellemex.Mars.Got
             return row == null ? code : GetText(row.des);
         }
 
+        public bool isRussian()
+        {
+            return CurrentLang == "ru";
+        }
+
         public bool IsArabic()
         {
             return CurrentLang == "ar";

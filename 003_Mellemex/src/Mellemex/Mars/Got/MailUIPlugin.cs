@@ -154,6 +154,15 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// Whether the player (or, for a shared mail, the player of playerId) was on the side that
+        /// won the battle of the report (win: the attacker won).
+        /// </summary>
+        public bool GetSelfWin(MailVO vo, bool isShare, long playerId, Protocol.GvgBattleReport battleReport)
+        {
+            return GetSelfAtk(vo, isShare, playerId, battleReport) == battleReport.win;
+        }
+
+        /// <summary>
         /// The name of a country title code; empty for none (-1).
         /// </summary>
         public string GetTitleStr(int titleCode)

@@ -8,5 +8,6 @@ namespace Mellemex.Mars.Got
 		LightHouse,
 		Camp,
 		KnightCamp,
+		TrialForKOL,
 	}
 }

@@ -54,6 +54,14 @@ namespace Mellemex.Mars.Got
             return worldId > 0 ? GetKindomFormat(worldId) + name : name;
         }
 
+        /// <summary>
+        /// A level as names show it: "Lv.5".
+        /// </summary>
+        public static string GetLvPointFormat(int level)
+        {
+            return "Lv." + level;
+        }
+
         public static string GetKindomFormat(long kingdomId)
         {
             return "#" + kingdomId;

@@ -15,6 +15,26 @@ namespace Mellemex.Mars.Got
 			icon = headIcon;
 		}
 
+		/// <summary>
+		/// As updateData without the frame style; the style changes nothing in this head.
+		/// </summary>
+		public void updateData(long id, string headIcon, int iconBox, long lordId, RoleHeadType headType, bool showBox, bool clickable, int style)
+		{
+			updateData(id, headIcon, iconBox, lordId, headType, showBox, clickable);
+		}
+
+		/// <summary>
+		/// Where the frame's effect sits and its scale; no effect is drawn here.
+		/// </summary>
+		public void SetBoxEffectArgu(UnityEngine.Vector3 position, UnityEngine.Vector3 scale)
+		{
+			boxEffectPosition = position;
+			boxEffectScale = scale;
+		}
+
+		public UnityEngine.Vector3 boxEffectPosition;
+		public UnityEngine.Vector3 boxEffectScale;
+
 		public override void ConstructFromXML(FairyGUI.Utils.XML xml)
 		{
 			base.ConstructFromXML(xml);

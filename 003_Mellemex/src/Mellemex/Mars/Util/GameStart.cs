@@ -223,6 +223,7 @@ namespace Mellemex.Mars.Util
             Got.NewMainUI.NewMainUIBinder.BindAll();
             Got.AllianceWarPop.AllianceWarPopBinder.BindAll();
             Got.OfficalHistorian.OfficalHistorianBinder.BindAll();
+            Got.MailUI.MailUIBinder.BindAll();
         }
     }
 }

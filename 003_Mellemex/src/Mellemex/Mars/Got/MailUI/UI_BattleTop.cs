@@ -9,6 +9,8 @@ namespace Mellemex.Mars.Got.MailUI
     using UnityEngine;
     using Mellemex.Mars.Got.ActivityTrialForKOL;
     using Mellemex.Mars.Got.commomPC;
+    using Mellemex.Mars.Got.Timer;
+    using Mellemex.Mars.Util;
     using Mellemex.Mars.WebGameFramework;
 
     /// <summary>

@@ -4366,6 +4366,40 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private King_of_light_bossConfig m_king_of_light_bossConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public King_of_light_bossConfig king_of_light_bossConfig
+		{
+			get
+			{
+				if (m_king_of_light_bossConfig == null)
+				{
+					m_king_of_light_bossConfig = new King_of_light_bossConfig();
+				}
+				return m_king_of_light_bossConfig;
+			}
+		}
+
+		private King_of_light_trials_bossConfig m_king_of_light_trials_bossConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public King_of_light_trials_bossConfig king_of_light_trials_bossConfig
+		{
+			get
+			{
+				if (m_king_of_light_trials_bossConfig == null)
+				{
+					m_king_of_light_trials_bossConfig = new King_of_light_trials_bossConfig();
+				}
+				return m_king_of_light_trials_bossConfig;
+			}
+		}
+
 		private Map_infoConfig m_map_infoConfig;
 
 		/// <summary>

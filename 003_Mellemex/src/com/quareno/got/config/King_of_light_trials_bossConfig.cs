@@ -1,0 +1,14 @@
+
+
+namespace com.quareno.got.config
+{
+    /// <summary>
+    /// The King_of_light_trials_boss table keyed by boss_ID.
+    /// </summary>
+    public class King_of_light_trials_bossConfig : ConfigTable<uint, King_of_light_trials_boss, King_of_light_trials_boss_LIST_TOOL_RESERVED>
+    {
+        public King_of_light_trials_bossConfig() : base("King_of_light_trials_boss", l => l.items, r => r.boss_ID)
+        {
+        }
+    }
+}
