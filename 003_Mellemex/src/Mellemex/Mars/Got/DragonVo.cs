@@ -9,5 +9,36 @@ namespace Mellemex.Mars.Got
         public int rank;
         public DragonStatus dragonStatus;
         public int dragonSoulNum;
+        /// <summary>The dragon's power, shown in its tip.</summary>
+        public long dragonPower;
+        /// <summary>The stones set in the dragon.</summary>
+        public readonly System.Collections.Generic.List<com.quareno.got.protocol.DragonStoneSimpleInfo> stoneList = new System.Collections.Generic.List<com.quareno.got.protocol.DragonStoneSimpleInfo>();
+
+        /// <summary>
+        /// The stones the dragon takes into the real-time battle.
+        /// </summary>
+        public System.Collections.Generic.List<com.quareno.got.protocol.DragonStoneSimpleInfo> GetRtsStoneSimpleInfo()
+        {
+            return stoneList;
+        }
+
+        public int level;
+        public long power
+        {
+            get { return dragonPower; }
+        }
+        public DragonActionStatus actionStatus;
+        /// <summary>The soul stones set in the dragon.</summary>
+        public System.Collections.Generic.List<com.quareno.got.protocol.DragonSoulStoneInfo> dragonStones = new System.Collections.Generic.List<com.quareno.got.protocol.DragonSoulStoneInfo>();
+
+        public uint dragonID
+        {
+            get { return (uint)dragonId; }
+        }
+
+        public long GetPower()
+        {
+            return dragonPower;
+        }
     }
 }

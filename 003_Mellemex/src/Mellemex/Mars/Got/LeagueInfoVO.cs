@@ -14,5 +14,15 @@ namespace Mellemex.Mars.Got
         /// The alliance's short code (its tag).
         /// </summary>
         public string code = string.Empty;
+
+        /// <summary>
+        /// The alliance's id.
+        /// </summary>
+        public long allianceId;
+
+        /// <summary>
+        /// The world (server) the alliance belongs to.
+        /// </summary>
+        public int worldId;
     }
 }

@@ -65,6 +65,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.CoordPlugin());
             mPlugins.Add(new Got.RTS.RTSPlugin());
             mPlugins.Add(new Got.RTS.LostPlaceMapDataPlugin());
+            mPlugins.Add(Got.AllianceWar.AllianceWarPlugin.instance);
             mPlugins.Add(new Got.ActivityNightKingCommander.ActivityNightKingCommanderPlugin());
             mPlugins.Add(new ChatPlugin());
             mPlugins.Add(new FriendPlugin());
@@ -88,6 +89,10 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.GloryWar.GloryWarPlugin());
             mPlugins.Add(new Got.KingdomCelebrationPlugin());
             mPlugins.Add(new Got.RecallPlayerPlugin());
+            mPlugins.Add(Got.AllianceWar.AllianceWarPlugin.instance);
+            mPlugins.Add(new Got.WarHall.WarHallPlugin());
+            mPlugins.Add(new Got.RTS.LostPlaceMapDataPlugin());
+            mPlugins.Add(new Got.RuinsActivity.RuinsActivityPlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -211,8 +216,11 @@ namespace Mellemex.Mars.Util
             Got.Appearance.AppearanceBinder.BindAll();
             Got.Smithy.SmithyBinder.BindAll();
             Got.WorldHud.WorldHudBinder.BindAll();
+            Got.RuinsActivity.RuinsActivityBinder.BindAll();
+            Got.LeagueChallenge.LeagueChallengeBinder.BindAll();
             Got.CountryUIMark.CountryUIMarkBinder.BindAll();
             Got.DrawWheel.DrawWheelBinder.BindAll();
+            Got.DigTreasureNew.DigTreasureNewBinder.BindAll();
             Got.CountryUIPVE.CountryUIPVEBinder.BindAll();
             Got.CountryUIPlaceInfoPanel.CountryUIPlaceInfoPanelBinder.BindAll();
             Got.CountryUIBigMap.CountryUIBigMapBinder.BindAll();
@@ -222,6 +230,8 @@ namespace Mellemex.Mars.Util
             Got.CastleSurge.CastleSurgeBinder.BindAll();
             Got.NewMainUI.NewMainUIBinder.BindAll();
             Got.AllianceWarPop.AllianceWarPopBinder.BindAll();
+            Got.AllianceWar.AllianceWarBinder.BindAll();
+            Got.Dispatch.DispatchBinder.BindAll();
             Got.OfficalHistorian.OfficalHistorianBinder.BindAll();
             Got.MailUI.MailUIBinder.BindAll();
         }

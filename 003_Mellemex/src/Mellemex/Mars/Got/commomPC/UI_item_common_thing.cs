@@ -47,7 +47,7 @@ namespace Mellemex.Mars.Got.commomPC
 		/// <summary>
 		/// As updateByConfig(data); the display options change nothing in this slot.
 		/// </summary>
-		public void updateByConfig(com.quareno.got.config.Vector3Int data, bool option1, bool option2, bool option3, int numStyle, bool option4, bool option5)
+		public void updateByConfig(com.quareno.got.config.Vector3Int data, bool option1, bool option2, bool option3, int numStyle, bool option4, bool option5 = false)
 		{
 			UpdateView(data.x, data.y, data.z, numStyle);
 		}
@@ -77,6 +77,19 @@ namespace Mellemex.Mars.Got.commomPC
 			title = StringUtils.NumberBreviary(count);
 		}
 	
+		/// <summary>
+		/// Shows an item of the table with no count: its id and icon (none for an item the table lacks);
+		/// the flags say whether its tip shows on touch, its count and its name.
+		/// </summary>
+		public void updateData(com.quareno.got.config.Item item, bool showTips, bool showCount, bool showName)
+		{
+			type = (int)ALL_TYPE.ITEM;
+			id = item == null ? 0 : (int)item.id;
+			num = 0;
+			icon = item == null ? null : CommonUtility.getItemIconByName(item.icon);
+			title = showName && item != null ? LangUtil.Str((int)item.name) : string.Empty;
+		}
+
 		/// <summary>
 		/// Shows an item row without a count: its type, id and icon.
 		/// </summary>

@@ -1715,6 +1715,19 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Training_camp_main_stagetimeConfig m_training_camp_main_stagetimeConfig;
+
+		public Training_camp_main_stagetimeConfig training_camp_main_stagetimeConfig
+		{
+			get{
+				if (m_training_camp_main_stagetimeConfig == null)
+				{
+					m_training_camp_main_stagetimeConfig = new Training_camp_main_stagetimeConfig ();
+				}
+				return m_training_camp_main_stagetimeConfig;
+			}
+		}
+
 		private Union_newofficialConfig m_union_newofficialConfig;
 
 		public Union_newofficialConfig union_newofficialConfig
@@ -2374,6 +2387,91 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private ListFrameConfig m_listFrameConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public ListFrameConfig listFrameConfig
+		{
+			get
+			{
+				if (m_listFrameConfig == null)
+				{
+					m_listFrameConfig = new ListFrameConfig();
+				}
+				return m_listFrameConfig;
+			}
+		}
+
+		private Player_variables_come_fromConfig m_player_variables_come_fromConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Player_variables_come_fromConfig player_variables_come_fromConfig
+		{
+			get
+			{
+				if (m_player_variables_come_fromConfig == null)
+				{
+					m_player_variables_come_fromConfig = new Player_variables_come_fromConfig();
+				}
+				return m_player_variables_come_fromConfig;
+			}
+		}
+
+		private Special_buffConfig m_special_buffConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Special_buffConfig special_buffConfig
+		{
+			get
+			{
+				if (m_special_buffConfig == null)
+				{
+					m_special_buffConfig = new Special_buffConfig();
+				}
+				return m_special_buffConfig;
+			}
+		}
+
+		private Special_buff_1Config m_special_buff_1Config;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Special_buff_1Config special_buff_1Config
+		{
+			get
+			{
+				if (m_special_buff_1Config == null)
+				{
+					m_special_buff_1Config = new Special_buff_1Config();
+				}
+				return m_special_buff_1Config;
+			}
+		}
+
+		private Soldiers_dataConfig m_soldiers_dataConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Soldiers_dataConfig soldiers_dataConfig
+		{
+			get
+			{
+				if (m_soldiers_dataConfig == null)
+				{
+					m_soldiers_dataConfig = new Soldiers_dataConfig();
+				}
+				return m_soldiers_dataConfig;
+			}
+		}
+
 		private Mysterious_boxConfig m_mysterious_boxConfig;
 
 		/// <summary>
@@ -2661,6 +2759,24 @@ namespace com.quareno.got.config
         private AudioConfig m_audioConfig;
         private Global_msgsConfig m_global_msgsConfig;
         private Global_variables8Config m_global_variablesConfig;
+        private Activity_league_bossConfig m_activity_league_bossConfig;
+        private Activity_league_mainConfig m_activity_league_mainConfig;
+        private Activity_league_reward_rankConfig m_activity_league_reward_rankConfig;
+
+        public Activity_league_bossConfig activity_league_bossConfig
+        {
+            get { return m_activity_league_bossConfig ?? (m_activity_league_bossConfig = new Activity_league_bossConfig()); }
+        }
+
+        public Activity_league_mainConfig activity_league_mainConfig
+        {
+            get { return m_activity_league_mainConfig ?? (m_activity_league_mainConfig = new Activity_league_mainConfig()); }
+        }
+
+        public Activity_league_reward_rankConfig activity_league_reward_rankConfig
+        {
+            get { return m_activity_league_reward_rankConfig ?? (m_activity_league_reward_rankConfig = new Activity_league_reward_rankConfig()); }
+        }
 
         public Global_msgsConfig global_msgsConfig
         {
@@ -4108,6 +4224,40 @@ namespace com.quareno.got.config
 					m_dragon_avatarConfig = new Dragon_avatarConfig();
 				}
 				return m_dragon_avatarConfig;
+			}
+		}
+
+		private Passive_effect_rtsConfig m_passive_effect_rtsConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Passive_effect_rtsConfig passive_effect_rtsConfig
+		{
+			get
+			{
+				if (m_passive_effect_rtsConfig == null)
+				{
+					m_passive_effect_rtsConfig = new Passive_effect_rtsConfig();
+				}
+				return m_passive_effect_rtsConfig;
+			}
+		}
+
+		private Passive_variablesConfig m_passive_variablesConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Passive_variablesConfig passive_variablesConfig
+		{
+			get
+			{
+				if (m_passive_variablesConfig == null)
+				{
+					m_passive_variablesConfig = new Passive_variablesConfig();
+				}
+				return m_passive_variablesConfig;
 			}
 		}
 
