@@ -233,6 +233,7 @@ namespace Mellemex.Mars.Util
             Got.AllianceWar.AllianceWarBinder.BindAll();
             Got.Dispatch.DispatchBinder.BindAll();
             Got.OfficalHistorian.OfficalHistorianBinder.BindAll();
+            Got.MailUI.MailUIBinder.BindAll();
         }
     }
 }
