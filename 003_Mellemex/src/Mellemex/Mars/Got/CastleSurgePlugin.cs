@@ -52,6 +52,27 @@ namespace Mellemex.Mars.Got
             GotGame.networkManager.SendMessage(msg);
         }
 
+        /// <summary>Raised once a miracle's garrison is known.</summary>
+        public const int MiracleGarrisonEventId = 6100019;
+
+        /// <summary>Reply slot of SCMessage that carries MiracleGarrisonResponse.</summary>
+        private const int MiracleGarrisonResponseId = 20025;
+
+        /// <summary>
+        /// Asks for the garrison of the miracle on the grid, in the war's map.
+        /// </summary>
+        public void miracleGarrisonRequest(int grid, AllianceWarTypeEnum warType)
+        {
+            CSMessage msg = new CSMessage();
+            msg.miracleGarrisonRequest = new MiracleGarrisonRequest();
+            GotGame.networkManager.SendMessage(msg);
+        }
+
+        private void OnMiracleGarrisonResponse(SCMessage msg)
+        {
+            GameBase.eventManager.TriggerEvent(MiracleGarrisonEventId);
+        }
+
         public void GetRebelAttackInfoRequest()
         {
             CSMessage_2 msg = new CSMessage_2();
@@ -63,12 +84,14 @@ namespace Mellemex.Mars.Got
         {
             GameBase.eventManager.AddEvent<SCMessage>(WorldMiracleViewResponseId, OnWorldMiracleViewResponse);
             GameBase.eventManager.AddEvent<SCMessage>(WorldMiracleCastleInfoResponseId, OnWorldMiracleCastleInfoResponse);
+            GameBase.eventManager.AddEvent<SCMessage>(MiracleGarrisonResponseId, OnMiracleGarrisonResponse);
         }
 
         protected override void OnUninstall()
         {
             GameBase.eventManager.RemoveEvent<SCMessage>(WorldMiracleViewResponseId, OnWorldMiracleViewResponse);
             GameBase.eventManager.RemoveEvent<SCMessage>(WorldMiracleCastleInfoResponseId, OnWorldMiracleCastleInfoResponse);
+            GameBase.eventManager.RemoveEvent<SCMessage>(MiracleGarrisonResponseId, OnMiracleGarrisonResponse);
         }
 
         private void OnWorldMiracleCastleInfoResponse(SCMessage msg)

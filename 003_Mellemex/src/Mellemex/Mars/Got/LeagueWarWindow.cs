@@ -7,6 +7,7 @@ using Script.Game.moduls.Embassy.Views;
 using Mellemex.Mars.Got.CommonMarch;
 using Mellemex.Mars.Got.DigTreasure;
 using Mellemex.Mars.WebGameFramework;
+using Mellemex.Mars.Util;
 
 namespace Mellemex.Mars.Got
 {

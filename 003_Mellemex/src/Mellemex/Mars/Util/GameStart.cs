@@ -225,6 +225,8 @@ namespace Mellemex.Mars.Util
             Got.NewMainUI.NewMainUIBinder.BindAll();
             Got.AllianceWarPop.AllianceWarPopBinder.BindAll();
             Got.AllianceWar.AllianceWarBinder.BindAll();
+            Got.League.LeagueBinder.BindAll();
+            Got.CommonMarch.CommonMarchBinder.BindAll();
         }
     }
 }

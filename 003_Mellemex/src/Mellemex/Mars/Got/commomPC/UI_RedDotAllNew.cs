@@ -10,6 +10,11 @@ namespace Mellemex.Mars.Got.commomPC
 	{
 		public Controller m_c1;
 
+		public static UI_RedDotAllNew CreateInstance()
+		{
+			return (UI_RedDotAllNew)UIPackage.CreateObject("commomPC", "RedDotAllNew");
+		}
+
 		public override void ConstructFromXML(XML xml)
 		{
 			base.ConstructFromXML(xml);
