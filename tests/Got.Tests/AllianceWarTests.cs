@@ -109,6 +109,21 @@ namespace Got.Tests
         }
 
         [Fact]
+        public void DemoButtonGoesToTheRealTimeBattleSceneInItsDemoModeForTheWar()
+        {
+            using var server = new StandInServer(0, JsonDocument.Parse(SignPhase).RootElement);
+            using var run = new GameRun(server.Port);
+            LogInToAlliance(run, MemberGrade.MEMBER_LEADER);
+
+            var view = ShowSignPage(run);
+            view.m_btnDemo.onClick.Call();
+
+            Assert.True(run.RunUntil(() => GotGame.sceneManager.SceneType == GotSceneType.RTS && GotGame.sceneManager.SwitchSceneComplete));
+            Assert.Equal(ERTSSceneMode.ClientDemo, RTSScene.Instance.Mode);
+            Assert.Equal(AllianceWarPlugin.instance.WarType, RTSScene.Instance.CurWarType);
+        }
+
+        [Fact]
         public void TroopAttendFillsTheCapacityFromTheHighestLevelAndSendsTheChosenTroops()
         {
             using var server = new StandInServer(0);
