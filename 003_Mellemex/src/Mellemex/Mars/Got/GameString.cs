@@ -56,9 +56,25 @@ namespace Mellemex.Mars.Got
         public const string Compare = "{0}/{1}";
 
         /// <summary>
+        /// What the player holds against a cost: string.Format(SlipWave, 3, 5) gives "3/5".
+        /// </summary>
+        public const string SlipWave = "{0}/{1}";
+
+        /// <summary>
         /// As Compare, the count drawn in the colour {1}.
         /// </summary>
         public const string CompareColor = "[color={1}]{0}[/color]/{2}";
+
+        /// <summary>
+        /// A count to be added: "+{0}".
+        /// </summary>
+        public const string PositiveFormat = "+{0}";
+
+        public static string YIMING => GlobalCfg.getGlobalMsg("YIMING");
+        public static string IMMAGEMENTTITLE => GlobalCfg.getGlobalMsg("IMMAGEMENTTITLE");
+        public static string YIMINCOSTTXT => GlobalCfg.getGlobalMsg("YIMINCOSTTXT");
+        public static string BUYTRANSTIPS => GlobalCfg.getGlobalMsg("BUYTRANSTIPS");
+        public static string TRNSFERCONFIRM => GlobalCfg.getGlobalMsg("TRNSFERCONFIRM");
 
         public static string QUALITY_1 { get { return GlobalCfg.getGlobalMsg("QUALITY_1"); } }
         public static string QUALITY_2 { get { return GlobalCfg.getGlobalMsg("QUALITY_2"); } }
@@ -89,6 +105,7 @@ namespace Mellemex.Mars.Got
         public static string power => GlobalCfg.getGlobalMsg("power");
         public static string ALLChoose => GlobalCfg.getGlobalMsg("ALLChoose");
         public static string ALLClear => GlobalCfg.getGlobalMsg("ALLClear");
+        public static string alchemy_3 => GlobalCfg.getGlobalMsg("alchemy_3");
         public static string build_building_36 => GlobalCfg.getGlobalMsg("build_building_36");
     }
 }

@@ -31,6 +31,21 @@ namespace Mellemex.Mars.Got
             return row == null ? code : GetText(row.des);
         }
 
+        public bool IsArabic()
+        {
+            return CurrentLang == "ar";
+        }
+
+        /// <summary>
+        /// The code a web page is told for a language: its Global_language row's code, the
+        /// language itself when the table has no row for it.
+        /// </summary>
+        public string GetLanguageCode(string lang)
+        {
+            var row = GotGame.configManager.global_languageConfig.Get(lang);
+            return row == null ? lang : row.code;
+        }
+
         public string GetText(int id)
         {
             if (mTexts == null || mTextsLang != CurrentLang)

@@ -90,6 +90,9 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.KingdomCelebrationPlugin());
             mPlugins.Add(new Got.RecallPlayerPlugin());
             mPlugins.Add(Got.AllianceWar.AllianceWarPlugin.instance);
+            mPlugins.Add(new Got.WarHall.WarHallPlugin());
+            mPlugins.Add(new Got.RTS.LostPlaceMapDataPlugin());
+            mPlugins.Add(new Got.RuinsActivity.RuinsActivityPlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -213,8 +216,11 @@ namespace Mellemex.Mars.Util
             Got.Appearance.AppearanceBinder.BindAll();
             Got.Smithy.SmithyBinder.BindAll();
             Got.WorldHud.WorldHudBinder.BindAll();
+            Got.RuinsActivity.RuinsActivityBinder.BindAll();
+            Got.LeagueChallenge.LeagueChallengeBinder.BindAll();
             Got.CountryUIMark.CountryUIMarkBinder.BindAll();
             Got.DrawWheel.DrawWheelBinder.BindAll();
+            Got.DigTreasureNew.DigTreasureNewBinder.BindAll();
             Got.CountryUIPVE.CountryUIPVEBinder.BindAll();
             Got.CountryUIPlaceInfoPanel.CountryUIPlaceInfoPanelBinder.BindAll();
             Got.CountryUIBigMap.CountryUIBigMapBinder.BindAll();
@@ -227,6 +233,8 @@ namespace Mellemex.Mars.Util
             Got.AllianceWar.AllianceWarBinder.BindAll();
             Got.League.LeagueBinder.BindAll();
             Got.CommonMarch.CommonMarchBinder.BindAll();
+            Got.Dispatch.DispatchBinder.BindAll();
+            Got.OfficalHistorian.OfficalHistorianBinder.BindAll();
         }
     }
 }
