@@ -231,6 +231,8 @@ namespace Mellemex.Mars.Util
             Got.NewMainUI.NewMainUIBinder.BindAll();
             Got.AllianceWarPop.AllianceWarPopBinder.BindAll();
             Got.AllianceWar.AllianceWarBinder.BindAll();
+            Got.League.LeagueBinder.BindAll();
+            Got.CommonMarch.CommonMarchBinder.BindAll();
             Got.Dispatch.DispatchBinder.BindAll();
             Got.OfficalHistorian.OfficalHistorianBinder.BindAll();
             Got.MailUI.MailUIBinder.BindAll();
