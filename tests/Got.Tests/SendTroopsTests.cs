@@ -23,11 +23,14 @@ namespace Got.Tests
     {
         private static SendTroopVO sent;
 
+        private static int sends;
+
         private static UI_sendTroopPanel Open(long capacity, params int[] campSoldiers)
         {
             sent = null;
+            sends = 0;
             SetArmy(capacity, campSoldiers);
-            var param = new SendtrooppanelWindow.ShowViewParam { dType = MARCH_TYPE_HASH.DIG_TREASURE_NEW, isCommander = true, canShowTime = false, callBackAction = vo => sent = vo };
+            var param = new SendtrooppanelWindow.ShowViewParam { dType = MARCH_TYPE_HASH.DIG_TREASURE_NEW, isCommander = true, canShowTime = false, isAttackHideSelf = false, callBackAction = vo => { sent = vo; sends++; } };
             return (UI_sendTroopPanel)GotGame.guiManager.ShowWindow(param).Root;
         }
 
@@ -102,6 +105,21 @@ namespace Got.Tests
                 Assert.Null(sent);
                 Assert.NotNull(GotGame.guiManager.CheckUIWindowVisible(typeof(SendtrooppanelWindow)));
                 Assert.Contains(GRoot.inst.GetChildren(), c => c.name == "FlyText" && c.text == GlobalCfg.getGlobalMsg("need_select_soldier"));
+            }
+        }
+
+        [Fact]
+        public void ASecondClickOfTheMarchButtonSendsNothingMore()
+        {
+            using (var run = new GameRun(GameRun.FreePort()))
+            {
+                var view = Open(50, 101, 100);
+
+                view.m_goBtn.onClick.Call();
+                view.m_goBtn.onClick.Call();
+
+                Assert.Equal(1, sends);
+                Assert.Equal(50, sent.SoldierInfo.Single(s => s.SoilderID == 101).Count);
             }
         }
 
