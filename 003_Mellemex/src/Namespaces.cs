@@ -55,6 +55,7 @@ namespace Mellemex.APIModels.PublicDatas { }
 namespace Mellemex.Biz.ResourceManager { }
 namespace Mellemex.Biz.RideProp { }
 namespace Mellemex.Config { }
+namespace Mellemex.Config.SchemeSerializable { }
 namespace Mellemex.Framework { }
 namespace Mellemex.Game { }
 namespace Mellemex.Game.Client { }
@@ -249,3 +250,4 @@ namespace Logic.Managers { }
 namespace Mellemex.Mars.Got.Adventure { }
 namespace Mellemex.Mars.Got.MarchInfoUI { }
 namespace Mellemex.Mars.Got.LimitedTime { }
+namespace Com.Quareno.GOT.ProtoConfig { }

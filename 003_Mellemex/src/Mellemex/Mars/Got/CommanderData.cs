@@ -37,5 +37,21 @@ namespace Mellemex.Mars.Got
         {
             return b.PowerSrpg.CompareTo(a.PowerSrpg);
         }
+
+        /// <summary>
+        /// The heroes the new player's guide battle is fought with: the player's commanders.
+        /// </summary>
+        public List<HeroVo> GetNewPlayerGuideHero()
+        {
+            return heros;
+        }
+
+        /// <summary>
+        /// The URL of a skill's icon in the commomPC package.
+        /// </summary>
+        public static string GetSkillIcon(string icon)
+        {
+            return FairyGUI.UIPackage.GetItemURL("commomPC", icon);
+        }
     }
 }

@@ -10,7 +10,18 @@ namespace Mellemex.Mars.Got
         public DragonStatus dragonStatus;
         public int dragonSoulNum;
         public int level;
-        public long power;
+        /// <summary>The dragon's power, shown in its tip.</summary>
+        public long dragonPower;
+        /// <summary>The stones set in the dragon.</summary>
+        public readonly System.Collections.Generic.List<com.quareno.got.protocol.DragonStoneSimpleInfo> stoneList = new System.Collections.Generic.List<com.quareno.got.protocol.DragonStoneSimpleInfo>();
+
+        /// <summary>
+        /// The stones the dragon takes into the real-time battle.
+        /// </summary>
+        public System.Collections.Generic.List<com.quareno.got.protocol.DragonStoneSimpleInfo> GetRtsStoneSimpleInfo()
+        {
+            return stoneList;
+        }
         public DragonActionStatus actionStatus;
         /// <summary>The soul stones set in the dragon.</summary>
         public System.Collections.Generic.List<com.quareno.got.protocol.DragonSoulStoneInfo> dragonStones = new System.Collections.Generic.List<com.quareno.got.protocol.DragonSoulStoneInfo>();
@@ -22,7 +33,7 @@ namespace Mellemex.Mars.Got
 
         public long GetPower()
         {
-            return power;
+            return dragonPower;
         }
     }
 }

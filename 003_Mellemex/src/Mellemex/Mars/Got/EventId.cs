@@ -39,5 +39,9 @@ namespace Mellemex.Mars.Got
         public const int PLAYER_ATTACK_UPDATE = 40000005;
         public const int UPDATE_OPERATION_TEAM_INFO = 40000006;
         public const int REBELREFRESHATTACK = 40000007;
+        // The world map's taps.
+        public const int AfterTapCellOnMap = 31000001;
+        public const int OnSelectUseActivationSkillTarget = 31000002;
+        public const int ShowGreatWallWindow = 31000003;
     }
 }

@@ -23,6 +23,14 @@ namespace Mellemex.Mars.Got.RTS
         /// </summary>
         public bool isHitWorldObj;
 
+        /// <summary>
+        /// The index of the tile the map looks at.
+        /// </summary>
+        public int CurTileIdx
+        {
+            get { return WorldTool.WorldPosToIdx(Center); }
+        }
+
         public Vector3 Center
         {
             get { return _focus != null ? _focus.position : _center; }
@@ -31,7 +39,7 @@ namespace Mellemex.Mars.Got.RTS
         /// <summary>
         /// Looks at the position (isImmediately: without gliding; the view has no glide here).
         /// </summary>
-        public void GoToTargetPosition(Vector3 position, bool isImmediately)
+        public void GoToTargetPosition(Vector3 position, bool isImmediately = false)
         {
             _focus = null;
             _center = new Vector3(position.x, 0f, position.z);
