@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using ProtoBuf;
 
 namespace com.quareno.got.protocol
@@ -5,6 +6,14 @@ namespace com.quareno.got.protocol
     [ProtoContract(Name = @"GetRavenTreasureHoleInfoRequest")]
     public partial class GetRavenTreasureHoleInfoRequest : IExtensible
     {
+        private int _type;
+        [ProtoMember(1, IsRequired = false, Name = @"type", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int type
+        {
+            get { return _type; }
+            set { _type = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -22,6 +22,14 @@ namespace Mellemex.Mars.Got
         {
             return stoneList;
         }
+
+        /// <summary>
+        /// The stones set in the dragon, as a team's army lists them.
+        /// </summary>
+        public System.Collections.Generic.List<com.quareno.got.protocol.DragonStoneSimpleInfo> GetStoneSimpleInfo()
+        {
+            return stoneList;
+        }
         public DragonActionStatus actionStatus;
         /// <summary>The soul stones set in the dragon.</summary>
         public System.Collections.Generic.List<com.quareno.got.protocol.DragonSoulStoneInfo> dragonStones = new System.Collections.Generic.List<com.quareno.got.protocol.DragonSoulStoneInfo>();

@@ -35,6 +35,8 @@ namespace Mellemex.Mars.Got
         public BlackListData BlackListData = new BlackListData();
         public ActivityData ActivityData = new ActivityData();
         public LeagueData LeagueData = new LeagueData();
+        public TeamData TeamData = new TeamData();
+        public Mellemex.Mars.Got.DigTreasure.DigTreasureData DigTreasureData = new Mellemex.Mars.Got.DigTreasure.DigTreasureData();
         public Mellemex.Mars.Got.LeagueSocialContent.LeagueSocialContentData LeagueSocialContentData = new Mellemex.Mars.Got.LeagueSocialContent.LeagueSocialContentData();
         public LordData LordData = new LordData();
         public ResourceData ResourceData = new ResourceData();

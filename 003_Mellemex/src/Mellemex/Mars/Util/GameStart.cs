@@ -217,6 +217,7 @@ namespace Mellemex.Mars.Util
             Got.CountryUIMark.CountryUIMarkBinder.BindAll();
             Got.DrawWheel.DrawWheelBinder.BindAll();
             Got.DigTreasureNew.DigTreasureNewBinder.BindAll();
+            Got.DigTreasure.DigTreasureBinder.BindAll();
             Got.CountryUIPVE.CountryUIPVEBinder.BindAll();
             Got.CountryUIPlaceInfoPanel.CountryUIPlaceInfoPanelBinder.BindAll();
             Got.CountryUIBigMap.CountryUIBigMapBinder.BindAll();

@@ -22,6 +22,52 @@ namespace Mellemex.Mars.Got.TeamUp
             _instance = this;
         }
 
+        /// <summary>True while the treasure dig's map screen is open.</summary>
+        public bool IsInTreasurePanel;
+
+        public bool IsPlayerInTeam(TeamTypeEnum teamType)
+        {
+            return GotGame.Data.TeamData.teams.ContainsKey(teamType);
+        }
+
+        public bool IsTeamLeader(TeamTypeEnum teamType, long playerId)
+        {
+            TeamData.MyTeam team;
+            return GotGame.Data.TeamData.teams.TryGetValue(teamType, out team) && team.leaderId == playerId;
+        }
+
+        public bool WhenSelfIsTeamMemberIsReady(TeamTypeEnum teamType)
+        {
+            TeamData.MyTeam team;
+            return GotGame.Data.TeamData.teams.TryGetValue(teamType, out team) && team.isSelfReady;
+        }
+
+        /// <summary>
+        /// True when the player's army for the team still needs setting (none deployed).
+        /// </summary>
+        public bool CheckPlayerArmyInfo(TeamTypeEnum teamType, TeamPlayerBattleInfo info)
+        {
+            return info == null || info.soldiers.Count == 0;
+        }
+
+        /// <summary>
+        /// Opens the send-troops panel to change the army the player deploys with the team.
+        /// </summary>
+        public void OpenChangeBattleWindow(TeamPlayerBattleInfo info, TeamTypeEnum teamType)
+        {
+            GotGame.guiManager.ShowWindow(SetChangeBattleInfo(info, teamType));
+        }
+
+        /// <summary>
+        /// Tells the team the player is ready (or no longer ready).
+        /// </summary>
+        public void ChangeReadyStatusRequest(TeamTypeEnum teamType)
+        {
+            CSMessage_1 msg = new CSMessage_1();
+            msg.teamAlertReadyRequest = new TeamAlertReadyRequest { teamType = (int)teamType };
+            GotGame.networkManager.SendMessage(msg);
+        }
+
         public void RequestClearBattleDeploy(TeamTypeEnum teamType)
         {
             CSMessage_1 msg = new CSMessage_1();

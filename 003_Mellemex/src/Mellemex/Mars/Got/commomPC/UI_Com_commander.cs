@@ -24,7 +24,7 @@ namespace Mellemex.Mars.Got.commomPC
         public GTextField m_txtName;
         public GTextField m_txtLevel;
 
-        public void Refresh(HeroVo hero, ShowType showType, bool showRed)
+        public void Refresh(HeroVo hero, ShowType showType, bool showRed = false)
         {
             var config = GotGame.configManager.commanderConfig.Get(hero.Id);
             m_icon.url = CommonUtility.GetLordHeadIcon(hero.Id);
@@ -45,6 +45,19 @@ namespace Mellemex.Mars.Got.commomPC
             m_icon.url = config == null ? string.Empty : ResUtils.GetHeroBigImg(config.half_icon);
             m_txtName.text = config == null ? string.Empty : LangUtil.Str(config.name);
             m_txtLevel.visible = showType == ShowType.All;
+        }
+
+        /// <summary>
+        /// The card of a dragon: its name (by id), rank and level.
+        /// </summary>
+        public void DragonRefresh(int dragonId, int rank, int level, System.Collections.Generic.List<com.quareno.got.protocol.DragonStoneSimpleInfo> stones, int baseParam, long power)
+        {
+            m_icon.url = string.Empty;
+            m_txtName.text = dragonId.ToString();
+            m_txtLevel.visible = true;
+            m_txtLevel.text = level.ToString();
+            m_star.selectedIndex = System.Math.Min(rank, m_star.pageCount - 1);
+            m_red.selectedIndex = 0;
         }
 
         public static UI_Com_commander CreateInstance()
