@@ -286,4 +286,169 @@ namespace Got.Tests
             }
         }
     }
+
+    [Collection("GameRun")]
+    public class JoinWeddingTests
+    {
+        // The server places grid 1005 in area 5.
+        private const string Replies = @"{ ""worldAreaIdResponse"": { ""areaId"": 5 } }";
+
+        private static GameRun LoggedIn(StandInServer server)
+        {
+            var run = new GameRun(server.Port);
+            bool preload = false;
+            GameBase.eventManager.AddEvent(EventDefine.ActorDataPreLoad, () => preload = true);
+            run.Login("dave");
+            Assert.True(run.RunUntil(() => preload));
+            return run;
+        }
+
+        private static com.quareno.got.protocol.WorldChurch Church(com.quareno.got.protocol.MarriageStageEnum stage)
+        {
+            return new com.quareno.got.protocol.WorldChurch
+            {
+                grid = 1005, stage = stage, teamId = 77,
+                playerId = new com.quareno.got.protocol.WorldChurchPlayer { playerId = 901 },
+                partner = new com.quareno.got.protocol.WorldChurchPlayer { playerId = 902 },
+                stageStartTime = Mellemex.Mars.Got.Timer.TimeUtils.GetServerTime(), stageDuration = 600
+            };
+        }
+
+        [Fact]
+        public void ASingleLordJoinsAWeddingUnderWayAndItsPlaceIsBookmarkedByItsArea()
+        {
+            using (var server = new StandInServer(0, System.Text.Json.JsonDocument.Parse(Replies).RootElement))
+            using (var run = LoggedIn(server))
+            {
+                GotGame.configManager.map_infoConfig.items[5] = new Map_info { id = 5, area_name = 501 };
+                var received = new ConcurrentQueue<string>();
+                server.RequestReceived += received.Enqueue;
+                var window = GotGame.guiManager.ShowWindow(new JoinWeddingWindow.ShowParam { grid = 1005, ServerData = Church(com.quareno.got.protocol.MarriageStageEnum.WEDDING_WEDDING) });
+                var view = (Mellemex.Mars.Got.CountryUIPlaceInfoPanel.UI_JoinWeddingPanel)window.Root;
+                int x, y;
+                WorldHelper.idxToGirdPos(1005, out x, out y);
+                Assert.Equal(WorldHelper.FormatGridNoK(x, y), view.m_title_coordinate.text);
+                Assert.Equal(0, view.m_c1.selectedIndex);
+                Assert.True(view.m_StageNameTime.visible);
+                Assert.True(run.RunUntil(() => System.Linq.Enumerable.Contains(received, "worldAreaIdRequest")));
+                string area = LangUtil.Str(501);
+                Assert.True(run.RunUntil(() =>
+                {
+                    view.m_btn_collect.onClick.Call();
+                    var edit = GotGame.guiManager.CheckUIWindowVisible(typeof(CoordEditWindow));
+                    return edit != null && edit.Root.GetChild("txt_name").text == area;
+                }));
+
+                view.m_btn_goto.onClick.Call();
+
+                Assert.True(run.RunUntil(() => System.Linq.Enumerable.Contains(received, "worldmarchRequest")));
+            }
+        }
+
+        [Fact]
+        public void AGuestOfTheWeddingCannotJoinItAgainAndBeforeItStartsASingleLordWaits()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = LoggedIn(server))
+            {
+                var church = Church(com.quareno.got.protocol.MarriageStageEnum.WEDDING_WEDDING);
+                church.visitorPlayers.Add(GotGame.Data.PlayerData.getPlayerID());
+                var window = GotGame.guiManager.ShowWindow(new JoinWeddingWindow.ShowParam { grid = 1005, ServerData = church });
+                var view = (Mellemex.Mars.Got.CountryUIPlaceInfoPanel.UI_JoinWeddingPanel)window.Root;
+                Assert.Equal(3, view.m_c1.selectedIndex);
+                Assert.False(view.m_StageNameTime.visible);
+                window.Hide();
+
+                GotGame.guiManager.ShowWindow(new JoinWeddingWindow.ShowParam { grid = 1005, ServerData = Church(com.quareno.got.protocol.MarriageStageEnum.WEDDING_NOT_START) });
+                Assert.Equal(1, view.m_c1.selectedIndex);
+                Assert.False(view.m_StageNameTime.visible);
+            }
+        }
+
+        [Fact]
+        public void WithoutAWeddingTeamOfTwoProposingOpensTheGiftBag()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = LoggedIn(server))
+            {
+                GotGame.Data.TeamData.myTeams[TeamTypeEnum.WEDDING_SQUARE] = new TeamVO { players = { 1 } };
+                var window = GotGame.guiManager.ShowWindow(new JoinWeddingWindow.ShowParam { grid = 1005, ServerData = Church(com.quareno.got.protocol.MarriageStageEnum.WEDDING_WEDDING) });
+
+                ((Mellemex.Mars.Got.CountryUIPlaceInfoPanel.UI_JoinWeddingPanel)window.Root).m_btn_propose.onClick.Call();
+
+                Assert.NotNull(GotGame.guiManager.CheckUIWindowVisible(typeof(Mellemex.Mars.Got.WeddingGiftBag.WeddingGiftBagWindow)));
+                Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(WeddingTeamWindow)));
+            }
+        }
+    }
+
+    [Collection("GameRun")]
+    public class ImmagementTests
+    {
+        private static GameRun LoggedIn(StandInServer server)
+        {
+            var run = new GameRun(server.Port);
+            bool preload = false;
+            GameBase.eventManager.AddEvent(EventDefine.ActorDataPreLoad, () => preload = true);
+            run.Login("erin");
+            Assert.True(run.RunUntil(() => preload));
+            return run;
+        }
+
+        // A newcomer's castle (level up to 10) relocates with one of item 10202, which the bag holds.
+        private static Mellemex.Mars.Got.CountryUIPlaceInfoPanel.UI_immagement Open(int newRank)
+        {
+            foreach (var (name, value) in new[] { ("new_kingdom_protection_time", 7u), ("semi_open_kingdom_protection_time", 14u), ("New_Player_Itemuselv", 10u) })
+            {
+                GotGame.configManager.global_variablesConfig.items[name] = new Global_variables { config_name = name, config_value = value };
+            }
+            GotGame.Data.BuildData.buildDatas[103] = new BuildingData { buildingId = 103, level = 1 };
+            GotGame.configManager.itemConfig.items[10202] = new Item { id = 10202, name = 102, desc = 103, icon = "item_10202" };
+            GotGame.Data.BagData.SetItemCount(10202, 1);
+            var window = GotGame.guiManager.ShowWindow(new ImmagementParam { grid = 2040, worldId = 7, arenaRank = 5, oldRank = 20, newRank = newRank });
+            return (Mellemex.Mars.Got.CountryUIPlaceInfoPanel.UI_immagement)window.Root;
+        }
+
+        [Fact]
+        public void TheRelocationShowsTheRanksAndItsCostAndSendsTheMoveOnceConfirmed()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = LoggedIn(server))
+            {
+                var view = Open(30);
+                Assert.Equal("5", view.m_com_immagement.m_text_rank.text);
+                Assert.Equal("20->30", view.m_com_immagement.m_txt_strength.text);
+                Assert.Equal("1", view.m_txt_needNum.text);
+                Assert.Equal(1, view.m_c4.selectedIndex);
+                Assert.Equal(1, view.m_c2.selectedIndex);
+                var received = new ConcurrentQueue<string>();
+                server.RequestReceived += received.Enqueue;
+
+                view.m_btn_useItem.onClick.Call();
+                ConfirmPanelView confirm = null;
+                Assert.True(run.RunUntil(() => (confirm = (ConfirmPanelView)GotGame.guiManager.CheckUIWindowVisible(typeof(ConfirmPanelView))) != null));
+                confirm.Root.GetChild("btn_ok").onClick.Call();
+
+                Assert.True(run.RunUntil(() => System.Linq.Enumerable.Contains(received, "WorldImmigrantRequest")));
+                Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(ImmagementWindow)));
+            }
+        }
+
+        [Fact]
+        public void AKingCannotRelocateAndARankPast100ShowsAsUnranked()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = LoggedIn(server))
+            {
+                GotGame.Data.PlayerData.PlayerInfo.title = OfficialVO.KING;
+                var view = Open(120);
+                Assert.Equal(LangUtil.Str(10001671), view.m_com_immagement.m_txt_strength.text);
+
+                view.m_btn_useItem.onClick.Call();
+
+                Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(ConfirmPanelView)));
+                Assert.NotNull(GotGame.guiManager.CheckUIWindowVisible(typeof(ImmagementWindow)));
+            }
+        }
+    }
 }

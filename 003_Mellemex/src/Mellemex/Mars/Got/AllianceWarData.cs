@@ -58,7 +58,7 @@ namespace Mellemex.Mars.Got
             }
             return value / Math.Pow(10, digits);
         }
-
+    
         /// <summary>
         /// The player's variable of that name (its Player_variables config_name), in the war when the
         /// war holds it, else the player's own.

@@ -23,22 +23,6 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
-        /// The commanders free to march; the wall's defenders only when withDefending.
-        /// </summary>
-        public List<HeroVo> GetCanDispatchCommanders(bool withDefending)
-        {
-            return heros.FindAll(h => h.State == HeroStateEnum.None && (withDefending || GotGame.Data.CityDefendData.CheckIsDefending(h.Id) < 0));
-        }
-
-        /// <summary>
-        /// Orders commanders strongest first.
-        /// </summary>
-        public int CommandPowerSort(HeroVo a, HeroVo b)
-        {
-            return b.PowerSrpg.CompareTo(a.PowerSrpg);
-        }
-
-        /// <summary>
         /// The heroes the new player's guide battle is fought with: the player's commanders.
         /// </summary>
         public List<HeroVo> GetNewPlayerGuideHero()
@@ -52,6 +36,22 @@ namespace Mellemex.Mars.Got
         public static string GetSkillIcon(string icon)
         {
             return FairyGUI.UIPackage.GetItemURL("commomPC", icon);
+        }
+
+        /// <summary>
+        /// The commanders free to march; the wall's defenders only when withDefending.
+        /// </summary>
+        public List<HeroVo> GetCanDispatchCommanders(bool withDefending)
+        {
+            return heros.FindAll(h => h.State == HeroStateEnum.None && (withDefending || GotGame.Data.CityDefendData.CheckIsDefending(h.Id) < 0));
+        }
+
+        /// <summary>
+        /// Orders commanders strongest first.
+        /// </summary>
+        public int CommandPowerSort(HeroVo a, HeroVo b)
+        {
+            return b.PowerSrpg.CompareTo(a.PowerSrpg);
         }
     }
 }

@@ -9,7 +9,6 @@ namespace Mellemex.Mars.Got
         public int rank;
         public DragonStatus dragonStatus;
         public int dragonSoulNum;
-        public int level;
         /// <summary>The dragon's power, shown in its tip.</summary>
         public long dragonPower;
         /// <summary>The stones set in the dragon.</summary>
@@ -29,6 +28,12 @@ namespace Mellemex.Mars.Got
         public System.Collections.Generic.List<com.quareno.got.protocol.DragonStoneSimpleInfo> GetStoneSimpleInfo()
         {
             return stoneList;
+        }
+
+        public int level;
+        public long power
+        {
+            get { return dragonPower; }
         }
         public DragonActionStatus actionStatus;
         /// <summary>The soul stones set in the dragon.</summary>

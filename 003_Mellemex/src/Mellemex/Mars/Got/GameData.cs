@@ -35,7 +35,6 @@ namespace Mellemex.Mars.Got
         public BlackListData BlackListData = new BlackListData();
         public ActivityData ActivityData = new ActivityData();
         public LeagueData LeagueData = new LeagueData();
-        public TeamData TeamData = new TeamData();
         public Mellemex.Mars.Got.DigTreasure.DigTreasureData DigTreasureData = new Mellemex.Mars.Got.DigTreasure.DigTreasureData();
         public Mellemex.Mars.Got.LeagueSocialContent.LeagueSocialContentData LeagueSocialContentData = new Mellemex.Mars.Got.LeagueSocialContent.LeagueSocialContentData();
         public LordData LordData = new LordData();
@@ -48,12 +47,16 @@ namespace Mellemex.Mars.Got
         public SmithyData SmithyData = new SmithyData();
         public EquipData EquipData = new EquipData();
         public DrawWheelData DrawWheelData = new DrawWheelData();
+        public Mellemex.Mars.Got.RuinsActivity.RuinsActivityData RuinsActivityData = new Mellemex.Mars.Got.RuinsActivity.RuinsActivityData();
         public CommanderWeaponsData CommanderWeaponsData = new CommanderWeaponsData();
         public QueueData QueueData = new QueueData();
         public SoldierData SoldierData = new SoldierData();
         public CityDefendData CityDefendData = new CityDefendData();
         public VipData VipData = new VipData();
         public CollegeData CollegeData = new CollegeData();
+        public WeddingData WeddingData = new WeddingData();
+        public TeamData TeamData = new TeamData();
+        public KnightageData KnightageData = new KnightageData();
 
         /// <summary>
         /// The king's player id of each world the server has reported.

@@ -10,10 +10,10 @@ namespace Mellemex.Mars.Got
         public int Star;
         public int Rank;
         public int WeaponId;
-        /// <summary>The hero's power in formation battles.</summary>
-        public int PowerSrpg;
         /// <summary>What the commander is doing (None: free to march).</summary>
         public HeroStateEnum State;
+        /// <summary>The commander's power in the strategy battles.</summary>
+        public int PowerSrpg;
         /// <summary>The commander's awakened potentials (id, value), none before awakening.</summary>
         public System.Collections.Generic.List<com.quareno.got.config.Vector2Int> AwakePotValues = new System.Collections.Generic.List<com.quareno.got.config.Vector2Int>();
 
@@ -36,6 +36,7 @@ namespace Mellemex.Mars.Got
         {
             return State;
         }
+
         /// <summary>The hero's remaining health and energy in the burning crusade.</summary>
         public int BurningCrusadeHp;
         public int BurningCrusadeEnergy;

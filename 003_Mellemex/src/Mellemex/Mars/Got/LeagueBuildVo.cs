@@ -4,15 +4,14 @@ namespace Mellemex.Mars.Got
 {
     /// <summary>
     /// An alliance building on the world map, of a building type (the flag's NPCType), filled from
-    /// the server's flag.
+    /// the server's flag; a social building of the alliance is unlocked, built, and runs out at
+    /// ExpireTime.
     /// </summary>
     public class LeagueBuildVo
     {
         public int Type;
         public int Grid;
         public long AllianceId;
-        /// <summary>The building's social use (the host trumpet ...): unlocked, built, and when what
-        /// it gives runs out.</summary>
         public bool IsUnlock;
         public bool IsCreate;
         public long ExpireTime;

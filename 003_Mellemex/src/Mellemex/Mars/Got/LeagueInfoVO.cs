@@ -16,13 +16,13 @@ namespace Mellemex.Mars.Got
         public string code = string.Empty;
 
         /// <summary>
-        /// The world (server) the alliance belongs to.
-        /// </summary>
-        public int worldId;
-
-        /// <summary>
         /// The alliance's id.
         /// </summary>
         public long allianceId;
+
+        /// <summary>
+        /// The world (server) the alliance belongs to.
+        /// </summary>
+        public int worldId;
     }
 }

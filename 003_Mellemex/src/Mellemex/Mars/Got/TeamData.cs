@@ -9,19 +9,20 @@ namespace Mellemex.Mars.Got
     /// </summary>
     public class TeamData
     {
-        /// <summary>The player's team of each kind: its leader and whether the team is free (not
-        /// marching).</summary>
-        public class MyTeam
-        {
-            public long leaderId;
-            public bool isFree = true;
-            public bool isSelfReady;
-        }
-
-        public readonly Dictionary<TeamTypeEnum, MyTeam> teams = new Dictionary<TeamTypeEnum, MyTeam>();
+        public readonly Dictionary<TeamTypeEnum, TeamVO> myTeams = new Dictionary<TeamTypeEnum, TeamVO>();
 
         /// <summary>The army the player deploys with its team.</summary>
         public TeamPlayerBattleInfo MyTeamBattleInfo = new TeamPlayerBattleInfo();
+
+        /// <summary>
+        /// The player's team of this kind; null while the player is in none.
+        /// </summary>
+        public TeamVO GetMyTeam(TeamTypeEnum type)
+        {
+            TeamVO team;
+            myTeams.TryGetValue(type, out team);
+            return team;
+        }
 
         public bool CheckHasArmySet()
         {
@@ -31,8 +32,8 @@ namespace Mellemex.Mars.Got
         /// <summary>True while the player's team of the kind is not marching (or the player has none).</summary>
         public bool TeamStateIsFree(TeamTypeEnum type)
         {
-            MyTeam team;
-            return !teams.TryGetValue(type, out team) || team.isFree;
+            TeamVO team = GetMyTeam(type);
+            return team == null || !team.isMarching;
         }
     }
 }

@@ -89,8 +89,10 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.GloryWar.GloryWarPlugin());
             mPlugins.Add(new Got.KingdomCelebrationPlugin());
             mPlugins.Add(new Got.RecallPlayerPlugin());
-            mPlugins.Add(new Got.WarHall.WarHallPlugin());
             mPlugins.Add(Got.AllianceWar.AllianceWarPlugin.instance);
+            mPlugins.Add(new Got.WarHall.WarHallPlugin());
+            mPlugins.Add(new Got.RTS.LostPlaceMapDataPlugin());
+            mPlugins.Add(new Got.RuinsActivity.RuinsActivityPlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -214,6 +216,8 @@ namespace Mellemex.Mars.Util
             Got.Appearance.AppearanceBinder.BindAll();
             Got.Smithy.SmithyBinder.BindAll();
             Got.WorldHud.WorldHudBinder.BindAll();
+            Got.RuinsActivity.RuinsActivityBinder.BindAll();
+            Got.LeagueChallenge.LeagueChallengeBinder.BindAll();
             Got.CountryUIMark.CountryUIMarkBinder.BindAll();
             Got.DrawWheel.DrawWheelBinder.BindAll();
             Got.DigTreasureNew.DigTreasureNewBinder.BindAll();
@@ -226,9 +230,10 @@ namespace Mellemex.Mars.Util
             Got.GloryWarUI.GloryWarUIBinder.BindAll();
             Got.CastleSurge.CastleSurgeBinder.BindAll();
             Got.NewMainUI.NewMainUIBinder.BindAll();
-            Got.Dispatch.DispatchBinder.BindAll();
             Got.AllianceWarPop.AllianceWarPopBinder.BindAll();
             Got.AllianceWar.AllianceWarBinder.BindAll();
+            Got.Dispatch.DispatchBinder.BindAll();
+            Got.OfficalHistorian.OfficalHistorianBinder.BindAll();
         }
     }
 }

@@ -11,14 +11,15 @@ namespace Mellemex.Mars.Got.DigTreasure
 	public class UI_MapTeamCom : GComponent
 	{
 		public Controller m_hasNewApply;
-		public GTextField m_txt_state;
+		/// <summary>0 no team, 1 the player leads it, 2 ready, 3 not ready.</summary>
+		public Controller m_state;
 
 		public override void ConstructFromXML(XML xml)
 		{
 			base.ConstructFromXML(xml);
 
 			m_hasNewApply = GetController("hasNewApply");
-			m_txt_state = (GTextField)GetChild("txt_state");
+			m_state = GetController("state");
 		}
 
 		public void UpdateView(TeamTypeEnum teamType)
@@ -26,15 +27,15 @@ namespace Mellemex.Mars.Got.DigTreasure
 			TeamInfoPlugin plugin = TeamInfoPlugin.Instance;
 			if (!plugin.IsPlayerInTeam(teamType))
 			{
-				m_txt_state.text = string.Empty;
+				m_state.selectedIndex = 0;
 			}
 			else if (plugin.IsTeamLeader(teamType, GotGame.Data.PlayerData.getPlayerID()))
 			{
-				m_txt_state.text = LangUtil.Str(10002874);
+				m_state.selectedIndex = 1;
 			}
 			else
 			{
-				m_txt_state.text = LangUtil.Str(plugin.WhenSelfIsTeamMemberIsReady(teamType) ? 10002875 : 10002876);
+				m_state.selectedIndex = plugin.WhenSelfIsTeamMemberIsReady(teamType) ? 2 : 3;
 			}
 		}
 	}

@@ -27,19 +27,19 @@ namespace Mellemex.Mars.Got.TeamUp
 
         public bool IsPlayerInTeam(TeamTypeEnum teamType)
         {
-            return GotGame.Data.TeamData.teams.ContainsKey(teamType);
+            return GotGame.Data.TeamData.GetMyTeam(teamType) != null;
         }
 
         public bool IsTeamLeader(TeamTypeEnum teamType, long playerId)
         {
-            TeamData.MyTeam team;
-            return GotGame.Data.TeamData.teams.TryGetValue(teamType, out team) && team.leaderId == playerId;
+            TeamVO team = GotGame.Data.TeamData.GetMyTeam(teamType);
+            return team != null && team.players.Count > 0 && team.players[0] == playerId;
         }
 
         public bool WhenSelfIsTeamMemberIsReady(TeamTypeEnum teamType)
         {
-            TeamData.MyTeam team;
-            return GotGame.Data.TeamData.teams.TryGetValue(teamType, out team) && team.isSelfReady;
+            TeamVO team = GotGame.Data.TeamData.GetMyTeam(teamType);
+            return team != null && team.readyPlayers.Contains(GotGame.Data.PlayerData.getPlayerID());
         }
 
         /// <summary>

@@ -2759,6 +2759,24 @@ namespace com.quareno.got.config
         private AudioConfig m_audioConfig;
         private Global_msgsConfig m_global_msgsConfig;
         private Global_variables8Config m_global_variablesConfig;
+        private Activity_league_bossConfig m_activity_league_bossConfig;
+        private Activity_league_mainConfig m_activity_league_mainConfig;
+        private Activity_league_reward_rankConfig m_activity_league_reward_rankConfig;
+
+        public Activity_league_bossConfig activity_league_bossConfig
+        {
+            get { return m_activity_league_bossConfig ?? (m_activity_league_bossConfig = new Activity_league_bossConfig()); }
+        }
+
+        public Activity_league_mainConfig activity_league_mainConfig
+        {
+            get { return m_activity_league_mainConfig ?? (m_activity_league_mainConfig = new Activity_league_mainConfig()); }
+        }
+
+        public Activity_league_reward_rankConfig activity_league_reward_rankConfig
+        {
+            get { return m_activity_league_reward_rankConfig ?? (m_activity_league_reward_rankConfig = new Activity_league_reward_rankConfig()); }
+        }
 
         public Global_msgsConfig global_msgsConfig
         {
@@ -4444,6 +4462,57 @@ namespace com.quareno.got.config
 					m_kingdomConfig = new KingdomConfig();
 				}
 				return m_kingdomConfig;
+			}
+		}
+
+		private Item_forge_compoundConfig m_item_forge_compoundConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Item_forge_compoundConfig item_forge_compoundConfig
+		{
+			get
+			{
+				if (m_item_forge_compoundConfig == null)
+				{
+					m_item_forge_compoundConfig = new Item_forge_compoundConfig();
+				}
+				return m_item_forge_compoundConfig;
+			}
+		}
+
+		private Lord_equip_material_transformConfig m_lord_equip_material_transformConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Lord_equip_material_transformConfig lord_equip_material_transformConfig
+		{
+			get
+			{
+				if (m_lord_equip_material_transformConfig == null)
+				{
+					m_lord_equip_material_transformConfig = new Lord_equip_material_transformConfig();
+				}
+				return m_lord_equip_material_transformConfig;
+			}
+		}
+
+		private ImmigrantConfig m_immigrantConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public ImmigrantConfig immigrantConfig
+		{
+			get
+			{
+				if (m_immigrantConfig == null)
+				{
+					m_immigrantConfig = new ImmigrantConfig();
+				}
+				return m_immigrantConfig;
 			}
 		}
 
