@@ -33,6 +33,7 @@ namespace Got.Tests
         // A rally on the rebel camp at (5, 3).
         private static UI_BuildUpView ShowForCamp()
         {
+            WorldHelper.curWarType = AllianceWarTypeEnum.DEFAULT_TYPE;
             var paramType = ViewType.GetNestedType("ShowViewParam");
             var param = (GuiWindowParam)System.Activator.CreateInstance(paramType);
             paramType.GetField("targetGrid").SetValue(param, 3 * WorldHelper.GRID_WIDTH + 5);

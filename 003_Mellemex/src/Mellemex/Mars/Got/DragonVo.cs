@@ -22,6 +22,14 @@ namespace Mellemex.Mars.Got
             return stoneList;
         }
 
+        /// <summary>
+        /// The stones set in the dragon, as a team's army lists them.
+        /// </summary>
+        public System.Collections.Generic.List<com.quareno.got.protocol.DragonStoneSimpleInfo> GetStoneSimpleInfo()
+        {
+            return stoneList;
+        }
+
         public int level;
         public long power
         {

@@ -89,7 +89,6 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.GloryWar.GloryWarPlugin());
             mPlugins.Add(new Got.KingdomCelebrationPlugin());
             mPlugins.Add(new Got.RecallPlayerPlugin());
-            mPlugins.Add(Got.AllianceWar.AllianceWarPlugin.instance);
             mPlugins.Add(new Got.WarHall.WarHallPlugin());
             mPlugins.Add(new Got.RTS.LostPlaceMapDataPlugin());
             mPlugins.Add(new Got.RuinsActivity.RuinsActivityPlugin());
@@ -221,6 +220,7 @@ namespace Mellemex.Mars.Util
             Got.CountryUIMark.CountryUIMarkBinder.BindAll();
             Got.DrawWheel.DrawWheelBinder.BindAll();
             Got.DigTreasureNew.DigTreasureNewBinder.BindAll();
+            Got.DigTreasure.DigTreasureBinder.BindAll();
             Got.CountryUIPVE.CountryUIPVEBinder.BindAll();
             Got.CountryUIPlaceInfoPanel.CountryUIPlaceInfoPanelBinder.BindAll();
             Got.CountryUIBigMap.CountryUIBigMapBinder.BindAll();
