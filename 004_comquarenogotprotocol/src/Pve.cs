@@ -37,6 +37,14 @@ namespace com.quareno.got.protocol
             get { return _num; }
             set { _num = value; }
         }
+        private long _hangTime;
+        [ProtoMember(5, IsRequired = false, Name = @"hangTime", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0L)]
+        public long hangTime
+        {
+            get { return _hangTime; }
+            set { _hangTime = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -5,6 +5,8 @@ using com.quareno.got.protocol;
 using GameServer;
 using Mellemex.Mars.Got;
 using Mellemex.Mars.Got.Chapter;
+using Mellemex.Mars.Got.ChapterNew;
+using Mellemex.Mars.Got.Timer;
 using Mellemex.Mars.WebGameFramework;
 using Xunit;
 
@@ -118,6 +120,68 @@ namespace Got.Tests
                 var formation = ChapterPlugin.Instance._getEditedFormation(EBattleType.Quests).Two;
                 Assert.Equal(SrpgFormationType.SRPGFORMATIONTYPEPVE, formation.formationType);
                 Assert.Equal(new long[] { 7, 0, 0, 0, 0, 0 }, formation.detail.heros.Select(h => h.heroId));
+            }
+        }
+
+        private static void HangUpStage(long hungSeconds)
+        {
+            var stage = new Pve_main { pve_id = 400101, chapter_id = 4001, copy_type = 4, mode_type = 1, pve_type = 1 };
+            stage.onhook_reward.Add(new Vector3Int { x = 2, y = 1001, z = 5 });
+            stage.onhook_reward_time.Add(60);
+            GotGame.configManager.pve_mainConfig.items[400101] = stage;
+            GotGame.configManager.global_variablesConfig.items["onhook_max_reward_time"] = new Global_variables { config_name = "onhook_max_reward_time", config_value = 7200 };
+            GotGame.configManager.global_variablesConfig.items["onhook_per_cost"] = new Global_variables { config_name = "onhook_per_cost", config_value = 10 };
+            var reply = new PveHangRewardResponse();
+            reply.pves.Add(new com.quareno.got.protocol.Pve { pveId = 400101, star = 1, hangTime = TimeUtils.GetServerTime() - hungSeconds });
+            GameBase.eventManager.TriggerEvent(43751, new SCMessage_2 { pveHangRewardResponse = reply });
+        }
+
+        [Fact]
+        public void TheHangUpPanelShowsTheTimeAndRewardsHungAndTakingThemSendsTheRequest()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = LoggedIn(server))
+            {
+                var received = new ConcurrentQueue<string>();
+                server.RequestReceived += received.Enqueue;
+                HangUpStage(130);
+
+                var window = GotGame.guiManager.ShowWindow<ChapterHandUpInfoWindow>();
+                var panel = (UI_ChapterHandUpInfoPaenl)window.Root;
+
+                Assert.Equal(400101, GotGame.Data.ChapterData.CurrentPlayBattleAniPveId);
+                Assert.Equal(1, panel.m_list.numItems);
+                Assert.Equal("10", ((UI_Common_Item_all)panel.m_list.GetChildAt(0)).m_2.title);
+                Assert.InRange(panel.m_progress.value, 130, 133);
+                Assert.Equal(7200, panel.m_progress.max);
+
+                panel.m_btn_get.onClick.Call();
+                Assert.True(run.RunUntil(() => received.Contains("pveHangRewardRequest")));
+                GotGame.guiManager.HideWindow<ChapterHandUpInfoWindow>();
+            }
+        }
+
+        [Fact]
+        public void AHangUpSweepWithoutTheStaminaItCostsIsRefused()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = LoggedIn(server))
+            {
+                var received = new ConcurrentQueue<string>();
+                server.RequestReceived += received.Enqueue;
+                HangUpStage(30);
+                var panel = (UI_ChapterHandUpInfoPaenl)GotGame.guiManager.ShowWindow<ChapterHandUpInfoWindow>().Root;
+                Assert.Equal(0, panel.m_list.numItems);
+
+                GotGame.Data.ResourceData.SetPlayerResouce(Resource.Vitality, 9);
+                panel.m_btn_sweep.onClick.Call();
+                run.RunUntil(() => false);
+                Assert.DoesNotContain("pvePlusSweepRequest", received);
+
+                GotGame.Data.ResourceData.SetPlayerResouce(Resource.Vitality, 10);
+                panel.m_btn_sweep.onClick.Call();
+                Assert.True(run.RunUntil(() => received.Contains("pvePlusSweepRequest")));
+                GotGame.guiManager.HideWindow<ChapterHandUpInfoWindow>();
             }
         }
     }

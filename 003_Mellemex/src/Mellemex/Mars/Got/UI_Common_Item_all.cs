@@ -40,6 +40,15 @@ namespace Mellemex.Mars.Got
 		}
 	
 		/// <summary>
+		/// A good by its kind, id and count; quality and showTips are not drawn here.
+		/// </summary>
+		public void UpdateData(ALL_TYPE type, int id, int num, int quality, bool showTips)
+		{
+			m_2.title = num.ToString();
+			m_2.icon = UIPackage.GetItemURL("ItemIcon", id.ToString());
+		}
+
+		/// <summary>
 		/// A good of a drop by its type, id and count.
 		/// </summary>
 		public void UpdateData(com.quareno.got.protocol.DisplayAssetType type, int id, int num)

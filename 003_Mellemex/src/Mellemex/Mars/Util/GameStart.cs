@@ -202,6 +202,7 @@ namespace Mellemex.Mars.Util
             Got.CommanderAnimUp.CommanderAnimUpBinder.BindAll();
             Got.Rank.RankBinder.BindAll();
             Got.NightKing.NightKingBinder.BindAll();
+            Got.ChapterNew.ChapterNewBinder.BindAll();
             Got.ActivityNightKingCommander.ActivityNightKingCommanderBinder.BindAll();
             Got.ShopMall.ShopMallBinder.BindAll();
             Got.CountryUI.CountryUIBinder.BindAll();

@@ -3,6 +3,7 @@ using com.quareno.got.config;
 using com.quareno.got.protocol;
 using Mellemex.Mars.WebGameFramework;
 using Pve = com.quareno.got.protocol.Pve;
+using ConfigVector3Int = com.quareno.got.config.Vector3Int;
 
 namespace Mellemex.Mars.Got.Chapter
 {
@@ -254,6 +255,74 @@ namespace Mellemex.Mars.Got.Chapter
             }
             lvs.Sort((a, b) => a.pve_id.CompareTo(b.pve_id));
             return lvs;
+        }
+
+        /// <summary>
+        /// The hang-up time counted for the current hang-up stage, at most MaxTime seconds.
+        /// </summary>
+        public long HanUpTime;
+
+        /// <summary>
+        /// The hang-up rewards earned so far by index of the stage's onhook_reward: type, id and
+        /// count.
+        /// </summary>
+        public readonly Dictionary<int, ConfigVector3Int> rewardDic = new Dictionary<int, ConfigVector3Int>();
+
+        /// <summary>
+        /// The longest hang-up (seconds) that earns rewards.
+        /// </summary>
+        public long MaxTime
+        {
+            get { return GlobalCfg.getCfgValue("onhook_max_reward_time"); }
+        }
+
+        /// <summary>
+        /// The current hang-up stage: the last hang-up stage the server has a result for, or 0.
+        /// </summary>
+        public int CurrentPlayBattleAniPveId
+        {
+            get
+            {
+                int current = 0;
+                foreach (var pve in _serverPves.Values)
+                {
+                    var cfg = GetPveMain(pve.pveId);
+                    if (cfg != null && cfg.copy_type == (uint)COPY_TYPE.HandUp && pve.pveId > current)
+                    {
+                        current = pve.pveId;
+                    }
+                }
+                return current;
+            }
+        }
+
+        /// <summary>
+        /// Counts the hang-up time of the current hang-up stage since its rewards were last taken
+        /// (its hangTime), up to MaxTime, and the rewards it earned: each onhook_reward's count once
+        /// for every whole onhook_reward_time of that index.
+        /// </summary>
+        public void RefreshPveHandUpData()
+        {
+            HanUpTime = 0;
+            rewardDic.Clear();
+            int pveId = CurrentPlayBattleAniPveId;
+            if (pveId == 0)
+            {
+                return;
+            }
+
+            var cfg = GetPveMain(pveId);
+            HanUpTime = System.Math.Min(MaxTime, System.Math.Max(0, Mellemex.Mars.Got.Timer.TimeUtils.GetServerTime() - _serverPves[pveId].hangTime));
+            for (int i = 0; i < cfg.onhook_reward.Count && i < cfg.onhook_reward_time.Count; i++)
+            {
+                int period = cfg.onhook_reward_time[i];
+                long times = period > 0 ? HanUpTime / period : 0;
+                if (times > 0)
+                {
+                    var reward = cfg.onhook_reward[i];
+                    rewardDic[i] = new ConfigVector3Int { x = reward.x, y = reward.y, z = (int)(reward.z * times) };
+                }
+            }
         }
 
         public ChapterLevelVo GetLevelModel(int pveId)

@@ -39,6 +39,9 @@ namespace Mellemex.Mars.Got.ChapterNew
         public GTextField m_reward_title;
         public GTextField m_sweep_tip_txt;
         public const string URL = "ui://epg3hzyyka0ntv2";
+        private static ChapterData ChapterData { get { return GotGame.Data.ChapterData; } }
+        private static ResourceData ResourceData { get { return GotGame.Data.ResourceData; } }
+        private static PlayerData PlayerData { get { return GotGame.Data.PlayerData; } }
 
         public void OnShow()
         {
