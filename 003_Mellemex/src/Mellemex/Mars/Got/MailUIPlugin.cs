@@ -848,6 +848,22 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// The unread report mails of the real-time battles.
+        /// </summary>
+        public int GetAllRTSUnReadNum()
+        {
+            return GotGame.Data.MailData.GetWarUnReadNum(MailType.RTSReport);
+        }
+
+        /// <summary>
+        /// Opens the report mail of the id, or with id 0 the newest report mail of the kind.
+        /// </summary>
+        public void OpenSingleReportMailWindow(int mailId, MailType type)
+        {
+            OpenMailDetailByID(mailId > 0 ? mailId : GotGame.Data.MailData.GetNewestWarMailId(type));
+        }
+
+        /// <summary>
         /// Opens a mail shared by a player (sharerName, sharerId) that need not be in the mail box:
         /// it is rendered by its template and becomes the mail being read. fromChat, onClosed and
         /// the chat's time, alliance and world tell where it was shared.
