@@ -15,6 +15,21 @@ namespace Mellemex.Mars.Got.ActivityPopGift
         /// </summary>
         private readonly Dictionary<BoxActivityEnum, HashSet<long>> mFreeBoxes = new Dictionary<BoxActivityEnum, HashSet<long>>();
 
+        /// <summary>
+        /// The boxes opened so far, by kind, then level and box id.
+        /// </summary>
+        private readonly Dictionary<BoxActivityEnum, Dictionary<long, BoxRewardVo>> mOpenedBoxes = new Dictionary<BoxActivityEnum, Dictionary<long, BoxRewardVo>>();
+
+        /// <summary>
+        /// The opened slots of the box of that level and id, or null while none is opened.
+        /// </summary>
+        public BoxRewardVo GetRewardById(BoxActivityEnum type, int level, int id)
+        {
+            Dictionary<long, BoxRewardVo> boxes;
+            BoxRewardVo box;
+            return mOpenedBoxes.TryGetValue(type, out boxes) && boxes.TryGetValue(((long)level << 32) | (uint)id, out box) ? box : null;
+        }
+
         public void SendBoxRewardReq(BoxActivityEnum type)
         {
             CSMessage_1 msg = new CSMessage_1();

@@ -7,6 +7,7 @@ using FairyGUI;
 using FairyGUI.Utils;
 using Mellemex.Mars.Got.ActivityPopGift;
 using Mellemex.Mars.Got.commomPC;
+using com.quareno.got.protocol;
 
 namespace Mellemex.Mars.Got.BurningCrusade
 {

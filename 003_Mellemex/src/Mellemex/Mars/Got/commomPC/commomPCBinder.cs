@@ -15,6 +15,7 @@ namespace Mellemex.Mars.Got.commomPC
 			UIObjectFactory.SetPackageItemExtension("ui://h1he5w9lrhd01", typeof(UI_Com_roleHead));
 			UIObjectFactory.SetPackageItemExtension("ui://h1he5w9lrdt01", typeof(UI_RedDotAllNew));
 			UIObjectFactory.SetPackageItemExtension("ui://h1he5w9lpnl02", typeof(UI_panel_2));
+			UIObjectFactory.SetPackageItemExtension(UI_com_CardGiftTips.URL, typeof(UI_com_CardGiftTips));
 			UIObjectFactory.SetPackageItemExtension(UI_item_common_thing.URL, typeof(UI_item_common_thing));
 			UIObjectFactory.SetPackageItemExtension(UI_WatchRewardPanel.URL, typeof(UI_WatchRewardPanel));
 			UIObjectFactory.SetPackageItemExtension(UI_VitalityTips.URL, typeof(UI_VitalityTips));
