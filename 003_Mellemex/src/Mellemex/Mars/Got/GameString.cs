@@ -56,6 +56,11 @@ namespace Mellemex.Mars.Got
         public const string Compare = "{0}/{1}";
 
         /// <summary>
+        /// What the player holds against a cost: string.Format(SlipWave, 3, 5) gives "3/5".
+        /// </summary>
+        public const string SlipWave = "{0}/{1}";
+
+        /// <summary>
         /// As Compare, the count drawn in the colour {1}.
         /// </summary>
         public const string CompareColor = "[color={1}]{0}[/color]/{2}";
@@ -89,6 +94,7 @@ namespace Mellemex.Mars.Got
         public static string power => GlobalCfg.getGlobalMsg("power");
         public static string ALLChoose => GlobalCfg.getGlobalMsg("ALLChoose");
         public static string ALLClear => GlobalCfg.getGlobalMsg("ALLClear");
+        public static string alchemy_3 => GlobalCfg.getGlobalMsg("alchemy_3");
         public static string build_building_36 => GlobalCfg.getGlobalMsg("build_building_36");
     }
 }

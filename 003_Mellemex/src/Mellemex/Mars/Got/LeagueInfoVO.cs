@@ -19,5 +19,10 @@ namespace Mellemex.Mars.Got
         /// The alliance's id.
         /// </summary>
         public long allianceId;
+
+        /// <summary>
+        /// The world (server) the alliance belongs to.
+        /// </summary>
+        public int worldId;
     }
 }
