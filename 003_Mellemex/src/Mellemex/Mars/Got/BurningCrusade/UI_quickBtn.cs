@@ -3,6 +3,7 @@ namespace Mellemex.Mars.Got.BurningCrusade
     using FairyGUI;
     using FairyGUI.Utils;
     using System.Collections.Generic;
+    using Mellemex.Mars.Got.EmbattleSLG;
 
     public class UI_quickBtn : GComponent
     {

@@ -13,6 +13,7 @@ using Mellemex.Mars.Got.Challenge;
 using GameFramework.Battle.External;
 using Mellemex.Mars.Got.commomPC;
 using GameFramework.Battle;
+using Mellemex.Mars.Got.LeagueChallenge;
 using Vector2Int = UnityEngine.Vector2Int;
 
 namespace Mellemex.Mars.Got.Chapter

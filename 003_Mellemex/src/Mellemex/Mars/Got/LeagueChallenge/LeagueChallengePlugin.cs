@@ -24,6 +24,9 @@ namespace Mellemex.Mars.Got.LeagueChallenge
         /// <summary>The last challenge update came from a buff pick.</summary>
         public bool IsPickBuff;
 
+        /// <summary>The attack formation the player set for the challenge.</summary>
+        public SrpgFormation attackFormation;
+
         private readonly Dictionary<LeagueChallengeActivityType, BaseLeagueChallengeMainVo> m_activityVos = new Dictionary<LeagueChallengeActivityType, BaseLeagueChallengeMainVo>();
 
         public LeagueChallengePlugin()

@@ -73,18 +73,5 @@ namespace Mellemex.Mars.Got.commomPC
 			icon = CommonUtility.getItemIconByName(item.icon);
 			title = StringUtils.NumberBreviary(count);
 		}
-	
-		/// <summary>
-		/// Shows an item of the table with no count: its type, id and icon; the flags say whether its
-		/// tip shows on touch, its count and its name.
-		/// </summary>
-		public void updateData(com.quareno.got.config.Item item, bool showTips, bool showCount, bool showName)
-		{
-			type = (int)item.type;
-			id = (int)item.id;
-			num = 0;
-			icon = CommonUtility.getItemIconByName(item.icon);
-			title = showName ? LangUtil.Str((int)item.name) : string.Empty;
-		}
 }
 }
