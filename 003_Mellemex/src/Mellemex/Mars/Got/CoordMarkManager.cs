@@ -40,5 +40,37 @@ namespace Mellemex.Mars.Got
         {
             return GotGame.configManager.terrain_typeConfig.Get(terrainId);
         }
-    }
+    
+        /// <summary>
+        /// The map area row with this id; null for an unknown id.
+        /// </summary>
+        public Map_info GetMapInfoById(uint areaId)
+        {
+            return GotGame.configManager.map_infoConfig.Get(areaId);
+        }
+
+        /// <summary>
+        /// Kind of a bookmark of a place.
+        /// </summary>
+        public enum CoordMarkType
+        {
+            COLLECTION
+        }
+
+        /// <summary>
+        /// The relocation cost row whose rank interval holds the kingdom strength rank; null when
+        /// none does.
+        /// </summary>
+        public Immigrant GetCostConfig(int rank)
+        {
+            foreach (var row in GotGame.configManager.immigrantConfig.items.Values)
+            {
+                if (row.rank_interval != null && rank >= row.rank_interval.x && rank <= row.rank_interval.y)
+                {
+                    return row;
+                }
+            }
+            return null;
+        }
+}
 }

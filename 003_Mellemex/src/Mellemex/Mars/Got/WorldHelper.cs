@@ -31,6 +31,14 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// The brief info of the kingdom the world view shows, from the kingdom list.
+        /// </summary>
+        public static com.quareno.got.protocol.WorldBriefInfo getCurrentServerData()
+        {
+            return ChooseSeverPlugin.instance.GetServerDetailByWorldId(getCurrentWorldID()).BriefInfo;
+        }
+
+        /// <summary>
         /// The tile of the player's main city on the world map, -1 while it is not known.
         /// </summary>
         public static int getMainCityIdx()
@@ -52,6 +60,19 @@ namespace Mellemex.Mars.Got
         /// The kingdom the world view was last sent to by switchServerAndGoToIdx, 0 before any.
         /// </summary>
         public static int targetWorldId;
+
+        /// <summary>
+        /// The kingdom of the war map the world scene shows, 0 on the player's own world.
+        /// </summary>
+        public static short curWarWorldId;
+
+        /// <summary>
+        /// Goes back to the player's main city on the player's own world.
+        /// </summary>
+        public static void gotoMyCity()
+        {
+            GoToIdx(getMainCityIdx(), com.quareno.got.protocol.AllianceWarTypeEnum.DEFAULT_TYPE);
+        }
 
         public static int getCurrentWorldID()
         {

@@ -56,6 +56,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.CommanderActivity.CommanderActivityPlugin());
             mPlugins.Add(new Got.Chapter.MemoryChapterPlugin());
             mPlugins.Add(new Got.Chapter.ChapterPlugin());
+            mPlugins.Add(new Got.LeagueChallengePlugin());
             mPlugins.Add(new Got.EmbattleSLG.TroopSquarePlugin());
             mPlugins.Add(new ChooseSeverPlugin());
             mPlugins.Add(new Got.DigTreasureNew.DigTreasureNewPlugin());
@@ -93,7 +94,6 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.WarHall.WarHallPlugin());
             mPlugins.Add(new Got.RTS.LostPlaceMapDataPlugin());
             mPlugins.Add(new Got.RuinsActivity.RuinsActivityPlugin());
-            mPlugins.Add(new Got.LeagueChallenge.LeagueChallengePlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -234,6 +234,7 @@ namespace Mellemex.Mars.Util
             Got.AllianceWarPop.AllianceWarPopBinder.BindAll();
             Got.AllianceWar.AllianceWarBinder.BindAll();
             Got.Dispatch.DispatchBinder.BindAll();
+            Got.OfficalHistorian.OfficalHistorianBinder.BindAll();
         }
     }
 }

@@ -11,7 +11,14 @@ namespace Mellemex.Mars.Got.commomPC
 		public int type;
 		public int id;
 		public long num;
+		public GTextField m_item_acount;
 		public const string URL = "ui://h1he5w9litct1";
+
+		public override void ConstructFromXML(FairyGUI.Utils.XML xml)
+		{
+			base.ConstructFromXML(xml);
+			m_item_acount = (GTextField)GetChild("item_acount");
+		}
 
 		/// <summary>
 		/// numStyle 0 shows the count shortened (12.3K), any other value in full (12,345).
@@ -22,6 +29,14 @@ namespace Mellemex.Mars.Got.commomPC
 			this.id = id;
 			this.num = num;
 			title = numStyle == 0 ? StringUtils.NumberBreviary(num) : StringUtils.NumberFormat(num);
+		}
+
+		/// <summary>
+		/// As UpdateView(type, id, num); the display options change nothing in this slot.
+		/// </summary>
+		public void UpdateView(int type, int id, long num, long option1, bool option2)
+		{
+			UpdateView(type, id, num);
 		}
 
 		public void updateByConfig(com.quareno.got.config.Vector3Int data)
@@ -50,18 +65,6 @@ namespace Mellemex.Mars.Got.commomPC
 		}
 
 		/// <summary>
-		/// Shows an item row with no count; the display options change nothing in this slot.
-		/// </summary>
-		public void updateData(com.quareno.got.config.Item item, bool option1, bool option2, bool option3)
-		{
-			type = (int)ALL_TYPE.ITEM;
-			id = item == null ? 0 : (int)item.id;
-			num = 0;
-			icon = item == null ? null : CommonUtility.getItemIconByName(item.icon);
-			title = string.Empty;
-		}
-
-		/// <summary>
 		/// Shows an item row that is not a plain reward (e.g. a gift made from another table): its type,
 		/// id, icon and the count.
 		/// </summary>
@@ -72,6 +75,39 @@ namespace Mellemex.Mars.Got.commomPC
 			num = count;
 			icon = CommonUtility.getItemIconByName(item.icon);
 			title = StringUtils.NumberBreviary(count);
+		}
+	
+		/// <summary>
+		/// Shows an item of the table with no count: its id and icon (none for an item the table lacks);
+		/// the flags say whether its tip shows on touch, its count and its name.
+		/// </summary>
+		public void updateData(com.quareno.got.config.Item item, bool showTips, bool showCount, bool showName)
+		{
+			type = (int)ALL_TYPE.ITEM;
+			id = item == null ? 0 : (int)item.id;
+			num = 0;
+			icon = item == null ? null : CommonUtility.getItemIconByName(item.icon);
+			title = showName && item != null ? LangUtil.Str((int)item.name) : string.Empty;
+		}
+
+		/// <summary>
+		/// Shows an item row without a count: its type, id and icon.
+		/// </summary>
+		public void Refresh(com.quareno.got.config.Item item)
+		{
+			type = (int)item.type;
+			id = (int)item.id;
+			num = 0;
+			icon = CommonUtility.getItemIconByName(item.icon);
+			title = string.Empty;
+		}
+
+		/// <summary>
+		/// As Refresh(item); the display option changes nothing in this slot.
+		/// </summary>
+		public void updateData(com.quareno.got.config.Item item, bool option)
+		{
+			Refresh(item);
 		}
 }
 }

@@ -1,14 +1,16 @@
 using System.Collections.Generic;
 using com.quareno.got.config;
 using com.quareno.got.protocol;
+using Mellemex.Mars.Got.LeagueChallenge;
 using Mellemex.Mars.WebGameFramework;
 
-namespace Mellemex.Mars.Got.LeagueChallenge
+namespace Mellemex.Mars.Got
 {
     /// <summary>
     /// The league challenge: when the server tells an activity's time it asks for the alliance's
     /// challenge info and the alliances' progress rank, and keeps the replies in the activity's vo;
-    /// a rank reply raises 19800004 with the activity's type.
+    /// a rank reply raises 19800004 with the activity's type. It keeps the attack formation the
+    /// player set for the challenge.
     /// </summary>
     public class LeagueChallengePlugin : GotLogicPluginBase
     {
@@ -24,7 +26,6 @@ namespace Mellemex.Mars.Got.LeagueChallenge
         /// <summary>The last challenge update came from a buff pick.</summary>
         public bool IsPickBuff;
 
-        /// <summary>The attack formation the player set for the challenge.</summary>
         public SrpgFormation attackFormation;
 
         private readonly Dictionary<LeagueChallengeActivityType, BaseLeagueChallengeMainVo> m_activityVos = new Dictionary<LeagueChallengeActivityType, BaseLeagueChallengeMainVo>();
