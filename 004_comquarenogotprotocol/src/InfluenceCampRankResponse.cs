@@ -12,6 +12,13 @@ namespace com.quareno.got.protocol
         {
             get { return _ranks; }
         }
+        private NewRankData _myRank = null;
+        [ProtoMember(2, IsRequired = false, Name = @"myRank", DataFormat = DataFormat.Default)]
+        public NewRankData myRank
+        {
+            get { return _myRank; }
+            set { _myRank = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

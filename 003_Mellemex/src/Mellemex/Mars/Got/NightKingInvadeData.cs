@@ -39,6 +39,30 @@ namespace Mellemex.Mars.Got
         /// <summary>
         /// Switches the fireworks over the landmark cities on or off.
         /// </summary>
+        /// <summary>
+        /// The night king's event entries now running, by id.
+        /// </summary>
+        public readonly System.Collections.Generic.Dictionary<int, WarmAct> warmActs = new System.Collections.Generic.Dictionary<int, WarmAct>();
+
+        /// <summary>
+        /// The night king materials the player has handed in.
+        /// </summary>
+        public long materalNum;
+
+        /// <summary>
+        /// The running event entry of the id, or null.
+        /// </summary>
+        public WarmAct GetWarmAct(int id)
+        {
+            WarmAct act;
+            return warmActs.TryGetValue(id, out act) ? act : null;
+        }
+
+        public long GetMateralNum()
+        {
+            return materalNum;
+        }
+
         public void OnChangeFireworks(bool on)
         {
             LastFireworksSwitchState = FireworksSwitchState;

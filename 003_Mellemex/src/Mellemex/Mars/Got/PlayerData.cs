@@ -45,6 +45,14 @@ namespace Mellemex.Mars.Got
             variables[param.key] = param.value;
         }
 
+        /// <summary>
+        /// The frame of the player's head (the lord's icon box).
+        /// </summary>
+        public int getIconBox()
+        {
+            return GotGame.Data.LordData.lordInfo.iconBox;
+        }
+
         public long GetParamDictValue(string name)
         {
             long value;

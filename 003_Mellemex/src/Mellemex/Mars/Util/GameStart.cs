@@ -58,6 +58,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.Chapter.ChapterPlugin());
             mPlugins.Add(new Got.LeagueChallengePlugin());
             mPlugins.Add(new Got.EmbattleSLG.TroopSquarePlugin());
+            mPlugins.Add(Got.NightKingInvade.NightKingInvadePlugin.Instance);
             mPlugins.Add(new ChooseSeverPlugin());
             mPlugins.Add(new Got.DigTreasureNew.DigTreasureNewPlugin());
             mPlugins.Add(new Got.RtsLostPlace.RtsLostPlacePlugin());

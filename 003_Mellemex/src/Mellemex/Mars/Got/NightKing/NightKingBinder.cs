@@ -10,6 +10,8 @@ namespace Mellemex.Mars.Got.NightKing
 		public static void BindAll()
 		{
 			FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_NightKingGloableRankCom.URL, typeof(UI_NightKingGloableRankCom));
+			FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_NightKingGradeRankPanel.URL, typeof(UI_NightKingGradeRankPanel));
+			FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_GradeRankType.URL, typeof(UI_GradeRankType));
 			FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_NightKingGloableRankItem.URL, typeof(UI_NightKingGloableRankItem));
 			FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_NightKingGradeRewardCom.URL, typeof(UI_NightKingGradeRewardCom));
 			FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_RewardComItem.URL, typeof(UI_RewardComItem));
