@@ -57,6 +57,8 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.Chapter.MemoryChapterPlugin());
             mPlugins.Add(new Got.Chapter.ChapterPlugin());
             mPlugins.Add(new Got.LeagueChallengePlugin());
+            mPlugins.Add(new Got.EmbattleSLG.TroopSquarePlugin());
+            mPlugins.Add(Got.NightKingInvade.NightKingInvadePlugin.Instance);
             mPlugins.Add(new ChooseSeverPlugin());
             mPlugins.Add(new Got.DigTreasureNew.DigTreasureNewPlugin());
             mPlugins.Add(new Got.RtsLostPlace.RtsLostPlacePlugin());
@@ -206,6 +208,7 @@ namespace Mellemex.Mars.Util
             Got.CommanderAnimUp.CommanderAnimUpBinder.BindAll();
             Got.Rank.RankBinder.BindAll();
             Got.NightKing.NightKingBinder.BindAll();
+            Got.ChapterNew.ChapterNewBinder.BindAll();
             Got.ActivityNightKingCommander.ActivityNightKingCommanderBinder.BindAll();
             Got.ShopMall.ShopMallBinder.BindAll();
             Got.CountryUI.CountryUIBinder.BindAll();
