@@ -87,5 +87,48 @@ namespace Got.Tests
                 Assert.True(RtsLostPlacePlugin.Instance.IsGetReward(LostPlaceRuleRewardEnum.RULE_MATCH_DES));
             }
         }
+
+        [Fact]
+        public void LeftPanelShowsTheCampAndThenTheSiegeOfACityFromItsStrategyInfo()
+        {
+            const string replies = @"{
+                ""lostPlaceWarStrategyMapCityResponse"": {
+                    ""attackCityInfo"": { ""attackCamp"": { ""campId"": 2, ""killNum"": 1500, ""marchNum"": 4 }, ""stage"": ""AttackCityStageThird"", ""endTime"": 4102444800000, ""cityHallDurable"": 800 },
+                    ""occupy"": { ""campId"": 2, ""speed"": 4, ""reverseSpeed"": 2, ""progress"": 30 }
+                }
+            }";
+            using (var server = new StandInServer(0, System.Text.Json.JsonDocument.Parse(replies).RootElement))
+            using (var run = new GameRun(server.Port))
+            {
+                bool loggedIn = false;
+                GameBase.eventManager.AddEvent(EventDefine.ActorDataPreLoad, () => loggedIn = true);
+                run.Login("alice");
+                Assert.True(run.RunUntil(() => loggedIn));
+                UIPackage.AddPackage("GUI/RtsLostPlaceMap");
+                var left = UI_com_left.CreateInstance();
+                left.BeforeShow();
+                left.OnShow();
+                Assert.Equal(0, left.m_ctl_info_type.selectedIndex);
+                Assert.Equal(LangUtil.StrFormat(10007328, 0), left.m_com_peace_info.m_com_map_info.m_txt_city_num.text);
+
+                // A tap on a city asks for its strategy info; a city under siege shows its siege.
+                Mellemex.Mars.Got.RTS.LostPlaceMapDataPlugin.Instance.SendLostPlaceWarStrategyMapCityRequest(1000002);
+                Assert.True(run.RunUntil(() => left.m_ctl_info_type.selectedIndex == 1));
+                var siege = left.m_com_battle_info.m_com_map_info;
+                Assert.Equal("1,500", siege.m_com_sheet.m_txt_left_kill_num.text);
+                Assert.Equal("0", siege.m_com_sheet.m_txt_right_kill_num.text);
+                Assert.Equal(2, siege.m_ctl_phase.selectedIndex);
+                Assert.Equal(30, siege.m_progress_battle.value);
+                Assert.Equal("4/s", siege.m_txt_left_speed.text);
+                Assert.Equal("2/s", siege.m_txt_right_speed.text);
+
+                Assert.Equal(LangUtil.Str(10007370) + "800", siege.m_txt_phase_2.text);
+
+                // The city changing hands ends the siege view.
+                Mellemex.Mars.Got.RTS.LostPlaceMapDataPlugin.Instance.NormalCityVoDic[1000002].SetCamp(2);
+                Assert.Equal(0, left.m_ctl_info_type.selectedIndex);
+                left.OnHide();
+            }
+        }
     }
 }

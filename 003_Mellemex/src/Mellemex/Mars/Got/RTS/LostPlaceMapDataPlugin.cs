@@ -26,6 +26,8 @@ namespace Mellemex.Mars.Got.RTS
         private const int EVT_VILLAGES = 310000055;
         private const int EVT_CITIES = 310000056;
         private const int EVT_LABELS = 310000038;
+        // A city under siege whose strategy info came: the lost-place map shows its siege.
+        private const int EVT_CITY_BATTLE = 310000035;
 
         private Dictionary<int, LostPlaceNormalCityVo> _normalCityVoDic;
         private Dictionary<int, LostPlaceVillageCityVo> _villageCityVoDic;
@@ -183,7 +185,11 @@ namespace Mellemex.Mars.Got.RTS
             var response = msg?.lostPlaceWarStrategyMapCityResponse;
             LostPlaceNormalCityVo city;
             if (response == null || !NormalCityVoDic.TryGetValue(response.cityId, out city)) return;
-            city.SetOccupyProcess(response.occupy);
+            city.SetAttackInfo(response.attackCityInfo, response.occupy);
+            if (city.AttackCityInfo != null)
+            {
+                GameBase.eventManager.TriggerEvent<LostPlaceNormalCityVo, bool>(EVT_CITY_BATTLE, city, true);
+            }
         }
 
         private void OnAllCommanderResponse(SCMessage_2 msg)

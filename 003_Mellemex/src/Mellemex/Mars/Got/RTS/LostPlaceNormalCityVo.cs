@@ -38,8 +38,13 @@ namespace Mellemex.Mars.Got.RTS
         /// <summary>Who is taking the city and how fast, as the city's strategy info tells it; null while nobody is.</summary>
         public LostPlaceOccupyProcess OccupyProcess { get; private set; }
 
-        public void SetOccupyProcess(LostPlaceOccupyProcess process)
+        /// <summary>The siege of the city, as the city's strategy info tells it; null while there is none.</summary>
+        public AttackCityInfo AttackCityInfo { get; private set; }
+
+        /// <summary>The city's siege and occupation as its strategy info tells them.</summary>
+        public void SetAttackInfo(AttackCityInfo attackCityInfo, LostPlaceOccupyProcess process)
         {
+            AttackCityInfo = attackCityInfo;
             OccupyProcess = process;
             InfoChangeHandler?.Invoke(LostPlaceCityInfoChangeEvent.OccupyProgressChangeEvent);
         }

@@ -11,6 +11,12 @@ namespace Mellemex.Mars.Got.RtsLostPlaceMap
 		public static void BindAll()
 		{
 			UIObjectFactory.SetPackageItemExtension(UI_progress_battle.URL, typeof(UI_progress_battle));
+			UIObjectFactory.SetPackageItemExtension(UI_com_left.URL, typeof(UI_com_left));
+			UIObjectFactory.SetPackageItemExtension(UI_com_left_map_info.URL, typeof(UI_com_left_map_info));
+			UIObjectFactory.SetPackageItemExtension(UI_com_left_map_info_context.URL, typeof(UI_com_left_map_info_context));
+			UIObjectFactory.SetPackageItemExtension(UI_com_left_battle_info.URL, typeof(UI_com_left_battle_info));
+			UIObjectFactory.SetPackageItemExtension(UI_com_left_battle_info_context.URL, typeof(UI_com_left_battle_info_context));
+			UIObjectFactory.SetPackageItemExtension(UI_com_sheet.URL, typeof(UI_com_sheet));
 		}
 	}
 }
