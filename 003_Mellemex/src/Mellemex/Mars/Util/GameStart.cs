@@ -55,6 +55,8 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.DragonEgg.DragonEggPlugin());
             mPlugins.Add(new Got.CommanderActivity.CommanderActivityPlugin());
             mPlugins.Add(new Got.Chapter.MemoryChapterPlugin());
+            mPlugins.Add(new Got.Chapter.ChapterPlugin());
+            mPlugins.Add(new Got.LeagueChallengePlugin());
             mPlugins.Add(new ChooseSeverPlugin());
             mPlugins.Add(new Got.DigTreasureNew.DigTreasureNewPlugin());
             mPlugins.Add(new Got.RtsLostPlace.RtsLostPlacePlugin());
@@ -63,6 +65,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.CoordPlugin());
             mPlugins.Add(new Got.RTS.RTSPlugin());
             mPlugins.Add(new Got.RTS.LostPlaceMapDataPlugin());
+            mPlugins.Add(Got.AllianceWar.AllianceWarPlugin.instance);
             mPlugins.Add(new Got.ActivityNightKingCommander.ActivityNightKingCommanderPlugin());
             mPlugins.Add(new ChatPlugin());
             mPlugins.Add(new FriendPlugin());
@@ -86,6 +89,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.GloryWar.GloryWarPlugin());
             mPlugins.Add(new Got.KingdomCelebrationPlugin());
             mPlugins.Add(new Got.RecallPlayerPlugin());
+            mPlugins.Add(Got.AllianceWar.AllianceWarPlugin.instance);
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -219,6 +223,8 @@ namespace Mellemex.Mars.Util
             Got.GloryWarUI.GloryWarUIBinder.BindAll();
             Got.CastleSurge.CastleSurgeBinder.BindAll();
             Got.NewMainUI.NewMainUIBinder.BindAll();
+            Got.AllianceWarPop.AllianceWarPopBinder.BindAll();
+            Got.AllianceWar.AllianceWarBinder.BindAll();
         }
     }
 }

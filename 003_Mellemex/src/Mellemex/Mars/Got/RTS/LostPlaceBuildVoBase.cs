@@ -4,17 +4,17 @@ using UnityEngine;
 namespace Mellemex.Mars.Got.RTS
 {
     /// <summary>
-    /// A building of the lost-place war on the battle map that marches can aim at: where it
-    /// stands, its side, its hit points and the marches attacking it; its kind, and the city it
-    /// stands in (whose camp and states are the building's).
+    /// A building of a lost-place city: its kind, and the city it stands in (whose camp and states
+    /// are the building's). Marches can aim at it on the battle map: where it stands, its side, its
+    /// hit points and the marches attacking it.
     /// </summary>
     public class LostPlaceBuildVoBase : IRtsBattleObjectVo
     {
         private readonly List<IRtsBattleObjectVo> _attackingList = new List<IRtsBattleObjectVo>();
 
-        public LostPlaceBuildVoBase()
-        {
-        }
+        public LostPlaceCityVoBase CityVo { get; }
+
+        public LostPlaceBuildTypeEnum BuildType { get; }
 
         public LostPlaceBuildVoBase(LostPlaceCityVoBase cityVo, LostPlaceBuildTypeEnum buildType)
         {
@@ -22,11 +22,10 @@ namespace Mellemex.Mars.Got.RTS
             BuildType = buildType;
         }
 
-        public LostPlaceCityVoBase CityVo { get; protected set; }
-
-        public LostPlaceBuildTypeEnum BuildType { get; protected set; }
-
-        public Vector3 Position { get; protected set; }
+        public Vector3 Position
+        {
+            get { return CityVo.Coordinate == null ? Vector3.zero : BattleUtils.GetVector3(CityVo.Coordinate, true); }
+        }
 
         public int Team { get; protected set; }
 
@@ -37,14 +36,20 @@ namespace Mellemex.Mars.Got.RTS
             get { return Hp <= 0; }
         }
 
-        public long TargetId { get; protected set; }
+        public long TargetId
+        {
+            get { return CityVo.CityId; }
+        }
 
         public int Hp { get; protected set; }
 
         public int MaxHp { get; protected set; }
 
         /// <summary>The building's small icon, shown as the enemy of a march attacking it.</summary>
-        public string MiniIcon { get; protected set; }
+        public string MiniIcon
+        {
+            get { return CityVo.Icon; }
+        }
 
         public void AddAttackingMarchObject(IRtsBattleObjectVo obj)
         {

@@ -1715,6 +1715,19 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Training_camp_main_stagetimeConfig m_training_camp_main_stagetimeConfig;
+
+		public Training_camp_main_stagetimeConfig training_camp_main_stagetimeConfig
+		{
+			get{
+				if (m_training_camp_main_stagetimeConfig == null)
+				{
+					m_training_camp_main_stagetimeConfig = new Training_camp_main_stagetimeConfig ();
+				}
+				return m_training_camp_main_stagetimeConfig;
+			}
+		}
+
 		private Union_newofficialConfig m_union_newofficialConfig;
 
 		public Union_newofficialConfig union_newofficialConfig
@@ -1768,6 +1781,40 @@ namespace com.quareno.got.config
 					m_campConfig = new CampConfig();
 				}
 				return m_campConfig;
+			}
+		}
+
+		private City_zoneConfig m_city_zoneConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public City_zoneConfig city_zoneConfig
+		{
+			get
+			{
+				if (m_city_zoneConfig == null)
+				{
+					m_city_zoneConfig = new City_zoneConfig();
+				}
+				return m_city_zoneConfig;
+			}
+		}
+
+		private City_zone_monsterConfig m_city_zone_monsterConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public City_zone_monsterConfig city_zone_monsterConfig
+		{
+			get
+			{
+				if (m_city_zone_monsterConfig == null)
+				{
+					m_city_zone_monsterConfig = new City_zone_monsterConfig();
+				}
+				return m_city_zone_monsterConfig;
 			}
 		}
 
@@ -4077,6 +4124,40 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Passive_effect_rtsConfig m_passive_effect_rtsConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Passive_effect_rtsConfig passive_effect_rtsConfig
+		{
+			get
+			{
+				if (m_passive_effect_rtsConfig == null)
+				{
+					m_passive_effect_rtsConfig = new Passive_effect_rtsConfig();
+				}
+				return m_passive_effect_rtsConfig;
+			}
+		}
+
+		private Passive_variablesConfig m_passive_variablesConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Passive_variablesConfig passive_variablesConfig
+		{
+			get
+			{
+				if (m_passive_variablesConfig == null)
+				{
+					m_passive_variablesConfig = new Passive_variablesConfig();
+				}
+				return m_passive_variablesConfig;
+			}
+		}
+
 		private Dragon_rankupConfig m_dragon_rankupConfig;
 
 		/// <summary>
@@ -4210,6 +4291,23 @@ namespace com.quareno.got.config
 					m_marchConfig = new MarchConfig();
 				}
 				return m_marchConfig;
+			}
+		}
+
+		private Pve_mainConfig m_pve_mainConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Pve_mainConfig pve_mainConfig
+		{
+			get
+			{
+				if (m_pve_mainConfig == null)
+				{
+					m_pve_mainConfig = new Pve_mainConfig();
+				}
+				return m_pve_mainConfig;
 			}
 		}
 
