@@ -29,6 +29,21 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// The player's heroes hurt in each war and waiting for a cure, by hero id.
+        /// </summary>
+        public readonly System.Collections.Generic.Dictionary<com.quareno.got.protocol.AllianceWarTypeEnum, System.Collections.Generic.List<int>> woundedHeroes =
+            new System.Collections.Generic.Dictionary<com.quareno.got.protocol.AllianceWarTypeEnum, System.Collections.Generic.List<int>>();
+
+        /// <summary>
+        /// Whether a hero of the player waits for a cure in the war.
+        /// </summary>
+        public bool CheckCureHeroRedDot(com.quareno.got.protocol.AllianceWarTypeEnum warType)
+        {
+            System.Collections.Generic.List<int> heroes;
+            return woundedHeroes.TryGetValue(warType, out heroes) && heroes.Count > 0;
+        }
+
+        /// <summary>
         /// The grid of the player's castle on the cross-server map, 0 until the server reports it.
         /// </summary>
         public long crossServerCastleIndex;

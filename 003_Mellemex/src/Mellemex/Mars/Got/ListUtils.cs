@@ -11,7 +11,7 @@ namespace Mellemex.Mars.Got
         /// <summary>
         /// True for a null or empty collection.
         /// </summary>
-        public static bool isEmpty<T>(ICollection<T> list)
+        public static bool isEmpty<T>(this ICollection<T> list)
         {
             return list == null || list.Count == 0;
         }

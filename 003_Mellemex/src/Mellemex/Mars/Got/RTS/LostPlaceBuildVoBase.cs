@@ -20,6 +20,22 @@ namespace Mellemex.Mars.Got.RTS
         {
             CityVo = cityVo;
             BuildType = buildType;
+            BuildId = cityVo.CityId;
+        }
+
+        /// <summary>The building's id: its city's (a city has one building of a kind).</summary>
+        public int BuildId { get; protected set; }
+
+        public System.Action<LostPlaceBuildInfoChangeEvent> InfoChangeHandler;
+
+        /// <summary>
+        /// The commands of the right-hand panel for the building: a building gives none of its own,
+        /// only the way out of its selection.
+        /// </summary>
+        public void GetOperateList(com.quareno.got.protocol.AllianceWarTypeEnum warType, bool isMultiple, ref Dictionary<RightOperateBtnPos, RightOperateType> operateTypeDic)
+        {
+            operateTypeDic.Clear();
+            operateTypeDic.Add(RightOperateBtnPos.Pos12, RightOperateType.Esc);
         }
 
         public Vector3 Position

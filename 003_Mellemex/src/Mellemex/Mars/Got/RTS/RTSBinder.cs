@@ -50,6 +50,8 @@ namespace Mellemex.Mars.Got.RTS
 			UIObjectFactory.SetPackageItemExtension(UI_com_dragonAtt.URL, typeof(UI_com_dragonAtt));
 			UIObjectFactory.SetPackageItemExtension(UI_DragonTips.URL, typeof(UI_DragonTips));
 			UIObjectFactory.SetPackageItemExtension(UI_BtnRightOperate.URL, typeof(UI_BtnRightOperate));
+			UIObjectFactory.SetPackageItemExtension(UI_RtsMainBottomRightLostPlace.URL, typeof(UI_RtsMainBottomRightLostPlace));
+			UIObjectFactory.SetPackageItemExtension(UI_BtnRightMain.URL, typeof(UI_BtnRightMain));
 			// The commander head of the commander tip is the shared commander slot.
 			UIObjectFactory.SetPackageItemExtension("ui://1nlouo3nb8cm01", typeof(UI_commander_item));
 		}

@@ -7,6 +7,7 @@ using Mellemex.Mars.Got.RtsLostPlace;
 using Mellemex.Mars.Got.RtsLostPlaceMap;
 using Mellemex.Mars.Got.RtsLostPlaceMapPop;
 using Mellemex.Mars.WebGameFramework;
+using UnityEngine.SceneManagement;
 
 namespace Mellemex.Mars.Got.RTS
 {
