@@ -130,5 +130,43 @@ namespace Got.Tests
                 left.OnHide();
             }
         }
+
+        [Fact]
+        public void TopRightShowsTheBirthCitysResourcesAndAnImpeachButtonWhileAVoteRuns()
+        {
+            const string replies = @"{
+                ""lostPlaceWarStrategyMapResponse"": { ""cities"": [ { ""cityId"": 1000001, ""campId"": 1 } ] },
+                ""scLostPlaceCityResource"": { ""cityId"": 1000001, ""resources"": [ { ""type"": 1, ""num"": 1200 }, { ""type"": 4, ""num"": 30 } ] },
+                ""scAllLostPlaceImpeachVoteInfo"": { ""voteInfos"": [ { ""impeachPlayer"": { ""playerId"": 9, ""name"": ""bob"" } } ] }
+            }";
+            using (var server = new StandInServer(0, System.Text.Json.JsonDocument.Parse(replies).RootElement))
+            using (var run = new GameRun(server.Port))
+            {
+                bool loggedIn = false;
+                GameBase.eventManager.AddEvent(EventDefine.ActorDataPreLoad, () => loggedIn = true);
+                run.Login("alice");
+                Assert.True(run.RunUntil(() => loggedIn && RtsLostPlaceMapPlugin.Instance.CommandManager.ImpeachVoteList != null));
+                RtsLostPlacePlugin.Instance.MatchCampSettingRequest(1);
+                Mellemex.Mars.Got.RTS.LostPlaceMapDataPlugin.Instance.SendLostPlaceWarStrategyMapRequest(com.quareno.got.protocol.StrategyMapLod.STRATEGY_MAP_SMALL);
+                Assert.True(run.RunUntil(() => RtsLostPlacePlugin.Instance.MatchCampId == 1 && Mellemex.Mars.Got.RTS.LostPlaceMapDataPlugin.Instance.SelfCampVo.BirthNormalCityVo != null));
+                UIPackage.AddPackage("GUI/GloryWarMapMain");
+                UIPackage.AddPackage("GUI/RtsLostPlaceMap");
+                var top = UI_com_top_right.CreateInstance();
+                top.BeforeShow();
+                top.OnShow();
+
+                Assert.Equal(4, top.m_com_resource.m_list_res.numItems);
+                var food = (Mellemex.Mars.Got.GloryWarMapMain.UI_ResLabelItem)top.m_com_resource.m_list_res.GetChildAt(0);
+                Assert.Equal(StringUtils.NumberBreviary(1200), food.title);
+                var impeach = (UI_btn_common_01)top.m_btn_list.GetChildAt(0);
+                Assert.Equal(LangUtil.Str(10006388), impeach.m_txt_title.text);
+
+                // The switch shows the common currencies instead.
+                top.m_com_resource.m_btn_switch.onClick.Call();
+                Assert.Equal(1, top.m_com_resource.m_ctl_res_type.selectedIndex);
+                Assert.Equal(5, top.m_com_resource.m_list_common_res.numItems);
+                top.OnHide();
+            }
+        }
     }
 }

@@ -12,5 +12,6 @@ namespace Mellemex.Mars.Got
         QuickFunction = 5,
         SvipKnighthood = 6,
         DigTreasureNew = 20,
+        RtsLostPlace = 21,
     }
 }

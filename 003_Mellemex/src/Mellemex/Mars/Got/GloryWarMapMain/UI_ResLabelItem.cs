@@ -12,6 +12,27 @@ namespace Mellemex.Mars.Got.GloryWarMapMain
         public GObject m_eff;
         public const string URL = "ui://q5u18gy7rsl01";
 
+        private com.quareno.got.protocol.Resource _itemData;
+
+        /// <summary>The label's icon.</summary>
+        public GObject IconObject
+        {
+            get { return GetChild("icon"); }
+        }
+
+        /// <summary>
+        /// The player's resource the item shows: setting it shows the amount the player holds.
+        /// </summary>
+        public com.quareno.got.protocol.Resource itemData
+        {
+            get { return _itemData; }
+            set
+            {
+                _itemData = value;
+                title = StringUtils.NumberBreviary(GotGame.Data.ResourceData.GetPlayerResouceById(value));
+            }
+        }
+
         public static UI_ResLabelItem CreateInstance()
         {
             return (UI_ResLabelItem)UIPackage.CreateObject("GloryWarMapMain", "ResLabelItem");

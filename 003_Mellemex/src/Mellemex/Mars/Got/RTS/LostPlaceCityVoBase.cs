@@ -32,6 +32,26 @@ namespace Mellemex.Mars.Got.RTS
         /// <summary>When the city's current stage ends (ms), as the server reports it.</summary>
         public long EndTime { get; set; }
 
+        private readonly System.Collections.Generic.Dictionary<int, long> _resources = new System.Collections.Generic.Dictionary<int, long>();
+
+        /// <summary>How much of the resource (a row of the lost-place resource table) the city holds.</summary>
+        public long GetResource(int type)
+        {
+            long num;
+            return _resources.TryGetValue(type, out num) ? num : 0;
+        }
+
+        /// <summary>What the city holds, as the server reports it.</summary>
+        public void SetResources(System.Collections.Generic.IEnumerable<LostPlaceCityResourceInfo> resources)
+        {
+            _resources.Clear();
+            foreach (var res in resources)
+            {
+                _resources[res.type] = res.num;
+            }
+            InfoChangeHandler?.Invoke(LostPlaceCityInfoChangeEvent.ResourcesChangeEvent);
+        }
+
         public LostPlaceCityVoBase(int cityId)
         {
             CityId = cityId;

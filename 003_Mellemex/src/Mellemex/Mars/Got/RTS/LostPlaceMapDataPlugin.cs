@@ -21,6 +21,11 @@ namespace Mellemex.Mars.Got.RTS
         private const int ID_ALL_COMMANDER_RESPONSE = 43012;
         private const int ID_STRATEGY_MAP_RESPONSE = 43032;
         private const int ID_STRATEGY_MAP_CITY_RESPONSE = 43034;
+        private const int ID_IMPEACH_VOTES = 43103;
+        private const int ID_CITY_RESOURCE = 43113;
+
+        // The camp's impeachment votes changed.
+        private const int EVT_IMPEACH_VOTES = 310000011;
 
         // Events the maps listen to: villages, cities (and the camp's summary), marks.
         private const int EVT_VILLAGES = 310000055;
@@ -37,9 +42,9 @@ namespace Mellemex.Mars.Got.RTS
             Instance = this;
         }
 
-        public LostPlaceCampVo SelfCampVo
+        public LostPlacePlayerCampVo SelfCampVo
         {
-            get { return new LostPlaceCampVo(RtsLostPlacePlugin.Instance.MatchCampId); }
+            get { return new LostPlacePlayerCampVo(RtsLostPlacePlugin.Instance.MatchCampId); }
         }
 
         public LostPlaceCampVo GetCampVo(int campId)
@@ -103,6 +108,8 @@ namespace Mellemex.Mars.Got.RTS
             EventSystem.AddEvent<SCMessage_2>(ID_STRATEGY_MAP_RESPONSE, OnStrategyMapResponse);
             EventSystem.AddEvent<SCMessage_2>(ID_STRATEGY_MAP_CITY_RESPONSE, OnStrategyMapCityResponse);
             EventSystem.AddEvent<SCMessage_2>(ID_ALL_COMMANDER_RESPONSE, OnAllCommanderResponse);
+            EventSystem.AddEvent<SCMessage_2>(ID_IMPEACH_VOTES, OnImpeachVotes);
+            EventSystem.AddEvent<SCMessage_2>(ID_CITY_RESOURCE, OnCityResource);
         }
 
         protected override void OnUninstall()
@@ -110,6 +117,8 @@ namespace Mellemex.Mars.Got.RTS
             EventSystem.RemoveEvent<SCMessage_2>(ID_STRATEGY_MAP_RESPONSE, OnStrategyMapResponse);
             EventSystem.RemoveEvent<SCMessage_2>(ID_STRATEGY_MAP_CITY_RESPONSE, OnStrategyMapCityResponse);
             EventSystem.RemoveEvent<SCMessage_2>(ID_ALL_COMMANDER_RESPONSE, OnAllCommanderResponse);
+            EventSystem.RemoveEvent<SCMessage_2>(ID_IMPEACH_VOTES, OnImpeachVotes);
+            EventSystem.RemoveEvent<SCMessage_2>(ID_CITY_RESOURCE, OnCityResource);
             base.OnUninstall();
         }
 
@@ -197,6 +206,22 @@ namespace Mellemex.Mars.Got.RTS
             var response = msg?.lostPlaceAllCommanderResponse;
             if (response == null) return;
             RtsLostPlaceMapPlugin.Instance.CommandManager.SetCommanders(response.commanderIds);
+        }
+
+        private void OnImpeachVotes(SCMessage_2 msg)
+        {
+            var votes = msg?.scAllLostPlaceImpeachVoteInfo;
+            if (votes == null) return;
+            RtsLostPlaceMapPlugin.Instance.CommandManager.ImpeachVoteList = new List<LostPlaceImpeachVoteInfo>(votes.voteInfos);
+            GameBase.eventManager.TriggerEvent(EVT_IMPEACH_VOTES);
+        }
+
+        private void OnCityResource(SCMessage_2 msg)
+        {
+            var resource = msg?.scLostPlaceCityResource;
+            LostPlaceNormalCityVo city;
+            if (resource == null || !NormalCityVoDic.TryGetValue(resource.cityId, out city)) return;
+            city.SetResources(resource.resources);
         }
 
         /// <summary>Declares war on the city.</summary>

@@ -43,6 +43,16 @@ namespace Mellemex.Mars.Got.RtsLostPlace
         /// <summary>
         /// A resource type's name; empty for a type the table does not hold.
         /// </summary>
+        public static string GetResIcon(RtsLostPlaceMap.LostPlaceResource type)
+        {
+            return GetResIcon((int)type);
+        }
+
+        public static string GetResName(RtsLostPlaceMap.LostPlaceResource type)
+        {
+            return GetResName((int)type);
+        }
+
         public static string GetResName(int type)
         {
             var row = GotGame.configManager.lostplace_resourcesConfig.Get(type);

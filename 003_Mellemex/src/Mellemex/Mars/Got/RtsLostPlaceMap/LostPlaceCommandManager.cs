@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using com.quareno.got.protocol;
 
 namespace Mellemex.Mars.Got.RtsLostPlaceMap
 {
@@ -9,6 +10,9 @@ namespace Mellemex.Mars.Got.RtsLostPlaceMap
     public class LostPlaceCommandManager
     {
         private readonly List<long> _commanderIds = new List<long>();
+
+        /// <summary>The camp's running impeachment votes, as the server lists them.</summary>
+        public List<LostPlaceImpeachVoteInfo> ImpeachVoteList { get; set; }
 
         public bool HasCommandPermission
         {

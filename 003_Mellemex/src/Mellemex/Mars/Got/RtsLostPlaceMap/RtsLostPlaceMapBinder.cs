@@ -17,6 +17,9 @@ namespace Mellemex.Mars.Got.RtsLostPlaceMap
 			UIObjectFactory.SetPackageItemExtension(UI_com_left_battle_info.URL, typeof(UI_com_left_battle_info));
 			UIObjectFactory.SetPackageItemExtension(UI_com_left_battle_info_context.URL, typeof(UI_com_left_battle_info_context));
 			UIObjectFactory.SetPackageItemExtension(UI_com_sheet.URL, typeof(UI_com_sheet));
+			UIObjectFactory.SetPackageItemExtension(UI_com_top_right.URL, typeof(UI_com_top_right));
+			UIObjectFactory.SetPackageItemExtension(UI_com_top_right_resource.URL, typeof(UI_com_top_right_resource));
+			UIObjectFactory.SetPackageItemExtension(UI_btn_common_01.URL, typeof(UI_btn_common_01));
 		}
 	}
 }

@@ -11,6 +11,7 @@ using Mellemex.Mars.Got.AdventureGift;
 using Mellemex.Mars.Got.LogRecoder;
 using Mellemex.Mars.Got.AdventureEasterEgg;
 using Mellemex.Mars.Got.NewMainUI;
+using Mellemex.Mars.Got.GloryWarMapMain;
 namespace Mellemex.Mars.Got.RtsLostPlaceMap
 {
     /// <summary>

@@ -14,6 +14,7 @@ namespace Mellemex.Mars.Got.RtsLostPlaceMap
 		public GList m_list_res;
 		public GList m_list_common_res;
 		public GButton m_btn_switch;
+		public const string URL = "ui://hz6wxalkb56d5";
 
 		public override void ConstructFromXML(XML xml)
 		{
