@@ -49,9 +49,23 @@ namespace Mellemex.Mars.Got
         /// <summary>
         /// The item's name from its row, empty when it has none.
         /// </summary>
+        public string GetItemName(uint itemId)
+        {
+            return GetItemName((int)itemId);
+        }
+
         public string GetItemName(int itemId)
         {
             return CommonUtility.GetName(ALL_TYPE.ITEM, itemId);
+        }
+
+        /// <summary>
+        /// The item with the count the player holds; null while the player holds none.
+        /// </summary>
+        public ItemVO getItemVOByItemId(int itemId)
+        {
+            int count = GetItemCount(itemId);
+            return count > 0 ? new ItemVO { Item = GetItemConfig(itemId), ItemCount = count } : null;
         }
 }
 }
