@@ -168,5 +168,35 @@ namespace Got.Tests
                 top.OnHide();
             }
         }
+
+        [Fact]
+        public void ASiegeWhoseTimeHasRunOutGoesBackToTheCampView()
+        {
+            const string replies = @"{
+                ""lostPlaceWarStrategyMapCityResponse"": {
+                    ""attackCityInfo"": { ""attackCamp"": { ""campId"": 2 }, ""stage"": ""AttackCityStageFirst"", ""endTime"": 1000 }
+                }
+            }";
+            using (var server = new StandInServer(0, System.Text.Json.JsonDocument.Parse(replies).RootElement))
+            using (var run = new GameRun(server.Port))
+            {
+                bool loggedIn = false;
+                GameBase.eventManager.AddEvent(EventDefine.ActorDataPreLoad, () => loggedIn = true);
+                run.Login("alice");
+                Assert.True(run.RunUntil(() => loggedIn));
+                UIPackage.AddPackage("GUI/RtsLostPlaceMap");
+                var left = UI_com_left.CreateInstance();
+                left.BeforeShow();
+                left.OnShow();
+                int ended = 0;
+                GameBase.eventManager.AddEvent<Mellemex.Mars.Got.RTS.LostPlaceNormalCityVo, bool>(310000035, (city, show) => { if (!show) ended++; });
+
+                Mellemex.Mars.Got.RTS.LostPlaceMapDataPlugin.Instance.SendLostPlaceWarStrategyMapCityRequest(1000002);
+
+                Assert.True(run.RunUntil(() => ended > 0));
+                Assert.Equal(0, left.m_ctl_info_type.selectedIndex);
+                left.OnHide();
+            }
+        }
     }
 }
