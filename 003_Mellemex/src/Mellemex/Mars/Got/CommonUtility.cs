@@ -142,7 +142,7 @@ namespace Mellemex.Mars.Got
 
         public static void SavePlayerData(string key, string value, bool isColudBackup = false)
         {
-            SetPlayerData(key, value);
+            SetPlayerData(key, value, isColudBackup);
         }
 
         public static void DeletePlayerData(string key, bool isColudBackup = false)

@@ -1784,6 +1784,23 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private City_positionConfig m_city_positionConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public City_positionConfig city_positionConfig
+		{
+			get
+			{
+				if (m_city_positionConfig == null)
+				{
+					m_city_positionConfig = new City_positionConfig();
+				}
+				return m_city_positionConfig;
+			}
+		}
+
 		private City_zoneConfig m_city_zoneConfig;
 
 		/// <summary>
@@ -4513,6 +4530,40 @@ namespace com.quareno.got.config
 					m_immigrantConfig = new ImmigrantConfig();
 				}
 				return m_immigrantConfig;
+			}
+		}
+
+		private King_of_light_bossConfig m_king_of_light_bossConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public King_of_light_bossConfig king_of_light_bossConfig
+		{
+			get
+			{
+				if (m_king_of_light_bossConfig == null)
+				{
+					m_king_of_light_bossConfig = new King_of_light_bossConfig();
+				}
+				return m_king_of_light_bossConfig;
+			}
+		}
+
+		private King_of_light_trials_bossConfig m_king_of_light_trials_bossConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public King_of_light_trials_bossConfig king_of_light_trials_bossConfig
+		{
+			get
+			{
+				if (m_king_of_light_trials_bossConfig == null)
+				{
+					m_king_of_light_trials_bossConfig = new King_of_light_trials_bossConfig();
+				}
+				return m_king_of_light_trials_bossConfig;
 			}
 		}
 
