@@ -27,6 +27,8 @@ namespace Got.Tests
             GameBase.eventManager.AddEvent(EventDefine.ActorDataPreLoad, () => preload = true);
             run.Login("gwen");
             Assert.True(run.RunUntil(() => preload));
+            // Not in the kingdom's normal war (another test may have left it there): the place shows without its kingdom.
+            WorldHelper.curWarType = AllianceWarTypeEnum.DEFAULT_TYPE;
             return run;
         }
 
