@@ -13,5 +13,6 @@ namespace Mellemex.Mars.Got
         SvipKnighthood = 6,
         DigTreasureNew = 20,
         RuinsActivity = 21,
+        RtsLostPlace = 22,
     }
 }

@@ -92,7 +92,6 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.KingdomCelebrationPlugin());
             mPlugins.Add(new Got.RecallPlayerPlugin());
             mPlugins.Add(new Got.WarHall.WarHallPlugin());
-            mPlugins.Add(new Got.RTS.LostPlaceMapDataPlugin());
             mPlugins.Add(new Got.RuinsActivity.RuinsActivityPlugin());
             foreach (var plugin in mPlugins)
             {
