@@ -44,6 +44,10 @@ namespace Got.Tests
             server.RequestReceived += received.Enqueue;
             run.Login("ruth");
             Assert.True(run.RunUntil(() => GotGame.Data.RuinsActivityData.MainActivityItems.Count == 3));
+            foreach (var id in new uint[] { 30001, 30002, 30003 })
+            {
+                GotGame.configManager.itemConfig.items[id] = new Item { id = id, name = (int)id, desc = 1, type = 2, quality = 1 };
+            }
             return run;
         }
 

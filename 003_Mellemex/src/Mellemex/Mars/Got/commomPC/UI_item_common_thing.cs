@@ -50,18 +50,6 @@ namespace Mellemex.Mars.Got.commomPC
 		}
 
 		/// <summary>
-		/// Shows an item row with no count; the display options change nothing in this slot.
-		/// </summary>
-		public void updateData(com.quareno.got.config.Item item, bool option1, bool option2, bool option3)
-		{
-			type = (int)ALL_TYPE.ITEM;
-			id = item == null ? 0 : (int)item.id;
-			num = 0;
-			icon = item == null ? null : CommonUtility.getItemIconByName(item.icon);
-			title = string.Empty;
-		}
-
-		/// <summary>
 		/// Shows an item row that is not a plain reward (e.g. a gift made from another table): its type,
 		/// id, icon and the count.
 		/// </summary>
@@ -73,5 +61,18 @@ namespace Mellemex.Mars.Got.commomPC
 			icon = CommonUtility.getItemIconByName(item.icon);
 			title = StringUtils.NumberBreviary(count);
 		}
-	}
+	
+		/// <summary>
+		/// Shows an item of the table with no count: its type, id and icon; the flags say whether its
+		/// tip shows on touch, its count and its name.
+		/// </summary>
+		public void updateData(com.quareno.got.config.Item item, bool showTips, bool showCount, bool showName)
+		{
+			type = (int)item.type;
+			id = (int)item.id;
+			num = 0;
+			icon = CommonUtility.getItemIconByName(item.icon);
+			title = showName ? LangUtil.Str((int)item.name) : string.Empty;
+		}
+}
 }

@@ -1,14 +1,16 @@
 using System.Collections.Generic;
 using com.quareno.got.config;
 using com.quareno.got.protocol;
+using Mellemex.Mars.Got.LeagueChallenge;
 using Mellemex.Mars.WebGameFramework;
 
-namespace Mellemex.Mars.Got.LeagueChallenge
+namespace Mellemex.Mars.Got
 {
     /// <summary>
-    /// The league challenge: when the server tells an activity's time it asks for the alliance's
-    /// challenge info and the alliances' progress rank, and keeps the replies in the activity's vo;
-    /// a rank reply raises 19800004 with the activity's type.
+    /// The alliance challenge: the attack formation the player set for it. When the server tells
+    /// an activity's time it asks for the alliance's challenge info and the alliances' progress
+    /// rank, and keeps the replies in the activity's vo; a rank reply raises 19800004 with the
+    /// activity's type.
     /// </summary>
     public class LeagueChallengePlugin : GotLogicPluginBase
     {
@@ -20,6 +22,8 @@ namespace Mellemex.Mars.Got.LeagueChallenge
         public const int RankUpdateEvent = 19800004;
 
         public static LeagueChallengePlugin Instance;
+
+        public SrpgFormation attackFormation;
 
         /// <summary>The last challenge update came from a buff pick.</summary>
         public bool IsPickBuff;
