@@ -31,6 +31,14 @@ namespace com.quareno.got.protocol
             get { return _activityBeginTime; }
             set { _activityBeginTime = value; }
         }
+        private long _activityEndTime;
+        [ProtoMember(4, IsRequired = false, Name = @"activityEndTime", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public long activityEndTime
+        {
+            get { return _activityEndTime; }
+            set { _activityEndTime = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -5,6 +5,7 @@ using com.quareno.got.config;
 using GameServer;
 using Mellemex.Mars.Got;
 using Mellemex.Mars.Got.LeagueChallenge;
+using Mellemex.Mars.WebGameFramework;
 using Xunit;
 
 namespace Got.Tests
@@ -167,6 +168,45 @@ namespace Got.Tests
                 Assert.NotNull(rules);
                 Assert.Equal(1, rules.Root.GetController("c1").selectedIndex);
                 preview.Destroy();
+            }
+        }
+
+        [Fact]
+        public void TheHallShowsTheStageViewAndAChallengeUpdateAsksForTheLeagueBox()
+        {
+            var received = new ConcurrentQueue<string>();
+            using (var server = new StandInServer(0, JsonDocument.Parse(Replies).RootElement))
+            using (var run = LoggedIn(server, received))
+            {
+                GotGame.guiManager.ShowWindow(new LeagueChallengeHallWindow.ShowWindowParam());
+                var hall = GotGame.guiManager.CheckUIWindowVisible(typeof(LeagueChallengeHallWindow));
+                var container = (UI_LeagueChallengeContainer)hall.Root.GetChild("container");
+                // The begin time is still to come: the preview shows.
+                Assert.IsType<UI_LeagueChallengePreview>(container.GetChildAt(0));
+
+                GameBase.eventManager.TriggerEvent(19700201, LeagueChallengeActivityType.LeagueBoss, LeagueChallengeActivityStage.Progress);
+                Assert.Equal(1, container.numChildren);
+                var main = Assert.IsType<UI_LeagueChallenge>(container.GetChildAt(0));
+                Assert.Equal(2, main.m_league.m_listRank.numItems);
+
+                GameBase.eventManager.TriggerEvent(19800001, LeagueChallengeActivityType.LeagueBoss);
+                Assert.True(run.RunUntil(() => received.Contains("boxRewardChooseRequest")));
+                hall.Hide();
+            }
+        }
+
+        [Fact]
+        public void AStageTheHallCannotTimeClosesTheHall()
+        {
+            var received = new ConcurrentQueue<string>();
+            using (var server = new StandInServer(0, JsonDocument.Parse(Replies).RootElement))
+            using (var run = LoggedIn(server, received))
+            {
+                GotGame.guiManager.ShowWindow(new LeagueChallengeHallWindow.ShowWindowParam());
+                Vo().CurrentActivityTimeInfo = null;
+
+                GameBase.eventManager.TriggerEvent(19700201, LeagueChallengeActivityType.LeagueBoss, LeagueChallengeActivityStage.Results);
+                Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(LeagueChallengeHallWindow)));
             }
         }
     }

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using com.quareno.got.config;
 using com.quareno.got.protocol;
+using Mellemex.Mars.Got.Timer;
 
 namespace Mellemex.Mars.Got.LeagueChallenge
 {
@@ -20,6 +21,27 @@ namespace Mellemex.Mars.Got.LeagueChallenge
 
         /// <summary>Null until the alliance rank reply.</summary>
         public AllianceChallengeAllianceRankResponse LeagueProgressRankInfo;
+
+        /// <summary>
+        /// Preview before the begin time, Progress until the end time, Results after it; OffSeason
+        /// while the time is not told.
+        /// </summary>
+        public LeagueChallengeActivityStage CurrentActivityStage
+        {
+            get
+            {
+                if (CurrentActivityTimeInfo == null)
+                {
+                    return LeagueChallengeActivityStage.OffSeason;
+                }
+                long now = TimeUtils.GetServerTime();
+                if (now < CurrentActivityTimeInfo.activityBeginTime)
+                {
+                    return LeagueChallengeActivityStage.Preview;
+                }
+                return now < CurrentActivityTimeInfo.activityEndTime ? LeagueChallengeActivityStage.Progress : LeagueChallengeActivityStage.Results;
+            }
+        }
 
         public Activity_league_main ActivityConfig
         {

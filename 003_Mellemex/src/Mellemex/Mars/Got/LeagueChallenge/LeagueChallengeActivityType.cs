@@ -6,5 +6,6 @@ namespace Mellemex.Mars.Got.LeagueChallenge
     public enum LeagueChallengeActivityType
     {
         LeagueBoss = 1,
+        BoxReward = 2,
     }
 }

@@ -17,6 +17,10 @@ namespace Mellemex.Mars.Got.LeagueChallenge
 			UIObjectFactory.SetPackageItemExtension(UI_LeagueBossItemGroup.URL, typeof(UI_LeagueBossItemGroup));
 			UIObjectFactory.SetPackageItemExtension(UI_Btn_RewardTag.URL, typeof(UI_Btn_RewardTag));
 			UIObjectFactory.SetPackageItemExtension(UI_badge_small.URL, typeof(UI_badge_small));
+			UIObjectFactory.SetPackageItemExtension(UI_LeagueChallengeContainer.URL, typeof(UI_LeagueChallengeContainer));
+			UIObjectFactory.SetPackageItemExtension(UI_LeagueChallenge.URL, typeof(UI_LeagueChallenge));
+			UIObjectFactory.SetPackageItemExtension(UI_LeagueChallengeBoss.URL, typeof(UI_LeagueChallengeBoss));
+			UIObjectFactory.SetPackageItemExtension(UI_LeagueChallengResults.URL, typeof(UI_LeagueChallengResults));
 		}
 	}
 }
