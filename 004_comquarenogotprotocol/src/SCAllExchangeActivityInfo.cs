@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.ComponentModel;
 using ProtoBuf;
 
 namespace com.quareno.got.protocol
@@ -5,6 +7,20 @@ namespace com.quareno.got.protocol
     [ProtoContract(Name = @"SCAllExchangeActivityInfo")]
     public partial class SCAllExchangeActivityInfo : IExtensible
     {
+        private int _exchangeId;
+        [ProtoMember(1, IsRequired = false, Name = @"exchangeId", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int exchangeId
+        {
+            get { return _exchangeId; }
+            set { _exchangeId = value; }
+        }
+        private List<ExchangeItem> _items = new List<ExchangeItem>();
+        [ProtoMember(2, Name = @"items", DataFormat = DataFormat.Default)]
+        public List<ExchangeItem> items
+        {
+            get { return _items; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -91,6 +91,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.RecallPlayerPlugin());
             mPlugins.Add(Got.AllianceWar.AllianceWarPlugin.instance);
             mPlugins.Add(new Got.RuinsActivity.RuinsActivityPlugin());
+            mPlugins.Add(new Got.Anniversary.AnniversaryPlugin());
             foreach (var plugin in mPlugins)
             {
                 plugin.Init(game, framework);
@@ -216,6 +217,7 @@ namespace Mellemex.Mars.Util
             Got.WorldHud.WorldHudBinder.BindAll();
             Got.RuinsActivity.RuinsActivityBinder.BindAll();
             Got.LeagueChallenge.LeagueChallengeBinder.BindAll();
+            Got.Anniversary.AnniversaryBinder.BindAll();
             Got.CountryUIMark.CountryUIMarkBinder.BindAll();
             Got.DrawWheel.DrawWheelBinder.BindAll();
             Got.CountryUIPVE.CountryUIPVEBinder.BindAll();

@@ -1,0 +1,16 @@
+using FairyGUI;
+
+namespace Mellemex.Mars.Got.Anniversary
+{
+	/// <summary>
+	/// Registers the Anniversary package's component classes with FairyGUI.
+	/// </summary>
+	public class AnniversaryBinder
+	{
+		public static void BindAll()
+		{
+			UIObjectFactory.SetPackageItemExtension(UI_AnniversaryExPanel.URL, typeof(UI_AnniversaryExPanel));
+			UIObjectFactory.SetPackageItemExtension(UI_ExchangeItem.URL, typeof(UI_ExchangeItem));
+		}
+	}
+}
