@@ -80,6 +80,10 @@ namespace Mellemex.Mars.Got
             {
                 return ((com.quareno.got.protocol.Resource)id).ToString();
             }
+            if (type == ALL_TYPE.SOLDIER)
+            {
+                return GotGame.Data.SoldierData.GetSoldierName(id);
+            }
             var item = GotGame.configManager.itemConfig.Get((uint)id);
             return item != null ? LangUtil.Str(item.name) : string.Empty;
         }
@@ -136,9 +140,30 @@ namespace Mellemex.Mars.Got
             UnityEngine.PlayerPrefs.SetString(key, value);
         }
 
-        public static void SavePlayerData(string key, string value)
+        public static void SavePlayerData(string key, string value, bool isColudBackup = false)
         {
-            SetPlayerData(key, value);
+            SetPlayerData(key, value, isColudBackup);
+        }
+
+        public static void DeletePlayerData(string key, bool isColudBackup = false)
+        {
+            UnityEngine.PlayerPrefs.DeleteKey(key);
+        }
+
+        /// <summary>
+        /// The name of a resource.
+        /// </summary>
+        public static string getResName(com.quareno.got.protocol.Resource res)
+        {
+            return GetName(ALL_TYPE.RESOURCE, (int)res);
+        }
+
+        /// <summary>
+        /// The shown name of a player variable.
+        /// </summary>
+        public static string GetPlayerValuableNameByType(uint type)
+        {
+            return GotGame.Data.PlayerData.GetPlayerVariablesChsName(type);
         }
 
         public static string GetLordHeadIcon(long lordId, string playerIcon = "")
@@ -153,5 +178,19 @@ namespace Mellemex.Mars.Got
         {
             return GetIconByTypeAndId((ALL_TYPE)type, id);
         }
-    }
+    
+        /// <summary>
+        /// Colours of the item qualities 1 (white) to 6 (red), as the names are drawn.
+        /// </summary>
+        private static readonly string[] QualityColors = { "#ffffff", "#00904b", "#2f8fe0", "#a43fe8", "#f08a1c", "#e9410d" };
+
+        /// <summary>
+        /// The name drawn in the colour of its quality; a quality outside 1-6 draws it white.
+        /// </summary>
+        public static string GetFormatNameByQuality(string name, uint quality)
+        {
+            string color = quality >= 1 && quality <= QualityColors.Length ? QualityColors[quality - 1] : QualityColors[0];
+            return string.Format("[color={0}]{1}[/color]", color, name);
+        }
+}
 }

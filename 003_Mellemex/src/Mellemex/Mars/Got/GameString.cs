@@ -56,6 +56,13 @@ namespace Mellemex.Mars.Got
         public const string Compare = "{0}/{1}";
 
         /// <summary>
+        /// A place of the world map: string.Format(XY, 5, 3) gives "X:5 Y:3"; KXY puts the kingdom
+        /// first ("K:1 X:5 Y:3"), as WorldHelper's FormatGridNoK and FormatGridWithK write it.
+        /// </summary>
+        public const string XY = "X:{0} Y:{1}";
+        public const string KXY = "K:{0} X:{1} Y:{2}";
+
+        /// <summary>
         /// What the player holds against a cost: string.Format(SlipWave, 3, 5) gives "3/5".
         /// </summary>
         public const string SlipWave = "{0}/{1}";
@@ -64,6 +71,18 @@ namespace Mellemex.Mars.Got
         /// As Compare, the count drawn in the colour {1}.
         /// </summary>
         public const string CompareColor = "[color={1}]{0}[/color]/{2}";
+
+        /// <summary>
+        /// A count to be added: "+{0}".
+        /// </summary>
+        public const string PositiveFormat = "+{0}";
+
+        public static string WhiteWalkerMailName => GlobalCfg.getGlobalMsg("WhiteWalkerMailName");
+        public static string YIMING => GlobalCfg.getGlobalMsg("YIMING");
+        public static string IMMAGEMENTTITLE => GlobalCfg.getGlobalMsg("IMMAGEMENTTITLE");
+        public static string YIMINCOSTTXT => GlobalCfg.getGlobalMsg("YIMINCOSTTXT");
+        public static string BUYTRANSTIPS => GlobalCfg.getGlobalMsg("BUYTRANSTIPS");
+        public static string TRNSFERCONFIRM => GlobalCfg.getGlobalMsg("TRNSFERCONFIRM");
 
         public static string QUALITY_1 { get { return GlobalCfg.getGlobalMsg("QUALITY_1"); } }
         public static string QUALITY_2 { get { return GlobalCfg.getGlobalMsg("QUALITY_2"); } }
@@ -94,6 +113,7 @@ namespace Mellemex.Mars.Got
         public static string power => GlobalCfg.getGlobalMsg("power");
         public static string ALLChoose => GlobalCfg.getGlobalMsg("ALLChoose");
         public static string ALLClear => GlobalCfg.getGlobalMsg("ALLClear");
+        public static string alchemy_3 => GlobalCfg.getGlobalMsg("alchemy_3");
         public static string build_building_36 => GlobalCfg.getGlobalMsg("build_building_36");
     }
 }

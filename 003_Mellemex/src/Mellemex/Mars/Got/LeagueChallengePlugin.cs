@@ -7,10 +7,10 @@ using Mellemex.Mars.WebGameFramework;
 namespace Mellemex.Mars.Got
 {
     /// <summary>
-    /// The alliance challenge: the attack formation the player set for it. When the server tells
-    /// an activity's time it asks for the alliance's challenge info and the alliances' progress
-    /// rank, and keeps the replies in the activity's vo; a rank reply raises 19800004 with the
-    /// activity's type.
+    /// The league challenge: when the server tells an activity's time it asks for the alliance's
+    /// challenge info and the alliances' progress rank, and keeps the replies in the activity's vo;
+    /// a rank reply raises 19800004 with the activity's type. It keeps the attack formation the
+    /// player set for the challenge.
     /// </summary>
     public class LeagueChallengePlugin : GotLogicPluginBase
     {
@@ -23,10 +23,10 @@ namespace Mellemex.Mars.Got
 
         public static LeagueChallengePlugin Instance;
 
-        public SrpgFormation attackFormation;
-
         /// <summary>The last challenge update came from a buff pick.</summary>
         public bool IsPickBuff;
+
+        public SrpgFormation attackFormation;
 
         private readonly Dictionary<LeagueChallengeActivityType, BaseLeagueChallengeMainVo> m_activityVos = new Dictionary<LeagueChallengeActivityType, BaseLeagueChallengeMainVo>();
 

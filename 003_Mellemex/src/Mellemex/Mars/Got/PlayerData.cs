@@ -52,6 +52,15 @@ namespace Mellemex.Mars.Got
             return value;
         }
 
+        /// <summary>
+        /// The shown name of the player variable; empty for an unknown one.
+        /// </summary>
+        public string GetPlayerVariablesChsName(uint id)
+        {
+            var row = GotGame.configManager.player_variablesConfig.Get(id);
+            return row == null ? string.Empty : LangUtil.Str(row.config_name_chs);
+        }
+
         public long GetPlayerVariablesValue(int id)
         {
             long value;
@@ -202,5 +211,14 @@ namespace Mellemex.Mars.Got
         {
             return GetPlayerVariablesValue(id) / 100.0;
         }
-    }
+    
+        /// <summary>
+        /// The player variable with its two decimals, added to baseValue and rounded to digits
+        /// decimals.
+        /// </summary>
+        public double GetPlayerRealParamById(PlayerVariablesId id, long baseValue, int digits)
+        {
+            return System.Math.Round(baseValue + GetPlayerRealParamById(id), digits);
+        }
+}
 }

@@ -13,11 +13,24 @@ namespace Mellemex.Mars.Got
         public com.quareno.got.protocol.SCUpdateHospitalState scHospitalState = new com.quareno.got.protocol.SCUpdateHospitalState();
 
         /// <summary>
+        /// The skins the player's soldiers wear, by soldier id.
+        /// </summary>
+        public readonly System.Collections.Generic.Dictionary<int, GameFramework.Battle.Core.BattleSoldierSKin> skinInfo = new System.Collections.Generic.Dictionary<int, GameFramework.Battle.Core.BattleSoldierSKin>();
+
+        /// <summary>
         /// The soldier's look; null for an unknown soldier.
         /// </summary>
         public Soldiers_exterior GetExteriorConfig(long soldierId)
         {
             return GotGame.configManager.soldiers_exteriorConfig.Get((int)soldierId);
+        }
+
+        /// <summary>
+        /// The soldier's numbers (power, load, speed); null for an unknown soldier.
+        /// </summary>
+        public Soldiers_data GetSoliderDataConfig(int soldierId)
+        {
+            return GotGame.configManager.soldiers_dataConfig.Get((uint)soldierId);
         }
 
         public string GetSoldierName(long soldierId)

@@ -90,6 +90,8 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.KingdomCelebrationPlugin());
             mPlugins.Add(new Got.RecallPlayerPlugin());
             mPlugins.Add(Got.AllianceWar.AllianceWarPlugin.instance);
+            mPlugins.Add(new Got.WarHall.WarHallPlugin());
+            mPlugins.Add(new Got.RTS.LostPlaceMapDataPlugin());
             mPlugins.Add(new Got.RuinsActivity.RuinsActivityPlugin());
             mPlugins.Add(new Got.Anniversary.AnniversaryPlugin());
             foreach (var plugin in mPlugins)
@@ -220,6 +222,7 @@ namespace Mellemex.Mars.Util
             Got.Anniversary.AnniversaryBinder.BindAll();
             Got.CountryUIMark.CountryUIMarkBinder.BindAll();
             Got.DrawWheel.DrawWheelBinder.BindAll();
+            Got.DigTreasureNew.DigTreasureNewBinder.BindAll();
             Got.CountryUIPVE.CountryUIPVEBinder.BindAll();
             Got.CountryUIPlaceInfoPanel.CountryUIPlaceInfoPanelBinder.BindAll();
             Got.CountryUIBigMap.CountryUIBigMapBinder.BindAll();
@@ -230,6 +233,9 @@ namespace Mellemex.Mars.Util
             Got.NewMainUI.NewMainUIBinder.BindAll();
             Got.AllianceWarPop.AllianceWarPopBinder.BindAll();
             Got.AllianceWar.AllianceWarBinder.BindAll();
+            Got.Dispatch.DispatchBinder.BindAll();
+            Got.OfficalHistorian.OfficalHistorianBinder.BindAll();
+            Got.MailUI.MailUIBinder.BindAll();
         }
     }
 }

@@ -1784,6 +1784,23 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private City_positionConfig m_city_positionConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public City_positionConfig city_positionConfig
+		{
+			get
+			{
+				if (m_city_positionConfig == null)
+				{
+					m_city_positionConfig = new City_positionConfig();
+				}
+				return m_city_positionConfig;
+			}
+		}
+
 		private City_zoneConfig m_city_zoneConfig;
 
 		/// <summary>
@@ -2384,6 +2401,91 @@ namespace com.quareno.got.config
 					m_expedition_beyondConfig = new Expedition_beyondConfig();
 				}
 				return m_expedition_beyondConfig;
+			}
+		}
+
+		private ListFrameConfig m_listFrameConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public ListFrameConfig listFrameConfig
+		{
+			get
+			{
+				if (m_listFrameConfig == null)
+				{
+					m_listFrameConfig = new ListFrameConfig();
+				}
+				return m_listFrameConfig;
+			}
+		}
+
+		private Player_variables_come_fromConfig m_player_variables_come_fromConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Player_variables_come_fromConfig player_variables_come_fromConfig
+		{
+			get
+			{
+				if (m_player_variables_come_fromConfig == null)
+				{
+					m_player_variables_come_fromConfig = new Player_variables_come_fromConfig();
+				}
+				return m_player_variables_come_fromConfig;
+			}
+		}
+
+		private Special_buffConfig m_special_buffConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Special_buffConfig special_buffConfig
+		{
+			get
+			{
+				if (m_special_buffConfig == null)
+				{
+					m_special_buffConfig = new Special_buffConfig();
+				}
+				return m_special_buffConfig;
+			}
+		}
+
+		private Special_buff_1Config m_special_buff_1Config;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Special_buff_1Config special_buff_1Config
+		{
+			get
+			{
+				if (m_special_buff_1Config == null)
+				{
+					m_special_buff_1Config = new Special_buff_1Config();
+				}
+				return m_special_buff_1Config;
+			}
+		}
+
+		private Soldiers_dataConfig m_soldiers_dataConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Soldiers_dataConfig soldiers_dataConfig
+		{
+			get
+			{
+				if (m_soldiers_dataConfig == null)
+				{
+					m_soldiers_dataConfig = new Soldiers_dataConfig();
+				}
+				return m_soldiers_dataConfig;
 			}
 		}
 
@@ -4377,6 +4479,91 @@ namespace com.quareno.got.config
 					m_kingdomConfig = new KingdomConfig();
 				}
 				return m_kingdomConfig;
+			}
+		}
+
+		private Item_forge_compoundConfig m_item_forge_compoundConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Item_forge_compoundConfig item_forge_compoundConfig
+		{
+			get
+			{
+				if (m_item_forge_compoundConfig == null)
+				{
+					m_item_forge_compoundConfig = new Item_forge_compoundConfig();
+				}
+				return m_item_forge_compoundConfig;
+			}
+		}
+
+		private Lord_equip_material_transformConfig m_lord_equip_material_transformConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Lord_equip_material_transformConfig lord_equip_material_transformConfig
+		{
+			get
+			{
+				if (m_lord_equip_material_transformConfig == null)
+				{
+					m_lord_equip_material_transformConfig = new Lord_equip_material_transformConfig();
+				}
+				return m_lord_equip_material_transformConfig;
+			}
+		}
+
+		private ImmigrantConfig m_immigrantConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public ImmigrantConfig immigrantConfig
+		{
+			get
+			{
+				if (m_immigrantConfig == null)
+				{
+					m_immigrantConfig = new ImmigrantConfig();
+				}
+				return m_immigrantConfig;
+			}
+		}
+
+		private King_of_light_bossConfig m_king_of_light_bossConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public King_of_light_bossConfig king_of_light_bossConfig
+		{
+			get
+			{
+				if (m_king_of_light_bossConfig == null)
+				{
+					m_king_of_light_bossConfig = new King_of_light_bossConfig();
+				}
+				return m_king_of_light_bossConfig;
+			}
+		}
+
+		private King_of_light_trials_bossConfig m_king_of_light_trials_bossConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public King_of_light_trials_bossConfig king_of_light_trials_bossConfig
+		{
+			get
+			{
+				if (m_king_of_light_trials_bossConfig == null)
+				{
+					m_king_of_light_trials_bossConfig = new King_of_light_trials_bossConfig();
+				}
+				return m_king_of_light_trials_bossConfig;
 			}
 		}
 
