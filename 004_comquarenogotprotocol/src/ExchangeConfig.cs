@@ -21,6 +21,13 @@ namespace com.quareno.got.protocol
         {
             get { return _rows; }
         }
+        private GOTLotteryExchangTplType _template;
+        [ProtoMember(3, IsRequired = false, Name = @"template", DataFormat = DataFormat.TwosComplement)]
+        public GOTLotteryExchangTplType template
+        {
+            get { return _template; }
+            set { _template = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

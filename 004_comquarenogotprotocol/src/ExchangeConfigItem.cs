@@ -39,6 +39,14 @@ namespace com.quareno.got.protocol
             get { return _limit; }
             set { _limit = value; }
         }
+        private int _itemId;
+        [ProtoMember(5, IsRequired = false, Name = @"itemId", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int itemId
+        {
+            get { return _itemId; }
+            set { _itemId = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

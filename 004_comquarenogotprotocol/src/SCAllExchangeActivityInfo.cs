@@ -15,11 +15,19 @@ namespace com.quareno.got.protocol
             get { return _exchangeId; }
             set { _exchangeId = value; }
         }
-        private List<ExchangeItem> _items = new List<ExchangeItem>();
-        [ProtoMember(2, Name = @"items", DataFormat = DataFormat.Default)]
-        public List<ExchangeItem> items
+        private List<ExchangeItem> _detail = new List<ExchangeItem>();
+        [ProtoMember(2, Name = @"detail", DataFormat = DataFormat.Default)]
+        public List<ExchangeItem> detail
         {
-            get { return _items; }
+            get { return _detail; }
+        }
+        private int _activityId;
+        [ProtoMember(3, IsRequired = false, Name = @"activityId", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int activityId
+        {
+            get { return _activityId; }
+            set { _activityId = value; }
         }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)

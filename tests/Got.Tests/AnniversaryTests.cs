@@ -1,9 +1,11 @@
 using System.Collections.Concurrent;
 using System.Linq;
 using System.Text.Json;
+using com.quareno.got.protocol;
 using GameServer;
 using Mellemex.Mars.Got;
 using Mellemex.Mars.Got.Anniversary;
+using Mellemex.Mars.WebGameFramework;
 using Xunit;
 
 namespace Got.Tests
@@ -17,11 +19,14 @@ namespace Got.Tests
     public class AnniversaryTests
     {
         private const string Replies = @"{
-          ""scAllExchangeConfig"": { ""configs"": [ { ""exchangeId"": 31, ""rows"": [
+          ""scAllExchangeConfig"": { ""configs"": [
+            { ""exchangeId"": 32, ""template"": 1, ""rows"": [
+              { ""index"": 1, ""itemId"": 30004, ""consume"": { ""asset"": [ { ""id"": ""45201"", ""num"": 50 } ] }, ""reward"": { ""asset"": [ { ""id"": ""30004"", ""num"": 2 } ] }, ""limit"": 3 } ] },
+            { ""exchangeId"": 31, ""rows"": [
             { ""index"": 1, ""consume"": { ""asset"": [ { ""id"": ""45200"", ""num"": 5 } ] }, ""reward"": { ""asset"": [ { ""id"": ""30001"", ""num"": 1 } ] }, ""limit"": 2 },
             { ""index"": 2, ""consume"": { ""asset"": [ { ""id"": ""45200"", ""num"": 9 } ] }, ""reward"": { ""asset"": [ { ""id"": ""30002"", ""num"": 1 } ] }, ""limit"": 1 },
             { ""index"": 3, ""consume"": { ""asset"": [ { ""id"": ""45200"", ""num"": 1 } ] }, ""reward"": { ""asset"": [ { ""id"": ""30003"", ""num"": 1 } ] } } ] } ] },
-          ""scAllExchangeActivityInfo"": { ""exchangeId"": 31, ""items"": [ { ""index"": 1 }, { ""index"": 2, ""times"": 1 } ] },
+          ""scAllExchangeActivityInfo"": { ""exchangeId"": 31, ""detail"": [ { ""index"": 1 }, { ""index"": 2, ""times"": 1 } ] },
           ""exchangeResponse"": { ""times"": 1 }
         }";
 
@@ -82,6 +87,50 @@ namespace Got.Tests
                 int frames = 0;
                 run.RunUntil(() => ++frames > 20);
                 Assert.DoesNotContain("exchangeRequest", received);
+            }
+        }
+
+        [Fact]
+        public void TheDrawWheelMallListsItsGoodsWithTheCoinHeldAndBuyingSendsTheExchange()
+        {
+            var received = new ConcurrentQueue<string>();
+            using (var server = new StandInServer(0, JsonDocument.Parse(Replies).RootElement))
+            using (var run = LoggedIn(server, received))
+            {
+                GameBase.eventManager.TriggerEvent(22101, new SCMessage_1 { scAllExchangeActivityInfo = new SCAllExchangeActivityInfo { exchangeId = 32, activityId = 7, detail = { new ExchangeItem { index = 1 } } } });
+                GotGame.Data.BagData.SetItemCount(45201, 120);
+                GotGame.guiManager.ShowWindow(new AnniversaryDrawWheelMallWindow.ShowViewParam());
+                var view = (UI_AnniversaryDrawWheelMallPanel)GotGame.guiManager.CheckUIWindowVisible(typeof(AnniversaryDrawWheelMallWindow)).Root;
+
+                Assert.Equal(1, view.m_item_list.numItems);
+                Assert.Equal("120", view.m_txt_count.text);
+                var good = (UI_shop_item)view.m_item_list.GetChildAt(0);
+                Assert.Equal("0/3", good.m_txtTimes.text);
+
+                good.m_btnBuy.onClick.Call();
+                Assert.True(run.RunUntil(() => received.Contains("exchangeRequest")));
+                // The reply counts the good, and the mall listening to the exchange redraws it.
+                Assert.True(run.RunUntil(() => ((UI_shop_item)view.m_item_list.GetChildAt(0)).m_txtTimes.text == "1/3"));
+            }
+        }
+
+        [Fact]
+        public void AReopenedMallStillRedrawsOnAnExchangeUpdate()
+        {
+            var received = new ConcurrentQueue<string>();
+            using (var server = new StandInServer(0, JsonDocument.Parse(Replies).RootElement))
+            using (var run = LoggedIn(server, received))
+            {
+                var detail = new ExchangeItem { index = 1 };
+                GameBase.eventManager.TriggerEvent(22101, new SCMessage_1 { scAllExchangeActivityInfo = new SCAllExchangeActivityInfo { exchangeId = 32, detail = { detail } } });
+                GotGame.guiManager.ShowWindow(new AnniversaryDrawWheelMallWindow.ShowViewParam());
+                GotGame.guiManager.HideWindow<AnniversaryDrawWheelMallWindow>();
+                GotGame.guiManager.ShowWindow(new AnniversaryDrawWheelMallWindow.ShowViewParam());
+                var view = (UI_AnniversaryDrawWheelMallPanel)GotGame.guiManager.CheckUIWindowVisible(typeof(AnniversaryDrawWheelMallWindow)).Root;
+
+                detail.times = 2;
+                GameBase.eventManager.TriggerEvent(AnniversaryPlugin.ExchangeUpdateEvent, 32);
+                Assert.Equal("2/3", ((UI_shop_item)view.m_item_list.GetChildAt(0)).m_txtTimes.text);
             }
         }
     }

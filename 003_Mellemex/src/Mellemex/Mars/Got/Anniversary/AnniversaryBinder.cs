@@ -11,6 +11,8 @@ namespace Mellemex.Mars.Got.Anniversary
 		{
 			UIObjectFactory.SetPackageItemExtension(UI_AnniversaryExPanel.URL, typeof(UI_AnniversaryExPanel));
 			UIObjectFactory.SetPackageItemExtension(UI_ExchangeItem.URL, typeof(UI_ExchangeItem));
+			UIObjectFactory.SetPackageItemExtension(UI_shop_item.URL, typeof(UI_shop_item));
+			UIObjectFactory.SetPackageItemExtension(UI_AnniversaryDrawWheelMallPanel.URL, typeof(UI_AnniversaryDrawWheelMallPanel));
 		}
 	}
 }

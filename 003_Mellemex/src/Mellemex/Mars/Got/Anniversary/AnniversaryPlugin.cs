@@ -49,6 +49,24 @@ namespace Mellemex.Mars.Got.Anniversary
             return vo;
         }
 
+        /// <summary>
+        /// The exchange the draw wheel's mall sells from (the one of that kind); 0 when none came.
+        /// </summary>
+        public int LotteryDrawWheelExchangeId
+        {
+            get
+            {
+                foreach (var pair in m_exchanges)
+                {
+                    if (pair.Value.Template == GOTLotteryExchangTplType.TYPE_LOTTERY_DRAW_WHEEL_MALL)
+                    {
+                        return pair.Key;
+                    }
+                }
+                return 0;
+            }
+        }
+
         /// <summary>Takes one of a good, from the exchange whose config holds it.</summary>
         public void Exchange(ExchangeConfigItem good)
         {
@@ -85,8 +103,9 @@ namespace Mellemex.Mars.Got.Anniversary
         {
             var info = msg.scAllExchangeActivityInfo;
             var vo = GetOrAddExchangVo(info.exchangeId);
+            vo.Info = info;
             vo.ExchangeItems.Clear();
-            foreach (var item in info.items)
+            foreach (var item in info.detail)
             {
                 vo.ExchangeItems[item.index] = item;
             }
@@ -101,7 +120,16 @@ namespace Mellemex.Mars.Got.Anniversary
             {
                 return;
             }
-            vo.ExchangeItems[reply.index] = new ExchangeItem { index = reply.index, times = reply.times };
+            ExchangeItem item;
+            if (vo.ExchangeItems.TryGetValue(reply.index, out item))
+            {
+                // The same item the activity info lists, so both show the new count.
+                item.times = reply.times;
+            }
+            else
+            {
+                vo.ExchangeItems[reply.index] = new ExchangeItem { index = reply.index, times = reply.times };
+            }
             GameBase.eventManager.TriggerEvent(ExchangeUpdateEvent, reply.exchangeId);
         }
     }

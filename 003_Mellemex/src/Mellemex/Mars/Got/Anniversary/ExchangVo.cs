@@ -7,9 +7,13 @@ namespace Mellemex.Mars.Got.Anniversary
     /// An exchange of the anniversary: its goods as the config gives them, and how often the player
     /// took each (by the good's index) as the activity info tells.
     /// </summary>
-    public class ExchangVo
+    public class ExchangVo : BaseExchangeVo
     {
-        public ExchangeConfig ExchangeConfig;
+        public ExchangeConfig ExchangeConfig
+        {
+            get { return Cfg; }
+            set { Cfg = value; }
+        }
 
         public Dictionary<int, ExchangeItem> ExchangeItems = new Dictionary<int, ExchangeItem>();
     }
