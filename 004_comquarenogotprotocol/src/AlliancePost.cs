@@ -7,5 +7,6 @@ namespace com.quareno.got.protocol
     {
         Empty = 0,
         ALLIANCE_POST_UNKNOWN = -1,
+        CHIEF = 1,
     }
 }

@@ -120,7 +120,7 @@ namespace Got.Tests
         }
 
         [Fact]
-        public void TheRightCommandsOfAnOwnArmyAreStopTeleportAndEscAndTheirKeysGiveThem()
+        public void TheRightPanelOfASelectedOwnArmyListsStopTeleportAndEscAndItsButtonsGiveThem()
         {
             using (var server = new StandInServer(0))
             using (var run = new GameRun(server.Port))
@@ -132,29 +132,33 @@ namespace Got.Tests
                 var march = MarchManager.GetMarchObj(11);
                 GameBase.eventManager.TriggerEvent(EventId.MarchSelectFocus, 11L);
                 Assert.True(run.RunUntil(() => march.IsSelect()));
+                var panel = (UI_RtsMainBottomRightWinterFell)UIPackage.CreateObject("RTS", "RtsMainBottomRightWinterFell");
+                GRoot.inst.AddChild(panel);
+                panel.BeforeShow();
 
-                var manager = new RightOperateBtnManager();
-                manager.OnInitialize();
-                var dic = manager.OperateBtnTypeDic;
-                march.GetOperateList(AllianceWarTypeEnum.RTS_WINTERFELL, false, ref dic);
-                manager.OnUpdateOperateList(march);
+                panel.Refresh(new List<MarchObject> { march }, null);
 
-                Assert.Equal(12, manager.OperateBtnList.Count);
-                Assert.Equal(RightOperateType.MarchStop, manager.OperateBtnList[0]);
-                Assert.Equal(RightOperateType.MarchTp, manager.OperateBtnList[1]);
-                Assert.Null(manager.OperateBtnList[2]);
-                Assert.Equal(RightOperateType.Esc, manager.OperateBtnList[11]);
-                Assert.Equal("Q", manager.GetKeyCodeByBtnPosName(RightOperateBtnPos.Pos1));
+                Assert.Equal(2, panel.m_c1.selectedIndex);
+                var buttons = panel.m_listOperate.GetChildren().Cast<UI_BtnRightOperate>().ToList();
+                Assert.Equal(12, buttons.Count);
+                Assert.Equal(new[] { "MarchStop", "MarchTp", "" }, buttons.Take(3).Select(b => b.title));
+                Assert.Equal(new[] { "Q", "W", "E" }, buttons.Take(3).Select(b => b.m_txtKey.text));
+                Assert.Equal("Esc", buttons[11].title);
 
-                // A key of an empty slot gives nothing; Q stops the army, Esc lets it go.
-                GameBase.eventManager.TriggerEvent(EventId.RtsKeyClick, KeyCode.E);
-                GameBase.eventManager.TriggerEvent(EventId.RtsKeyClick, KeyCode.Q);
+                // An empty slot gives nothing; Stop stops the army, Esc lets it go.
+                buttons[2].onClick.Call();
+                buttons[0].onClick.Call();
                 Assert.True(run.RunUntil(() => { lock (requests) return requests.Contains("rtsTroopHoldRequest"); }));
                 lock (requests) Assert.Single(requests, r => r == "rtsTroopHoldRequest");
-                GameBase.eventManager.TriggerEvent(EventId.RtsKeyClick, KeyCode.Escape);
+                buttons[11].onClick.Call();
                 Assert.False(march.IsSelect());
 
-                manager.OnDispose();
+                // With nothing selected the panel goes back to its idle page.
+                panel.Refresh(new List<MarchObject>(), null);
+                Assert.Equal(0, panel.m_c1.selectedIndex);
+
+                panel.OnHide();
+                panel.Dispose();
                 RTSScene.Instance.LeaveScene(null);
             }
         }

@@ -8,5 +8,7 @@ namespace Mellemex.Mars.Got.AllianceWar
         AWRT_MAP_REPORT,
         AWRT_CROSS_SPECTATION_REPORT,
         DLCHAMPIONS_BEST_RECORD_CAMP_1_2,
+        NORMAL,
+        NORMAL_AUTO,
     }
 }

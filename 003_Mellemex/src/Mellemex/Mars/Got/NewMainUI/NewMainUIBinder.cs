@@ -34,6 +34,7 @@ namespace Mellemex.Mars.Got.NewMainUI
 			UIObjectFactory.SetPackageItemExtension(UI_btn_help.URL, typeof(UI_btn_help));
 			UIObjectFactory.SetPackageItemExtension(UI_btn_leagueWar.URL, typeof(UI_btn_leagueWar));
 			UIObjectFactory.SetPackageItemExtension(UI_btn_map_hint.URL, typeof(UI_btn_map_hint));
+			UIObjectFactory.SetPackageItemExtension(UI_MenuChat.URL, typeof(UI_MenuChat));
 			UIObjectFactory.SetPackageItemExtension(UI_btn_menu.URL, typeof(UI_btn_menu));
 			UIObjectFactory.SetPackageItemExtension(UI_btn_more.URL, typeof(UI_btn_more));
 			UIObjectFactory.SetPackageItemExtension(UI_btn_pointDir.URL, typeof(UI_btn_pointDir));

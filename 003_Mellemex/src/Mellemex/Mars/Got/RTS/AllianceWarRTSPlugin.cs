@@ -4,39 +4,25 @@ using com.quareno.got.protocol;
 namespace Mellemex.Mars.Got.RTS
 {
     /// <summary>
-    /// The instanced (RTS) alliance war as the player takes part in it.
+    /// The instanced (RTS) alliance war as the player takes part in it: an alliance war of its own
+    /// (its war type, round, alliances, wounded soldiers, shop).
     /// </summary>
-    public class AllianceWarRTSPlugin
+    public class AllianceWarRTSPlugin : Mellemex.Mars.Got.AllianceWar.AllianceWarPlugin
     {
         public static readonly AllianceWarRTSPlugin rtsInstance = new AllianceWarRTSPlugin();
-
-        public AllianceWarTypeEnum WarType = AllianceWarTypeEnum.DEFAULT_TYPE;
-
-        /// <summary>
-        /// Set while the player watches the war without a side.
-        /// </summary>
-        public bool IsSpectator;
-
-        /// <summary>
-        /// The most soldiers the player may take into the war.
-        /// </summary>
-        public int maxCapacity;
-
-        /// <summary>
-        /// How many soldiers the troop attend window has chosen so far.
-        /// </summary>
-        public int hasSelected;
 
         /// <summary>
         /// Set while the war is fought in the northern camp.
         /// </summary>
         public bool bNorthernCamp;
 
-        public readonly HashSet<AllianceWarTypeEnum> woundedWars = new HashSet<AllianceWarTypeEnum>();
-
-        public bool GetHospitalRedDotStateByWarType(AllianceWarTypeEnum warType)
+        /// <summary>
+        /// Opens the round's result in the report window of its kind, from the rank list of the
+        /// alliance (0: the player's) at the small rank given.
+        /// </summary>
+        public void OpenResultDetailWindow(AllianceWarReport report, Mellemex.Mars.Got.AllianceWar.AllianceWarReportType reportType, long allianceId, Mellemex.Mars.Got.AllianceWar.AllianceWarSmallRank smallRank)
         {
-            return woundedWars.Contains(warType);
+            OpenResultDetailWindow(report, reportType);
         }
     }
 }

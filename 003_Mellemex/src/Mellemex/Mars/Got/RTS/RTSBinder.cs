@@ -50,6 +50,9 @@ namespace Mellemex.Mars.Got.RTS
 			UIObjectFactory.SetPackageItemExtension(UI_com_dragonAtt.URL, typeof(UI_com_dragonAtt));
 			UIObjectFactory.SetPackageItemExtension(UI_DragonTips.URL, typeof(UI_DragonTips));
 			UIObjectFactory.SetPackageItemExtension(UI_BtnRightOperate.URL, typeof(UI_BtnRightOperate));
+			UIObjectFactory.SetPackageItemExtension(UI_RtsMainUI.URL, typeof(UI_RtsMainUI));
+			UIObjectFactory.SetPackageItemExtension(UI_RtsMainBottomRightWinterFell.URL, typeof(UI_RtsMainBottomRightWinterFell));
+			UIObjectFactory.SetPackageItemExtension(UI_RtsMainBottomLeft.URL, typeof(UI_RtsMainBottomLeft));
 			// The commander head of the commander tip is the shared commander slot.
 			UIObjectFactory.SetPackageItemExtension("ui://1nlouo3nb8cm01", typeof(UI_commander_item));
 		}

@@ -8,6 +8,7 @@ using Mellemex.Mars.Got.commomPC;
 using Mellemex.Mars.Got.AllianceWar;
 using Mellemex.Mars.Got.AllianceWarPop;
 using Mellemex.Mars.Got.CountryUIBigMap;
+using UnityEngine.SceneManagement;
 
 namespace Mellemex.Mars.Got.RTS
 {
@@ -69,7 +70,7 @@ namespace Mellemex.Mars.Got.RTS
 		    // Page 1 of the controller is used in client demo mode and page 0 otherwise; returning
 		    // to the main city asks for confirmation in demo mode only.
 		    m_c1.selectedIndex = RTSScene.Instance.Mode == ERTSSceneMode.ClientDemo? 1 : 0;
-		    m_btnWorld.onClick.Set(delegate
+		    m_btnWorld.onClick.Set((EventCallback0)delegate
 		    {
 			    if (RTSScene.Instance.Mode == ERTSSceneMode.ClientDemo)
 			    {
