@@ -59,38 +59,35 @@ namespace Got.Tests
             GameBase.eventManager.TriggerEvent(40008, new SCMessage_1 { scRtsWorldUpdateObject = update });
         }
 
-        private static UI_MidArmyList ShowArmyList()
-        {
-            var list = (UI_MidArmyList)UIPackage.CreateObject("RTS", "MidArmyList");
-            GRoot.inst.AddChild(list);
-            list.BeforeShow(RTSScene.Instance.CurWarType);
-            return list;
-        }
-
         [Fact]
-        public void TheArmySlotsShowTheOwnArmiesOfTheServersBattleDataByTheirOrder()
+        public void EnteringTheBattleShowsItsHudWithTheArmiesOfTheServersBattleData()
         {
-            using (var server = new StandInServer(0))
+            const string replies = @"{ ""rtsPlayerAllTroopInfoResponse"": { ""troops"": [
+                { ""tid"": 1, ""playerId"": 7, ""troopMarch"": { ""status"": ""StatusPark"", ""order"": 2, ""coordinate"": { ""xAxis"": 500 } },
+                  ""battleInfo"": { ""soldierList"": [ { ""soldierId"": 1001, ""initNum"": 1000, ""curNum"": 800 } ] } },
+                { ""tid"": 2, ""playerId"": 9, ""troopMarch"": { ""status"": ""StatusPark"", ""coordinate"": { ""xAxis"": 1500 } },
+                  ""battleInfo"": { ""soldierList"": [ { ""soldierId"": 2001, ""initNum"": 500, ""curNum"": 500 } ] } } ] } }";
+            using (var server = new StandInServer(0, JsonDocument.Parse(replies).RootElement))
             using (var run = new GameRun(server.Port))
             {
                 EnterWinterfell(run);
-                Push(Troop(11, 2, 5));
-                var list = ShowArmyList();
 
-                var slots = list.m_armyList.GetChildren().Cast<UI_MidArmyShellItem>().ToList();
-                Assert.Equal(new[] { "1", "2", "3" }, slots.Select(s => s.m_txtTeamIndex.text));
+                var hud = GRoot.inst.GetChildren().OfType<UI_RTSMain>().Single();
+                var slots = hud.m_bottom.m_mid.m_allTroops.m_armyList.GetChildren().Cast<UI_MidArmyShellItem>().ToList();
+                Assert.True(run.RunUntil(() => slots[1].Tid == 1));
                 Assert.Equal(new[] { 0, 1, 0 }, slots.Select(s => s.m_c1.selectedIndex));
-                Assert.Equal(11, slots[1].Tid);
-                Assert.Equal(-1, slots[0].Tid);
-                var army = slots[1].m_comArmyInfo;
-                Assert.Equal(800, army.m_comNotBattleInfo.m_armyHpProgress.value);
-                Assert.Equal(1000, army.m_comNotBattleInfo.m_armyHpProgress.max);
-                Assert.Equal((int)EMarchType.Park, army.m_comNotBattleInfo.m_marchState.m_c1.selectedIndex);
-                Assert.Equal("800", ((GButton)army.m_comSoliderInfo.m_list.GetChildAt(0)).title);
+                Assert.Equal(800, slots[1].m_comArmyInfo.m_comNotBattleInfo.m_armyHpProgress.value);
+                Assert.Equal(0, hud.m_bottom.m_mid.m_c1.selectedIndex);
+                Assert.Equal(0, hud.m_bottom.m_right.m_ctl_rts_war_type.selectedIndex);
 
-                list.OnHide();
-                list.Dispose();
+                // Choosing the enemy shows it alone in the middle.
+                var enemy = MarchManager.GetMarchObj(2);
+                Assert.True(RTSScene.Instance.OperationManager.OnLeftMouseClick(enemy.Position));
+                Assert.True(run.RunUntil(() => hud.m_bottom.m_mid.m_c1.selectedIndex == 1));
+                Assert.Equal(2, hud.m_bottom.m_mid.m_armyInfoSingle.tid);
+
                 RTSScene.Instance.LeaveScene(null);
+                Assert.DoesNotContain(GRoot.inst.GetChildren(), c => c is UI_RTSMain);
             }
         }
 
@@ -104,8 +101,8 @@ namespace Got.Tests
                 var requests = new List<string>();
                 server.RequestReceived += slot => { lock (requests) requests.Add(slot); };
                 Push(Troop(11, 1, 5));
-                var list = ShowArmyList();
-                var slots = list.m_armyList.GetChildren().Cast<UI_MidArmyShellItem>().ToList();
+                var hud = GRoot.inst.GetChildren().OfType<UI_RTSMain>().Single();
+                var slots = hud.m_bottom.m_mid.m_allTroops.m_armyList.GetChildren().Cast<UI_MidArmyShellItem>().ToList();
 
                 slots[2].onClick.Call();
                 Assert.True(run.RunUntil(() => { lock (requests) return requests.Contains("rtsCreateTroopRequest"); }));
@@ -113,8 +110,6 @@ namespace Got.Tests
                 slots[0].onClick.Call();
                 Assert.True(run.RunUntil(() => MarchManager.GetMarchObj(11).IsSelect()));
 
-                list.OnHide();
-                list.Dispose();
                 RTSScene.Instance.LeaveScene(null);
             }
         }
@@ -132,11 +127,7 @@ namespace Got.Tests
                 var march = MarchManager.GetMarchObj(11);
                 GameBase.eventManager.TriggerEvent(EventId.MarchSelectFocus, 11L);
                 Assert.True(run.RunUntil(() => march.IsSelect()));
-                var panel = (UI_RtsMainBottomRightWinterFell)UIPackage.CreateObject("RTS", "RtsMainBottomRightWinterFell");
-                GRoot.inst.AddChild(panel);
-                panel.BeforeShow();
-
-                panel.Refresh(new List<MarchObject> { march }, null);
+                var panel = GRoot.inst.GetChildren().OfType<UI_RTSMain>().Single().m_bottom.m_right.m_com_winter_fell;
 
                 Assert.Equal(2, panel.m_c1.selectedIndex);
                 var buttons = panel.m_listOperate.GetChildren().Cast<UI_BtnRightOperate>().ToList();
@@ -154,11 +145,8 @@ namespace Got.Tests
                 Assert.False(march.IsSelect());
 
                 // With nothing selected the panel goes back to its idle page.
-                panel.Refresh(new List<MarchObject>(), null);
                 Assert.Equal(0, panel.m_c1.selectedIndex);
 
-                panel.OnHide();
-                panel.Dispose();
                 RTSScene.Instance.LeaveScene(null);
             }
         }

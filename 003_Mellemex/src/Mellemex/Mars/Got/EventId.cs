@@ -28,5 +28,16 @@ namespace Mellemex.Mars.Got
         public const int ExecuteDragReturnCommand = 30000018;
         public const int RtsKeyClick = 30000020;
         public const int CancelSelectAll = 300000022;
+
+        // The player's alliance: joined, left, levelled up; the watch tower's warnings changed.
+        public const int WL_JoinAllianceSucc = 570032;
+        public const int WL_LeaveAlliance = 570034;
+        public const int WL_AllianceUpgradeByLevel = 570035;
+        public const int WatchTower_Warn_Change = EventDefine.WarWarnDataChanged;
+
+        // The world map's taps.
+        public const int AfterTapCellOnMap = 31000001;
+        public const int OnSelectUseActivationSkillTarget = 31000002;
+        public const int ShowGreatWallWindow = 31000003;
     }
 }

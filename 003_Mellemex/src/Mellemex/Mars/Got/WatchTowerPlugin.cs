@@ -15,5 +15,15 @@ namespace Mellemex.Mars.Got
             msg.getBriefCautionRequest = new GetBriefCautionRequest();
             GotGame.networkManager.SendMessage(msg);
         }
-    }
+    
+        /// <summary>
+        /// The warnings of marches heading for the player that are shown.
+        /// </summary>
+        public readonly System.Collections.Generic.List<WarnVo> showWarnVoList = new System.Collections.Generic.List<WarnVo>();
+
+        public System.Collections.Generic.List<WarnVo> GetShowWarnVo()
+        {
+            return showWarnVoList;
+        }
+}
 }

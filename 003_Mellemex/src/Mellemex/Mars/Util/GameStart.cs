@@ -196,6 +196,7 @@ namespace Mellemex.Mars.Util
             Got.WhiteWalkerBuilding.WhiteWalkerBuildingBinder.BindAll();
             Got.RtsLostPlace.RtsLostPlaceBinder.BindAll();
             Got.RTS.RTSBinder.BindAll();
+            Got.RTSWinterFell.RTSWinterFellBinder.BindAll();
             Got.ActivityHall.ActivityHallBinder.BindAll();
             Got.DragonEgg.DragonEggBinder.BindAll();
             Got.LordInfo.LordInfoBinder.BindAll();

@@ -151,5 +151,14 @@ namespace Mellemex.Mars.Got.RTS
             }
             return LangUtil.StrFormat(skill.desc, skill.desc_show0, skill.desc_show1, skill.desc_show2, skill.desc_show3);
         }
+
+        /// <summary>
+        /// Normal mode (labels and effects over the marches) or the simple one (neither).
+        /// </summary>
+        public static void SwitchPerformanceMode(bool isNormal)
+        {
+            Global_Hud_Switch = isNormal;
+            Global_Effect_Switch = isNormal;
+        }
 }
 }
