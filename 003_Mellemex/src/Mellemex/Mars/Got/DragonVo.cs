@@ -9,7 +9,6 @@ namespace Mellemex.Mars.Got
         public int rank;
         public DragonStatus dragonStatus;
         public int dragonSoulNum;
-            public int level;
         /// <summary>The dragon's power, shown in its tip.</summary>
         public long dragonPower;
         /// <summary>The stones set in the dragon.</summary>
@@ -22,5 +21,24 @@ namespace Mellemex.Mars.Got
         {
             return stoneList;
         }
-}
+
+        public int level;
+        public long power
+        {
+            get { return dragonPower; }
+        }
+        public DragonActionStatus actionStatus;
+        /// <summary>The soul stones set in the dragon.</summary>
+        public System.Collections.Generic.List<com.quareno.got.protocol.DragonSoulStoneInfo> dragonStones = new System.Collections.Generic.List<com.quareno.got.protocol.DragonSoulStoneInfo>();
+
+        public uint dragonID
+        {
+            get { return (uint)dragonId; }
+        }
+
+        public long GetPower()
+        {
+            return dragonPower;
+        }
+    }
 }

@@ -35,6 +35,7 @@ namespace Mellemex.Mars.Got
         public BlackListData BlackListData = new BlackListData();
         public ActivityData ActivityData = new ActivityData();
         public LeagueData LeagueData = new LeagueData();
+        public Mellemex.Mars.Got.LeagueSocialContent.LeagueSocialContentData LeagueSocialContentData = new Mellemex.Mars.Got.LeagueSocialContent.LeagueSocialContentData();
         public LordData LordData = new LordData();
         public ResourceData ResourceData = new ResourceData();
         public ShopData ShopData = new ShopData();
@@ -45,12 +46,17 @@ namespace Mellemex.Mars.Got
         public SmithyData SmithyData = new SmithyData();
         public EquipData EquipData = new EquipData();
         public DrawWheelData DrawWheelData = new DrawWheelData();
+        public Mellemex.Mars.Got.RuinsActivity.RuinsActivityData RuinsActivityData = new Mellemex.Mars.Got.RuinsActivity.RuinsActivityData();
         public CommanderWeaponsData CommanderWeaponsData = new CommanderWeaponsData();
         public QueueData QueueData = new QueueData();
         public SoldierData SoldierData = new SoldierData();
+        public ZoneData ZoneData = Inited(new ZoneData());
         public CityDefendData CityDefendData = new CityDefendData();
         public VipData VipData = new VipData();
         public CollegeData CollegeData = new CollegeData();
+        public WeddingData WeddingData = new WeddingData();
+        public TeamData TeamData = new TeamData();
+        public KnightageData KnightageData = new KnightageData();
 
         /// <summary>
         /// The king's player id of each world the server has reported.

@@ -12,6 +12,7 @@ namespace Mellemex.Mars.Got
         QuickFunction = 5,
         SvipKnighthood = 6,
         DigTreasureNew = 20,
-        AllianceWarRTS = 21,
+        RuinsActivity = 21,
+        AllianceWarRTS = 22,
     }
 }

@@ -84,9 +84,30 @@ namespace Mellemex.Mars.Got
             { (int)LORD_ATTR_TYPE.TYPE_POWER, new System.Collections.Generic.List<int>() },
         };
 
+        /// <summary>
+        /// Where each player variable's value comes from (origin and value), by variable id.
+        /// </summary>
+        public System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<com.quareno.got.protocol.ParamValue>> ParamOrigins = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<com.quareno.got.protocol.ParamValue>>();
+
         public com.quareno.got.protocol.LordInfo GetLordInfo()
         {
             return lordInfo;
+        }
+
+        /// <summary>
+        /// The lord's love state as a number: 0 single.
+        /// </summary>
+        public int GetLordState()
+        {
+            return (int)lordInfo.loveStatus;
+        }
+
+        /// <summary>
+        /// The lord's hero id (One) and its love state (Two).
+        /// </summary>
+        public TwoEntry<int, int> GetLordIdAndState()
+        {
+            return new TwoEntry<int, int>((int)lordInfo.lordId, GetLordState());
         }
 }
 }

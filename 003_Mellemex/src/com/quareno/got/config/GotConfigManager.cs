@@ -1784,6 +1784,23 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private City_positionConfig m_city_positionConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public City_positionConfig city_positionConfig
+		{
+			get
+			{
+				if (m_city_positionConfig == null)
+				{
+					m_city_positionConfig = new City_positionConfig();
+				}
+				return m_city_positionConfig;
+			}
+		}
+
 		private City_zoneConfig m_city_zoneConfig;
 
 		/// <summary>
@@ -2387,6 +2404,91 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private ListFrameConfig m_listFrameConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public ListFrameConfig listFrameConfig
+		{
+			get
+			{
+				if (m_listFrameConfig == null)
+				{
+					m_listFrameConfig = new ListFrameConfig();
+				}
+				return m_listFrameConfig;
+			}
+		}
+
+		private Player_variables_come_fromConfig m_player_variables_come_fromConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Player_variables_come_fromConfig player_variables_come_fromConfig
+		{
+			get
+			{
+				if (m_player_variables_come_fromConfig == null)
+				{
+					m_player_variables_come_fromConfig = new Player_variables_come_fromConfig();
+				}
+				return m_player_variables_come_fromConfig;
+			}
+		}
+
+		private Special_buffConfig m_special_buffConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Special_buffConfig special_buffConfig
+		{
+			get
+			{
+				if (m_special_buffConfig == null)
+				{
+					m_special_buffConfig = new Special_buffConfig();
+				}
+				return m_special_buffConfig;
+			}
+		}
+
+		private Special_buff_1Config m_special_buff_1Config;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Special_buff_1Config special_buff_1Config
+		{
+			get
+			{
+				if (m_special_buff_1Config == null)
+				{
+					m_special_buff_1Config = new Special_buff_1Config();
+				}
+				return m_special_buff_1Config;
+			}
+		}
+
+		private Soldiers_dataConfig m_soldiers_dataConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Soldiers_dataConfig soldiers_dataConfig
+		{
+			get
+			{
+				if (m_soldiers_dataConfig == null)
+				{
+					m_soldiers_dataConfig = new Soldiers_dataConfig();
+				}
+				return m_soldiers_dataConfig;
+			}
+		}
+
 		private Mysterious_boxConfig m_mysterious_boxConfig;
 
 		/// <summary>
@@ -2674,6 +2776,24 @@ namespace com.quareno.got.config
         private AudioConfig m_audioConfig;
         private Global_msgsConfig m_global_msgsConfig;
         private Global_variables8Config m_global_variablesConfig;
+        private Activity_league_bossConfig m_activity_league_bossConfig;
+        private Activity_league_mainConfig m_activity_league_mainConfig;
+        private Activity_league_reward_rankConfig m_activity_league_reward_rankConfig;
+
+        public Activity_league_bossConfig activity_league_bossConfig
+        {
+            get { return m_activity_league_bossConfig ?? (m_activity_league_bossConfig = new Activity_league_bossConfig()); }
+        }
+
+        public Activity_league_mainConfig activity_league_mainConfig
+        {
+            get { return m_activity_league_mainConfig ?? (m_activity_league_mainConfig = new Activity_league_mainConfig()); }
+        }
+
+        public Activity_league_reward_rankConfig activity_league_reward_rankConfig
+        {
+            get { return m_activity_league_reward_rankConfig ?? (m_activity_league_reward_rankConfig = new Activity_league_reward_rankConfig()); }
+        }
 
         public Global_msgsConfig global_msgsConfig
         {
@@ -4359,6 +4479,57 @@ namespace com.quareno.got.config
 					m_kingdomConfig = new KingdomConfig();
 				}
 				return m_kingdomConfig;
+			}
+		}
+
+		private Item_forge_compoundConfig m_item_forge_compoundConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Item_forge_compoundConfig item_forge_compoundConfig
+		{
+			get
+			{
+				if (m_item_forge_compoundConfig == null)
+				{
+					m_item_forge_compoundConfig = new Item_forge_compoundConfig();
+				}
+				return m_item_forge_compoundConfig;
+			}
+		}
+
+		private Lord_equip_material_transformConfig m_lord_equip_material_transformConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Lord_equip_material_transformConfig lord_equip_material_transformConfig
+		{
+			get
+			{
+				if (m_lord_equip_material_transformConfig == null)
+				{
+					m_lord_equip_material_transformConfig = new Lord_equip_material_transformConfig();
+				}
+				return m_lord_equip_material_transformConfig;
+			}
+		}
+
+		private ImmigrantConfig m_immigrantConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public ImmigrantConfig immigrantConfig
+		{
+			get
+			{
+				if (m_immigrantConfig == null)
+				{
+					m_immigrantConfig = new ImmigrantConfig();
+				}
+				return m_immigrantConfig;
 			}
 		}
 
