@@ -66,6 +66,8 @@ namespace Mellemex.Mars.Got.RTS
 			UIObjectFactory.SetPackageItemExtension(UI_RtsMainDemo.URL, typeof(UI_RtsMainDemo));
 			UIObjectFactory.SetPackageItemExtension(UI_RtsMainBottom.URL, typeof(UI_RtsMainBottom));
 			UIObjectFactory.SetPackageItemExtension(UI_RTSMain.URL, typeof(UI_RTSMain));
+			UIObjectFactory.SetPackageItemExtension(UI_comPreArmySolderTipsItem.URL, typeof(UI_comPreArmySolderTipsItem));
+			UIObjectFactory.SetPackageItemExtension(UI_comPreArmySolderTips.URL, typeof(UI_comPreArmySolderTips));
 			// The commander head of the commander tip is the shared commander slot.
 			UIObjectFactory.SetPackageItemExtension("ui://1nlouo3nb8cm01", typeof(UI_commander_item));
 		}
