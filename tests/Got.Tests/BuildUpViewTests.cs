@@ -53,6 +53,8 @@ namespace Got.Tests
             soldier.unlock = true;
             soldier.campNum = 200;
             GotGame.Data.PlayerData.paramDict["Corps"] = 150;
+            // Out of the normal war (another test may have left the player in it).
+            WorldHelper.curWarType = AllianceWarTypeEnum.DEFAULT_TYPE;
             var view = ShowForCamp();
             Assert.Equal("X:5 Y:3", view.m_txt_pos.text);
             Assert.StartsWith("10", view.m_btn2.title);
