@@ -14,5 +14,6 @@ namespace Mellemex.Mars.Got
         DigTreasureNew = 20,
         RuinsActivity = 21,
         RtsLostPlace = 22,
+        AllianceWarRTS = 23,
     }
 }

@@ -38,6 +38,7 @@ namespace Mellemex.Mars.Got
 
         private GameObject cameraObj;
         private GComponent _hudPanel;
+        private UI_RTSMain _mainView;
         private int _nextHudId;
         private readonly Dictionary<int, HUDItem> _huds = new Dictionary<int, HUDItem>();
 
@@ -88,6 +89,12 @@ namespace Mellemex.Mars.Got
                 RTSInstanceHelper.WinterFellServerMsgExpand.AddEvents();
                 MarchManager.OnInitExpand(new WinterFellMarchMgrExpandCom(MarchManager));
             }
+            // The battle HUD (its armies, their orders, the war's buttons) over the map.
+            _mainView = UI_RTSMain.CreateInstance();
+            _mainView.name = "RTSMain";
+            GRoot.inst.AddChild(_mainView);
+            _mainView.BeforeShow();
+            _mainView.Show();
             if (Mode == ERTSSceneMode.Formal)
             {
                 RtsServerMsg.SendPlayerAllTroopInfoRequest();
@@ -101,6 +108,13 @@ namespace Mellemex.Mars.Got
 
         public override void LeaveScene(Action onComplete)
         {
+            if (_mainView != null)
+            {
+                _mainView.OnHide();
+                _mainView.RemoveFromParent();
+                _mainView.Dispose();
+                _mainView = null;
+            }
             if (RtsServerMsg != null)
             {
                 RtsServerMsg.RemoveEvents();

@@ -67,5 +67,15 @@ namespace Mellemex.Mars.Got.RTS
                 RTSScene.Instance.RtsServerMsg.SendMarchReturnRequest(tids, RtsMarchType.Normal2);
             }
         }
-    }
+    
+        /// <summary>
+        /// Set from the sign button until a target is marked: the next target chosen is marked.
+        /// </summary>
+        public static bool IsInSignMode;
+
+        public static void EnterSignMode()
+        {
+            IsInSignMode = true;
+        }
+}
 }
