@@ -22,6 +22,14 @@ namespace com.quareno.got.protocol
             get { return _Pos; }
             set { _Pos = value; }
         }
+        private bool _isEmploy;
+        [ProtoMember(3, IsRequired = false, Name = @"isEmploy", DataFormat = DataFormat.Default)]
+        [DefaultValue(false)]
+        public bool isEmploy
+        {
+            get { return _isEmploy; }
+            set { _isEmploy = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

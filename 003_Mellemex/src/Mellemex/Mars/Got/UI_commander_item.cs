@@ -85,5 +85,32 @@ namespace Mellemex.Mars.Got
 			icon = CommonUtility.GetLordHeadIcon(hero.Id);
 			title = hero.Level.ToString();
 		}
+		/// <summary>
+		/// Fills the slot with the commander of a saved army (none: the slot is empty); a hired
+		/// commander (isEmploy) and the army's leader (isFirst) are marked.
+		/// </summary>
+		public void Update(HeroVo hero, bool isEmploy, bool isFirst)
+		{
+			if (hero == null)
+			{
+				ToAddState();
+				icon = null;
+				title = string.Empty;
+				return;
+			}
+			Update(hero);
+			vo = hero;
+			selected = isFirst;
+		}
+
+		/// <summary>
+		/// Greys the slot when its commander can't fight in the war of the type: one the player
+		/// doesn't own serves (hired) only in the lost-place war.
+		/// </summary>
+		public void UpdateIsCanUse(AllianceWarTypeEnum warType)
+		{
+			grayed = vo != null && warType != AllianceWarTypeEnum.ALLIANCE_RTS_LostPlace
+				&& GotGame.Data.CommanderData.GetHeroVo(vo.Id) == null;
+		}
 }
 }

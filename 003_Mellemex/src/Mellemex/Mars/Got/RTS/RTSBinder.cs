@@ -68,6 +68,11 @@ namespace Mellemex.Mars.Got.RTS
 			UIObjectFactory.SetPackageItemExtension(UI_RTSMain.URL, typeof(UI_RTSMain));
 			UIObjectFactory.SetPackageItemExtension(UI_comPreArmySolderTipsItem.URL, typeof(UI_comPreArmySolderTipsItem));
 			UIObjectFactory.SetPackageItemExtension(UI_comPreArmySolderTips.URL, typeof(UI_comPreArmySolderTips));
+			UIObjectFactory.SetPackageItemExtension(UI_com_preArmyItemTitle.URL, typeof(UI_com_preArmyItemTitle));
+			UIObjectFactory.SetPackageItemExtension(UI_com_preArmyItem.URL, typeof(UI_com_preArmyItem));
+			UIObjectFactory.SetPackageItemExtension(UI_com_preArmy.URL, typeof(UI_com_preArmy));
+			UIObjectFactory.SetPackageItemExtension(UI_btn_preArmyQuickSelect.URL, typeof(UI_btn_preArmyQuickSelect));
+			UIObjectFactory.SetPackageItemExtension(UI_com_PreArmyQuickSelect.URL, typeof(UI_com_PreArmyQuickSelect));
 			// The commander head of the commander tip is the shared commander slot.
 			UIObjectFactory.SetPackageItemExtension("ui://1nlouo3nb8cm01", typeof(UI_commander_item));
 		}

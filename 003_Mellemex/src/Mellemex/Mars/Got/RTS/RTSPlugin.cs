@@ -15,6 +15,17 @@ namespace Mellemex.Mars.Got.RTS
 
         // Reply id: the tag of rtsGameJoinResponse in SCMessage_1.
         private const int ID_GAME_JOIN_RESPONSE = 40002;
+        // Reply id: the tag of saveRtsArmyFormationResponse in SCMessage_1.
+        private const int ID_SAVE_ARMY_FORMATION_RESPONSE = 40031;
+        // Raised when a preset army slot changed (the preset panel and quick-select bar redraw).
+        private const int EVENT_ARMY_FORMATION_CHANGED = 300000057;
+
+        // The saved preset armies by war type, then slot (from 1).
+        private readonly Dictionary<AllianceWarTypeEnum, Dictionary<int, RtsArmyFormationInfo>> formations =
+            new Dictionary<AllianceWarTypeEnum, Dictionary<int, RtsArmyFormationInfo>>();
+
+        /// <summary>The most soldiers an army may take into the lost-place war.</summary>
+        public int LostPlaceCanSelectSoldierNum { get; set; }
 
         public RTSPlugin()
         {
@@ -25,11 +36,13 @@ namespace Mellemex.Mars.Got.RTS
         {
             base.OnInstall();
             EventSystem.AddEvent<SCMessage_1>(ID_GAME_JOIN_RESPONSE, OnGameJoinResponse);
+            EventSystem.AddEvent<SCMessage_1>(ID_SAVE_ARMY_FORMATION_RESPONSE, OnSaveArmyFormationResponse);
         }
 
         protected override void OnUninstall()
         {
             EventSystem.RemoveEvent<SCMessage_1>(ID_GAME_JOIN_RESPONSE, OnGameJoinResponse);
+            EventSystem.RemoveEvent<SCMessage_1>(ID_SAVE_ARMY_FORMATION_RESPONSE, OnSaveArmyFormationResponse);
             base.OnUninstall();
         }
 
@@ -80,6 +93,49 @@ namespace Mellemex.Mars.Got.RTS
             var msg = new CSMessage_1();
             msg.rtsCreateTroopRequest = new RtsCreateTroopRequest { warType = warType, order = order };
             NetworkManager.SendMessage(msg);
+        }
+        /// <summary>
+        /// The army saved in the preset slot (from 1) for the war of the type; null while the slot
+        /// is empty.
+        /// </summary>
+        public RtsArmyFormationInfo GetRtsArmyFormationInfoByIndex(int index, AllianceWarTypeEnum warType)
+        {
+            Dictionary<int, RtsArmyFormationInfo> slots;
+            RtsArmyFormationInfo info;
+            if (formations.TryGetValue(warType, out slots) && slots.TryGetValue(index, out info))
+            {
+                return info;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Asks to save the army chosen in the send-troop view into its selected preset slot.
+        /// </summary>
+        public void SendSaveRtsArmyFormationRequest(RtsSendTroopViewVo selectVo)
+        {
+            var msg = new CSMessage_1();
+            msg.saveRtsArmyFormationRequest = new SaveRtsArmyFormationRequest
+            {
+                warType = selectVo.WarType,
+                index = selectVo.CurrentSelectItemPos,
+                formation = selectVo.ToFormationInfo()
+            };
+            NetworkManager.SendMessage(msg);
+        }
+
+        private void OnSaveArmyFormationResponse(SCMessage_1 msg)
+        {
+            var response = msg?.saveRtsArmyFormationResponse;
+            if (response == null) return;
+            Dictionary<int, RtsArmyFormationInfo> slots;
+            if (!formations.TryGetValue(response.warType, out slots))
+            {
+                slots = new Dictionary<int, RtsArmyFormationInfo>();
+                formations[response.warType] = slots;
+            }
+            slots[response.index] = response.formation;
+            GameBase.eventManager.TriggerEvent(EVENT_ARMY_FORMATION_CHANGED);
         }
 }
 }
