@@ -74,5 +74,33 @@ namespace Got.Tests
                 GotGame.guiManager.HideWindow<NightKingGradeRankWindow>();
             }
         }
+
+        [Fact]
+        public void TheBuffPanelListsTheNonzeroBuffsOfTheRunningEntriesConfigRows()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = LoggedIn(server))
+            {
+                var first = new WarmAct { id = 1, cfg = new com.quareno.got.config.Night_king_main() };
+                first.cfg.real_add_buff.AddRange(new uint[] { 0, 7 });
+                var second = new WarmAct { id = 2, cfg = new com.quareno.got.config.Night_king_main() };
+                second.cfg.real_add_buff.Add(8);
+                GotGame.Data.NightKingInvadeData.warmActs[2] = second;
+                GotGame.Data.NightKingInvadeData.warmActs[1] = first;
+                try
+                {
+                    var panel = UI_NightKingBuffPanel.CreateInstance();
+                    panel.Show();
+
+                    Assert.Equal(2, panel.m_buff.numItems);
+                    Assert.Same(first, ((UI_buff_item)panel.m_buff.GetChildAt(0)).data);
+                    Assert.Same(second, ((UI_buff_item)panel.m_buff.GetChildAt(1)).data);
+                }
+                finally
+                {
+                    GotGame.Data.NightKingInvadeData.warmActs.Clear();
+                }
+            }
+        }
     }
 }

@@ -58,6 +58,18 @@ namespace Mellemex.Mars.Got
             return warmActs.TryGetValue(id, out act) ? act : null;
         }
 
+        /// <summary>
+        /// Fills the list with the running event entries, by id.
+        /// </summary>
+        public void GetNightKingActiityBuff(ref System.Collections.Generic.List<WarmAct> acts)
+        {
+            acts.Clear();
+            foreach (var id in System.Linq.Enumerable.OrderBy(warmActs.Keys, k => k))
+            {
+                acts.Add(warmActs[id]);
+            }
+        }
+
         public long GetMateralNum()
         {
             return materalNum;

@@ -20,6 +20,8 @@ namespace Mellemex.Mars.Got.NightKing
 			FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_DataCom.URL, typeof(UI_DataCom));
 			FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_histogram.URL, typeof(UI_histogram));
 			FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_NightKing_task_item_com.URL, typeof(UI_NightKing_task_item_com));
+			FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_NightKingBuffPanel.URL, typeof(UI_NightKingBuffPanel));
+			FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_buff_item.URL, typeof(UI_buff_item));
 		}
 	}
 }
