@@ -15,5 +15,8 @@ namespace com.quareno.got.protocol
         None = 0,
         Prepare = 4,
         Completed = 5,
+        COMMON = 6,
+        TROOP_REFRESH = 7,
+        RESOURCE_INVESTIGATION = 8,
     }
 }

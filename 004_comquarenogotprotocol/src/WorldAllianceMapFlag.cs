@@ -30,6 +30,22 @@ namespace com.quareno.got.protocol
             get { return _type; }
             set { _type = value; }
         }
+        private long _flagId;
+        [ProtoMember(4, IsRequired = false, Name = @"flagId", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0L)]
+        public long flagId
+        {
+            get { return _flagId; }
+            set { _flagId = value; }
+        }
+        private string _allianceCode = "";
+        [ProtoMember(5, IsRequired = false, Name = @"allianceCode", DataFormat = DataFormat.Default)]
+        [DefaultValue("")]
+        public string allianceCode
+        {
+            get { return _allianceCode; }
+            set { _allianceCode = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -101,6 +101,14 @@ namespace com.quareno.got.protocol
             get { return _camp; }
             set { _camp = value; }
         }
+        private long _cruSoldierNum;
+        [ProtoMember(13, IsRequired = false, Name = @"cruSoldierNum", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0L)]
+        public long cruSoldierNum
+        {
+            get { return _cruSoldierNum; }
+            set { _cruSoldierNum = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

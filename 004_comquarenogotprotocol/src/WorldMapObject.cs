@@ -54,6 +54,14 @@ namespace com.quareno.got.protocol
             get { return _allianceId; }
             set { _allianceId = value; }
         }
+        private long _param1;
+        [ProtoMember(7, IsRequired = false, Name = @"param1", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0L)]
+        public long param1
+        {
+            get { return _param1; }
+            set { _param1 = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -102,6 +102,38 @@ namespace com.quareno.got.protocol
             get { return _status; }
             set { _status = value; }
         }
+        private long _maxDefendNum;
+        [ProtoMember(13, IsRequired = false, Name = @"maxDefendNum", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0L)]
+        public long maxDefendNum
+        {
+            get { return _maxDefendNum; }
+            set { _maxDefendNum = value; }
+        }
+        private long _curDefendNum;
+        [ProtoMember(14, IsRequired = false, Name = @"curDefendNum", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0L)]
+        public long curDefendNum
+        {
+            get { return _curDefendNum; }
+            set { _curDefendNum = value; }
+        }
+        private string _PlayerName = "";
+        [ProtoMember(15, IsRequired = false, Name = @"PlayerName", DataFormat = DataFormat.Default)]
+        [DefaultValue("")]
+        public string PlayerName
+        {
+            get { return _PlayerName; }
+            set { _PlayerName = value; }
+        }
+        private long _allianceWorldId;
+        [ProtoMember(16, IsRequired = false, Name = @"allianceWorldId", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0L)]
+        public long allianceWorldId
+        {
+            get { return _allianceWorldId; }
+            set { _allianceWorldId = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

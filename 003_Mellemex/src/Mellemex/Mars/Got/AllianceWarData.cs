@@ -153,5 +153,14 @@ namespace Mellemex.Mars.Got
             }
             return list;
         }
+
+        /// <summary>
+        /// An area of the alliance war map with the badge and code of the alliance holding it.
+        /// </summary>
+        public class AllianceArea
+        {
+            public int allianceIcon;
+            public string allianceCode;
+        }
     }
 }

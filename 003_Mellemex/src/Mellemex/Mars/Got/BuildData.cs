@@ -71,6 +71,15 @@ namespace Mellemex.Mars.Got
         {
             return castleLevel >= level;
         }
+
+        /// <summary>
+        /// True when the player has the building and it has reached the given level.
+        /// </summary>
+        public bool CheckBuildLevel(int buildingId, int level)
+        {
+            BuildingData build;
+            return buildDatas.TryGetValue(buildingId, out build) && build.level >= level;
+        }
     
         /// <summary>
         /// A building's row at a level.

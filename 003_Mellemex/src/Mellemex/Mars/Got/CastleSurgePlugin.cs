@@ -46,6 +46,20 @@ namespace Mellemex.Mars.Got
         public WorldMiracleCastleInfoResponse CacheMiracleCastleInfo;
 
         /// <summary>
+        /// Marks the miracle on the grid as in peace or not.
+        /// </summary>
+        public void UpdateMiracleState(int grid, bool peace)
+        {
+            foreach (WorldMiracle miracle in CastleInfo.Values)
+            {
+                if (miracle.Grid == grid)
+                {
+                    miracle.Peace = peace;
+                }
+            }
+        }
+
+        /// <summary>
         /// Asks for the castle info of the wonder on the grid, in the war's map.
         /// </summary>
         public void requestMiracleInfo(int grid, AllianceWarTypeEnum warType)

@@ -12,5 +12,6 @@ namespace Mellemex.Mars.Got
         CAMPOBJECT,
         PARKMARCH,
         DRAGONNEST,
+        ROOKIE,
     }
 }

@@ -29,5 +29,30 @@ namespace Mellemex.Mars.Got
         public bool isReceiveTreasure;
 
         public SeaWarAffairVo seaWarAffairVo = new SeaWarAffairVo();
+
+        /// <summary>
+        /// The naval war's robot castles by id, as the server reports them.
+        /// </summary>
+        public readonly System.Collections.Generic.Dictionary<uint, RobotInfo> aiDatas = new System.Collections.Generic.Dictionary<uint, RobotInfo>();
+
+        /// <summary>
+        /// The camps on the player's side in the naval war.
+        /// </summary>
+        public readonly System.Collections.Generic.HashSet<com.quareno.got.protocol.InfluenceCamp> friendCamps = new System.Collections.Generic.HashSet<com.quareno.got.protocol.InfluenceCamp>();
+
+        /// <summary>
+        /// The robot castle of the id; null for an unknown one.
+        /// </summary>
+        public RobotInfo GetAIData(uint id)
+        {
+            RobotInfo data;
+            aiDatas.TryGetValue(id, out data);
+            return data;
+        }
+
+        public bool IsFriendCamp(com.quareno.got.protocol.InfluenceCamp camp)
+        {
+            return friendCamps.Contains(camp);
+        }
     }
 }

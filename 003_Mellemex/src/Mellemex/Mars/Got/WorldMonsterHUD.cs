@@ -3,6 +3,7 @@ using com.quareno.got.config;
 using com.quareno.got.protocol;
 using Mellemex.Manager;
 using Mellemex.Mars.Got.WorldHud;
+using Mellemex.Mars.Got.Timer;
 
 namespace Mellemex.Mars.Got
 {

@@ -3,6 +3,7 @@ using com.quareno.got.protocol;
 using Mellemex.Mars.Got;
 using Mellemex.Mars.Got.WorldHud;
 using Mellemex.Mars.WebGameFramework;
+using Mellemex.Mars.Got.Timer;
 
 namespace Mellemex.Mars.Got
 {

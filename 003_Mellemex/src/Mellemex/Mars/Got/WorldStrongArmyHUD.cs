@@ -2,6 +2,7 @@ using com.quareno.got.config;
 using com.quareno.got.protocol;
 using Mellemex.Mars.Got.commomPC;
 using Mellemex.Mars.Got.WorldHud;
+using Mellemex.Mars.Got.Timer;
 
 namespace Mellemex.Mars.Got
 {

@@ -16,5 +16,20 @@ namespace Mellemex.Mars.Got.ActivityTrialForKOL
         {
             return GotGame.configManager.king_of_light_trials_bossConfig.Get((uint)bossId);
         }
+
+        /// <summary>
+        /// The first trial row of the difficulty; null when none has it.
+        /// </summary>
+        public King_of_light_trials GetByDifficultyID(uint difficultyId)
+        {
+            foreach (King_of_light_trials row in GotGame.configManager.king_of_light_trialsConfig.items.Values)
+            {
+                if (row.difficulty_ID == difficultyId)
+                {
+                    return row;
+                }
+            }
+            return null;
+        }
     }
 }

@@ -25,6 +25,14 @@ namespace Mellemex.Mars.Got.NightKingInvade
         /// </summary>
         private readonly System.Collections.Generic.HashSet<int> _seenRedPoints = new System.Collections.Generic.HashSet<int>();
 
+        /// <summary>
+        /// The head of a robot castle: the default lord head of its id.
+        /// </summary>
+        public string GetRebotIcon(long robotId)
+        {
+            return CommonUtility.GetLordHeadIcon(robotId);
+        }
+
         protected override void OnInstall()
         {
             EventSystem.AddEvent<com.quareno.got.protocol.SCMessage_2>(40904, OnInfluenceCampRankResponse);

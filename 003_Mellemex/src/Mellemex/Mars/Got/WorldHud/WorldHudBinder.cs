@@ -11,6 +11,15 @@ namespace Mellemex.Mars.Got.WorldHud
 		public static void BindAll()
 		{
 			UIObjectFactory.SetPackageItemExtension("ui://wh7d0p2khmrk1", typeof(UI_hudMark));
+			UIObjectFactory.SetPackageItemExtension(UI_hudMonster.URL, typeof(UI_hudMonster));
+			UIObjectFactory.SetPackageItemExtension(UI_hudArmy.URL, typeof(UI_hudArmy));
+			UIObjectFactory.SetPackageItemExtension(UI_hudAllianceArea.URL, typeof(UI_hudAllianceArea));
+			UIObjectFactory.SetPackageItemExtension(UI_hudAllianceMapBadge.URL, typeof(UI_hudAllianceMapBadge));
+			UIObjectFactory.SetPackageItemExtension(UI_hudRookie.URL, typeof(UI_hudRookie));
+			UIObjectFactory.SetPackageItemExtension(UI_hudTrialForKOL.URL, typeof(UI_hudTrialForKOL));
+			UIObjectFactory.SetPackageItemExtension(UI_overlordHudSpectacle.URL, typeof(UI_overlordHudSpectacle));
+			UIObjectFactory.SetPackageItemExtension(UI_hudSeaWarPlayer.URL, typeof(UI_hudSeaWarPlayer));
+			UIObjectFactory.SetPackageItemExtension(UI_bloodBar.URL, typeof(UI_bloodBar));
 		}
 	}
 }

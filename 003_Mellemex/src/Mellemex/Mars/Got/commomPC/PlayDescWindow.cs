@@ -32,6 +32,7 @@ namespace Mellemex.Mars.Got.commomPC
 
         public class ShowViewParam : GuiWindowParam
         {
+            public string title;
             public string desc;
 
             public override Type windowType

@@ -4567,6 +4567,57 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private King_of_light_trialsConfig m_king_of_light_trialsConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public King_of_light_trialsConfig king_of_light_trialsConfig
+		{
+			get
+			{
+				if (m_king_of_light_trialsConfig == null)
+				{
+					m_king_of_light_trialsConfig = new King_of_light_trialsConfig();
+				}
+				return m_king_of_light_trialsConfig;
+			}
+		}
+
+		private Init_variablesConfig m_init_variablesConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Init_variablesConfig init_variablesConfig
+		{
+			get
+			{
+				if (m_init_variablesConfig == null)
+				{
+					m_init_variablesConfig = new Init_variablesConfig();
+				}
+				return m_init_variablesConfig;
+			}
+		}
+
+		private Union_badgeConfig m_union_badgeConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Union_badgeConfig union_badgeConfig
+		{
+			get
+			{
+				if (m_union_badgeConfig == null)
+				{
+					m_union_badgeConfig = new Union_badgeConfig();
+				}
+				return m_union_badgeConfig;
+			}
+		}
+
 		private Map_infoConfig m_map_infoConfig;
 
 		/// <summary>
