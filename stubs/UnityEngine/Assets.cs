@@ -217,6 +217,7 @@ namespace UnityEngine
     }
 
     public enum LightType { Directional = 1 }
+    public enum RenderMode { ScreenSpaceOverlay = 0, ScreenSpaceCamera = 1, WorldSpace = 2 }
     public enum LightShadows { None = 0, Hard = 1 }
     public sealed class Light : Behaviour
     {

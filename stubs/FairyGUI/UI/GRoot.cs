@@ -65,6 +65,8 @@ namespace FairyGUI
         public int renderOrderOffset;
         public Container parent { get; internal set; }
 
+        public void RemoveFromParent() { if (parent != null) parent.RemoveChild(this); }
+
         GameObject _gameObject;
         public GameObject gameObject { get { if (_gameObject == null) _gameObject = new GameObject(name ?? GetType().Name); return _gameObject; } }
         public Transform cachedTransform { get { return gameObject.transform; } }
@@ -80,6 +82,7 @@ namespace FairyGUI
 
         public bool fairyBatching;
         public int preApplyRenderOrderCount;
+        public RenderMode renderMode;
 
         public int numChildren { get { return _children.Count; } }
         public DisplayObject GetChildAt(int index) { return _children[index]; }
@@ -90,6 +93,12 @@ namespace FairyGUI
             if (child.parent != null) child.parent._children.Remove(child);
             _children.Insert(System.Math.Min(index, _children.Count), child);
             child.parent = this;
+            return child;
+        }
+
+        public DisplayObject RemoveChild(DisplayObject child)
+        {
+            if (_children.Remove(child)) child.parent = null;
             return child;
         }
 

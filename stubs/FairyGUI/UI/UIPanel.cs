@@ -15,5 +15,12 @@ namespace FairyGUI
                 return _container;
             }
         }
+
+        /// <summary>Sets the container's batching and render mode.</summary>
+        public void SetFairyBatch(bool fairyBatching, RenderMode renderMode)
+        {
+            container.fairyBatching = fairyBatching;
+            container.renderMode = renderMode;
+        }
     }
 }

@@ -71,6 +71,8 @@ namespace Mellemex.Mars.Got
             if (tipUI != null)
             {
                 tipUI.RemoveFromParent();
+                // A world label's node was put straight on the panel's container.
+                tipUI.displayObject.RemoveFromParent();
             }
         }
 

@@ -37,12 +37,14 @@ namespace Mellemex.Mars.Got
         public bool IsPlayingCameraTimeline { get; set; }
 
         /// <summary>
-        /// The labels over the world map's objects by handle (from 1; 0 is no label), with the point
-        /// each stands over.
+        /// Makes, moves and removes the labels over the world map's objects.
+        /// </summary>
+        public HUDManager hudManager;
+
+        /// <summary>
+        /// The objects with a label over them, by the label's handle (from 1; 0 is no label).
         /// </summary>
         private readonly Dictionary<int, WorldObjectBase> huds = new Dictionary<int, WorldObjectBase>();
-        private readonly Dictionary<int, Vector3> hudPositions = new Dictionary<int, Vector3>();
-        private int hudIndexSeed;
 
         /// <summary>
         /// The number of labels the map shows.
@@ -70,6 +72,19 @@ namespace Mellemex.Mars.Got
             visionMgr = new WorldVisionMgr { objectMgr = GotGame.Data.worldData.serverData.objectMgr, worldData = GotGame.Data.worldData, outerCityMap = outerCityMap };
             outerCityMap.visionMgr = visionMgr;
             touchMgr = new WorldTouchMgr { objectsMgr = GotGame.Data.worldData.serverData.objectMgr, outerCityMap = outerCityMap };
+            // The map is looked at through the scene's camera (made with the scene's root when no
+            // camera is there yet; the engine's scene would hold it); the labels face it.
+            if (CameraController.Instance == null)
+            {
+                GameObject camera = new GameObject("MainCamera");
+                camera.transform.parent = rootTrn;
+                camera.AddComponent<CameraController>();
+            }
+            if (hudManager == null)
+            {
+                hudManager = new HUDManager();
+            }
+            hudManager.Init(rootObj.transform);
             base.EnterScene(onComplete, mode);
 
             WorldData worldData = GotGame.Data.worldData;
@@ -85,7 +100,7 @@ namespace Mellemex.Mars.Got
                 Instance = null;
             }
             huds.Clear();
-            hudPositions.Clear();
+            hudManager.RemoveAllTip();
             touchMgr.Clear();
             base.LeaveScene(onComplete);
         }
@@ -96,20 +111,23 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
-        /// Puts a label over the object; returns its handle for RemoveHUD.
+        /// Puts the label of the object's kind over it (HUDManager); returns its handle for
+        /// RemoveHUD, 0 when its kind has no label.
         /// </summary>
         public int CreateHUD(WorldObjectBase worldObject)
         {
-            int handle = ++hudIndexSeed;
-            huds[handle] = worldObject;
-            hudPositions[handle] = worldObject.ObjTrans != null ? worldObject.ObjTrans.position : worldObject.Location;
+            int handle = hudManager.CreateHUD(worldObject);
+            if (handle > 0)
+            {
+                huds[handle] = worldObject;
+            }
             return handle;
         }
 
         public void RemoveHUD(int handle)
         {
             huds.Remove(handle);
-            hudPositions.Remove(handle);
+            hudManager.RemoveHUD(handle);
         }
 
         /// <summary>
@@ -117,31 +135,15 @@ namespace Mellemex.Mars.Got
         /// </summary>
         public void MoveHUD(int handle, ref GameObject target, float time)
         {
-            if (huds.ContainsKey(handle) && target != null)
-            {
-                hudPositions[handle] = target.transform.position;
-            }
+            hudManager.MoveHUD(handle, ref target, time);
         }
 
         /// <summary>
-        /// The point a label stands over.
-        /// </summary>
-        public Vector3 GetHUDPosition(int handle)
-        {
-            Vector3 position;
-            hudPositions.TryGetValue(handle, out position);
-            return position;
-        }
-
-        /// <summary>
-        /// Redraws the object's label from its data (it stands over the object's model).
+        /// Redraws the object's label from its data.
         /// </summary>
         public void ReflushHUD(WorldObjectBase worldObject)
         {
-            if (huds.ContainsKey(worldObject.hudHandle) && worldObject.ObjTrans != null)
-            {
-                hudPositions[worldObject.hudHandle] = worldObject.ObjTrans.position;
-            }
+            hudManager.ReflushHUD(worldObject);
         }
         /// <summary>
         /// The world map's data the scene shows.

@@ -1,3 +1,5 @@
+using com.quareno.got.protocol;
+
 namespace Mellemex.Mars.Got
 {
     /// <summary>
@@ -5,5 +7,7 @@ namespace Mellemex.Mars.Got
     /// </summary>
     public class WorldCampObject : WorldObjectBase
     {
+        public WorldMapObject svrData;
+        public com.quareno.got.config.Camp config;
     }
 }

@@ -8,5 +8,6 @@ namespace Mellemex.Mars.Got
     public class WorldCastleObject : WorldObjectBase
     {
         public WorldCastle svrData;
+        public com.quareno.got.config.Castle_avatar config;
     }
 }

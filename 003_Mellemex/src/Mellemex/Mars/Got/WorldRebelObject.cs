@@ -1,3 +1,5 @@
+using com.quareno.got.protocol;
+
 namespace Mellemex.Mars.Got
 {
     /// <summary>
@@ -5,5 +7,6 @@ namespace Mellemex.Mars.Got
     /// </summary>
     public class WorldRebelObject : WorldObjectBase
     {
+        public WorldMapObject svrData;
     }
 }

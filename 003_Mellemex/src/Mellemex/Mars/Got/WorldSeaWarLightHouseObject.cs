@@ -13,6 +13,11 @@ namespace Mellemex.Mars.Got
         public NavalLightHouse ObjData;
 
         /// <summary>
+        /// The lighthouse's building row; null when it has none.
+        /// </summary>
+        public com.quareno.got.config.Castle_info ObjCfg;
+
+        /// <summary>
         /// The lighthouse's building id and tile, from its server data.
         /// </summary>
         public int LightHouseID

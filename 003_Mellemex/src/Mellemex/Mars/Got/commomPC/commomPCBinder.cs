@@ -18,6 +18,7 @@ namespace Mellemex.Mars.Got.commomPC
 			UIObjectFactory.SetPackageItemExtension(UI_com_CardGiftTips.URL, typeof(UI_com_CardGiftTips));
 			UIObjectFactory.SetPackageItemExtension(UI_item_common_thing.URL, typeof(UI_item_common_thing));
 			UIObjectFactory.SetPackageItemExtension(UI_barPart.URL, typeof(UI_barPart));
+			UIObjectFactory.SetPackageItemExtension(UI_ProgressBar_green.URL, typeof(UI_ProgressBar_green));
 			UIObjectFactory.SetPackageItemExtension(UI_Com_actionPower.URL, typeof(UI_Com_actionPower));
 			UIObjectFactory.SetPackageItemExtension(UI_tip_immagementResourceTips.URL, typeof(UI_tip_immagementResourceTips));
 			UIObjectFactory.SetPackageItemExtension(UI_WatchRewardPanel.URL, typeof(UI_WatchRewardPanel));
