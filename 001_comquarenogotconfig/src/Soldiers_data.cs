@@ -39,6 +39,14 @@ namespace com.quareno.got.config
       get { return _speed; }
       set { _speed = value; }
     }
+    private int _runspeed_rts;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"runspeed_rts", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int runspeed_rts
+    {
+      get { return _runspeed_rts; }
+      set { _runspeed_rts = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -44,6 +44,14 @@ namespace Mellemex.Mars.Got
             get { return (uint)dragonId; }
         }
 
+        /// <summary>
+        /// The dragon's DragonInfo row of its level; null when the table has none.
+        /// </summary>
+        public com.quareno.got.config.DragonInfo GetBaseCfg()
+        {
+            return GotGame.configManager.dragonInfoConfig.Get(dragonId, level);
+        }
+
         public long GetPower()
         {
             return dragonPower;

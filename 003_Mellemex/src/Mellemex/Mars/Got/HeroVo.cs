@@ -14,6 +14,8 @@ namespace Mellemex.Mars.Got
         public HeroStateEnum State;
         /// <summary>The commander's power in the strategy battles.</summary>
         public int PowerSrpg;
+        /// <summary>The commander's power in the real-time battles.</summary>
+        public int PowerSlg;
         /// <summary>The commander's awakened potentials (id, value), none before awakening.</summary>
         public System.Collections.Generic.List<com.quareno.got.config.Vector2Int> AwakePotValues = new System.Collections.Generic.List<com.quareno.got.config.Vector2Int>();
 

@@ -24,6 +24,14 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// The whole part of the number with thousands separators: 1234.56 gives "1,234".
+        /// </summary>
+        public static string NumberFormat(double num)
+        {
+            return NumberFormat((long)num);
+        }
+
+        /// <summary>
         /// A resource amount as resource texts show it, with thousands separators: 1234567 gives
         /// "1,234,567".
         /// </summary>

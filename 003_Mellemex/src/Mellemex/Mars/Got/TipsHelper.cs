@@ -122,13 +122,11 @@ namespace Mellemex.Mars.Got
         }
     
         /// <summary>
-        /// On touch, shows the war chariot of the row: its kind and its durability left of its full
-        /// durability.
+        /// On touch, shows the war chariot tip of the kind with its durability left.
         /// </summary>
         public static void SetWarChariotTipsListener(GObject obj, int cfgId, int durable)
         {
-            var cfg = GotGame.configManager.lostplace_warchariotConfig.Get((uint)cfgId);
-            SetTextTipsListener(obj, cfg == null ? durable.ToString() : LangUtil.Str(cfg.type_name) + " " + durable + "/" + cfg.durable);
+            SetTipsListener(obj, RTS.UI_TipsWarChariot.URL, context => ((RTS.UI_TipsWarChariot)context.data).OnUpdateView(cfgId, durable));
         }
 }
 }

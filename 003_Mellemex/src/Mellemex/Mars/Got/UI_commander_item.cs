@@ -21,6 +21,8 @@ namespace Mellemex.Mars.Got
 		public WorldMarchDragons dragonInfo;
 		/// <summary>The commander in the slot; null while it holds none.</summary>
 		public HeroVo vo;
+		/// <summary>The dragon or war chariot in the slot; 0 while it holds none.</summary>
+		public long Id { get; private set; }
 		private int state = ADD_STATE;
 
 		public override void ConstructFromXML(XML xml)
@@ -55,6 +57,7 @@ namespace Mellemex.Mars.Got
 			state = ADD_STATE;
 			m_c1.selectedIndex = ADD_STATE;
 			vo = null;
+			Id = 0;
 		}
 
 		/// <summary>
@@ -66,6 +69,36 @@ namespace Mellemex.Mars.Got
 			vo = hero;
 			state = hero == null ? ADD_STATE : FILL_STATE;
 			m_c1.selectedIndex = state;
+		}
+
+		/// <summary>
+		/// Fills the slot with the dragon and its head (0: the slot is empty).
+		/// </summary>
+		public void OnUpdateDragon(int dragonId, AllianceWarTypeEnum warType)
+		{
+			if (dragonId <= 0)
+			{
+				ToAddState();
+				icon = null;
+				return;
+			}
+			Id = dragonId;
+			state = FILL_STATE;
+			m_c1.selectedIndex = FILL_STATE;
+			icon = DragonPlugin.Instance.GetDragonIcon((uint)dragonId);
+		}
+
+		/// <summary>
+		/// Fills the slot with the war chariot: the icon of its kind and its durability left.
+		/// </summary>
+		public void OnUpdateWarChariot(long id, int cfgId, int durable)
+		{
+			Id = id;
+			state = FILL_STATE;
+			m_c1.selectedIndex = FILL_STATE;
+			var config = GotGame.configManager.lostplace_warchariotConfig.Get((uint)cfgId);
+			icon = config == null ? null : UIPackage.GetItemURL("RtsLostPlaceMapIcon", config.icon);
+			title = durable.ToString();
 		}
 
 		public void UpdateDragonInfo(WorldMarchDragons info, AllianceWarTypeEnum warType)

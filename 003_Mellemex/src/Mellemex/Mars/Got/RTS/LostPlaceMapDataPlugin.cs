@@ -23,6 +23,7 @@ namespace Mellemex.Mars.Got.RTS
         private const int ID_STRATEGY_MAP_CITY_RESPONSE = 43034;
         private const int ID_IMPEACH_VOTES = 43103;
         private const int ID_CITY_RESOURCE = 43113;
+        private const int ID_CAR_INFO = 43115;
 
         // The camp's impeachment votes changed.
         private const int EVT_IMPEACH_VOTES = 310000011;
@@ -110,6 +111,7 @@ namespace Mellemex.Mars.Got.RTS
             EventSystem.AddEvent<SCMessage_2>(ID_ALL_COMMANDER_RESPONSE, OnAllCommanderResponse);
             EventSystem.AddEvent<SCMessage_2>(ID_IMPEACH_VOTES, OnImpeachVotes);
             EventSystem.AddEvent<SCMessage_2>(ID_CITY_RESOURCE, OnCityResource);
+            EventSystem.AddEvent<SCMessage_2>(ID_CAR_INFO, OnCarInfo);
         }
 
         protected override void OnUninstall()
@@ -119,6 +121,7 @@ namespace Mellemex.Mars.Got.RTS
             EventSystem.RemoveEvent<SCMessage_2>(ID_ALL_COMMANDER_RESPONSE, OnAllCommanderResponse);
             EventSystem.RemoveEvent<SCMessage_2>(ID_IMPEACH_VOTES, OnImpeachVotes);
             EventSystem.RemoveEvent<SCMessage_2>(ID_CITY_RESOURCE, OnCityResource);
+            EventSystem.RemoveEvent<SCMessage_2>(ID_CAR_INFO, OnCarInfo);
             base.OnUninstall();
         }
 
@@ -222,6 +225,14 @@ namespace Mellemex.Mars.Got.RTS
             LostPlaceNormalCityVo city;
             if (resource == null || !NormalCityVoDic.TryGetValue(resource.cityId, out city)) return;
             city.SetResources(resource.resources);
+        }
+
+        /// <summary>The player's own war chariots, pushed by the server.</summary>
+        private void OnCarInfo(SCMessage_2 msg)
+        {
+            var info = msg?.scLostPlaceCarInfo;
+            if (info == null) return;
+            RtsLostPlaceMapPlugin.Instance.WarChariotManager.OnUpdatePersonalWarChariot(info);
         }
 
         /// <summary>Declares war on the city.</summary>

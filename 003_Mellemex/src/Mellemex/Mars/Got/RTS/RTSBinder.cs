@@ -73,6 +73,25 @@ namespace Mellemex.Mars.Got.RTS
 			UIObjectFactory.SetPackageItemExtension(UI_com_preArmy.URL, typeof(UI_com_preArmy));
 			UIObjectFactory.SetPackageItemExtension(UI_btn_preArmyQuickSelect.URL, typeof(UI_btn_preArmyQuickSelect));
 			UIObjectFactory.SetPackageItemExtension(UI_com_PreArmyQuickSelect.URL, typeof(UI_com_PreArmyQuickSelect));
+			UIObjectFactory.SetPackageItemExtension(UI_ComDragonAttAdd.URL, typeof(UI_ComDragonAttAdd));
+			UIObjectFactory.SetPackageItemExtension(UI_ComChooseDragonItem.URL, typeof(UI_ComChooseDragonItem));
+			UIObjectFactory.SetPackageItemExtension(UI_ProgressWarChariotDurable.URL, typeof(UI_ProgressWarChariotDurable));
+			UIObjectFactory.SetPackageItemExtension(UI_ComChooseWarChariotItem.URL, typeof(UI_ComChooseWarChariotItem));
+			UIObjectFactory.SetPackageItemExtension(UI_ComWarChariotAtt.URL, typeof(UI_ComWarChariotAtt));
+			UIObjectFactory.SetPackageItemExtension(UI_ComWarChariotSkillItem.URL, typeof(UI_ComWarChariotSkillItem));
+			UIObjectFactory.SetPackageItemExtension(UI_ComCommanderSelect.URL, typeof(UI_ComCommanderSelect));
+			UIObjectFactory.SetPackageItemExtension(UI_RTSChooseWarChariot.URL, typeof(UI_RTSChooseWarChariot));
+			UIObjectFactory.SetPackageItemExtension(UI_WarCarItem.URL, typeof(UI_WarCarItem));
+			UIObjectFactory.SetPackageItemExtension(UI_ComLostPlaceAttribute.URL, typeof(UI_ComLostPlaceAttribute));
+			UIObjectFactory.SetPackageItemExtension(UI_ComLostPlaceSpecialFunction.URL, typeof(UI_ComLostPlaceSpecialFunction));
+			UIObjectFactory.SetPackageItemExtension(UI_ComLostPlaceWarChariotSkill.URL, typeof(UI_ComLostPlaceWarChariotSkill));
+			UIObjectFactory.SetPackageItemExtension(UI_TipsWarChariot.URL, typeof(UI_TipsWarChariot));
+			UIObjectFactory.SetPackageItemExtension(UI_Com_burden.URL, typeof(UI_Com_burden));
+			UIObjectFactory.SetPackageItemExtension(UI_barArmyPercent.URL, typeof(UI_barArmyPercent));
+			UIObjectFactory.SetPackageItemExtension(UI_comArmyPercent.URL, typeof(UI_comArmyPercent));
+			UIObjectFactory.SetPackageItemExtension(UI_comRange.URL, typeof(UI_comRange));
+			UIObjectFactory.SetPackageItemExtension(Commander.UI_skillIcon.URL, typeof(Commander.UI_skillIcon));
+			UIObjectFactory.SetPackageItemExtension(UI_ComSendTroopRightStyle1.URL, typeof(UI_ComSendTroopRightStyle1));
 			// The commander head of the commander tip is the shared commander slot.
 			UIObjectFactory.SetPackageItemExtension("ui://1nlouo3nb8cm01", typeof(UI_commander_item));
 		}

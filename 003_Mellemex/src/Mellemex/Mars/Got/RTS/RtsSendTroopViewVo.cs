@@ -15,9 +15,13 @@ namespace Mellemex.Mars.Got.RTS
 		public AllianceWarTypeEnum WarType;
 		public int CurrentSelectItemPos = -1;
 		public int CanSavePreArmyNum = PRE_ARMY_NUM;
-		public readonly List<WorldMarchLeader> Heroes = new List<WorldMarchLeader>();
-		public readonly List<WorldMarchSoilder> Soldiers = new List<WorldMarchSoilder>();
+		/// <summary>The commanders by slot (from 0); a heroId of 0 is an empty slot.</summary>
+		public readonly Dictionary<int, RtsMarchHero> HeroDic = new Dictionary<int, RtsMarchHero>();
+		/// <summary>The soldiers chosen, by soldier type id.</summary>
+		public readonly Dictionary<int, RtsTroopSoldier> SoldiersDic = new Dictionary<int, RtsTroopSoldier>();
 		public int DragonId;
+		/// <summary>The war chariot that goes with the troop; null: none.</summary>
+		public LostPlaceCarInfo WarChariotInfo;
 		public int SoldierSkill;
 		/// <summary>Soldier type id to the number of them the player can send.</summary>
 		public readonly Dictionary<int, int> CanUseSoldiers = new Dictionary<int, int>();
@@ -29,16 +33,23 @@ namespace Mellemex.Mars.Got.RTS
 
 		public bool IsExistHero
 		{
-			get { return Heroes.Count > 0; }
+			get
+			{
+				foreach (var hero in HeroDic.Values)
+				{
+					if (hero.heroId != 0) return true;
+				}
+				return false;
+			}
 		}
 
 		public bool IsExistSolider
 		{
 			get
 			{
-				for (int i = 0; i < Soldiers.Count; i++)
+				foreach (var soldier in SoldiersDic.Values)
 				{
-					if (Soldiers[i].Count > 0) return true;
+					if (soldier.curNum > 0) return true;
 				}
 				return false;
 			}
@@ -54,8 +65,17 @@ namespace Mellemex.Mars.Got.RTS
 		public RtsArmyFormationInfo ToFormationInfo()
 		{
 			var info = new RtsArmyFormationInfo { dragonId = DragonId, soldierSkill = SoldierSkill };
-			info.heroInfo.AddRange(Heroes);
-			info.soldierInfo.AddRange(Soldiers);
+			foreach (var pair in HeroDic)
+			{
+				if (pair.Value.heroId != 0)
+				{
+					info.heroInfo.Add(new WorldMarchLeader { HeroId = pair.Value.heroId, Pos = pair.Key, isEmploy = pair.Value.isEmploy });
+				}
+			}
+			foreach (var soldier in SoldiersDic.Values)
+			{
+				info.soldierInfo.Add(new WorldMarchSoilder { SoilderID = soldier.soldierId, Count = soldier.curNum });
+			}
 			return info;
 		}
 	}

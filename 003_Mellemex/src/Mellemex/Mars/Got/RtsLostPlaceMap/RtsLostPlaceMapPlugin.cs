@@ -19,6 +19,21 @@ namespace Mellemex.Mars.Got.RtsLostPlaceMap
         /// </summary>
         public readonly LostPlaceCommandManager CommandManager = new LostPlaceCommandManager();
 
+        /// <summary>
+        /// The player's own war chariots.
+        /// </summary>
+        public readonly WarChariotManager WarChariotManager = new WarChariotManager();
+
+        /// <summary>
+        /// Where chariots of the kind stand in a list: the sort_index of its Lostplace_warchariot
+        /// row; a kind with no row goes last.
+        /// </summary>
+        public int GetChariotSortIndex(int cfgId)
+        {
+            var config = GotGame.configManager.lostplace_warchariotConfig.Get((uint)cfgId);
+            return config == null ? int.MaxValue : (int)config.sort_index;
+        }
+
         /// <summary>A battle report not yet read.</summary>
         public bool IsIntelligenceRedDot { get; set; }
 
