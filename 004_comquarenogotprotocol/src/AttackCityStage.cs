@@ -12,5 +12,6 @@ namespace com.quareno.got.protocol
         AttackCityStageFirst = 1,
         AttackCityStageSecond = 2,
         AttackCityStageThird = 3,
+        OccupyStage = AttackCityStageThird,
     }
 }

@@ -38,5 +38,14 @@ namespace Mellemex.Mars.Got
         /// The touches and mouse moves over the scene.
         /// </summary>
         public readonly InputController InputController = new InputController();
+
+        /// <summary>
+        /// Whether the world point is on screen, in front of the camera.
+        /// </summary>
+        public bool IsPointInView(Vector3 point)
+        {
+            Vector3 view = mainCamera.WorldToViewportPoint(point);
+            return view.z >= 0 && view.x >= 0 && view.x <= 1 && view.y >= 0 && view.y <= 1;
+        }
     }
 }

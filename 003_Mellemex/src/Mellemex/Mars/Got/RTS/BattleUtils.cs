@@ -68,6 +68,11 @@ namespace Mellemex.Mars.Got.RTS
         public static int HpBigLineInterval = 5;
 
         /// <summary>
+        /// Hit points between two ticks of a map building's bar.
+        /// </summary>
+        public static int HpIntervalBuildSoldierNum = 1000;
+
+        /// <summary>
         /// Server coordinates and speeds are in hundredths of a map unit.
         /// </summary>
         private const float ServerUnit = 100f;

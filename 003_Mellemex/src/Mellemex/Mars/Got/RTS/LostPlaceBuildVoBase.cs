@@ -16,6 +16,12 @@ namespace Mellemex.Mars.Got.RTS
 
         public LostPlaceBuildTypeEnum BuildType { get; }
 
+        /// <summary>The building's name: its city's.</summary>
+        public string Name
+        {
+            get { return CityVo.CityName; }
+        }
+
         public LostPlaceBuildVoBase(LostPlaceCityVoBase cityVo, LostPlaceBuildTypeEnum buildType)
         {
             CityVo = cityVo;

@@ -20,6 +20,9 @@ namespace Mellemex.Mars.Got.RtsLostPlaceMap
 			UIObjectFactory.SetPackageItemExtension(UI_com_top_right.URL, typeof(UI_com_top_right));
 			UIObjectFactory.SetPackageItemExtension(UI_com_top_right_resource.URL, typeof(UI_com_top_right_resource));
 			UIObjectFactory.SetPackageItemExtension(UI_btn_common_01.URL, typeof(UI_btn_common_01));
+			UIObjectFactory.SetPackageItemExtension(UI_HudBuildInfo.URL, typeof(UI_HudBuildInfo));
+			UIObjectFactory.SetPackageItemExtension(UI_ProgressBuildHp.URL, typeof(UI_ProgressBuildHp));
+			UIObjectFactory.SetPackageItemExtension(UI_com_smiple_guide_main.URL, typeof(UI_com_smiple_guide_main));
 		}
 	}
 }

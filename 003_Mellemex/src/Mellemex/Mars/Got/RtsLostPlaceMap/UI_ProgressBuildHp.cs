@@ -9,6 +9,7 @@ namespace Mellemex.Mars.Got.RtsLostPlaceMap
 	public class UI_ProgressBuildHp : GProgressBar
 	{
 		public Controller m_ctl_color;
+		public const string URL = "ui://hz6wxalkhp01";
 
 		public override void ConstructFromXML(XML xml)
 		{

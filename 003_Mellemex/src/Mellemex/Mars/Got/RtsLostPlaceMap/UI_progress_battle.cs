@@ -23,6 +23,18 @@ namespace Mellemex.Mars.Got.RtsLostPlaceMap
 			value = info != null ? info.progress : 0;
 		}
 
+		/// <summary>
+		/// Shows a burning village: the bar is its building's hit points, which the fire takes away;
+		/// hp is what is left.
+		/// </summary>
+		public void OnUpdateVillageProgress(int buildId, LostPlaceVillageCityVo cityVo, out int hp)
+		{
+			LostPlaceBuildVoBase buildVo = cityVo.GetBuildVo(0);
+			hp = buildVo.Hp;
+			max = buildVo.MaxHp;
+			value = hp;
+		}
+
 		public static UI_progress_battle CreateInstance()
 		{
 			return (UI_progress_battle)UIPackage.CreateObject("RtsLostPlaceMap", "progress_battle");
