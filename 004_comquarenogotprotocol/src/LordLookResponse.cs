@@ -30,6 +30,38 @@ namespace com.quareno.got.protocol
             get { return _lv; }
             set { _lv = value; }
         }
+        private int _castleLevel;
+        [ProtoMember(4, IsRequired = false, Name = @"castleLevel", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int castleLevel
+        {
+            get { return _castleLevel; }
+            set { _castleLevel = value; }
+        }
+        private int _allianceLv;
+        [ProtoMember(5, IsRequired = false, Name = @"allianceLv", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int allianceLv
+        {
+            get { return _allianceLv; }
+            set { _allianceLv = value; }
+        }
+        private int _peerage;
+        [ProtoMember(6, IsRequired = false, Name = @"peerage", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int peerage
+        {
+            get { return _peerage; }
+            set { _peerage = value; }
+        }
+        private long _playerId;
+        [ProtoMember(7, IsRequired = false, Name = @"playerId", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public long playerId
+        {
+            get { return _playerId; }
+            set { _playerId = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

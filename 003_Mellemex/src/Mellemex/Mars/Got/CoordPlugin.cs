@@ -61,5 +61,13 @@ namespace Mellemex.Mars.Got
         {
             return ((int)type).ToString();
         }
+
+        /// <summary>
+        /// "X:x Y:y" of a coordinate, without its kingdom.
+        /// </summary>
+        public string GetCoordInfoStrNoK(int x, int y)
+        {
+            return WorldHelper.FormatGridNoK(x, y);
+        }
     }
 }

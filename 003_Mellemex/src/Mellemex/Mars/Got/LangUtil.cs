@@ -17,5 +17,15 @@ namespace Mellemex.Mars.Got
         {
             return string.Format(Str(id), args);
         }
+
+        public static string Str(uint id)
+        {
+            return Str((int)id);
+        }
+
+        public static string StrFormat(uint id, params object[] args)
+        {
+            return StrFormat((int)id, args);
+        }
     }
 }

@@ -164,5 +164,17 @@ namespace Mellemex.Mars.Got
         {
             return "Lv." + level;
         }
+
+        /// <summary>
+        /// The text cut to maxLength characters, the cut part replaced by suffix.
+        /// </summary>
+        public static string LimitStrLength(string str, int maxLength, string suffix)
+        {
+            if (string.IsNullOrEmpty(str) || str.Length <= maxLength)
+            {
+                return str;
+            }
+            return str.Substring(0, maxLength) + suffix;
+        }
 }
 }

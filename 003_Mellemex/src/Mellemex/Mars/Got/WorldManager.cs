@@ -113,5 +113,39 @@ namespace Mellemex.Mars.Got
                 GameBase.eventManager.TriggerEvent<int>(AreaIdEvent, msg.worldAreaIdResponse.areaId);
             }
         }
+
+        /// <summary>
+        /// Asks for a player's lord view (level, alliance rank, peerage); answered as event 20212.
+        /// </summary>
+        public void SendLordLookRequest(long playerId)
+        {
+            GotGame.networkManager.SendMessage(new CSMessage { lordLookRequest = new LordLookRequest { playerId = playerId } }, true, false);
+        }
+
+        /// <summary>
+        /// Asks for the titles players hold now; answered as event 10300.
+        /// </summary>
+        public void GetCurrTitlesRequest()
+        {
+            GotGame.networkManager.SendMessage(new CSMessage { getCurrTitlesRequest = new GetCurrTitlesRequest() }, true, false);
+        }
+
+        /// <summary>
+        /// Asks for the castle on a grid of the map the world shows; answered as event 610004.
+        /// </summary>
+        public void SendCastleInfoRequest(int grid)
+        {
+            var request = new WorldCastleInfoRequest { grid = grid, warType = WorldHelper.curWarType };
+            GotGame.networkManager.SendMessage(new CSMessage { worldCastleInfoRequest = request }, true, false);
+        }
+
+        /// <summary>
+        /// As SendCastleInfoRequest, for a map that places castles by coordinate.
+        /// </summary>
+        public void SendRTSCastleInfoRequest(Coordinate coordinate)
+        {
+            var request = new WorldCastleInfoRequest { warType = WorldHelper.curWarType, rtsCoordinate = coordinate };
+            GotGame.networkManager.SendMessage(new CSMessage { worldCastleInfoRequest = request }, true, false);
+        }
 }
 }

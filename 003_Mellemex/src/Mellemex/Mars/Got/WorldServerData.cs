@@ -117,5 +117,23 @@ namespace Mellemex.Mars.Got
             var screen = camera.WorldToScreenPoint(worldPos);
             return new UnityEngine.Vector2(screen.x, UnityEngine.Screen.height - screen.y);
         }
+
+        /// <summary>
+        /// The player's own castle on this map, or null while the map holds none of it.
+        /// </summary>
+        public WorldCastle selfCastle
+        {
+            get
+            {
+                foreach (var castle in worldCastles.Values)
+                {
+                    if (castle.PlayerID == GotGame.Data.PlayerData.playerId)
+                    {
+                        return castle;
+                    }
+                }
+                return null;
+            }
+        }
     }
 }

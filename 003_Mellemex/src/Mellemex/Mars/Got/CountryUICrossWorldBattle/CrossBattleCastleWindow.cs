@@ -7,6 +7,8 @@ using Mellemex.Mars.Got.RTS;
 using Mellemex.Mars.Got.Script.Game.moduls.Embassy.Views;
 using Mellemex.Mars.Got.TenCountryUI;
 using Mellemex.Mars.WebGameFramework;
+using Mellemex.Mars.Got.Timer;
+using Mellemex.Mars.Util;
 
 namespace Mellemex.Mars.Got.CountryUICrossWorldBattle
 {

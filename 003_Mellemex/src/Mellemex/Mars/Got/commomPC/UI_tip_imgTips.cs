@@ -47,5 +47,14 @@ namespace Mellemex.Mars.Got.commomPC
 			m_title_name.text = title;
 			m_title_desc.text = text;
 		}
+
+		/// <summary>
+		/// Shows the language entry of the id, its {0}, {1}... filled with args, under the title
+		/// given.
+		/// </summary>
+		public void ShowTextTips(uint langId, string title = null, object[] args = null)
+		{
+			ShowTextTips(title ?? string.Empty, args == null ? LangUtil.Str(langId) : LangUtil.StrFormat(langId, args));
+		}
 	}
 }
