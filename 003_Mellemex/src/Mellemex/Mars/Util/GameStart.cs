@@ -57,6 +57,8 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.Chapter.MemoryChapterPlugin());
             mPlugins.Add(new Got.Chapter.ChapterPlugin());
             mPlugins.Add(new Got.LeagueChallengePlugin());
+            mPlugins.Add(new Got.EmbattleSLG.TroopSquarePlugin());
+            mPlugins.Add(Got.NightKingInvade.NightKingInvadePlugin.Instance);
             mPlugins.Add(new ChooseSeverPlugin());
             mPlugins.Add(new Got.DigTreasureNew.DigTreasureNewPlugin());
             mPlugins.Add(new Got.RtsLostPlace.RtsLostPlacePlugin());
@@ -90,7 +92,6 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.KingdomCelebrationPlugin());
             mPlugins.Add(new Got.RecallPlayerPlugin());
             mPlugins.Add(new Got.WarHall.WarHallPlugin());
-            mPlugins.Add(new Got.RTS.LostPlaceMapDataPlugin());
             mPlugins.Add(new Got.RuinsActivity.RuinsActivityPlugin());
             foreach (var plugin in mPlugins)
             {
@@ -206,6 +207,7 @@ namespace Mellemex.Mars.Util
             Got.CommanderAnimUp.CommanderAnimUpBinder.BindAll();
             Got.Rank.RankBinder.BindAll();
             Got.NightKing.NightKingBinder.BindAll();
+            Got.ChapterNew.ChapterNewBinder.BindAll();
             Got.ActivityNightKingCommander.ActivityNightKingCommanderBinder.BindAll();
             Got.ShopMall.ShopMallBinder.BindAll();
             Got.CountryUI.CountryUIBinder.BindAll();
