@@ -41,5 +41,15 @@ namespace Mellemex.Mars.Got.NewMainUI
 		{
 			UpdateView();
 		}
-	}
+	
+		/// <summary>
+		/// Shows the warning of a march heading for the player on the button of the panel.
+		/// </summary>
+		public void InitView(GComponent parent, WarnVo warnVo)
+		{
+			visible = true;
+			m_c1.selectedIndex = warnVo.army != null && warnVo.army.miracleId > 0 ? 1 : 0;
+			m_t0.Play();
+		}
+}
 }

@@ -50,8 +50,24 @@ namespace Mellemex.Mars.Got.RTS
 			UIObjectFactory.SetPackageItemExtension(UI_com_dragonAtt.URL, typeof(UI_com_dragonAtt));
 			UIObjectFactory.SetPackageItemExtension(UI_DragonTips.URL, typeof(UI_DragonTips));
 			UIObjectFactory.SetPackageItemExtension(UI_BtnRightOperate.URL, typeof(UI_BtnRightOperate));
+			UIObjectFactory.SetPackageItemExtension(UI_RtsMainUI.URL, typeof(UI_RtsMainUI));
+			UIObjectFactory.SetPackageItemExtension(UI_RtsMainBottomRightWinterFell.URL, typeof(UI_RtsMainBottomRightWinterFell));
+			UIObjectFactory.SetPackageItemExtension(UI_RtsMainBottomLeft.URL, typeof(UI_RtsMainBottomLeft));
 			UIObjectFactory.SetPackageItemExtension(UI_RtsMainBottomRightLostPlace.URL, typeof(UI_RtsMainBottomRightLostPlace));
 			UIObjectFactory.SetPackageItemExtension(UI_BtnRightMain.URL, typeof(UI_BtnRightMain));
+			UIObjectFactory.SetPackageItemExtension(UI_battleInfoPanel.URL, typeof(UI_battleInfoPanel));
+			UIObjectFactory.SetPackageItemExtension(UI_battleTipsPanel_Top.URL, typeof(UI_battleTipsPanel_Top));
+			UIObjectFactory.SetPackageItemExtension(UI_battleTipsPanel_Bottom.URL, typeof(UI_battleTipsPanel_Bottom));
+			UIObjectFactory.SetPackageItemExtension(UI_RtsMainBottomRight.URL, typeof(UI_RtsMainBottomRight));
+			UIObjectFactory.SetPackageItemExtension(UI_btnSign.URL, typeof(UI_btnSign));
+			UIObjectFactory.SetPackageItemExtension(UI_btnScreenLimit.URL, typeof(UI_btnScreenLimit));
+			UIObjectFactory.SetPackageItemExtension(UI_btnSimple.URL, typeof(UI_btnSimple));
+			UIObjectFactory.SetPackageItemExtension(UI_RtsMainRight.URL, typeof(UI_RtsMainRight));
+			UIObjectFactory.SetPackageItemExtension(UI_RtsMainDemo.URL, typeof(UI_RtsMainDemo));
+			UIObjectFactory.SetPackageItemExtension(UI_RtsMainBottom.URL, typeof(UI_RtsMainBottom));
+			UIObjectFactory.SetPackageItemExtension(UI_RTSMain.URL, typeof(UI_RTSMain));
+			UIObjectFactory.SetPackageItemExtension(UI_comPreArmySolderTipsItem.URL, typeof(UI_comPreArmySolderTipsItem));
+			UIObjectFactory.SetPackageItemExtension(UI_comPreArmySolderTips.URL, typeof(UI_comPreArmySolderTips));
 			// The commander head of the commander tip is the shared commander slot.
 			UIObjectFactory.SetPackageItemExtension("ui://1nlouo3nb8cm01", typeof(UI_commander_item));
 		}
