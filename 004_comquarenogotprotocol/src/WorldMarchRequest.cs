@@ -44,6 +44,18 @@ namespace com.quareno.got.protocol
             get { return _AssemblyID; }
             set { _AssemblyID = value; }
         }
+        private List<WorldMarchSoilder> _Soilders = new List<WorldMarchSoilder>();
+        [ProtoMember(6, Name = @"Soilders", DataFormat = DataFormat.Default)]
+        public List<WorldMarchSoilder> Soilders
+        {
+            get { return _Soilders; }
+        }
+        private List<WorldMarchDragons> _Dragons = new List<WorldMarchDragons>();
+        [ProtoMember(7, Name = @"Dragons", DataFormat = DataFormat.Default)]
+        public List<WorldMarchDragons> Dragons
+        {
+            get { return _Dragons; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -42,6 +42,14 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// The icon of the castle skin at the castle's level as the world map shows it.
+        /// </summary>
+        public string GetOutModelIconRes(uint skinId, int castleLv)
+        {
+            return CommonUtility.getItemIconByName("castle_" + skinId + "_" + castleLv);
+        }
+
+        /// <summary>
         /// The owned skin, or null when the player does not own it.
         /// </summary>
         public SkinInfoVO GetOwnedSkinInfo(uint skinId)

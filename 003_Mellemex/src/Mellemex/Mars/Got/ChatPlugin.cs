@@ -38,7 +38,7 @@ namespace Mellemex.Mars.Got
         /// <summary>
         /// Shares a grid of a kingdom's world map in a chat channel: "K:kingdom X:x Y:y".
         /// </summary>
-        public void ShareWorldGrid(long kingId, int x, int y, ChatChannel channel)
+        public void ShareWorldGrid(long kingId, int x, int y, ChatChannel channel = ChatChannel.CHAT_WORLD)
         {
             SendChat(channel, CoordPlugin.Instance.GetCoordInfoStr(kingId, x, y));
         }
@@ -46,7 +46,7 @@ namespace Mellemex.Mars.Got
         /// <summary>
         /// Shares a grid of a war map, which has no kingdom: "X:x Y:y".
         /// </summary>
-        public void ShareWhiteWalkerGrid(int x, int y, ChatChannel channel)
+        public void ShareWhiteWalkerGrid(int x, int y, ChatChannel channel = ChatChannel.CHAT_WORLD)
         {
             SendChat(channel, WorldHelper.FormatGridNoK(x, y));
         }

@@ -36,6 +36,14 @@ namespace Mellemex.Mars.Got
         /// <summary>
         /// The URL of an item icon by its name in the ItemIcon package.
         /// </summary>
+        /// <summary>
+        /// The URL of an icon by its name in the package of the icon type.
+        /// </summary>
+        public static string GetCommonIconByTypeAndName(CommonIconType type, string iconName)
+        {
+            return FairyGUI.UIPackage.GetItemURL("CommonIcon_" + type, iconName);
+        }
+
         public static string getItemIconByName(string iconName)
         {
             return FairyGUI.UIPackage.GetItemURL("ItemIcon", iconName);

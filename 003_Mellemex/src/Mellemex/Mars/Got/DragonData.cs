@@ -37,6 +37,16 @@ namespace Mellemex.Mars.Got
         /// <summary>
         /// All the player's dragons.
         /// </summary>
+        /// <summary>
+        /// Whether the dragon skill can be used on another player: its row puts a cooldown on the
+        /// target.
+        /// </summary>
+        public bool CheckCanUseToPlayer(int skillId)
+        {
+            var skill = GotGame.configManager.dragon_skillConfig.Get(skillId);
+            return skill != null && skill.target_cd_time > 0;
+        }
+
         public List<DragonVo> GetAllDragonVos()
         {
             return new List<DragonVo>(dragons.Values);

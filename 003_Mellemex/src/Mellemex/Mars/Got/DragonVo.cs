@@ -36,6 +36,8 @@ namespace Mellemex.Mars.Got
             get { return dragonPower; }
         }
         public DragonActionStatus actionStatus;
+        /// <summary>The skills the dragon has learnt.</summary>
+        public System.Collections.Generic.List<DragonSkillVo> dragonSkills = new System.Collections.Generic.List<DragonSkillVo>();
         /// <summary>The soul stones set in the dragon.</summary>
         public System.Collections.Generic.List<com.quareno.got.protocol.DragonSoulStoneInfo> dragonStones = new System.Collections.Generic.List<com.quareno.got.protocol.DragonSoulStoneInfo>();
 

@@ -89,6 +89,12 @@ namespace Mellemex.Mars.Got
         /// </summary>
         public System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<com.quareno.got.protocol.ParamValue>> ParamOrigins = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<com.quareno.got.protocol.ParamValue>>();
 
+        /// <summary>The title rows by title id.</summary>
+        public com.quareno.got.config.TitleConfig titleConfig
+        {
+            get { return GotGame.configManager.titleConfig; }
+        }
+
         public com.quareno.got.protocol.LordInfo GetLordInfo()
         {
             return lordInfo;

@@ -24,5 +24,38 @@ namespace Mellemex.Mars.Got
         {
             return GotGame.configManager.player_military_titleConfig.Get((uint)peerageId);
         }
+
+        /// <summary>
+        /// The first peerage a player can rise to: the lowest title id above 0.
+        /// </summary>
+        public int GetFirstAdvPeerage()
+        {
+            int first = 0;
+            foreach (var row in GotGame.configManager.player_military_titleConfig.items.Values)
+            {
+                if (row.playertitle_id > 0 && (first == 0 || row.playertitle_id < first))
+                {
+                    first = (int)row.playertitle_id;
+                }
+            }
+            return first;
+        }
+
+        /// <summary>
+        /// The icon of the peerage in the CommonIcon package.
+        /// </summary>
+        public string GetPeerageIconUrl(int peerage)
+        {
+            return FairyGUI.UIPackage.GetItemURL("CommonIcon", "peerage_" + peerage);
+        }
+
+        /// <summary>
+        /// The tip of a player's peerage: the power the title needs.
+        /// </summary>
+        public string PeerageTipsHelper(int peerage, long playerId)
+        {
+            var row = GetPlayerTitleInfo(peerage);
+            return row == null ? string.Empty : StringUtils.NumberFormat(row.playertitle_powerneed);
+        }
     }
 }

@@ -194,6 +194,22 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// Whether a castle's status says its shield is up (an odd status).
+        /// </summary>
+        public static bool IsShield(int status)
+        {
+            return status % 2 == 1;
+        }
+
+        /// <summary>Whether tapped grids are highlighted on the map.</summary>
+        public static bool tappingGridsHighlighted;
+
+        public static void SetTappingGridsHighlighted(bool highlighted)
+        {
+            tappingGridsHighlighted = highlighted;
+        }
+
+        /// <summary>
         /// Whether a landmark city's status says its fireworks are on.
         /// </summary>
         public static bool IsFireworks(int status)

@@ -18,7 +18,7 @@ namespace Mellemex.Mars.Got.CountryUI
 		public GImage m_bg;
 		public GImage m_base_title;
 		public GImage m_base;
-		public GLabel m_playerIcon;
+		public UI_Com_roleHead m_playerIcon;
 		public GTextField m_cname;
 		public GTextField m_txt_heroName;
 		public UI_infoCom m_power;
@@ -60,7 +60,7 @@ namespace Mellemex.Mars.Got.CountryUI
 			m_bg = (GImage)GetChild("bg");
 			m_base_title = (GImage)GetChild("base_title");
 			m_base = (GImage)GetChild("base");
-			m_playerIcon = (GLabel)GetChild("playerIcon");
+			m_playerIcon = (UI_Com_roleHead)GetChild("playerIcon");
 			m_cname = (GTextField)GetChild("cname");
 			m_txt_heroName = (GTextField)GetChild("txt_heroName");
 			// Each stat row is a separate UI_infoCom instance, so text must be set on each row's

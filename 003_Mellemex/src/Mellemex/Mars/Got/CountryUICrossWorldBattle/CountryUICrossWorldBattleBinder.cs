@@ -11,6 +11,7 @@ namespace Mellemex.Mars.Got.CountryUICrossWorldBattle
         {
             UIObjectFactory.SetPackageItemExtension(UI_CrossBattleCastle.URL, typeof(UI_CrossBattleCastle));
             UIObjectFactory.SetPackageItemExtension(UI_btnSet.URL, typeof(UI_btnSet));
+            UIObjectFactory.SetPackageItemExtension(UI_panel_2.URL, typeof(UI_panel_2));
             UIObjectFactory.SetPackageItemExtension(UI_CrossBattleMiddleBuilding.URL, typeof(UI_CrossBattleMiddleBuilding));
         }
     }

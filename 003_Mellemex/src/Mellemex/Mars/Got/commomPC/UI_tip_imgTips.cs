@@ -52,6 +52,19 @@ namespace Mellemex.Mars.Got.commomPC
 		/// Shows the language entry of the id, its {0}, {1}... filled with args, under the title
 		/// given.
 		/// </summary>
+		/// <summary>
+		/// Shows a title's name and text from its row; nothing for an unknown title.
+		/// </summary>
+		public void ShowTitleTips(int titleId)
+		{
+			var row = GotGame.configManager.titleConfig.Get((uint)titleId);
+			if (row == null)
+			{
+				return;
+			}
+			ShowTextTips(LangUtil.Str(row.title_name), LangUtil.Str(row.text));
+		}
+
 		public void ShowTextTips(uint langId, string title = null, object[] args = null)
 		{
 			ShowTextTips(title ?? string.Empty, args == null ? LangUtil.Str(langId) : LangUtil.StrFormat(langId, args));
