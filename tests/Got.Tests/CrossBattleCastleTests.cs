@@ -3,7 +3,9 @@ using System.Linq;
 using com.quareno.got.protocol;
 using GameServer;
 using Mellemex.Mars.Got;
+using Mellemex.Mars.Got.CountryUI;
 using Mellemex.Mars.Got.CountryUICrossWorldBattle;
+using Mellemex.Mars.Util;
 using Mellemex.Mars.WebGameFramework;
 using Xunit;
 
@@ -45,6 +47,9 @@ namespace Got.Tests
 
                     Assert.Equal(2, view.m_c1.selectedIndex);
                     Assert.Equal(LangUtil.Str((uint)10002177), view.m_txt_status.text);
+                    var playerInfo = (UI_Com_playerInfo)view.m_player_info;
+                    Assert.EndsWith("Bob", playerInfo.m_txt_heroName.text);
+                    Assert.Equal(!GameStart.IsChinaChannel, playerInfo.m_capture.visible);
                     view.m_panel.m_btnClose.onClick.Call();
                     Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(CrossBattleCastleWindow)));
                 }

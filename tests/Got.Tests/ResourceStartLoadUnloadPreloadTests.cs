@@ -50,14 +50,21 @@ namespace Got.Tests
                 // WhiteWalkerBuilding's windows use commomPC's panel, so its bundle needs commomPC's.
                 var package = ResourceMgr.Instance.GetResItem("GUI/WhiteWalkerBuilding");
                 var dependency = ResourceMgr.Instance.GetResItem("GUI/commomPC");
-                foreach (var file in Directory.GetFiles(Path.Combine(Resources.root, "GUI"), "*.xml"))
+                // every package that uses commomPC, itself or through another package it uses, holds its bundle
+                var texts = Directory.GetFiles(Path.Combine(Resources.root, "GUI"), "*.xml").ToDictionary(Path.GetFileNameWithoutExtension, File.ReadAllText);
+                var users = new List<string> { "h1he5w9l" };
+                for (int count = 0; count != users.Count;)
                 {
-                    // every package that uses commomPC's panel holds its bundle
-                    string name = Path.GetFileNameWithoutExtension(file);
-                    if (File.ReadAllText(file).Contains("h1he5w9l"))
+                    count = users.Count;
+                    foreach (var text in texts.Values)
                     {
-                        ResourceFunc.UnLoadUI(name, "GUI/" + name);
+                        string id = Regex.Match(text, "<package id=\"([^\"]+)\"").Groups[1].Value;
+                        if (!users.Contains(id) && users.Any(text.Contains)) users.Add(id);
                     }
+                }
+                foreach (var text in texts.Where(t => users.Any(t.Value.Contains)))
+                {
+                    ResourceFunc.UnLoadUI(text.Key, "GUI/" + text.Key);
                 }
                 Assert.True(run.RunUntil(() => !package.IsLoaded() && !dependency.IsLoaded()));
                 Assert.Null(UIPackage.GetByName("WhiteWalkerBuilding"));

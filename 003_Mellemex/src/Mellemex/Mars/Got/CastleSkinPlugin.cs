@@ -42,11 +42,13 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
-        /// The icon of the castle skin at the castle's level as the world map shows it.
+        /// The texture of the castle skin's outer model (its player_avatar_1 row's out_model_icon), or
+        /// null for a skin with no row.
         /// </summary>
         public string GetOutModelIconRes(uint skinId, int castleLv)
         {
-            return CommonUtility.getItemIconByName("castle_" + skinId + "_" + castleLv);
+            var row = GotGame.configManager.player_avatar_1Config.Get(skinId);
+            return row == null ? null : ResUtils.getCastleSkinTexturePath(row.out_model_icon);
         }
 
         /// <summary>

@@ -34,9 +34,6 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
-        /// The URL of an item icon by its name in the ItemIcon package.
-        /// </summary>
-        /// <summary>
         /// The URL of an icon by its name in the package of the icon type.
         /// </summary>
         public static string GetCommonIconByTypeAndName(CommonIconType type, string iconName)
@@ -44,6 +41,9 @@ namespace Mellemex.Mars.Got
             return FairyGUI.UIPackage.GetItemURL("CommonIcon_" + type, iconName);
         }
 
+        /// <summary>
+        /// The URL of an item icon by its name in the ItemIcon package.
+        /// </summary>
         public static string getItemIconByName(string iconName)
         {
             return FairyGUI.UIPackage.GetItemURL("ItemIcon", iconName);

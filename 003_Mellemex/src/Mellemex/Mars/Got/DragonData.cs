@@ -35,9 +35,6 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
-        /// All the player's dragons.
-        /// </summary>
-        /// <summary>
         /// Whether the dragon skill can be used on another player: its row puts a cooldown on the
         /// target.
         /// </summary>
@@ -47,6 +44,9 @@ namespace Mellemex.Mars.Got
             return skill != null && skill.target_cd_time > 0;
         }
 
+        /// <summary>
+        /// All the player's dragons.
+        /// </summary>
         public List<DragonVo> GetAllDragonVos()
         {
             return new List<DragonVo>(dragons.Values);

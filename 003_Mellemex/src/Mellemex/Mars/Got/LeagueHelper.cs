@@ -36,7 +36,7 @@ namespace Mellemex.Mars.Got
                 return;
             }
             int endPos = target.Grid;
-            DispatchHelper.ShowDispatchViewByPosId(WorldHelper.getMainCityIdx(), endPos, MARCH_TYPE_HASH.CASTLE, vo =>
+            DispatchHelper.ShowDispatchViewByPosId(WorldHelper.getMainCityIdx(), endPos, MARCH_TYPE_HASH.REINFORCE, vo =>
             {
                 if (vo == null)
                 {
@@ -44,7 +44,7 @@ namespace Mellemex.Mars.Got
                 }
                 WorldMarchRequest request = new WorldMarchRequest();
                 request.TargetGrid = endPos;
-                request.Type = (int)MARCH_TYPE_HASH.CASTLE;
+                request.Type = (int)MARCH_TYPE_HASH.REINFORCE;
                 if (vo.Leaders != null)
                 {
                     request.LeaderIds.AddRange(vo.Leaders);

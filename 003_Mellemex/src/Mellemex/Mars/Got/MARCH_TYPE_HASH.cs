@@ -16,6 +16,7 @@ namespace Mellemex.Mars.Got
         MIRACLE_REINFORCE,
         RING,
         DIG_TREASURE_NEW,
-        TRIAL_FOR_KONG_OF_LIGHT
+        TRIAL_FOR_KONG_OF_LIGHT,
+        REINFORCE
     }
 }

@@ -13,6 +13,8 @@ namespace Mellemex.Mars.Got.CountryUI
         {
             FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_DetectPanel.URL, typeof(UI_DetectPanel));
             FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_BuildUpView.URL, typeof(UI_BuildUpView));
+            FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_Com_playerInfo.URL, typeof(UI_Com_playerInfo));
+            FairyGUI.UIObjectFactory.SetPackageItemExtension(UI_infoCom.URL, typeof(UI_infoCom));
         }
     }
 }

@@ -178,10 +178,8 @@ namespace Mellemex.Mars.Got.CountryUICrossWorldBattle
             m_mainView.m_dragonSkillCD.visible = false;
             this.m_mainView.m_c2.selectedIndex = 0;
             this.m_mainView.m_c3.selectedIndex = 0;
-            if (playerInfo != null)
-            {
-                playerInfo.m_capture.visible = !GameStart.IsChinaChannel;
-            }
+            // This line runs even when the cast above returned null, unlike the guarded tips.
+            playerInfo.m_capture.visible = !GameStart.IsChinaChannel;
         }
 
         /// <summary>

@@ -49,10 +49,6 @@ namespace Mellemex.Mars.Got.commomPC
 		}
 
 		/// <summary>
-		/// Shows the language entry of the id, its {0}, {1}... filled with args, under the title
-		/// given.
-		/// </summary>
-		/// <summary>
 		/// Shows a title's name and text from its row; nothing for an unknown title.
 		/// </summary>
 		public void ShowTitleTips(int titleId)
@@ -65,6 +61,10 @@ namespace Mellemex.Mars.Got.commomPC
 			ShowTextTips(LangUtil.Str(row.title_name), LangUtil.Str(row.text));
 		}
 
+		/// <summary>
+		/// Shows the language entry of the id, its {0}, {1}... filled with args, under the title
+		/// given.
+		/// </summary>
 		public void ShowTextTips(uint langId, string title = null, object[] args = null)
 		{
 			ShowTextTips(title ?? string.Empty, args == null ? LangUtil.Str(langId) : LangUtil.StrFormat(langId, args));
