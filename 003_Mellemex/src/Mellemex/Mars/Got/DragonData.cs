@@ -33,5 +33,23 @@ namespace Mellemex.Mars.Got
         {
             return b.GetPower().CompareTo(a.GetPower());
         }
+
+        /// <summary>
+        /// Whether the dragon skill can be used on another player: its row puts a cooldown on the
+        /// target.
+        /// </summary>
+        public bool CheckCanUseToPlayer(int skillId)
+        {
+            var skill = GotGame.configManager.dragon_skillConfig.Get(skillId);
+            return skill != null && skill.target_cd_time > 0;
+        }
+
+        /// <summary>
+        /// All the player's dragons.
+        /// </summary>
+        public List<DragonVo> GetAllDragonVos()
+        {
+            return new List<DragonVo>(dragons.Values);
+        }
     }
 }
