@@ -35,6 +35,14 @@ namespace com.quareno.got.config
       get { return _name; }
       set { _name = value; }
     }
+    private int _dragon_type;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"dragon_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int dragon_type
+    {
+      get { return _dragon_type; }
+      set { _dragon_type = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -851,6 +851,15 @@ namespace com.quareno.got.protocol
       get { return _yzShopBuyRequest; }
       set { _yzShopBuyRequest = value; }
     }
+
+    private BurningCrusadeQuickBattleRequest _burningCrusadeQuickBattleRequest = default(BurningCrusadeQuickBattleRequest);
+    [global::ProtoBuf.ProtoMember(23628, IsRequired = false, Name = @"burningCrusadeQuickBattleRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(default(BurningCrusadeQuickBattleRequest))]
+    public BurningCrusadeQuickBattleRequest burningCrusadeQuickBattleRequest
+    {
+      get { return _burningCrusadeQuickBattleRequest; }
+      set { _burningCrusadeQuickBattleRequest = value; }
+    }
   }
 
 }

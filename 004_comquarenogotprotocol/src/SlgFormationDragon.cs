@@ -30,6 +30,14 @@ namespace com.quareno.got.protocol
             get { return _rank; }
             set { _rank = value; }
         }
+        private string _name = "";
+        [ProtoMember(4, IsRequired = false, Name = @"name", DataFormat = DataFormat.Default)]
+        [DefaultValue("")]
+        public string name
+        {
+            get { return _name; }
+            set { _name = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

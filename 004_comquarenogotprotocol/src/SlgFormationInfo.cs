@@ -28,6 +28,20 @@ namespace com.quareno.got.protocol
         {
             get { return _hero; }
         }
+        private List<IntPair> _buff = new List<IntPair>();
+        [ProtoMember(4, Name = @"buff", DataFormat = DataFormat.Default)]
+        public List<IntPair> buff
+        {
+            get { return _buff; }
+        }
+        private long _power;
+        [ProtoMember(5, IsRequired = false, Name = @"power", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public long power
+        {
+            get { return _power; }
+            set { _power = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -15,6 +15,14 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// A new list of the commanders that match (all of them when match is null).
+        /// </summary>
+        public List<HeroVo> GetUnlockHeros(System.Predicate<HeroVo> match)
+        {
+            return match == null ? new List<HeroVo>(heros) : heros.FindAll(match);
+        }
+
+        /// <summary>
         /// The player's commander of that id, or null when the player has none.
         /// </summary>
         public HeroVo GetHeroVo(int id)

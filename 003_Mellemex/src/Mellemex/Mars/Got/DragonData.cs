@@ -33,5 +33,13 @@ namespace Mellemex.Mars.Got
         {
             return b.GetPower().CompareTo(a.GetPower());
         }
+
+        /// <summary>
+        /// All the player's dragons.
+        /// </summary>
+        public List<DragonVo> GetAllDragonVos()
+        {
+            return new List<DragonVo>(dragons.Values);
+        }
     }
 }

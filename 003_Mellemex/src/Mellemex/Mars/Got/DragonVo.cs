@@ -44,9 +44,29 @@ namespace Mellemex.Mars.Got
             get { return (uint)dragonId; }
         }
 
-        public long GetPower()
+        public int GetPower()
         {
-            return dragonPower;
+            return (int)dragonPower;
+        }
+
+        /// <summary>
+        /// The dragon's DragonInfo rows.
+        /// </summary>
+        public com.quareno.got.config.CDragonInfo GetCDragonCfg()
+        {
+            return GotGame.configManager.dragonInfoConfig.GetId(dragonId);
+        }
+
+        /// <summary>
+        /// The dragon's name of its DragonInfo row.
+        /// </summary>
+        public string dragonName
+        {
+            get
+            {
+                var info = GetCDragonCfg();
+                return info == null || info.main == null ? string.Empty : LangUtil.Str(info.main.name);
+            }
         }
     }
 }

@@ -40,6 +40,8 @@ namespace Mellemex.Mars.Got
         /// <summary>The hero's remaining health and energy in the burning crusade.</summary>
         public int BurningCrusadeHp;
         public int BurningCrusadeEnergy;
+        /// <summary>The soldiers the commander led before its legion was formed.</summary>
+        public int BeforeLegionSoldier;
 
         /// <summary>The commander's row of the Commander table.</summary>
         public com.quareno.got.config.Commander Template

@@ -61,5 +61,21 @@ namespace Mellemex.Mars.Got
             }
             return vo;
         }
+
+        /// <summary>
+        /// The soldier kinds of that type (each Soldiers_exterior row of it), locked ones too.
+        /// </summary>
+        public System.Collections.Generic.List<SoldierVo> GetAllSoldiersByType(int type)
+        {
+            var list = new System.Collections.Generic.List<SoldierVo>();
+            foreach (var row in GotGame.configManager.soldiers_exteriorConfig.items.Values)
+            {
+                if (row.soldier_type == type)
+                {
+                    list.Add(GetSoldierVo(row.soldier_id));
+                }
+            }
+            return list;
+        }
     }
 }

@@ -241,6 +241,9 @@ namespace Mellemex.Mars.Util
             Got.Dispatch.DispatchBinder.BindAll();
             Got.OfficalHistorian.OfficalHistorianBinder.BindAll();
             Got.MailUI.MailUIBinder.BindAll();
+            Got.BurningCrusade.BurningCrusadeBinder.BindAll();
+            Got.CommanderCard.CommanderCardBinder.BindAll();
+            Got.EmbattleSLG.EmbattleSLGBinder.BindAll();
         }
     }
 }

@@ -6,6 +6,7 @@ using UnityEngine;
 using Mellemex.Mars.WebGameFramework;
 using Mellemex.Mars.Got.EmbattleSLG;
 using Mellemex.Mars.Got.Timer;
+using Mellemex.Mars.Got.CommanderCard;
 using com.quareno.got.protocol;
 using com.quareno.got.config;
 

@@ -2591,6 +2591,23 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Soldiers_guard_exteriorConfig m_soldiers_guard_exteriorConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Soldiers_guard_exteriorConfig soldiers_guard_exteriorConfig
+		{
+			get
+			{
+				if (m_soldiers_guard_exteriorConfig == null)
+				{
+					m_soldiers_guard_exteriorConfig = new Soldiers_guard_exteriorConfig();
+				}
+				return m_soldiers_guard_exteriorConfig;
+			}
+		}
+
 		private City_buildingConfig m_city_buildingConfig;
 
 		/// <summary>
