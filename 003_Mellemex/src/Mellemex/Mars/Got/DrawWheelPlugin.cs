@@ -11,6 +11,10 @@ namespace Mellemex.Mars.Got
     public class DrawWheelPlugin : GotLogicPluginBase
     {
         private const int SCNotificationInfoId = 41152;
+        private const int SCActivityTimeInfoId = 22099;
+
+        /// <summary>The template (the server's activity type) of the east-west traveller.</summary>
+        public const int ACTIVITY_TEMPLATE_WestMerchant = 1;
 
         /// <summary>Event the notification panel listens to for a chest refresh.</summary>
         public const int NotificationChangeEvent = 22710001;
@@ -27,11 +31,13 @@ namespace Mellemex.Mars.Got
         protected override void OnInstall()
         {
             GameBase.eventManager.AddEvent<SCMessage_2>(SCNotificationInfoId, OnSCNotificationInfo);
+            GameBase.eventManager.AddEvent<SCMessage_1>(SCActivityTimeInfoId, OnSCActivityTimeInfo);
         }
 
         protected override void OnUninstall()
         {
             GameBase.eventManager.RemoveEvent<SCMessage_2>(SCNotificationInfoId, OnSCNotificationInfo);
+            GameBase.eventManager.RemoveEvent<SCMessage_1>(SCActivityTimeInfoId, OnSCActivityTimeInfo);
         }
 
         /// <summary>The last notification info pushed; null before the first.</summary>
@@ -58,6 +64,36 @@ namespace Mellemex.Mars.Got
         public void SendClickRedNew()
         {
             GameBase.eventManager.TriggerEvent(NotificationChangeEvent);
+        }
+
+        /// <summary>
+        /// Opens the buy screen of that activity.
+        /// </summary>
+        public void OpenPanelById(int activityId)
+        {
+            GotGame.guiManager.ShowWindow(new DrawWheel.NewMainBuyWindow.ShowViewParam { activityId = activityId });
+        }
+
+        /// <summary>
+        /// Keeps each activity of the pushed times that has a Special_activity row, with its first times.
+        /// </summary>
+        private void OnSCActivityTimeInfo(SCMessage_1 msg)
+        {
+            foreach (var summary in msg.scActivityTimeInfo.summary)
+            {
+                var cfg = GotGame.configManager.special_activityConfig.Get(summary.id);
+                if (cfg == null || summary.info.Count == 0)
+                {
+                    continue;
+                }
+                GotGame.Data.DrawWheelData.OperateVos[summary.id] = new BaseOperateVo
+                {
+                    CommonCfg = cfg,
+                    Template = (int)summary.type,
+                    startTime = summary.info[0].startTime,
+                    endTime = summary.info[0].endTime
+                };
+            }
         }
     }
 }

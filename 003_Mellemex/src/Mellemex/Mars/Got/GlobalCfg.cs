@@ -15,6 +15,14 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// The message of a numeric key (a table's message id), as the key's digits.
+        /// </summary>
+        public static string getGlobalMsg(int key)
+        {
+            return getGlobalMsg(key.ToString());
+        }
+
+        /// <summary>
         /// The message with its {0}, {1}, ... filled from args.
         /// </summary>
         public static string getGlobalMsg(string key, params object[] args)

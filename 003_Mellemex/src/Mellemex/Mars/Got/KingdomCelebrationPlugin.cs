@@ -41,5 +41,13 @@ namespace Mellemex.Mars.Got
             msg.accumulateChargeGotRequest.taskId = taskId;
             GotGame.networkManager.SendMessage(msg);
         }
+
+        /// <summary>
+        /// The kingdom celebration's own screen is none of the project's files: its opening is logged.
+        /// </summary>
+        public void OpenKingdomCelebrationPanel()
+        {
+            GotDebug.Log("KingdomCelebrationPlugin: the kingdom celebration panel is not in the client");
+        }
     }
 }

@@ -12,6 +12,8 @@ namespace Mellemex.Mars.Got.DrawWheel
 		{
 			UIObjectFactory.SetPackageItemExtension(UI_NotifyPanel.URL, typeof(UI_NotifyPanel));
 			UIObjectFactory.SetPackageItemExtension(UI_notity_box_btn.URL, typeof(UI_notity_box_btn));
+			UIObjectFactory.SetPackageItemExtension(UI_PopUpFace.URL, typeof(UI_PopUpFace));
+			UIObjectFactory.SetPackageItemExtension(UI_closeBtn.URL, typeof(UI_closeBtn));
 		}
 	}
 }

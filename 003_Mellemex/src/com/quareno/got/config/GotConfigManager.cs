@@ -4781,5 +4781,22 @@ namespace com.quareno.got.config
 				onLoaded();
 			}
 		}
+
+		private Special_activityConfig m_special_activityConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Special_activityConfig special_activityConfig
+		{
+			get
+			{
+				if (m_special_activityConfig == null)
+				{
+					m_special_activityConfig = new Special_activityConfig();
+				}
+				return m_special_activityConfig;
+			}
+		}
 	}
 }

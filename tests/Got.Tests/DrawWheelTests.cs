@@ -1,0 +1,71 @@
+using System.Collections.Concurrent;
+using System.Linq;
+using System.Text.Json;
+using GameServer;
+using Mellemex.Mars.Got;
+using Mellemex.Mars.Got.DrawWheel;
+using Xunit;
+
+namespace Got.Tests
+{
+    /// <summary>
+    /// The draw wheel's operate activities: the activity times pushed by the server stand-in with
+    /// the Special_activity table fill the pop-up; its go button opens the activity's buy screen.
+    /// </summary>
+    [Collection("GameRun")]
+    public class DrawWheelTests
+    {
+        private const string Times = @"{ ""scActivityTimeInfo"": { ""summary"": [
+            { ""id"": 20001, ""info"": [ { ""startTime"": 0, ""endTime"": 4102444800 } ] },
+            { ""id"": 20002, ""info"": [ { ""startTime"": 4000000000, ""endTime"": 4102444800 } ] },
+            { ""id"": 20003, ""info"": [ { ""startTime"": 0, ""endTime"": 4102444800 } ] } ] } }";
+
+        private static GameRun LoggedIn(StandInServer server, ConcurrentQueue<string> received)
+        {
+            var run = new GameRun(server.Port);
+            server.RequestReceived += received.Enqueue;
+            run.Login("wendy");
+            Assert.True(run.RunUntil(() => GotGame.Data.DrawWheelData.OperateVos.Count == 3));
+            return run;
+        }
+
+        [Fact]
+        public void ThePopUpShowsTheFirstActivityAndItsGoButtonOpensItsBuyScreen()
+        {
+            var received = new ConcurrentQueue<string>();
+            using (var server = new StandInServer(0, JsonDocument.Parse(Times).RootElement))
+            using (var run = LoggedIn(server, received))
+            {
+                GotGame.guiManager.ShowWindow(new PopUpFaceWindow.ShowParam());
+                var view = (UI_PopUpFace)GotGame.guiManager.CheckUIWindowVisible(typeof(PopUpFaceWindow)).Root;
+                Assert.Equal("10002", view.m_text1.text);
+                Assert.Equal("10002077", view.m_text2.text);
+
+                view.m_gotoBtn.onClick.Call();
+                Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(PopUpFaceWindow)));
+                var buy = (NewMainBuyWindow)GotGame.guiManager.CheckUIWindowVisible(typeof(NewMainBuyWindow));
+                Assert.Equal(20001, buy.ActivityId);
+                Assert.True(run.RunUntil(() => received.Contains("playerActivityInfoRequest")));
+                buy.Hide();
+            }
+        }
+
+        [Fact]
+        public void ClosingShowsTheNextActivityInItsPreviewAndNeverOneWithoutABubble()
+        {
+            var received = new ConcurrentQueue<string>();
+            using (var server = new StandInServer(0, JsonDocument.Parse(Times).RootElement))
+            using (var run = LoggedIn(server, received))
+            {
+                GotGame.guiManager.ShowWindow(new PopUpFaceWindow.ShowParam());
+                var view = (UI_PopUpFace)GotGame.guiManager.CheckUIWindowVisible(typeof(PopUpFaceWindow)).Root;
+                view.m_btnClose.onClick.Call();
+                Assert.Equal("notice_b", view.m_text1.text);
+                Assert.Equal("10002076", view.m_text2.text);
+
+                view.m_clickBg.onClick.Call();
+                Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(PopUpFaceWindow)));
+            }
+        }
+    }
+}
