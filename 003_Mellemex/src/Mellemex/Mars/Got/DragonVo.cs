@@ -54,9 +54,9 @@ namespace Mellemex.Mars.Got
             return GotGame.configManager.dragonInfoConfig.Get(dragonId, level);
         }
 
-        public long GetPower()
+        public int GetPower()
         {
-            return dragonPower;
+            return (int)dragonPower;
         }
 
         /// <summary>
