@@ -89,7 +89,7 @@ namespace Mellemex.Mars.Got
 		}
 
 		/// <summary>
-		/// Fills the slot with the war chariot: the icon of its kind and its durability left.
+		/// Fills the slot with the war chariot: the icon of its kind.
 		/// </summary>
 		public void OnUpdateWarChariot(long id, int cfgId, int durable)
 		{
@@ -98,7 +98,6 @@ namespace Mellemex.Mars.Got
 			m_c1.selectedIndex = FILL_STATE;
 			var config = GotGame.configManager.lostplace_warchariotConfig.Get((uint)cfgId);
 			icon = config == null ? null : UIPackage.GetItemURL("RtsLostPlaceMapIcon", config.icon);
-			title = durable.ToString();
 		}
 
 		public void UpdateDragonInfo(WorldMarchDragons info, AllianceWarTypeEnum warType)

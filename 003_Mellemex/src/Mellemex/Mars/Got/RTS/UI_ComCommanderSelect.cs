@@ -81,7 +81,6 @@ namespace Mellemex.Mars.Got.RTS
 		{
 			m_war_chariot.ToAddState();
 			m_war_chariot.icon = null;
-			m_war_chariot.title = string.Empty;
 		}
 
 		/// <summary>Drops the callbacks the view set.</summary>
