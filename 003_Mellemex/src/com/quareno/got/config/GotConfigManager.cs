@@ -2591,6 +2591,23 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Soldiers_guard_exteriorConfig m_soldiers_guard_exteriorConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Soldiers_guard_exteriorConfig soldiers_guard_exteriorConfig
+		{
+			get
+			{
+				if (m_soldiers_guard_exteriorConfig == null)
+				{
+					m_soldiers_guard_exteriorConfig = new Soldiers_guard_exteriorConfig();
+				}
+				return m_soldiers_guard_exteriorConfig;
+			}
+		}
+
 		private City_buildingConfig m_city_buildingConfig;
 
 		/// <summary>
@@ -4779,6 +4796,23 @@ namespace com.quareno.got.config
 			if (onLoaded != null)
 			{
 				onLoaded();
+			}
+		}
+
+		private Special_activityConfig m_special_activityConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Special_activityConfig special_activityConfig
+		{
+			get
+			{
+				if (m_special_activityConfig == null)
+				{
+					m_special_activityConfig = new Special_activityConfig();
+				}
+				return m_special_activityConfig;
 			}
 		}
 	}
