@@ -21,7 +21,8 @@ namespace Got.Tests
 
         /// <summary>
         /// Logs in, gives the player heroes 101 (hp 100), 102 (hp 50) and 103 (no hp left), all of
-        /// soldier type 1 whose best unlocked grade is 2, the soldier buff 3001 at 15%, and opens
+        /// soldier type 1 whose best unlocked grade is 2, the soldier buff 3001 at 15%, dragon 5
+        /// (power 300) and dragon 6 of type 3 (never in a lineup), and opens
         /// the battle panel with hero 101 saved in slot 0 and the enemy's hero 201 in slot 2.
         /// </summary>
         private static SLGBattlePanel Open(GameRun run)
@@ -36,7 +37,12 @@ namespace Got.Tests
             heros.Add(new HeroVo { Id = 101, Level = 10, Star = 3, BurningCrusadeHp = 100 });
             heros.Add(new HeroVo { Id = 102, Level = 5, Star = 1, BurningCrusadeHp = 50 });
             heros.Add(new HeroVo { Id = 103, Level = 1, Star = 1, BurningCrusadeHp = 0 });
-            GotGame.Data.DragonData.dragons.Clear();
+            var dragons = GotGame.Data.DragonData.dragons;
+            dragons.Clear();
+            dragons[5] = new DragonVo { dragonId = 5, rank = 2, level = 7, dragonPower = 300 };
+            dragons[6] = new DragonVo { dragonId = 6, rank = 2, level = 9, dragonPower = 900 };
+            GotGame.configManager.dragonInfoConfig.citems[5] = new CDragonInfo { main = new DragonInfo { dragon_id = 5, dragon_type = 1 } };
+            GotGame.configManager.dragonInfoConfig.citems[6] = new CDragonInfo { main = new DragonInfo { dragon_id = 6, dragon_type = 3 } };
             foreach (int id in new[] { 101, 102, 103 })
             {
                 GotGame.configManager.commanderConfig.items[id] = new Commander { id = id, guard_id = 7 };
@@ -87,13 +93,14 @@ namespace Got.Tests
                 Assert.Equal("20", enemySlot.m_level.text);
                 Assert.Equal("12,345", view.m_enemyPanel.m_enemyInfo.m_enemyPowerNum.text);
 
-                // Strongest first; the saved hero is marked.
+                // The dragon that may fight, then the heroes strongest first; the saved hero is marked.
                 var list = HeroList(panel);
-                Assert.Equal(3, list.numItems);
-                var first = (UI_HeroCardItem)list.GetChildAt(0);
+                Assert.Equal(4, list.numItems);
+                Assert.Equal(5, ((UI_HeroCardItem)list.GetChildAt(0)).CardInfo.dragonInfo.id);
+                var first = (UI_HeroCardItem)list.GetChildAt(1);
                 Assert.Equal(101, first.CardInfo.heroInfo.heroId);
                 Assert.Equal(1, first.m_select.selectedIndex);
-                Assert.Equal(0, ((UI_HeroCardItem)list.GetChildAt(1)).m_select.selectedIndex);
+                Assert.Equal(0, ((UI_HeroCardItem)list.GetChildAt(2)).m_select.selectedIndex);
 
                 // 100 soldiers of grade 2 (8 each) with 15% buff.
                 Assert.Equal("920", view.m_selfPanel.m_selfInfo.m_selfPowerNum.text);
@@ -112,15 +119,16 @@ namespace Got.Tests
             {
                 var panel = Open(run);
                 var view = View(panel);
+                Assert.True(run.RunUntil(() => panel.selfSlots[1].card.effectObj != null));
 
-                HeroList(panel).GetChildAt(1).onClick.Call();
+                HeroList(panel).GetChildAt(2).onClick.Call();
                 Assert.Equal(102, panel.selfSlots[1].card.HeroInfo.heroId);
-                Assert.Equal(1, ((UI_HeroCardItem)HeroList(panel).GetChildAt(1)).m_select.selectedIndex);
+                Assert.Equal(1, ((UI_HeroCardItem)HeroList(panel).GetChildAt(2)).m_select.selectedIndex);
                 Assert.Equal("1,380", view.m_selfPanel.m_selfInfo.m_selfPowerNum.text);
 
-                HeroList(panel).GetChildAt(1).onClick.Call();
+                HeroList(panel).GetChildAt(2).onClick.Call();
                 Assert.Equal(CardType.None, panel.selfSlots[1].card.CardType);
-                Assert.Equal(0, ((UI_HeroCardItem)HeroList(panel).GetChildAt(1)).m_select.selectedIndex);
+                Assert.Equal(0, ((UI_HeroCardItem)HeroList(panel).GetChildAt(2)).m_select.selectedIndex);
                 Assert.Equal("920", view.m_selfPanel.m_selfInfo.m_selfPowerNum.text);
             }
         }
@@ -133,15 +141,15 @@ namespace Got.Tests
             {
                 var panel = Open(run);
 
-                HeroList(panel).GetChildAt(2).onClick.Call();
+                HeroList(panel).GetChildAt(3).onClick.Call();
 
                 Assert.Equal(CardType.None, panel.selfSlots[1].card.CardType);
-                Assert.Equal(0, ((UI_HeroCardItem)HeroList(panel).GetChildAt(2)).m_select.selectedIndex);
+                Assert.Equal(0, ((UI_HeroCardItem)HeroList(panel).GetChildAt(3)).m_select.selectedIndex);
             }
         }
 
         [Fact]
-        public void QuickSelectTakesTheHeroesThatCanFightStrongestFirst()
+        public void QuickSelectTakesTheHeroesThatCanFightStrongestFirstAndTheDragon()
         {
             using (var server = new StandInServer(0, System.Text.Json.JsonDocument.Parse(Replies).RootElement))
             using (var run = new GameRun(server.Port))
@@ -153,7 +161,8 @@ namespace Got.Tests
                 Assert.Equal(101, panel.selfSlots[0].card.HeroInfo.heroId);
                 Assert.Equal(102, panel.selfSlots[1].card.HeroInfo.heroId);
                 Assert.Equal(CardType.None, panel.selfSlots[2].card.CardType);
-                Assert.Equal("1,380", View(panel).m_selfPanel.m_selfInfo.m_selfPowerNum.text);
+                Assert.Equal(5, panel.selfDragonSlot.card.DragonInfo.id);
+                Assert.Equal("1,680", View(panel).m_selfPanel.m_selfInfo.m_selfPowerNum.text);
             }
         }
 
