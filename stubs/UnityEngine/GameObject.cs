@@ -34,6 +34,7 @@ namespace UnityEngine
         public string tag { get; set; } = "Untagged";
         public int layer { get; set; }
 
+        public bool activeSelf => m_ActiveSelf;
         internal bool activeInHierarchy => !m_Destroyed && m_ActiveSelf && (m_Transform.parent == null || m_Transform.parent.gameObject.activeInHierarchy);
         public void SetActive(bool value)
         {

@@ -123,6 +123,79 @@ namespace Got.Tests
             }
         }
 
+        // The hang-up stage 400101 is passed with commander 7, so 400102 is the new stage to play.
+        private const string HangUpReplies = @"{ ""pveGetResponse"": { ""pves"": [ { ""pveId"": 400101, ""star"": 1, ""commanders"": [ { ""heroId"": 7, ""lvl"": 3 } ] } ] } }";
+
+        private static UI_ChapterNewMain OpenHangUpChapter(GameRun run)
+        {
+            var road = GotGame.configManager.pve_main19Config.items;
+            road.Clear();
+            for (uint id = 400101; id <= 400106; id++)
+            {
+                var stage = new Pve_main { pve_id = id, chapter_id = 4001, copy_type = 4, mode_type = 1, pve_type = 1, order = "1-" + (id % 100) };
+                GotGame.configManager.pve_mainConfig.items[id] = stage;
+                road[id] = stage;
+            }
+            var shop = new Expedition_beyond_shop { shop_type = 8 };
+            shop.buy_condition.Add(new Vector3Int { y = 400101 });
+            GotGame.configManager.expedition_beyond_shopConfig.items[8] = new System.Collections.Generic.Dictionary<int, Expedition_beyond_shop> { { 1, shop } };
+
+            GameBase.eventManager.TriggerEvent<ChapterData.COPY_TYPE, int, bool, bool>(631101, ChapterData.COPY_TYPE.HandUp, 0, true, true);
+            ChapterNewMainWindow window = null;
+            Assert.True(run.RunUntil(() => (window = (ChapterNewMainWindow)GotGame.guiManager.CheckUIWindowVisible(typeof(ChapterNewMainWindow))) != null));
+            return (UI_ChapterNewMain)window.Root;
+        }
+
+        [Fact]
+        public void TheHangUpChapterScreenShowsItsStagesAndCommandersAndClosesToTheMainScreen()
+        {
+            using (var server = new StandInServer(0, System.Text.Json.JsonDocument.Parse(HangUpReplies).RootElement))
+            using (var run = LoggedIn(server))
+            {
+                var main = OpenHangUpChapter(run);
+
+                var road = main.m_Com_Road;
+                Assert.Equal(new[] { "1-1", "1-2", "1-3", "1-4", "1-5" }, new[] { road.m_point_1, road.m_point_2, road.m_point_3, road.m_point_4, road.m_point_5 }.Select(p => p.m_title.text));
+                Assert.Equal(new[] { 0, 1, 2 }, new[] { road.m_point_1, road.m_point_2, road.m_point_3 }.Select(p => p.m_c1.selectedIndex));
+                Assert.Equal(1, road.m_c1.selectedIndex);
+                Assert.Equal(400102, GotGame.Data.ChapterData.CurrentSelectLevelId);
+
+                var heroes = main.m_com_hero.m_hero_list;
+                Assert.Equal(6, heroes.numItems);
+                var first = (UI_com_hero_item)heroes.GetChildAt(0);
+                Assert.Equal(0, first.m_c1.selectedIndex);
+                Assert.Equal("3", first.m_commander.m_txtLevel.text);
+                Assert.Equal(1, ((UI_com_hero_item)heroes.GetChildAt(1)).m_c1.selectedIndex);
+
+                main.m_btn_close.onClick.Call();
+                Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(ChapterNewMainWindow)));
+                Assert.NotNull(GotGame.guiManager.CheckUIWindowVisible(typeof(MainUiView)));
+            }
+        }
+
+        [Fact]
+        public void TheNewStagesChallengeIsRefusedBelowItsCastleLevelAndElseOpensTheStageInfo()
+        {
+            using (var server = new StandInServer(0, System.Text.Json.JsonDocument.Parse(HangUpReplies).RootElement))
+            using (var run = LoggedIn(server))
+            {
+                var main = OpenHangUpChapter(run);
+
+                GotGame.configManager.pve_mainConfig.items[400102].castle_limit_level = 99;
+                main.m_bottom.m_btn_challenge.onClick.Call();
+                Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(LevelInfoNewWindow)));
+
+                GotGame.configManager.pve_mainConfig.items[400102].castle_limit_level = 0;
+                main.m_bottom.m_btn_challenge.onClick.Call();
+                var info = (LevelInfoNewWindow)GotGame.guiManager.CheckUIWindowVisible(typeof(LevelInfoNewWindow));
+                Assert.NotNull(info);
+                Assert.Equal(2, info.param.Current_Level_Num);
+                Assert.Equal(ChapterData.COPY_TYPE.HandUp, info.param.CurrentChapterType);
+                GotGame.guiManager.HideWindow<LevelInfoNewWindow>();
+                GotGame.guiManager.HideWindow<ChapterNewMainWindow>();
+            }
+        }
+
         private static void HangUpStage(long hungSeconds)
         {
             var stage = new Pve_main { pve_id = 400101, chapter_id = 4001, copy_type = 4, mode_type = 1, pve_type = 1 };

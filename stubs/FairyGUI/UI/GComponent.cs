@@ -15,6 +15,8 @@ namespace FairyGUI
         public ScrollPane scrollPane { get; protected set; }
         public bool opaque;
         public bool fairyBatching;
+        /// <summary>Set by a component that sizes itself rather than following the window's size.</summary>
+        public bool ignoreWindowResize;
 
         public Container container { get { return (Container)displayObject; } }
         public EventListener onDrop { get { return GetListener("onDrop"); } }

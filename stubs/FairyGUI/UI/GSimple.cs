@@ -53,6 +53,7 @@ namespace FairyGUI
         public GoWrapper nativeObject { get; private set; }
 
         public void SetNativeObject(GoWrapper obj) { nativeObject = obj; }
+        public void Clear() { nativeObject = null; }
         public void DrawRect(float aWidth, float aHeight, int lineSize, Color lineColor, Color fillColor) { SetSize(aWidth, aHeight); color = fillColor; }
     }
 

@@ -7,5 +7,6 @@ namespace Mellemex.Mars.Got
     {
         CollegeTech,
         Task,
+        Pve,
     }
 }

@@ -29,6 +29,14 @@ namespace Mellemex.Mars.Got
             _instance = this;
         }
 
+        /// <summary>
+        /// True while a function's guide runs; the guide there is here.
+        /// </summary>
+        public bool isFunctionGuideing()
+        {
+            return Guiding;
+        }
+
         public bool IsGuideing()
         {
             return Guiding;

@@ -31,6 +31,14 @@ namespace Mellemex.Mars.Got
 		}
 	
 		/// <summary>
+		/// As UpdateData(data); the quality given draws nothing here.
+		/// </summary>
+		public void UpdateData(com.quareno.got.config.Vector3Int data, int quality)
+		{
+			UpdateData(data);
+		}
+
+		/// <summary>
 		/// An item of a reply: asset.id its id, asset.num its count.
 		/// </summary>
 		public void UpdateData(com.quareno.got.protocol.DisplayAsset asset)

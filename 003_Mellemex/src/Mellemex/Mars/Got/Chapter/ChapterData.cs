@@ -335,5 +335,115 @@ namespace Mellemex.Mars.Got.Chapter
             }
             return vo;
         }
+
+        /// <summary>
+        /// The stage chosen on the hang-up chapter's road (the new one to play), or 0.
+        /// </summary>
+        public int CurrentSelectLevelId;
+
+        /// <summary>
+        /// The server's result of the stage, or null when it has none.
+        /// </summary>
+        public Pve GetPveInfo(int pveId)
+        {
+            Pve pve;
+            return _serverPves.TryGetValue(pveId, out pve) ? pve : null;
+        }
+
+        public CPve_chapter GetCpveChapter(int num, COPY_TYPE type)
+        {
+            return GotGame.configManager.pve_chapterConfig.GetId((uint)GetChapterIDByNum(type, num));
+        }
+
+        public bool CheckLevelPassed(int pveId)
+        {
+            return GetStarCountInLevel((uint)pveId) > 0;
+        }
+
+        /// <summary>
+        /// The last stage of the chapter with a star, or 0.
+        /// </summary>
+        public int GetLastPassedLevelId(COPY_TYPE type, int chapterId)
+        {
+            int last = 0;
+            foreach (var cfg in GotGame.configManager.pve_mainConfig.items.Values)
+            {
+                if (cfg.chapter_id == (uint)chapterId && CheckLevelPassed((int)cfg.pve_id) && cfg.pve_id > last)
+                {
+                    last = (int)cfg.pve_id;
+                }
+            }
+            return last;
+        }
+
+        /// <summary>
+        /// The levelNum-th stage (from 1, in pve_id order) of the chapter, or 0.
+        /// </summary>
+        public int GetLevelIDByNum(COPY_TYPE type, int chapterNum, int levelNum)
+        {
+            int chapterId = GetChapterIDByNum(type, chapterNum);
+            var ids = new List<int>();
+            foreach (var cfg in GotGame.configManager.pve_mainConfig.items.Values)
+            {
+                if (cfg.chapter_id == (uint)chapterId)
+                {
+                    ids.Add((int)cfg.pve_id);
+                }
+            }
+            ids.Sort();
+            return levelNum >= 1 && levelNum <= ids.Count ? ids[levelNum - 1] : 0;
+        }
+
+        /// <summary>
+        /// Whether the stage may be played: One yes or no; Two why not (1: the stage before it is
+        /// not passed or it is unknown, 4: the castle is below Three, the level it needs).
+        /// </summary>
+        public ThreeEntry<bool, int, int> CheckEnterLevel(COPY_TYPE type, int chapterNum, int levelNum)
+        {
+            var result = new ThreeEntry<bool, int, int>(false, 0, 0);
+            var cfg = GetPveMain(GetLevelIDByNum(type, chapterNum, levelNum));
+            if (cfg == null || (levelNum > 1 && !CheckLevelPassed(GetLevelIDByNum(type, chapterNum, levelNum - 1))))
+            {
+                result.Two = 1;
+            }
+            else if (GotGame.Data.BuildData.GetCastleLevel() < cfg.castle_limit_level)
+            {
+                result.Two = 4;
+                result.Three = (int)cfg.castle_limit_level;
+            }
+            else
+            {
+                result.One = true;
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// What passing the stage gives (its first award: type, id, count) while it is not passed;
+        /// else nothing (x 0).
+        /// </summary>
+        public ConfigVector3Int GetPassUnlockCommanderID(int pveId)
+        {
+            var cfg = GetPveMain(pveId);
+            if (cfg == null || CheckLevelPassed(pveId) || cfg.award_output.Count == 0)
+            {
+                return new ConfigVector3Int();
+            }
+            return cfg.award_output[0];
+        }
+
+        /// <summary>
+        /// The shop of the stage has something new: it is the stage passed first since the shop was
+        /// last opened.
+        /// </summary>
+        public bool HaveShopRedByPveId(int pveId)
+        {
+            return _firstPassPveId != 0 && _firstPassPveId == pveId;
+        }
+
+        public void RemoveFirstPassPve()
+        {
+            _firstPassPveId = 0;
+        }
     }
 }

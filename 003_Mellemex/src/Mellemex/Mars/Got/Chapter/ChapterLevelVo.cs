@@ -15,6 +15,27 @@ namespace Mellemex.Mars.Got.Chapter
         /// </summary>
         public Vector2 flyTarget;
 
+        /// <summary>
+        /// The stage's number in its chapter (from 1), or 0 when its chapter has no such stage.
+        /// </summary>
+        public int levelNum
+        {
+            get
+            {
+                var data = GotGame.Data.ChapterData;
+                int chapterId = data.GetChapterIdByLevelID(pveId);
+                var type = (ChapterData.COPY_TYPE)(chapterId / 1000);
+                for (int num = 1; ; num++)
+                {
+                    int id = data.GetLevelIDByNum(type, data.GetChapterNumByID(chapterId), num);
+                    if (id == 0 || id == pveId)
+                    {
+                        return id == 0 ? 0 : num;
+                    }
+                }
+            }
+        }
+
         public ChapterLevelVo(int pveId, bool isNew = false)
         {
             this.pveId = pveId;

@@ -13,6 +13,7 @@ using Mellemex.Mars.WebGameFramework;
 using Mellemex.Mars.WebGameFramework.UI;
 using Mellemex.Mars.WebGameFramework.UI.Tips;
 using AudioStudioUnity;
+using Pve = com.quareno.got.protocol.Pve;
 
 namespace Mellemex.Mars.Got.ChapterNew
 {

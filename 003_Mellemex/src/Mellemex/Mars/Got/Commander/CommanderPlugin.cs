@@ -5,6 +5,18 @@ namespace Mellemex.Mars.Got.Commander
     /// </summary>
     public class CommanderPlugin : GotLogicPluginBase
     {
+        private static CommanderPlugin _instance;
+
+        public static CommanderPlugin Instance
+        {
+            get { return _instance ?? (_instance = new CommanderPlugin()); }
+        }
+
+        /// <summary>
+        /// Called when the commander list closes, to go back where it was opened from.
+        /// </summary>
+        public System.Action OnCloseCommanderWindowCallback;
+
         /// <summary>
         /// Whether the older commander screens (CommanderDetailsChinaWindow) are the ones in use;
         /// GlobalCfg's use_old_commander is 1 for them.

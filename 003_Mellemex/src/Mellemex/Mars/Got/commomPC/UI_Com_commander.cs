@@ -37,6 +37,14 @@ namespace Mellemex.Mars.Got.commomPC
         }
 
         /// <summary>
+        /// The card of a commander as the server sends it (id, level, rank, stars).
+        /// </summary>
+        public void Refresh(com.quareno.got.protocol.HeroInfo hero, ShowType showType)
+        {
+            Refresh(new HeroVo { Id = hero.heroId, Level = hero.lvl, Rank = hero.rank, Star = hero.star }, showType);
+        }
+
+        /// <summary>
         /// The card of a commander by its id: its icon and name from its row.
         /// </summary>
         public void Refresh(ShowType showType, int heroId)

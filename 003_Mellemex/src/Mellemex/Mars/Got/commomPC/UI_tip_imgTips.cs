@@ -12,6 +12,7 @@ namespace Mellemex.Mars.Got.commomPC
 		public Controller m_c1;
 		public GTextField m_title_name;
 		public GTextField m_title_desc;
+		public GTextField m_title_from;
 		public const string URL = "ui://h1he5w9lifhqf8";
 
 		public override void ConstructFromXML(XML xml)
@@ -21,6 +22,7 @@ namespace Mellemex.Mars.Got.commomPC
 			m_c1 = GetController("c1");
 			m_title_name = (GTextField)GetChild("title_name");
 			m_title_desc = (GTextField)GetChild("title_desc");
+			m_title_from = (GTextField)GetChild("title_from");
 		}
 
 		/// <summary>
@@ -46,6 +48,28 @@ namespace Mellemex.Mars.Got.commomPC
 			m_c1.selectedIndex = 0;
 			m_title_name.text = title;
 			m_title_desc.text = text;
+		}
+
+		/// <summary>
+		/// A text tip: the language entry of the id, formatted with the arguments.
+		/// </summary>
+		public void ShowTextTips(int langId, params object[] args)
+		{
+			ShowTextTips(LangUtil.StrFormat(langId, args));
+		}
+
+		/// <summary>
+		/// An item's tip: its name over its description; an unknown item shows nothing.
+		/// </summary>
+		public void ShowItemTips(int itemId)
+		{
+			var item = GotGame.configManager.itemConfig.Get((uint)itemId);
+			if (item == null)
+			{
+				ShowTextTips(string.Empty);
+				return;
+			}
+			ShowTextTips(LangUtil.Str((int)item.name), LangUtil.Str((int)item.desc));
 		}
 	}
 }

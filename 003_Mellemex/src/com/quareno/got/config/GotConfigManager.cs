@@ -4431,6 +4431,57 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Pve_main19Config m_pve_main19Config;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Pve_main19Config pve_main19Config
+		{
+			get
+			{
+				if (m_pve_main19Config == null)
+				{
+					m_pve_main19Config = new Pve_main19Config();
+				}
+				return m_pve_main19Config;
+			}
+		}
+
+		private Pve_chapterConfig m_pve_chapterConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Pve_chapterConfig pve_chapterConfig
+		{
+			get
+			{
+				if (m_pve_chapterConfig == null)
+				{
+					m_pve_chapterConfig = new Pve_chapterConfig();
+				}
+				return m_pve_chapterConfig;
+			}
+		}
+
+		private Expedition_beyond_shopConfig m_expedition_beyond_shopConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Expedition_beyond_shopConfig expedition_beyond_shopConfig
+		{
+			get
+			{
+				if (m_expedition_beyond_shopConfig == null)
+				{
+					m_expedition_beyond_shopConfig = new Expedition_beyond_shopConfig();
+				}
+				return m_expedition_beyond_shopConfig;
+			}
+		}
+
 		private BattleConfig m_battleConfig;
 
 		/// <summary>
