@@ -119,6 +119,7 @@ namespace UnityEngine
         public void SetTexture(string name, Texture value) => m_Props[Shader.PropertyToID(name)] = value;
         public void SetTexture(int nameID, Texture value) => m_Props[nameID] = value;
         public float GetFloat(int nameID) => m_Props.TryGetValue(nameID, out var v) && v is float f ? f : 0f;
+        internal void CopyFrom(MaterialPropertyBlock source) { foreach (var kv in source.m_Props) m_Props[kv.Key] = kv.Value; }
     }
 
     public class Renderer : Component
@@ -132,6 +133,9 @@ namespace UnityEngine
         public Material[] materials { get => m_Materials; set => m_Materials = value ?? Array.Empty<Material>(); }
         /// <summary>Fills m with this renderer's own materials.</summary>
         public void GetMaterials(List<Material> m) { m.Clear(); m.AddRange(m_Materials); }
+        public void SetPropertyBlock(MaterialPropertyBlock properties) => m_Block = properties;
+        /// <summary>Fills dest with the block last set (empty when none).</summary>
+        public void GetPropertyBlock(MaterialPropertyBlock dest) { dest.Clear(); if (m_Block != null) dest.CopyFrom(m_Block); }
     }
 
     public class SpriteRenderer : Renderer

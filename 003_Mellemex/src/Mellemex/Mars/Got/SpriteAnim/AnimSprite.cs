@@ -1,4 +1,5 @@
 using UnityEngine;
+using GotTween;
 
 namespace Mellemex.Mars.Got.SpriteAnim
 {
@@ -13,6 +14,8 @@ namespace Mellemex.Mars.Got.SpriteAnim
         public SPRITE_ACTION_ENUM action;
         public bool changeAction;
         public Transform trans;
+        public PathAnimSequence animSequence;
+        public SpriteMoveAction moveAction;
         public Vector3 position;
         public Vector3 rotation;
         public float speed = 1f;
