@@ -67,5 +67,41 @@ namespace Got.Tests
                 Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(PopUpFaceWindow)));
             }
         }
+
+        [Fact]
+        public void TheChallengeWindowListsItsTabsAndOpensTheAskedActivitysPage()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = new GameRun(server.Port))
+            {
+                run.Login("wendy");
+                GotGame.guiManager.ShowWindow(new NewMainChallengeWindow.ShowParam { activityId = 100026 });
+                var view = (UI_NewMainChallengeWindow)GotGame.guiManager.CheckUIWindowVisible(typeof(NewMainChallengeWindow)).Root;
+                Assert.Equal(new[] { "10017", "10016", "100026", "100027", "100028" },
+                    Enumerable.Range(0, view.m_list.numChildren).Select(i => ((UI_activeBtn)view.m_list.GetChildAt(i)).title));
+                Assert.Equal("DailyChallenge", view.m_c1.selectedPage);
+
+                ((UI_activeBtn)view.m_list.GetChildAt(4)).onClick.Call();
+                Assert.Equal("EliteChallenge", view.m_c1.selectedPage);
+                view.m_panel.GetChild("btnClose").onClick.Call();
+                Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(NewMainChallengeWindow)));
+            }
+        }
+
+        [Fact]
+        public void TheChallengeWindowOpenedWithoutAnActivityOpensItsFirstTab()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = new GameRun(server.Port))
+            {
+                run.Login("wendy");
+                GotGame.guiManager.ShowWindow(new NewMainChallengeWindow.ShowParam());
+                var view = (UI_NewMainChallengeWindow)GotGame.guiManager.CheckUIWindowVisible(typeof(NewMainChallengeWindow)).Root;
+                Assert.Equal("WesterosHistory", view.m_c1.selectedPage);
+                // Five tabs fit: a scroll of the list hides the down arrow.
+                view.m_list.scrollPane.ScrollUp(1f, true);
+                Assert.False(view.m_Down.visible);
+            }
+        }
     }
 }
