@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.Linq;
 using com.quareno.got.config;
 using com.quareno.got.protocol;
@@ -6,8 +8,11 @@ using GameServer;
 using Mellemex.Mars.Got;
 using Mellemex.Mars.Got.Chapter;
 using Mellemex.Mars.Got.ChapterNew;
+using Mellemex.Mars.Got.SpriteAnim;
 using Mellemex.Mars.Got.Timer;
 using Mellemex.Mars.WebGameFramework;
+using UnityEngine;
+using Vector3Int = com.quareno.got.config.Vector3Int;
 using Xunit;
 
 namespace Got.Tests
@@ -193,6 +198,84 @@ namespace Got.Tests
                 Assert.Equal(ChapterData.COPY_TYPE.HandUp, info.param.CurrentChapterType);
                 GotGame.guiManager.HideWindow<LevelInfoNewWindow>();
                 GotGame.guiManager.HideWindow<ChapterNewMainWindow>();
+            }
+        }
+
+        /// <summary>
+        /// Commander 7 leads a guard troop of soldier type 2 (march 301: three soldiers of one atlas);
+        /// the camp's sprite manager is made as the battle scene makes it.
+        /// </summary>
+        private static ChapterBattleAniCampManager StartCamp(GameRun run, DIRCTION_INDEX_ENUM direction, ChapterNewMainEffectManager effects)
+        {
+            var config = GotGame.configManager;
+            config.commanderConfig.items[7] = new Commander { id = 7, guard_id = 1 };
+            config.soldiers_guard_exteriorConfig.items[1] = new Soldiers_guard_exterior { id = 1, soldier_type = 2 };
+            config.marchConfig.items[301] = new March { march_id = 301, position_1 = 100, position_2 = 100, position_4 = 100, rowspace_12 = 50 };
+            config.resource_configConfig.items[100] = new Resource_config { id = 100, name = "world_march_saber" };
+            config.global_variablesConfig.items["march_width_onhook"] = new Global_variables { config_name = "march_width_onhook", config_value = 150 };
+
+            var manager = new GameObject("chapter_battle").AddComponent<SpriteParticleSystemManager>();
+            bool ready = false;
+            manager.InitManager(new ChapterBattleAniSpriteHelper(null), new ChapterBattleAniSpriteCache(), () => ready = true);
+            Assert.True(run.RunUntil(() => ready));
+            var camp = new ChapterBattleAniCampManager();
+            camp.OnInitCampManager(manager, direction, Color.red, "_" + direction, effects);
+            // Slot 0 is empty and slot 1 names no commander of the table: only slot 2 marches.
+            camp.OnShowCampMarch(new List<int> { 0, 99, 7 }, new List<Vector3> { Vector3.zero, Vector3.zero, new Vector3(2, 0, 0) }, new List<UI_com_commander_hud>(), direction == DIRCTION_INDEX_ENUM.LEFT);
+            return camp;
+        }
+
+        private static bool Reaches(GameRun run, ChapterBattleAniCampManager camp, ChapterBattleAniMarchState state)
+        {
+            return run.RunUntil(() => { camp.OnUpdate(); return camp.CampState == state; });
+        }
+
+        [Fact]
+        public void TheHangUpBattlesCampLoadsWalksInFightsFallsAndDropsOverFrames()
+        {
+            using (var run = new GameRun(GameRun.FreePort()))
+            {
+                var effects = new ChapterNewMainEffectManager();
+                var camp = StartCamp(run, DIRCTION_INDEX_ENUM.LEFT, effects);
+                Assert.True(Reaches(run, camp, ChapterBattleAniMarchState.LoadResComplete));
+
+                camp.StartAdmission();
+                camp.OnUpdate();
+                Assert.Equal(ChapterBattleAniMarchState.AdmissionProgress, camp.CampState);
+                Assert.True(Reaches(run, camp, ChapterBattleAniMarchState.AdmissionComplete));
+
+                camp.StartBattleBefore();
+                Assert.True(Reaches(run, camp, ChapterBattleAniMarchState.BeforeBattleComplete));
+                camp.StartBattle();
+                Assert.True(Reaches(run, camp, ChapterBattleAniMarchState.BattleComplete));
+                Assert.True(effects.isCanFly);
+
+                camp.FlyDropComplete();
+                camp.OnUpdate();
+                Assert.Equal(ChapterBattleAniMarchState.FlyDropComplete, camp.CampState);
+                camp.OnDispose();
+            }
+        }
+
+        [Fact]
+        public void TheRightCampStandsInAtOnceAndEndsItsBattleWithoutDrops()
+        {
+            using (var run = new GameRun(GameRun.FreePort()))
+            {
+                var effects = new ChapterNewMainEffectManager();
+                var camp = StartCamp(run, DIRCTION_INDEX_ENUM.RIGHT, effects);
+                Assert.True(Reaches(run, camp, ChapterBattleAniMarchState.LoadResComplete));
+
+                camp.StartAdmission();
+                camp.OnUpdate();
+                Assert.Equal(ChapterBattleAniMarchState.AdmissionComplete, camp.CampState);
+                camp.StartBattleBefore();
+                camp.OnUpdate();
+                Assert.Equal(ChapterBattleAniMarchState.BeforeBattleComplete, camp.CampState);
+                camp.StartBattle();
+                Assert.True(Reaches(run, camp, ChapterBattleAniMarchState.BattleComplete));
+                Assert.False(effects.isCanFly);
+                camp.OnDispose();
             }
         }
 

@@ -15,6 +15,15 @@ namespace Mellemex.Mars.Got
         public static com.quareno.got.protocol.AllianceWarTypeEnum curWarType = com.quareno.got.protocol.AllianceWarTypeEnum.DEFAULT_TYPE;
 
         /// <summary>
+        /// The shader a sprite atlas of the frame animations is drawn with; every atlas is drawn with
+        /// the default sprite shader.
+        /// </summary>
+        public static string GetShaderPathAltas(string altasName)
+        {
+            return "Sprites/Default";
+        }
+
+        /// <summary>
         /// The player's own world (kingdom).
         /// </summary>
         public static int getMyselfWorldID()
