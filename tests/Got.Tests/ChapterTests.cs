@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
@@ -203,7 +202,7 @@ namespace Got.Tests
 
         /// <summary>
         /// Commander 7 leads a guard troop of soldier type 2 (march 301: three soldiers of one atlas);
-        /// the camp's sprite manager is made as the battle scene makes it.
+        /// no first-commit line makes the camp, so the test makes it with a sprite manager of its own.
         /// </summary>
         private static ChapterBattleAniCampManager StartCamp(GameRun run, DIRCTION_INDEX_ENUM direction, ChapterNewMainEffectManager effects)
         {
