@@ -31,6 +31,7 @@ namespace Common { }
 namespace commonBattle { }
 namespace ConfigProto.Config { }
 namespace dev.nieo.EasyHelper { }
+namespace DataTable { }
 namespace DrogonMath { }
 namespace fairygui { }
 namespace FlatBuffers { }

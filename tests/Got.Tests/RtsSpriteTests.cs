@@ -1,4 +1,9 @@
+using com.quareno.got.protocol;
+using GameFramework.Battle.Core;
+using GameServer;
 using Mellemex.Mars.Got;
+using Mellemex.Mars.Got.RTS;
+using Mellemex.Mars.WebGameFramework;
 using Mellemex.Mars.Got.Chapter;
 using Mellemex.Mars.Got.SpriteAnim;
 using UnityEngine;
@@ -67,6 +72,123 @@ namespace Got.Tests
                 UnityEngine.EngineLoop.Tick(GameRun.FrameSeconds);
                 Assert.Equal(Vector3.zero, sprite.position);
                 Assert.Null(sprite.ptSystemNode);
+            }
+        }
+
+        /// <summary>
+        /// Logs in and enters the war's RTS scene from its caller.
+        /// </summary>
+        private static void EnterRts(GameRun run, AllianceWarTypeEnum warType)
+        {
+            bool loggedIn = false;
+            GameBase.eventManager.AddEvent(EventDefine.ActorDataPreLoad, () => loggedIn = true);
+            run.Login("alice");
+            Assert.True(run.RunUntil(() => loggedIn && GotGame.sceneManager.SceneType == GotSceneType.MainCity && GotGame.sceneManager.SwitchSceneComplete));
+            RTSPlugin.Instance.SwitchSceneToRts(ERTSSceneMode.Formal, warType);
+            Assert.True(run.RunUntil(() => GotGame.sceneManager.SceneType == GotSceneType.RTS && GotGame.sceneManager.SwitchSceneComplete));
+        }
+
+        [Fact]
+        public void EnteringTheLostPlaceBattleLoadsItsEffectPoolsAndASpriteCreatorOfEachAtlasInEachTeamColour()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = new GameRun(server.Port))
+            {
+                EnterRts(run, AllianceWarTypeEnum.AllianceWarLostPlace);
+                var sprites = RTSScene.Instance.SystemManager;
+                var resources = RTSScene.Instance.RtsResourceManager;
+
+                Assert.True(run.RunUntil(() => resources.GetMySelectEff() != null && resources.GetTotalSkillEffectNumber(RTSResourceManager.EResourceType.throwable) == 51));
+                Assert.Equal(Vector3.one * BattleUtils.ArmyScale, resources.GetMySelectEff().transform.localScale);
+                Assert.Equal(Vector3.one * 0.4f, resources.GetThrowable(0).transform.localScale);
+                Assert.Equal(50, resources.GetRecoverSkillEffectNumber(RTSResourceManager.EResourceType.throwable));
+
+                Assert.True(run.RunUntil(() => sprites.hasSpriteCreatorByName("total_war_chariot_defence_red_waiting2")));
+                foreach (var name in new[] { "world_march_saber", "world_march_commander", "world_march_flag_rider", "world_march_dragon", "total_war_chariot_attack_blue_waiting" })
+                {
+                    for (int colour = 0; colour < 3; colour++)
+                    {
+                        Assert.Equal(name, sprites.GetSpriteCreatorByName(name + colour).AltasName);
+                    }
+                }
+                RTSScene.Instance.LeaveScene(null);
+            }
+        }
+
+        [Fact]
+        public void APoolKeepsItsLastObjectToCloneStopsAtItsLimitAndDestroysARecoveredObjectItHasNoRoomFor()
+        {
+            var pool = new RTSResourceManager.ResourcePool();
+            pool.Initialize(RTSResourceManager.EResourceType.skillEffect, new GameObject("pool").transform, 10, 2);
+            pool.ReplaceResource(7, new GameObject("effect"));
+
+            GameObject first = pool.GetResource(7);
+            GameObject second = pool.GetResource(7);
+            Assert.NotSame(first, second);
+            Assert.Null(pool.GetResource(7));
+            Assert.NotNull(pool.GetResource(7, true));
+            Assert.Equal(1, pool.GetRecoverResourceNum());
+
+            pool.RecoverResource(7, first);
+            Assert.Equal(1, pool.GetRecoverResourceNum());
+            Assert.Equal(2, pool.usingNum);
+        }
+
+        [Fact]
+        public void ADragonAndAWarChariotOfABattleSquareDriveTheirSpritesAndTheChariotFiresItsVolley()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = new GameRun(server.Port))
+            {
+                EnterRts(run, AllianceWarTypeEnum.AllianceWarLostPlace);
+                var sprites = RTSScene.Instance.SystemManager;
+                Assert.True(run.RunUntil(() => sprites.hasSpriteCreatorByName("total_war_chariot_defence_red_waiting2")));
+                var square = new BattleSquare { ServerForward = Vector3.right, IsRelatedToSelf = false };
+
+                var dragon = ClassManager.Get<DragonUnit>(EClassType.RTS_DragonUnit);
+                dragon.Initialize(0, 0, square);
+                AnimSprite dragonSprite = sprites.CreateAnimSprite(sprites.GetSpriteCreatorByName("world_march_dragon1"));
+                dragon.SetSprite(dragonSprite, "world_march_dragon");
+                Assert.Equal(SPRITE_ACTION_ENUM.WALK, dragonSprite.action);
+                dragon.SetScale(2f);
+                dragon.SetPosition(new Vector3(3f, 0f, 1f));
+                Assert.Equal(new Vector3(3f, 0.4f, 1f), dragonSprite.position);
+                Assert.Equal(2f, dragonSprite.spriteSize);
+                dragon.SetForward(Vector3.left, false);
+                Assert.Equal(Vector3.right, dragonSprite.rotation);
+                dragon.ShowRed();
+                UnityEngine.EngineLoop.Tick(0.05f);
+                dragon.OnUpdate();
+                Assert.InRange(dragonSprite.red, 0.01f, 1f);
+                Assert.True(run.RunUntil(() => { dragon.OnUpdate(); return dragonSprite.red == 0f; }));
+                dragon.Play(ChildAction.Attack);
+                Assert.Equal(SPRITE_ACTION_ENUM.ATTACK, dragonSprite.action);
+                Assert.True(dragon.IsInAttack);
+                dragon.SetVisible(false);
+                Assert.Equal(0f, dragonSprite.spriteSize);
+                dragon.Dispose();
+                Assert.Null(dragonSprite.ptSystemNode);
+                Assert.Same(dragon, ClassManager.Get<DragonUnit>(EClassType.RTS_DragonUnit));
+
+                var chariot = ClassManager.Get<WarChariotUnit>(EClassType.RTS_WarChariotUnit);
+                chariot.Initialize(0, 0, square);
+                Assert.True(chariot.HasThrowable);
+                AnimSprite chariotSprite = sprites.CreateAnimSprite(sprites.GetSpriteCreatorByName("total_war_chariot_attack_red_waiting0"));
+                chariot.SetSprite(chariotSprite, "total_war_chariot_attack_red_waiting");
+                Assert.Equal(SPRITE_ACTION_ENUM.IDLE, chariotSprite.action);
+                chariot.Play(ChildAction.Run);
+                Assert.Equal(SPRITE_ACTION_ENUM.WALK, chariotSprite.action);
+                ArmyManager.GlobalLowPriorityNormalEffectCount = 0;
+                chariot.CheckThrowable();
+                Assert.Equal(0, ArmyManager.GlobalLowPriorityNormalEffectCount);
+                chariot.shootPosition = new Vector3(10f, 0f, 0f);
+                chariot.CheckThrowable();
+                Assert.InRange(ArmyManager.GlobalLowPriorityNormalEffectCount, 8, 16);
+                chariot.Dispose();
+                Assert.Null(chariotSprite.ptSystemNode);
+                new ThrowableManager().Dispose();
+                ArmyManager.GlobalLowPriorityNormalEffectCount = 0;
+                RTSScene.Instance.LeaveScene(null);
             }
         }
     }

@@ -36,6 +36,16 @@ namespace Mellemex.Mars.Got
         public BattleOperationManager OperationManager { get; private set; }
         public FlyTextManager FlyTextManager { get; private set; }
 
+        /// <summary>
+        /// The battle's frame-animated sprites (soldiers, commanders, dragons, war chariots).
+        /// </summary>
+        public Mellemex.Mars.Got.SpriteAnim.SpriteParticleSystemManager SystemManager { get; private set; }
+
+        /// <summary>
+        /// The battle's effect pools and its sprite creators, loaded on entering.
+        /// </summary>
+        public RTSResourceManager RtsResourceManager { get; private set; }
+
         private GameObject cameraObj;
         private GComponent _hudPanel;
         private UI_RTSMain _mainView;
@@ -73,6 +83,14 @@ namespace Mellemex.Mars.Got
             cameraObj.AddComponent<CameraController>();
 
             RTSMap = new RTSMap();
+            SystemManager = rootObj.AddComponent<Mellemex.Mars.Got.SpriteAnim.SpriteParticleSystemManager>();
+            RtsResourceManager = new RTSResourceManager();
+            RtsResourceManager.Init();
+            SystemManager.InitManager(new Mellemex.Mars.Got.SpriteAnim.TestHelper(), new BaseSpriteCache(), () =>
+            {
+                RtsResourceManager.LoadBattlePrefabs();
+                RtsResourceManager.LoadSoldiers(CurWarType, null);
+            });
             FlyTextManager = new FlyTextManager();
             FlyTextManager.Init();
             ArmyManager = new ArmyManager();
@@ -132,6 +150,14 @@ namespace Mellemex.Mars.Got
             }
             ArmyManager = null;
             RTSMap = null;
+            if (RtsResourceManager != null)
+            {
+                RtsResourceManager.Dispose();
+                RtsResourceManager = null;
+                SystemManager.Dispose();
+                UnityEngine.Object.Destroy(SystemManager);
+                SystemManager = null;
+            }
             if (FlyTextManager != null)
             {
                 FlyTextManager.Dispose();

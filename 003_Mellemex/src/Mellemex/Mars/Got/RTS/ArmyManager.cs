@@ -83,6 +83,22 @@ namespace Mellemex.Mars.Got.RTS
         private static readonly HashSet<int> loadedCommanderSkills = new HashSet<int>();
 
         /// <summary>
+        /// Gives a battle unit's sprite back to the scene's sprite manager.
+        /// </summary>
+        public static void RemoveSprite(Mellemex.Mars.Got.SpriteAnim.AnimSprite sprite)
+        {
+            RTSScene.Instance.SystemManager.RemoveSprite(sprite);
+        }
+
+        /// <summary>
+        /// Plays the action's animation on a battle unit's sprite.
+        /// </summary>
+        public static void PlaySpriteAnimator(Mellemex.Mars.Got.SpriteAnim.AnimSprite sprite, Mellemex.Mars.Got.SpriteAnim.SPRITE_ACTION_ENUM action)
+        {
+            RTSScene.Instance.SystemManager.PlayActionAnimation(sprite, action);
+        }
+
+        /// <summary>
         /// Takes the march off the map: it leaves the march list and its selection.
         /// </summary>
         public void DestroyArmy(long tid)

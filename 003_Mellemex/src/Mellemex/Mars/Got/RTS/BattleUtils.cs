@@ -160,5 +160,49 @@ namespace Mellemex.Mars.Got.RTS
             Global_Hud_Switch = isNormal;
             Global_Effect_Switch = isNormal;
         }
+        /// <summary>
+        /// The frame rate a battle sprite plays its frames at (1: as drawn).
+        /// </summary>
+        public const float ANIM_SPEED = 1f;
+
+        /// <summary>
+        /// The sprite atlases of the battle's soldiers, commanders and dragons; each is made once
+        /// per team colour.
+        /// </summary>
+        public static readonly string[] ModelNames = { "world_march_saber", "world_march_lancer", "world_march_archer", "world_march_rider" };
+        public static readonly string[] CommanderNames = { "world_march_commander" };
+        public static readonly string[] DragonNames = { "world_march_dragon" };
+
+        /// <summary>
+        /// The atlas of the rider who carries a march's flag.
+        /// </summary>
+        public static string GetFlagRiderName()
+        {
+            return "world_march_flag_rider";
+        }
+
+        /// <summary>
+        /// Where a commander's picture is loaded from for the battle (its image's full path).
+        /// </summary>
+        public static string GetHeroImagePath(string path)
+        {
+            return path;
+        }
+
+        /// <summary>
+        /// The element ids a real-time skill applies.
+        /// </summary>
+        public static List<int> GetElementList(com.quareno.got.config.Skill_initiative_rts skill)
+        {
+            return skill.element;
+        }
+
+        /// <summary>
+        /// The element ids a skill's area applies.
+        /// </summary>
+        public static List<int> GetElementList(com.quareno.got.config.Skill_area_rts area)
+        {
+            return area.area_element;
+        }
 }
 }

@@ -1,4 +1,5 @@
 using Mellemex.Mars.Got.SpriteAnim;
+using GameFramework.Battle.Core;
 
 #region
 

@@ -522,7 +522,7 @@ namespace Mellemex.Mars.Got.RTS
         /// <param name="loadImage"></param>
         public void PreloadCommanderSkill(int commanderId, bool loadImage)
         {
-            Commander configData = (Commander)(GotGame.configManager.commanderConfig.Get(commanderId));
+            com.quareno.got.config.Commander configData = (com.quareno.got.config.Commander)(GotGame.configManager.commanderConfig.Get(commanderId));
             if (configData != null)
             {
                 CCommander_starsup config = GotGame.configManager.commander_starsupConfig.GetId((uint)(configData.star_id));

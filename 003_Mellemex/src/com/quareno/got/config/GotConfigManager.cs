@@ -2727,6 +2727,23 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Skill_element_rtsConfig m_skill_element_rtsConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Skill_element_rtsConfig skill_element_rtsConfig
+		{
+			get
+			{
+				if (m_skill_element_rtsConfig == null)
+				{
+					m_skill_element_rtsConfig = new Skill_element_rtsConfig();
+				}
+				return m_skill_element_rtsConfig;
+			}
+		}
+
 		private Skill_area_rtsConfig m_skill_area_rtsConfig;
 
 		/// <summary>
