@@ -5,6 +5,8 @@ namespace com.quareno.got.protocol
     [ProtoContract(Name = @"LostPlaceFinishAssemblyRequest")]
     public partial class LostPlaceFinishAssemblyRequest : IExtensible
     {
+        [ProtoMember(1, IsRequired = false, Name = @"assemblyId", DataFormat = DataFormat.TwosComplement)]
+        public long assemblyId { get; set; }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

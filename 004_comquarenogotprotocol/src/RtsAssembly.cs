@@ -28,6 +28,8 @@ namespace com.quareno.got.protocol
             get { return _leader; }
             set { _leader = value; }
         }
+        [ProtoMember(4, Name = @"members", DataFormat = DataFormat.Default)]
+        public System.Collections.Generic.List<TroopInfo> members { get; } = new System.Collections.Generic.List<TroopInfo>();
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -49,6 +49,10 @@ namespace com.quareno.got.protocol
             get { return _isReturn; }
             set { _isReturn = value; }
         }
+        [ProtoMember(7, IsRequired = false, Name = @"returnCityId", DataFormat = DataFormat.TwosComplement)]
+        public int returnCityId { get; set; }
+        [ProtoMember(8, IsRequired = false, Name = @"param", DataFormat = DataFormat.TwosComplement)]
+        public int param { get; set; }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

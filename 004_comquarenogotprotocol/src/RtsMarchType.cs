@@ -13,5 +13,11 @@ namespace com.quareno.got.protocol
         RvOReturn = 2,
         MARCH_RETURN_RTS = 3,
         ResourceStation = 4,
+        LostPlaceCollect = 5,
+        LostPlaceJoinAssembly = 6,
+        LostPlaceJoinConstruction = 7,
+        LostPlaceProductionWarChariot = 8,
+        LostPlaceVillageConstruction = 9,
+        LostPlaceVillageUpgrade = 10,
     }
 }

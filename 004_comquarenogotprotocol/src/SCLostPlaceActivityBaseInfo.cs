@@ -28,5 +28,7 @@ namespace com.quareno.got.protocol
         {
             get { return _phaseStartTimes; }
         }
+        [ProtoMember(8, IsRequired = false, Name = @"tpTimes", DataFormat = DataFormat.TwosComplement)]
+        public int tpTimes { get; set; }
     }
 }

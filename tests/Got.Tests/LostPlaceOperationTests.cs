@@ -1,17 +1,24 @@
+using System.Collections.Generic;
+using System.Text.Json;
 using com.quareno.got.config;
+using com.quareno.got.protocol;
 using FairyGUI;
 using GameServer;
 using Mellemex.Mars.Got;
 using Mellemex.Mars.Got.RTS;
 using Mellemex.Mars.Got.RtsLostPlaceMap;
+using Mellemex.Mars.Got.RtsLostPlaceMapPop;
+using Mellemex.Mars.Got.Timer;
 using Mellemex.Mars.WebGameFramework;
+using UnityEngine;
 using Xunit;
 
 namespace Got.Tests
 {
     /// <summary>
     /// The lost-place map's own screen and its orders, run as GameStart joins them: a building's
-    /// HUD over the map.
+    /// HUD over the map, the map's main screen and its order panel, and the orders of the
+    /// lost-place battle given by taps on the map.
     /// </summary>
     [Collection("GameRun")]
     public class LostPlaceOperationTests
@@ -22,6 +29,249 @@ namespace Got.Tests
             GameBase.eventManager.AddEvent(EventDefine.ActorDataPreLoad, () => loggedIn = true);
             run.Login("alice");
             Assert.True(run.RunUntil(() => loggedIn));
+        }
+
+        private const long MyPlayerId = 7;
+
+        /// <summary>
+        /// Logs in as player 7 and enters the lost-place war's battle from its caller.
+        /// </summary>
+        private static LostPlaceOperationMgrExpandCom EnterLostPlace(GameRun run)
+        {
+            bool loggedIn = false;
+            GameBase.eventManager.AddEvent(EventDefine.ActorDataPreLoad, () => loggedIn = true);
+            run.Login("alice");
+            Assert.True(run.RunUntil(() => loggedIn && GotGame.sceneManager.SceneType == GotSceneType.MainCity && GotGame.sceneManager.SwitchSceneComplete));
+            GotGame.Data.PlayerData.playerId = MyPlayerId;
+            RTSPlugin.Instance.SwitchSceneToRts(ERTSSceneMode.Formal, AllianceWarTypeEnum.LostPlace);
+            Assert.True(run.RunUntil(() => GotGame.sceneManager.SceneType == GotSceneType.RTS && GotGame.sceneManager.SwitchSceneComplete));
+            Assert.NotNull(RTSInstanceHelper.LostPlaceOperationMgrExpand);
+            return RTSInstanceHelper.LostPlaceOperationMgrExpand;
+        }
+
+        /// <summary>
+        /// Marches parked at the points (map units), pushed by the server the way the network does.
+        /// </summary>
+        private static void Push(params (long tid, long playerId, float x)[] marches)
+        {
+            var update = new SCRtsWorldUpdateObject();
+            foreach (var m in marches)
+            {
+                var battle = new RtsTroopBattleInfo();
+                battle.soldierList.Add(new RtsTroopSoldier { soldierId = 1001, initNum = 1000, curNum = 1000 });
+                update.troops.Add(new TroopInfo
+                {
+                    tid = m.tid, playerId = m.playerId, battleInfo = battle,
+                    troopMarch = new TroopMarch { status = RtsMarchStatus.StatusPark, lastFrameTime = TimeUtils.GetServerTimeMs(), coordinate = new Coordinate { xAxis = m.x * 100 } },
+                });
+            }
+            GameBase.eventManager.TriggerEvent(40008, new SCMessage_1 { scRtsWorldUpdateObject = update });
+        }
+
+        private static List<string> Requests(StandInServer server)
+        {
+            var requests = new List<string>();
+            server.RequestReceived += slot => { lock (requests) requests.Add(slot); };
+            return requests;
+        }
+
+        private static bool Sent(List<string> requests, string slot)
+        {
+            lock (requests) return requests.Contains(slot);
+        }
+
+        [Fact]
+        public void RightTapOnAnEnemyAttacksItAndATapOnABuildingShowsItsInfo()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = new GameRun(server.Port))
+            {
+                EnterLostPlace(run);
+                var requests = Requests(server);
+                Push((1, MyPlayerId, 0f), (2, 9, 3f));
+                var own = MarchManager.GetMarchObj(1);
+                var enemy = MarchManager.GetMarchObj(2);
+                Assert.True(RTSScene.Instance.OperationManager.OnLeftMouseClick(own.Position));
+                Assert.True(run.RunUntil(() => own.IsSelect()));
+
+                GotGame.sceneManager.OnRightSceneTap(enemy.Transform.gameObject);
+
+                Assert.True(run.RunUntil(() => Sent(requests, "rtsDragTroopRequest")));
+                Assert.Contains(enemy.Transform.GetComponentsInChildren<Transform>(), t => t.name == "moveEff_enemy");
+
+                // A tap on a building tells the battle screen which one was chosen.
+                var city = new LostPlaceNormalCityVo(new Lostplace_city { city_id = 1000002, name = 902, city_type = 1 });
+                var hall = new GameObject("hall");
+                hall.AddComponent<RtsObjectMonoBase>().WorldObject = new LostPlaceMunicipalBuildObject { BuildVo = city.GetBuildVoByType(LostPlaceBuildTypeEnum.Municipal, 0) };
+                LostPlaceBuildVoBase shown = null;
+                GameBase.eventManager.AddEvent<LostPlaceBuildVoBase>(EventConst.LP_SHOW_BUILD_INFO_TIPS, b => shown = b);
+                GotGame.sceneManager.OnSceneTap(hall);
+                Assert.Same(city.GetBuildVoByType(LostPlaceBuildTypeEnum.Municipal, 0), shown);
+
+                RTSScene.Instance.LeaveScene(null);
+            }
+        }
+
+        [Fact]
+        public void SupplyCommandSendsTheSelectedMarchesToTheTappedOneButNotToItself()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = new GameRun(server.Port))
+            {
+                var expand = EnterLostPlace(run);
+                var requests = Requests(server);
+                Push((1, MyPlayerId, 0f), (2, MyPlayerId, 3f));
+                var own = MarchManager.GetMarchObj(1);
+                var other = MarchManager.GetMarchObj(2);
+                Assert.True(RTSScene.Instance.OperationManager.OnLeftMouseClick(own.Position));
+                Assert.True(run.RunUntil(() => own.IsSelect()));
+
+                // The march that opened the command can't supply itself.
+                expand.OnUpdateCursorIcon(RtsCursorIconType.LostPlaceSupply, 2);
+                GotGame.sceneManager.OnSceneTap(other.Transform.gameObject);
+                Assert.Contains(GRoot.inst.GetChildren(), c => c.name == "FlyText" && c.text == LangUtil.Str(10007846));
+
+                expand.OnUpdateCursorIcon(RtsCursorIconType.LostPlaceSupply, 1);
+                GotGame.sceneManager.OnSceneTap(other.Transform.gameObject);
+                Assert.True(run.RunUntil(() => Sent(requests, "lostPlaceOperateMarchRequest")));
+
+                RTSScene.Instance.LeaveScene(null);
+            }
+        }
+
+        [Fact]
+        public void ReturnAsksWhatTheMarchCarriesThenSendsItHome()
+        {
+            using (var server = new StandInServer(0, JsonDocument.Parse(@"{ ""scLostPlaceActivityBaseInfo"": { ""tpTimes"": 1 } }").RootElement))
+            using (var run = new GameRun(server.Port))
+            {
+                EnterLostPlace(run);
+                Assert.True(run.RunUntil(() => RtsLostPlaceMapPlugin.Instance.TpTimes == 1));
+                var requests = Requests(server);
+                Push((1, MyPlayerId, 0f));
+                var own = MarchManager.GetMarchObj(1);
+                Assert.True(RTSScene.Instance.OperationManager.OnLeftMouseClick(own.Position));
+                Assert.True(run.RunUntil(() => own.IsSelect()));
+
+                GameBase.eventManager.TriggerEvent(EventId.MarchReturn);
+
+                Assert.True(run.RunUntil(() => Sent(requests, "lostPlaceMarchSpecialInfoRequest")));
+                Assert.True(run.RunUntil(() => Sent(requests, "rtsDragTroopRequest")));
+                RTSScene.Instance.LeaveScene(null);
+            }
+        }
+
+        [Fact]
+        public void ReturnWithNoTeleportLeftIsRefused()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = new GameRun(server.Port))
+            {
+                EnterLostPlace(run);
+                var requests = Requests(server);
+                Push((1, MyPlayerId, 0f));
+                var own = MarchManager.GetMarchObj(1);
+                Assert.True(RTSScene.Instance.OperationManager.OnLeftMouseClick(own.Position));
+                Assert.True(run.RunUntil(() => own.IsSelect()));
+
+                GameBase.eventManager.TriggerEvent(EventId.MarchReturn);
+
+                Assert.Contains(GRoot.inst.GetChildren(), c => c.name == "FlyText" && c.text == GlobalCfg.getGlobalMsg("TP_AVAILABLE_TIMES_NOT_ENOUGH"));
+                for (int i = 0; i < 10; i++) EngineLoop.Tick(GameRun.FrameSeconds);
+                Assert.False(Sent(requests, "lostPlaceMarchSpecialInfoRequest"));
+                RTSScene.Instance.LeaveScene(null);
+            }
+        }
+
+        private static UI_LostPlaceMapMain MapMain()
+        {
+            UIPackage.AddPackage("GUI/GloryWarMapMain");
+            UIPackage.AddPackage("GUI/RtsLostPlaceMap");
+            var main = UI_LostPlaceMapMain.CreateInstance();
+            main.BeforeShow(null);
+            main.OnShow();
+            return main;
+        }
+
+        [Fact]
+        public void MapMainShowsItsPartsAndTheRallyCountOfTheServersPush()
+        {
+            using (var server = new StandInServer(0, JsonDocument.Parse(@"{ ""scRtsAssemblyNum"": { ""num"": 3 } }").RootElement))
+            using (var run = new GameRun(server.Port))
+            {
+                LogIn(run);
+                Assert.True(run.RunUntil(() => RtsLostPlaceMapPlugin.Instance.AssemblyNum == 3));
+                var main = MapMain();
+
+                Assert.Equal(0, main.m_ctl_operate_model.selectedIndex);
+                Assert.Equal(2, main.m_com_top_left.m_btn_list.numItems);
+                Assert.Equal(LangUtil.Str(10000980), main.m_btn_assembly.m_txt_title.text);
+                Assert.Equal(2, main.m_btn_assembly.m_c1.selectedIndex);
+                Assert.Equal("3", main.m_btn_assembly.m_txt_reddot_num.text);
+
+                main.m_btn_assembly.onClick.Call();
+                Assert.NotNull(GotGame.guiManager.CheckUIWindowVisible(typeof(LostPlaceAssemblyListWindow)));
+                main.OnHide();
+            }
+        }
+
+        [Fact]
+        public void CollectOrderOfTheMapSendsTheSelectedMarchesToTheMineAndEndsTheOrder()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = new GameRun(server.Port))
+            {
+                EnterLostPlace(run);
+                var requests = Requests(server);
+                Push((1, MyPlayerId, 0f));
+                var own = MarchManager.GetMarchObj(1);
+                Assert.True(RTSScene.Instance.OperationManager.OnLeftMouseClick(own.Position));
+                Assert.True(run.RunUntil(() => own.IsSelect()));
+                var main = MapMain();
+                var param = RTSInstanceHelper.LostPlaceMarchMgrExpand.MarchOperateParam;
+                var city = new LostPlaceNormalCityVo(new Lostplace_city { city_id = 1000002, name = 902, city_type = 1 });
+                param.OperateType = GlobalMarchOperateType.BuildCollect;
+                param.BuildVo = new LostPlaceMineBuildVo(city, 1, 0);
+                param.TargetId = 5;
+                param.TargetPosition = new Coordinate { xAxis = 300 };
+
+                main.OnOpenGlobalMarchOperate();
+
+                Assert.Equal(1, main.m_ctl_operate_model.selectedIndex);
+                Assert.Equal(LangUtil.Str(10007915), main.m_com_center.m_txt_top_tips.text);
+                Assert.Equal(LangUtil.Str(10002056), main.m_com_center.m_btn_confirm.m_txt_name.text);
+                Assert.Equal(1, main.m_com_center.m_ctl_select_build_state.selectedIndex);
+
+                main.m_com_center.m_btn_confirm.onClick.Call();
+
+                Assert.True(run.RunUntil(() => Sent(requests, "rtsDragTroopRequest")));
+                Assert.Equal(GlobalMarchOperateType.None, RTSInstanceHelper.LostPlaceMarchMgrExpand.MarchOperateParam.OperateType);
+                main.OnHide();
+                RTSScene.Instance.LeaveScene(null);
+            }
+        }
+
+        [Fact]
+        public void AnOrderThatPullsAHoldingMarchAwayAsksFirst()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = new GameRun(server.Port))
+            {
+                var expand = EnterLostPlace(run);
+                var requests = Requests(server);
+                Push((1, MyPlayerId, 0f));
+                var own = MarchManager.GetMarchObj(1);
+                Assert.True(RTSScene.Instance.OperationManager.OnLeftMouseClick(own.Position));
+                Assert.True(run.RunUntil(() => own.IsSelect()));
+                own.Info.troopMarch.status = RtsMarchStatus.RTS_HOLDING;
+
+                expand.SendJoinAssembly(8);
+
+                Assert.NotNull(GotGame.guiManager.CheckUIWindowVisible(typeof(LostPlaceOperationConfirmWindow)));
+                for (int i = 0; i < 10; i++) EngineLoop.Tick(GameRun.FrameSeconds);
+                Assert.False(Sent(requests, "rtsDragTroopRequest"));
+                RTSScene.Instance.LeaveScene(null);
+            }
         }
 
         [Fact]

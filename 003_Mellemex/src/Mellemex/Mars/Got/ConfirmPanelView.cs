@@ -63,6 +63,7 @@ namespace Mellemex.Mars.Got
             {
                 param.onHideAction(ok);
             }
+            param.onHide?.Invoke();
         }
     }
 }

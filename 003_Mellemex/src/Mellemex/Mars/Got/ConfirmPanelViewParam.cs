@@ -23,6 +23,8 @@ namespace Mellemex.Mars.Got
         public string ensureTitle;
         /// <summary>Called once the panel is closed, true when it was closed by OK.</summary>
         public Action<bool> onHideAction;
+        /// <summary>Called once the panel is closed, whichever way.</summary>
+        public Action onHide;
         public AlignType alignmentType = AlignType.Left;
         public VertAlignType vertAlignType = VertAlignType.Top;
 

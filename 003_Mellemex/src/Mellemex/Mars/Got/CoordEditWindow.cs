@@ -4,7 +4,7 @@ using Mellemex.Mars.WebGameFramework;
 namespace Mellemex.Mars.Got
 {
     /// <summary>
-    /// The bookmark editor: shows the place's name, remark and coordinates from its CoordEditParam;
+    /// The bookmark editor: shows the place's name, remark and coordinates from its CoordEditParam (or a battle map point's RTSCoordEditParam);
     /// its close button hides it.
     /// </summary>
     public class CoordEditWindow : GuiWindow
@@ -28,6 +28,14 @@ namespace Mellemex.Mars.Got
 
         protected override void BeforeShow(GuiWindowParam param)
         {
+            var rts = param as RTSCoordEditParam;
+            if (rts != null)
+            {
+                _root.GetChild("txt_name").text = rts.name;
+                _root.GetChild("txt_remark").text = rts.remark;
+                _root.GetChild("txt_coord").text = string.Format("X:{0} Z:{1}", (int)rts.coordinate.xAxis, (int)rts.coordinate.zAxis);
+                return;
+            }
             var p = param as CoordEditParam;
             if (p == null)
             {

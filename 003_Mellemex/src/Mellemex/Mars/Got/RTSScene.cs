@@ -79,7 +79,16 @@ namespace Mellemex.Mars.Got
             MarchManager = new MarchManager();
             OperationManager = new BattleOperationManager();
             MarchManager.Init(OperationManager);
-            OperationManager.OnInitExpand(new WinterFellOperationMgrExpandCom(OperationManager));
+            bool isLostPlace = CurWarType == com.quareno.got.protocol.AllianceWarTypeEnum.LostPlace || CurWarType == com.quareno.got.protocol.AllianceWarTypeEnum.KING_LAND;
+            if (isLostPlace)
+            {
+                RTSInstanceHelper.LostPlaceOperationMgrExpand = new LostPlaceOperationMgrExpandCom(OperationManager);
+                OperationManager.OnInitExpand(RTSInstanceHelper.LostPlaceOperationMgrExpand);
+            }
+            else
+            {
+                OperationManager.OnInitExpand(new WinterFellOperationMgrExpandCom(OperationManager));
+            }
             MarchManager.OnResLoadOver();
             RtsServerMsg = new RTSServerMsg(MarchManager, ArmyManager, CurWarType);
             RtsServerMsg.AddEvents();
@@ -88,6 +97,11 @@ namespace Mellemex.Mars.Got
             {
                 RTSInstanceHelper.WinterFellServerMsgExpand.AddEvents();
                 MarchManager.OnInitExpand(new WinterFellMarchMgrExpandCom(MarchManager));
+            }
+            if (isLostPlace)
+            {
+                RTSInstanceHelper.LostPlaceMarchMgrExpand = new LostPlaceMarchMgrExpandCom(MarchManager);
+                MarchManager.OnInitExpand(RTSInstanceHelper.LostPlaceMarchMgrExpand);
             }
             // The battle HUD (its armies, their orders, the war's buttons) over the map.
             _mainView = UI_RTSMain.CreateInstance();
@@ -124,6 +138,8 @@ namespace Mellemex.Mars.Got
             {
                 RTSInstanceHelper.WinterFellServerMsgExpand.RemoveEvents();
             }
+            RTSInstanceHelper.LostPlaceOperationMgrExpand = null;
+            RTSInstanceHelper.LostPlaceMarchMgrExpand = null;
             if (MarchManager != null)
             {
                 MarchManager.Dispose();
@@ -154,6 +170,25 @@ namespace Mellemex.Mars.Got
         {
             MarchManager?.Update();
             FlyTextManager?.OnUpdate();
+        }
+
+        /// <summary>
+        /// In the lost-place war, taps on the map (left, right, and the pointer resting on an
+        /// object) go to its order handling.
+        /// </summary>
+        public override void OnSceneTap(GameObject obj)
+        {
+            RTSInstanceHelper.LostPlaceOperationMgrExpand?.OnLeftMouseClicked(obj, false);
+        }
+
+        public override void OnSceneRightTab(GameObject obj)
+        {
+            RTSInstanceHelper.LostPlaceOperationMgrExpand?.OnRightMouseClicked(obj);
+        }
+
+        public override void OnMouseIntervalDetection(GameObject obj)
+        {
+            RTSInstanceHelper.LostPlaceOperationMgrExpand?.OnMouseIntervalDetection(obj);
         }
 
         /// <summary>

@@ -34,6 +34,34 @@ namespace Mellemex.Mars.Got.RTS
 
         public System.Action<LostPlaceBuildInfoChangeEvent> InfoChangeHandler;
 
+        public T As<T>() where T : LostPlaceBuildVoBase
+        {
+            return this as T;
+        }
+
+        /// <summary>The building is in the state: its city's states.</summary>
+        public bool IsInState(LostPlaceObjStateEnum state)
+        {
+            return CityVo.IsInState(state);
+        }
+
+        /// <summary>
+        /// Marches may attack it: it stands in a city of another camp on which war is declared.
+        /// </summary>
+        public bool IsCanAttack
+        {
+            get { return !CityVo.Camp.IsSelfCamp && CityVo.IsInState(LostPlaceObjStateEnum.LP_DECLARE); }
+        }
+
+        /// <summary>What an order aimed at the building names as its target's kind.</summary>
+        public com.quareno.got.protocol.TargetCoordinateType SelfCoordinateType
+        {
+            get { return BuildType == LostPlaceBuildTypeEnum.Village ? com.quareno.got.protocol.TargetCoordinateType.VILLAGE : com.quareno.got.protocol.TargetCoordinateType.TargetCoordinateLostPlaceResource; }
+        }
+
+        /// <summary>The reach of the building's range ring on the map.</summary>
+        public float Radius { get; protected set; } = 1f;
+
         /// <summary>
         /// The commands of the right-hand panel for the building: a building gives none of its own,
         /// only the way out of its selection.

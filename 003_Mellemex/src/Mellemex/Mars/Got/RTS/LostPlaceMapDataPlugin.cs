@@ -23,6 +23,13 @@ namespace Mellemex.Mars.Got.RTS
         private const int ID_STRATEGY_MAP_CITY_RESPONSE = 43034;
         private const int ID_IMPEACH_VOTES = 43103;
         private const int ID_CITY_RESOURCE = 43113;
+        private const int ID_DISMISS_ASSEMBLY_RESPONSE = 43023;
+        private const int ID_FINISH_ASSEMBLY_RESPONSE = 43024;
+        private const int ID_MARCH_SPECIAL_INFO_RESPONSE = 43070;
+        private const int ID_ASSEMBLY_NUM = 43107;
+
+        // The number of the camp's rallies changed.
+        private const int EVT_ASSEMBLY_NUM = 310000067;
 
         // The camp's impeachment votes changed.
         private const int EVT_IMPEACH_VOTES = 310000011;
@@ -110,6 +117,10 @@ namespace Mellemex.Mars.Got.RTS
             EventSystem.AddEvent<SCMessage_2>(ID_ALL_COMMANDER_RESPONSE, OnAllCommanderResponse);
             EventSystem.AddEvent<SCMessage_2>(ID_IMPEACH_VOTES, OnImpeachVotes);
             EventSystem.AddEvent<SCMessage_2>(ID_CITY_RESOURCE, OnCityResource);
+            EventSystem.AddEvent<SCMessage_2>(ID_DISMISS_ASSEMBLY_RESPONSE, OnDismissAssemblyResponse);
+            EventSystem.AddEvent<SCMessage_2>(ID_FINISH_ASSEMBLY_RESPONSE, OnFinishAssemblyResponse);
+            EventSystem.AddEvent<SCMessage_2>(ID_MARCH_SPECIAL_INFO_RESPONSE, OnMarchSpecialInfoResponse);
+            EventSystem.AddEvent<SCMessage_2>(ID_ASSEMBLY_NUM, OnAssemblyNum);
         }
 
         protected override void OnUninstall()
@@ -119,6 +130,10 @@ namespace Mellemex.Mars.Got.RTS
             EventSystem.RemoveEvent<SCMessage_2>(ID_ALL_COMMANDER_RESPONSE, OnAllCommanderResponse);
             EventSystem.RemoveEvent<SCMessage_2>(ID_IMPEACH_VOTES, OnImpeachVotes);
             EventSystem.RemoveEvent<SCMessage_2>(ID_CITY_RESOURCE, OnCityResource);
+            EventSystem.RemoveEvent<SCMessage_2>(ID_DISMISS_ASSEMBLY_RESPONSE, OnDismissAssemblyResponse);
+            EventSystem.RemoveEvent<SCMessage_2>(ID_FINISH_ASSEMBLY_RESPONSE, OnFinishAssemblyResponse);
+            EventSystem.RemoveEvent<SCMessage_2>(ID_MARCH_SPECIAL_INFO_RESPONSE, OnMarchSpecialInfoResponse);
+            EventSystem.RemoveEvent<SCMessage_2>(ID_ASSEMBLY_NUM, OnAssemblyNum);
             base.OnUninstall();
         }
 
@@ -224,6 +239,33 @@ namespace Mellemex.Mars.Got.RTS
             city.SetResources(resource.resources);
         }
 
+        private void OnDismissAssemblyResponse(SCMessage_2 msg)
+        {
+            if (msg?.lostPlaceDismissAssemblyResponse == null) return;
+            RtsLostPlaceMapPlugin.Instance.OnAssemblyAnswered(msg.lostPlaceDismissAssemblyResponse.assemblyId);
+        }
+
+        private void OnFinishAssemblyResponse(SCMessage_2 msg)
+        {
+            if (msg?.lostPlaceFinishAssemblyResponse == null) return;
+            RtsLostPlaceMapPlugin.Instance.OnAssemblyAnswered(msg.lostPlaceFinishAssemblyResponse.assemblyId);
+        }
+
+        /// <summary>What the march carries, for whoever asked (the return order).</summary>
+        private void OnMarchSpecialInfoResponse(SCMessage_2 msg)
+        {
+            var response = msg?.lostPlaceMarchSpecialInfoResponse;
+            if (response == null) return;
+            GameBase.eventManager.TriggerEvent<long, LostPlacePackage>(EventConst.RTS_CURRENCY_ASSET_CHANGED, response.tid, response.package);
+        }
+
+        private void OnAssemblyNum(SCMessage_2 msg)
+        {
+            if (msg?.scRtsAssemblyNum == null) return;
+            RtsLostPlaceMapPlugin.Instance.AssemblyNum = msg.scRtsAssemblyNum.num;
+            GameBase.eventManager.TriggerEvent(EVT_ASSEMBLY_NUM);
+        }
+
         /// <summary>Declares war on the city.</summary>
         public void OnLostPlaceDeclareWarRequest(int cityId)
         {
@@ -258,6 +300,14 @@ namespace Mellemex.Mars.Got.RTS
             msg.lostPlaceMarchSpecialInfoRequest.tid = tid;
             msg.lostPlaceMarchSpecialInfoRequest.types.AddRange(types);
             NetworkManager.SendMessage(msg);
+        }
+
+        /// <summary>
+        /// The same request, for a caller that asks for several marches at once.
+        /// </summary>
+        public void OnLostPlaceMarchSpecialInfoRequestNotLimit(long tid, LPMarchSpecialEnum[] types)
+        {
+            OnLostPlaceMarchSpecialInfoRequest(tid, types);
         }
     }
 }

@@ -2,7 +2,7 @@ namespace Mellemex.Mars.Got.RTS
 {
     /// <summary>
     /// States a lost-place city can be in at once (IsInState asks for one of them): open to the war,
-    /// at peace, declared on, and shielded.
+    /// at peace, declared on, shielded, a burning village, upgrading, rebuilding.
     /// </summary>
     [System.Flags]
     public enum LostPlaceObjStateEnum
@@ -12,5 +12,7 @@ namespace Mellemex.Mars.Got.RTS
         LP_DECLARE = 4,
         SHIELD = 8,
         LP_VILLAGE_FIRE = 16,
+        LP_UPGRADE = 32,
+        LP_REBUILD = 64,
     }
 }

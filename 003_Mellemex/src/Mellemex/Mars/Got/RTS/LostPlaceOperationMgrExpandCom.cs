@@ -7,6 +7,7 @@ using Mellemex.Mars.Got.RtsLostPlace;
 using Mellemex.Mars.Got.RtsLostPlaceMap;
 using Mellemex.Mars.Got.RtsLostPlaceMapPop;
 using Mellemex.Mars.WebGameFramework;
+using Mellemex.Mars.Got.Timer;
 
 namespace Mellemex.Mars.Got.RTS
 {

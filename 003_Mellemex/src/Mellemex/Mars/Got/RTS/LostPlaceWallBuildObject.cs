@@ -3,7 +3,7 @@ namespace Mellemex.Mars.Got.RTS
     /// <summary>
     /// The world map object of a wall of the lost place; WorldObjectBase sorts it into its kind and pool buffer.
     /// </summary>
-    public class LostPlaceWallBuildObject : WorldObjectBase
+    public class LostPlaceWallBuildObject : LostPlaceBuildObjectBase<LostPlaceBuildVoBase>
     {
     }
 }

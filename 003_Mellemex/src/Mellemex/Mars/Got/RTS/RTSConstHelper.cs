@@ -16,5 +16,15 @@ namespace Mellemex.Mars.Got.RTS
         /// Colour of an alliance member's march line.
         /// </summary>
         public static readonly Color AllianceMemberColor = new Color(0.051f, 0.545f, 0.82f);
+
+        /// <summary>
+        /// Map units of a building's range ring per unit of its drawn size.
+        /// </summary>
+        public const float RoundScaleRatio = 1f;
+
+        /// <summary>
+        /// Player data key: when the lost-place order prompt was last answered with "not again today".
+        /// </summary>
+        public const string LOST_PLACE_MARCH_OPERATION_CONFIRM_COOKIE = "lost_place_march_operation_confirm";
     }
 }

@@ -19,5 +19,16 @@ namespace Mellemex.Mars.Got.RTS
         /// The Winterfell war's item talk (its events are on while a Winterfell battle is shown).
         /// </summary>
         public static readonly WinterFellServerMsgExpandCom WinterFellServerMsgExpand = new WinterFellServerMsgExpandCom();
+
+        /// <summary>The lost-place war's orders to the server.</summary>
+        public static readonly LostPlaceServerMsgExpandCom LostPlaceServerMsgExpand = new LostPlaceServerMsgExpandCom();
+
+        /// <summary>The lost-place war's marks on the battle map.</summary>
+        public static readonly LostPlaceMapExpandCom LostPlaceMapExpand = new LostPlaceMapExpandCom();
+
+        /// <summary>The lost-place war's parts of the march and order managers, set while its battle is shown.</summary>
+        public static LostPlaceMarchMgrExpandCom LostPlaceMarchMgrExpand { get; set; }
+
+        public static LostPlaceOperationMgrExpandCom LostPlaceOperationMgrExpand { get; set; }
     }
 }

@@ -1,10 +1,10 @@
 namespace Mellemex.Mars.Got.RTS
 {
-    // The mouse cursors of the battle map.
+    // The mouse cursors of the battle map; Normal first, so a cursor not yet set is the normal one.
     public enum RtsCursorIconType
     {
-        None,
         Normal,
+        None,
         Add,
         Battle,
         BattleRange,

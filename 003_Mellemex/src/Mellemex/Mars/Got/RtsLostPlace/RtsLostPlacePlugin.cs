@@ -44,6 +44,9 @@ namespace Mellemex.Mars.Got.RtsLostPlace
 
         public bool IsApply => _baseInfo.isApply;
 
+        /// <summary>How many times the player may still teleport home in the war.</summary>
+        public int TpTimes => _baseInfo.tpTimes;
+
         public int MarchLevel => _baseInfo.marchLevel;
 
         /// <summary>

@@ -23,6 +23,12 @@ namespace Mellemex.Mars.Got.RtsLostPlaceMap
 			UIObjectFactory.SetPackageItemExtension(UI_HudBuildInfo.URL, typeof(UI_HudBuildInfo));
 			UIObjectFactory.SetPackageItemExtension(UI_ProgressBuildHp.URL, typeof(UI_ProgressBuildHp));
 			UIObjectFactory.SetPackageItemExtension(UI_com_smiple_guide_main.URL, typeof(UI_com_smiple_guide_main));
+			UIObjectFactory.SetPackageItemExtension(UI_LostPlaceMapMain.URL, typeof(UI_LostPlaceMapMain));
+			UIObjectFactory.SetPackageItemExtension(UI_com_top_left.URL, typeof(UI_com_top_left));
+			UIObjectFactory.SetPackageItemExtension(UI_com_center.URL, typeof(UI_com_center));
+			UIObjectFactory.SetPackageItemExtension(UI_com_select_build.URL, typeof(UI_com_select_build));
+			UIObjectFactory.SetPackageItemExtension(UI_com_select_area.URL, typeof(UI_com_select_area));
+			UIObjectFactory.SetPackageItemExtension(UI_btn_operate.URL, typeof(UI_btn_operate));
 		}
 	}
 }

@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+using com.quareno.got.protocol;
 using Mellemex.Mars.Got.RtsLostPlace;
 
 namespace Mellemex.Mars.Got.RtsLostPlaceMap
@@ -18,6 +21,46 @@ namespace Mellemex.Mars.Got.RtsLostPlaceMap
         /// Who commands the player's camp in the war.
         /// </summary>
         public readonly LostPlaceCommandManager CommandManager = new LostPlaceCommandManager();
+
+        /// <summary>How many rallies the camp has now, as the server pushes it.</summary>
+        public int AssemblyNum { get; set; }
+
+        /// <summary>How many times the player may still teleport home.</summary>
+        public int TpTimes
+        {
+            get { return RtsLostPlacePlugin.Instance.TpTimes; }
+        }
+
+        private readonly Dictionary<long, Action> _assemblyCallbacks = new Dictionary<long, Action>();
+
+        /// <summary>Dismisses the player's rally; callback runs when the server has answered.</summary>
+        public void SendLostPlaceDismissAssemblyRequest(long assemblyId, Action callback)
+        {
+            _assemblyCallbacks[assemblyId] = callback;
+            var msg = new CSMessage_2();
+            msg.lostPlaceDismissAssemblyRequest = new LostPlaceDismissAssemblyRequest { assemblyId = assemblyId };
+            GotGame.networkManager.SendMessage(msg);
+        }
+
+        /// <summary>Sets the player's rally off at once; callback runs when the server has answered.</summary>
+        public void SendLostPlaceFinishAssemblyRequest(long assemblyId, Action callback)
+        {
+            _assemblyCallbacks[assemblyId] = callback;
+            var msg = new CSMessage_2();
+            msg.lostPlaceFinishAssemblyRequest = new LostPlaceFinishAssemblyRequest { assemblyId = assemblyId };
+            GotGame.networkManager.SendMessage(msg);
+        }
+
+        /// <summary>The server answered a dismiss or finish of the rally.</summary>
+        public void OnAssemblyAnswered(long assemblyId)
+        {
+            Action callback;
+            if (_assemblyCallbacks.TryGetValue(assemblyId, out callback))
+            {
+                _assemblyCallbacks.Remove(assemblyId);
+                callback?.Invoke();
+            }
+        }
 
         /// <summary>A battle report not yet read.</summary>
         public bool IsIntelligenceRedDot { get; set; }

@@ -12,6 +12,7 @@ namespace Mellemex.Mars.Got.RtsLostPlaceMap
 		public GTextField m_txt_name;
 		public GLoader m_loader_icon1;
 		public GLoader m_loader_icon2;
+		public const string URL = "ui://hz6wxalkbo01";
 
 		public override void ConstructFromXML(XML xml)
 		{

@@ -2256,6 +2256,23 @@ namespace com.quareno.got.config
             }
         }
 
+        private Battle_skill_rtsConfig m_battle_skill_rtsConfig;
+
+        /// <summary>
+        /// Created without loading; the table loads itself when read.
+        /// </summary>
+        public Battle_skill_rtsConfig battle_skill_rtsConfig
+        {
+            get
+            {
+                if (m_battle_skill_rtsConfig == null)
+                {
+                    m_battle_skill_rtsConfig = new Battle_skill_rtsConfig();
+                }
+                return m_battle_skill_rtsConfig;
+            }
+        }
+
         private Lostplace_campConfig m_lostplace_campConfig;
 
         /// <summary>
