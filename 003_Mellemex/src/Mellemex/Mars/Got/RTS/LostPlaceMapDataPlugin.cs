@@ -30,6 +30,7 @@ namespace Mellemex.Mars.Got.RTS
 
         // The number of the camp's rallies changed.
         private const int EVT_ASSEMBLY_NUM = 310000067;
+        private const int ID_CAR_INFO = 43115;
 
         // The camp's impeachment votes changed.
         private const int EVT_IMPEACH_VOTES = 310000011;
@@ -121,6 +122,7 @@ namespace Mellemex.Mars.Got.RTS
             EventSystem.AddEvent<SCMessage_2>(ID_FINISH_ASSEMBLY_RESPONSE, OnFinishAssemblyResponse);
             EventSystem.AddEvent<SCMessage_2>(ID_MARCH_SPECIAL_INFO_RESPONSE, OnMarchSpecialInfoResponse);
             EventSystem.AddEvent<SCMessage_2>(ID_ASSEMBLY_NUM, OnAssemblyNum);
+            EventSystem.AddEvent<SCMessage_2>(ID_CAR_INFO, OnCarInfo);
         }
 
         protected override void OnUninstall()
@@ -134,6 +136,7 @@ namespace Mellemex.Mars.Got.RTS
             EventSystem.RemoveEvent<SCMessage_2>(ID_FINISH_ASSEMBLY_RESPONSE, OnFinishAssemblyResponse);
             EventSystem.RemoveEvent<SCMessage_2>(ID_MARCH_SPECIAL_INFO_RESPONSE, OnMarchSpecialInfoResponse);
             EventSystem.RemoveEvent<SCMessage_2>(ID_ASSEMBLY_NUM, OnAssemblyNum);
+            EventSystem.RemoveEvent<SCMessage_2>(ID_CAR_INFO, OnCarInfo);
             base.OnUninstall();
         }
 
@@ -264,6 +267,14 @@ namespace Mellemex.Mars.Got.RTS
             if (msg?.scRtsAssemblyNum == null) return;
             RtsLostPlaceMapPlugin.Instance.AssemblyNum = msg.scRtsAssemblyNum.num;
             GameBase.eventManager.TriggerEvent(EVT_ASSEMBLY_NUM);
+        }
+
+        /// <summary>The player's own war chariots, pushed by the server.</summary>
+        private void OnCarInfo(SCMessage_2 msg)
+        {
+            var info = msg?.scLostPlaceCarInfo;
+            if (info == null) return;
+            RtsLostPlaceMapPlugin.Instance.WarChariotManager.OnUpdatePersonalWarChariot(info);
         }
 
         /// <summary>Declares war on the city.</summary>
