@@ -9,6 +9,31 @@ namespace Mellemex.Mars.Got
     public class ActivityData
     {
         /// <summary>
+        /// When the player's world opened (milliseconds), 0 before the world's data came.
+        /// </summary>
+        public long WorldOpenTime
+        {
+            get
+            {
+                var server = WorldHelper.getCurrentServerData();
+                return server == null ? 0 : server.worldOpenTime;
+            }
+        }
+
+        /// <summary>
+        /// The state of a world miracle as the last miracle view gave it, null before.
+        /// </summary>
+        public MiracleState GetMiracleState(int miracleId)
+        {
+            var miracle = CastleSurgePlugin.Instance.GetWorldMiracle(miracleId);
+            if (miracle == null)
+            {
+                return null;
+            }
+            return new MiracleState { MiracleID = miracle.MiracleID, peace = miracle.Peace, refreshTime = miracle.RefreshTime };
+        }
+
+        /// <summary>
         /// The scores a score source gives (Score_system_config rows of that origin, in file
         /// order): by troop tier, the first half for one column and the second for the other.
         /// </summary>

@@ -16,6 +16,9 @@ namespace Mellemex.Mars.Got
         /// <summary>The castle whose holder is the kingdom's king (King's Landing).</summary>
         public const int JUNLIN_CASTLE_ID = 1;
 
+        /// <summary>The miracle id of Winterfell.</summary>
+        public const int Winterfell = 2;
+
         /// <summary>Reply slot of SCMessage that carries WorldMiracleViewResponse.</summary>
         private const int WorldMiracleViewResponseId = 9010;
 
@@ -48,6 +51,15 @@ namespace Mellemex.Mars.Got
         /// <summary>
         /// Asks for the castle info of the wonder on the grid, in the war's map.
         /// </summary>
+        /// <summary>
+        /// The miracle of this id as the last view reply gave it, null before.
+        /// </summary>
+        public WorldMiracle GetWorldMiracle(int miracleId)
+        {
+            WorldMiracle miracle;
+            return CastleInfo.TryGetValue(miracleId, out miracle) ? miracle : null;
+        }
+
         public void requestMiracleInfo(int grid, AllianceWarTypeEnum warType)
         {
             CSMessage msg = new CSMessage();

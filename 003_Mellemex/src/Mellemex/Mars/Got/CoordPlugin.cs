@@ -63,6 +63,16 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// Sends the view to the grid x, y of a kingdom (or war world) on the map of the war shown.
+        /// </summary>
+        public void GotoTargetPos(long worldId, int x, int y)
+        {
+            int idx = WorldHelper.gridPosToIdx(x, y);
+            WorldHelper.switchServerAndGoToIdx(worldId, idx);
+            WorldHelper.GoToIdx(idx, WorldHelper.curWarType);
+        }
+
+        /// <summary>
         /// "X:x Y:y" of a coordinate, without its kingdom.
         /// </summary>
         public string GetCoordInfoStrNoK(int x, int y)

@@ -11,5 +11,21 @@ namespace Mellemex.Mars.Got
         {
             get { return GotGame.configManager.castle_infoConfig; }
         }
+
+        /// <summary>
+        /// The castles of a level (their size), in table order.
+        /// </summary>
+        public System.Collections.Generic.List<Castle_info> GetCastleInfoByLevel(int level)
+        {
+            var list = new System.Collections.Generic.List<Castle_info>();
+            foreach (var row in CastleInfoConfig.items.Values)
+            {
+                if (row.size == level)
+                {
+                    list.Add(row);
+                }
+            }
+            return list;
+        }
     }
 }

@@ -50,5 +50,17 @@ namespace Mellemex.Mars.Got
         public const int PLAYER_ATTACK_UPDATE = 40000005;
         public const int UPDATE_OPERATION_TEAM_INFO = 40000006;
         public const int REBELREFRESHATTACK = 40000007;
+
+        // What the world map's mini map follows: a cross-world war joined, the overlord war of the
+        // map known, the city's marks, the lost place's marks counted, the battle map's image
+        // loaded, the mini map set up, the world's miracles refreshed or one miracle's state changed.
+        public const int OnAllianceWarJoinSuccess = 41000001;
+        public const int OverLordWar_CurWarInfo_Init = 41000002;
+        public const int MyCity_Pixel_Update = 41000003;
+        public const int RTSLostPlaceMapUpdateMarkNum = 41000004;
+        public const int RTS_MapImgLoadCompleted = 41000005;
+        public const int MINI_MAP_INITED = 41000006;
+        public const int OnWorldMiracleRefresh = 41000007;
+        public const int OnWorldMiracleStateUpdate = 41000008;
     }
 }

@@ -37,6 +37,9 @@ namespace Mellemex.Mars.Got
         /// <summary>The state of a castle being fought over.</summary>
         public static string fightStatus => GlobalCfg.getGlobalMsg("fightStatus");
 
+        /// <summary>The mark of castles being fought over.</summary>
+        public static string inFight => GlobalCfg.getGlobalMsg("inFight");
+
         public static string timeStr_day => GlobalCfg.getGlobalMsg("timeStr_day");
 
         public static string rankDetail => GlobalCfg.getGlobalMsg("rankDetail");

@@ -120,6 +120,14 @@ namespace Mellemex.Mars.Got
         private int mCurTileIdx = -1;
 
         /// <summary>
+        /// The name of the map shown (its texture's name).
+        /// </summary>
+        public string _map_name
+        {
+            get { return worldData.config.load_map; }
+        }
+
+        /// <summary>
         /// The tile at the middle of the view; setting it tells the screens where the view is
         /// (EventDefine.ThisMessageComesFromMap: the tile, its area and the distance to the castle).
         /// </summary>

@@ -13,6 +13,11 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// Whether the view is being dragged on the mini map.
+        /// </summary>
+        public bool SmallMapMove;
+
+        /// <summary>
         /// Tells the server the player's view leaves the map shown.
         /// </summary>
         public void SendLeaveMapRequest()

@@ -152,6 +152,22 @@ namespace Mellemex.Mars.Got
             return string.Format("K:{0} X:{1} Y:{2}", k, x, y);
         }
 
+        /// <summary>
+        /// As FormatGridWithK, of a point between grids: its whole grid.
+        /// </summary>
+        public static string FormatGridWithK(long k, float x, float y)
+        {
+            return FormatGridWithK(k, (long)x, (long)y);
+        }
+
+        /// <summary>
+        /// As FormatGridNoK, of a point between grids: its whole grid.
+        /// </summary>
+        public static string FormatGridNoK(float x, float y)
+        {
+            return FormatGridNoK((long)x, (long)y);
+        }
+
         public static int gridPosToIdx(int x, int y)
         {
             return y * GRID_WIDTH + x;

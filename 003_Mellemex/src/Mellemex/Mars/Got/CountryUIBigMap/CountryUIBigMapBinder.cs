@@ -30,6 +30,17 @@ namespace Mellemex.Mars.Got.CountryUIBigMap
 			UIObjectFactory.SetPackageItemExtension(UI_com_waring.URL, typeof(UI_com_waring));
 			UIObjectFactory.SetPackageItemExtension(UI_com_lostPlace_map.URL, typeof(UI_com_lostPlace_map));
 			UIObjectFactory.SetPackageItemExtension(UI_com_cur_rect.URL, typeof(UI_com_cur_rect));
+			UIObjectFactory.SetPackageItemExtension(UI_miniMap.URL, typeof(UI_miniMap));
+			UIObjectFactory.SetPackageItemExtension(UI_com_miniMap.URL, typeof(UI_com_miniMap));
+			UIObjectFactory.SetPackageItemExtension(UI_com_mini_btn.URL, typeof(UI_com_mini_btn));
+			UIObjectFactory.SetPackageItemExtension(UI_com_mini_top.URL, typeof(UI_com_mini_top));
+			UIObjectFactory.SetPackageItemExtension(UI_com_mini_buttom.URL, typeof(UI_com_mini_buttom));
+			UIObjectFactory.SetPackageItemExtension(UI_com_mini_map.URL, typeof(UI_com_mini_map));
+			UIObjectFactory.SetPackageItemExtension(UI_com_mini_map_view.URL, typeof(UI_com_mini_map_view));
+			UIObjectFactory.SetPackageItemExtension(UI_map_img.URL, typeof(UI_map_img));
+			UIObjectFactory.SetPackageItemExtension(UI_com_mini_essos_war_map.URL, typeof(UI_com_mini_essos_war_map));
+			UIObjectFactory.SetPackageItemExtension(UI_com_mini_NarrowSea_map.URL, typeof(UI_com_mini_NarrowSea_map));
+			UIObjectFactory.SetPackageItemExtension(UI_com_warMap.URL, typeof(UI_com_warMap));
 		}
 	}
 }

@@ -6,7 +6,6 @@ using System;
 using Mellemex.Mars.UILuaBridge;
 using com.proto;
 using System.Collections.Generic;
-using protocol;
 using Mellemex.Mars.WebGameFramework;
 using com.quareno.got.protocol;
 using com.quareno.got.config;
@@ -26,7 +25,6 @@ using Mellemex.Mars.Got.CountryUIBigMapEssos;
 using Mellemex.Mars.Got.CountryUIBigMapNarrowSea;
 using Mellemex.Mars.Got.OverLordWar;
 using Mellemex.Mars.Got.Timer;
-using Mellemex.Mars.Got.ResourceManager;
 using ResourceManager;
 using com.quareno.common;
 
@@ -555,8 +553,8 @@ namespace Mellemex.Mars.Got.CountryUIBigMap
         private MiracleState kingsLanding;//君临
         private MiracleState winterfell;//冬堡
         private string battle;
-        private int castle3LevelOpenDay;
-        private int castle4LevelOpenDay;
+        private uint castle3LevelOpenDay;
+        private uint castle4LevelOpenDay;
         private int oneDayTime;
 
         private int timeId;//君临刷新倒计时

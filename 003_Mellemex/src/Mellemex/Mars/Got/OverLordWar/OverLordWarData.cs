@@ -13,6 +13,14 @@ namespace Mellemex.Mars.Got.OverLordWar
 
         public OverLordWarBattleInfo BattleInfo = new OverLordWarBattleInfo();
 
+        /// <summary>
+        /// The name an overlord war's map is shown by: its number.
+        /// </summary>
+        public string GetOverLordWarName(int overLordId)
+        {
+            return overLordId.ToString();
+        }
+
         public OverLordWarActiveInfo GetCurOverLordWarInfo()
         {
             return CurOverLordWarInfo;

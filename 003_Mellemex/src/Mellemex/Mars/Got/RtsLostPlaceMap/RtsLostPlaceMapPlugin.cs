@@ -63,6 +63,19 @@ namespace Mellemex.Mars.Got.RtsLostPlaceMap
             }
         }
 
+        /// <summary>
+        /// The map marks not yet opened this season.
+        /// </summary>
+        public bool IsRtsLabelRedDot
+        {
+            get { return CommonUtility.GetLocalData(RedDotKey("lostplace_rtslabel")) == 0; }
+        }
+
+        public void OnSaveLostPlaceRtsLabelRedDotInfo()
+        {
+            CommonUtility.SetLocalData(RedDotKey("lostplace_rtslabel"), 1);
+        }
+
         private static string RedDotKey(string name)
         {
             return name + "_" + RtsLostPlacePlugin.Instance.SeasonEndTime;

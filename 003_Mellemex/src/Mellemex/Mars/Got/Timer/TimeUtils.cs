@@ -99,7 +99,7 @@ namespace Mellemex.Mars.Got.Timer
             return (int)((GetServerTime() - GetCurrentDayZoneTime(myServer.worldOpenTime / MILLISECOND_A_SECOND)) / DAY_SECONDS) + 1;
         }
 
-        public const long DAY_SECONDS = 24 * 60 * 60;
+        public const int DAY_SECONDS = 24 * 60 * 60;
 
         /// <summary>
         /// The start of the day after the given time, in seconds.

@@ -1,6 +1,6 @@
 using Mellemex.Mars.WebGameFramework;
 
-namespace Mellemex.Mars.Got.AllianceWar
+namespace Mellemex.Mars.Got
 {
     /// <summary>
     /// The alliance war's big map.

@@ -1,0 +1,10 @@
+namespace Mellemex.Mars.Got.CountryUIBigMap
+{
+    /// <summary>
+    /// The page the big map opens on.
+    /// </summary>
+    public enum MapWinShowTyp
+    {
+        Influence,
+    }
+}
