@@ -2591,6 +2591,23 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Soldiers_guard_exteriorConfig m_soldiers_guard_exteriorConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Soldiers_guard_exteriorConfig soldiers_guard_exteriorConfig
+		{
+			get
+			{
+				if (m_soldiers_guard_exteriorConfig == null)
+				{
+					m_soldiers_guard_exteriorConfig = new Soldiers_guard_exteriorConfig();
+				}
+				return m_soldiers_guard_exteriorConfig;
+			}
+		}
+
 		private City_buildingConfig m_city_buildingConfig;
 
 		/// <summary>
@@ -4431,6 +4448,57 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Pve_main19Config m_pve_main19Config;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Pve_main19Config pve_main19Config
+		{
+			get
+			{
+				if (m_pve_main19Config == null)
+				{
+					m_pve_main19Config = new Pve_main19Config();
+				}
+				return m_pve_main19Config;
+			}
+		}
+
+		private Pve_chapterConfig m_pve_chapterConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Pve_chapterConfig pve_chapterConfig
+		{
+			get
+			{
+				if (m_pve_chapterConfig == null)
+				{
+					m_pve_chapterConfig = new Pve_chapterConfig();
+				}
+				return m_pve_chapterConfig;
+			}
+		}
+
+		private Expedition_beyond_shopConfig m_expedition_beyond_shopConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Expedition_beyond_shopConfig expedition_beyond_shopConfig
+		{
+			get
+			{
+				if (m_expedition_beyond_shopConfig == null)
+				{
+					m_expedition_beyond_shopConfig = new Expedition_beyond_shopConfig();
+				}
+				return m_expedition_beyond_shopConfig;
+			}
+		}
+
 		private BattleConfig m_battleConfig;
 
 		/// <summary>
@@ -4564,6 +4632,57 @@ namespace com.quareno.got.config
 					m_king_of_light_trials_bossConfig = new King_of_light_trials_bossConfig();
 				}
 				return m_king_of_light_trials_bossConfig;
+			}
+		}
+
+		private King_of_light_trialsConfig m_king_of_light_trialsConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public King_of_light_trialsConfig king_of_light_trialsConfig
+		{
+			get
+			{
+				if (m_king_of_light_trialsConfig == null)
+				{
+					m_king_of_light_trialsConfig = new King_of_light_trialsConfig();
+				}
+				return m_king_of_light_trialsConfig;
+			}
+		}
+
+		private Init_variablesConfig m_init_variablesConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Init_variablesConfig init_variablesConfig
+		{
+			get
+			{
+				if (m_init_variablesConfig == null)
+				{
+					m_init_variablesConfig = new Init_variablesConfig();
+				}
+				return m_init_variablesConfig;
+			}
+		}
+
+		private Union_badgeConfig m_union_badgeConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Union_badgeConfig union_badgeConfig
+		{
+			get
+			{
+				if (m_union_badgeConfig == null)
+				{
+					m_union_badgeConfig = new Union_badgeConfig();
+				}
+				return m_union_badgeConfig;
 			}
 		}
 
@@ -4779,6 +4898,23 @@ namespace com.quareno.got.config
 			if (onLoaded != null)
 			{
 				onLoaded();
+			}
+		}
+
+		private Special_activityConfig m_special_activityConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Special_activityConfig special_activityConfig
+		{
+			get
+			{
+				if (m_special_activityConfig == null)
+				{
+					m_special_activityConfig = new Special_activityConfig();
+				}
+				return m_special_activityConfig;
 			}
 		}
 	}
