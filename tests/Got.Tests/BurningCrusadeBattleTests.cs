@@ -17,7 +17,8 @@ namespace Got.Tests
     {
         private const string Replies = @"{ ""burningCrusadeQuickBattleResponse"": { ""email"": { ""mailTeamplate"": 586, ""content"": { ""burningCrusadeBattleReport"": { ""report"": {
             ""reportId"": 5, ""att"": { ""leader"": { ""playerName"": ""crusade"" }, ""solider"": { ""total"": 150, ""surplus"": 90 } },
-            ""def"": { ""leader"": { ""playerName"": ""Bolton"" }, ""solider"": { ""total"": 80, ""surplus"": 0 } } } } } } } }";
+            ""def"": { ""leader"": { ""playerName"": ""Bolton"" }, ""solider"": { ""total"": 80, ""surplus"": 0 } } } } } } },
+            ""squareFormationResponse"": { ""formations"": [ { ""id"": 3, ""name"": ""Wedge"", ""data"": [ 1 ] }, { ""id"": 4, ""name"": ""Line"", ""data"": [ 0 ] } ] } }";
 
         /// <summary>
         /// Logs in, gives the player heroes 101 (hp 100), 102 (hp 50) and 103 (no hp left), all of
@@ -130,6 +131,27 @@ namespace Got.Tests
                 Assert.Equal(CardType.None, panel.selfSlots[1].card.CardType);
                 Assert.Equal(0, ((UI_HeroCardItem)HeroList(panel).GetChildAt(2)).m_select.selectedIndex);
                 Assert.Equal("920", view.m_selfPanel.m_selfInfo.m_selfPowerNum.text);
+            }
+        }
+
+        [Fact]
+        public void TheFormationListShowsTheFormationsAndChoosingOneClosesIt()
+        {
+            using (var server = new StandInServer(0, System.Text.Json.JsonDocument.Parse(Replies).RootElement))
+            using (var run = new GameRun(server.Port))
+            {
+                var panel = Open(run);
+                var heroList = View(panel).m_heroListCom;
+                var formations = (Mellemex.Mars.Got.EmbattleSLG.UI_fastChoose)heroList.m_formationCom;
+                Assert.True(run.RunUntil(() => Mellemex.Mars.Got.EmbattleSLG.TroopSquarePlugin.Instance.GetFormations() != null));
+
+                heroList.m_btnFormation.onChanged.Call();
+
+                Assert.Equal(1, heroList.m_c1.selectedIndex);
+                Assert.Equal(2, formations.m_list.numItems);
+                Assert.Equal("Line", ((UI_quickBtn)formations.m_list.GetChildAt(1)).m_name.text);
+                formations.m_list.GetChildAt(1).onClick.Call();
+                Assert.Equal(0, heroList.m_c1.selectedIndex);
             }
         }
 

@@ -8,8 +8,8 @@ namespace Mellemex.Mars.Got.EmbattleSLG
     using com.quareno.got.protocol;
 
     /// <summary>
-    /// The formation list of a lineup: a button a formation of TroopSquarePlugin, the current one
-    /// selected; choosing one raises EventEnumGot.SLGSelectFormation with its id. goto opens the
+    /// The formation list of a lineup: a button a formation of TroopSquarePlugin (its name and
+    /// state); choosing one raises EventEnumGot.SLGSelectFormation with its id. goto opens the
     /// formation editor.
     /// </summary>
     public class UI_fastChoose : GComponent
@@ -30,7 +30,6 @@ namespace Mellemex.Mars.Got.EmbattleSLG
             }
             this.m_list.itemRenderer = this.OnRenderFormation;
             this.m_list.numItems = this.formationIds.Count;
-            this.m_list.selectedIndex = this.formationIds.IndexOf(selectId);
             this.m_list.onClickItem.Set(this.OnClickFormation);
         }
 
