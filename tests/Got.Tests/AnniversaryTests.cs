@@ -133,5 +133,55 @@ namespace Got.Tests
                 Assert.Equal("2/3", ((UI_shop_item)view.m_item_list.GetChildAt(0)).m_txtTimes.text);
             }
         }
+
+        private static readonly string MainReplies = Replies.Replace(@"""exchangeResponse""",
+            @"""allAnniversaryConfig"": { ""items"": [ { ""id"": 31, ""activitySort"": 2, ""name"": 10001 }, { ""id"": 32, ""activitySort"": 1, ""name"": 10002 }, { ""id"": 33, ""activitySort"": 3, ""name"": 10003 } ] }, ""exchangeResponse""");
+
+        private static UI_AnniversaryMain ShowMain(GameRun run, AnniversaryMainPanel.ShowParam param)
+        {
+            Assert.True(run.RunUntil(() => GotGame.Data.AnniverData.GetAnniverBtnData(33) != null));
+            GotGame.guiManager.ShowWindow(param);
+            return (UI_AnniversaryMain)GotGame.guiManager.CheckUIWindowVisible(typeof(AnniversaryMainPanel)).Root;
+        }
+
+        [Fact]
+        public void TheMainWindowListsTheSubActivitiesAndAnExchangePageSendsItsExchange()
+        {
+            var received = new ConcurrentQueue<string>();
+            using (var server = new StandInServer(0, JsonDocument.Parse(MainReplies).RootElement))
+            using (var run = LoggedIn(server, received))
+            {
+                var view = ShowMain(run, new AnniversaryMainPanel.ShowParam { ActivityId = 31, GuidePage = false });
+                Assert.Equal(new[] { "10002", "10001", "10003" },
+                    Enumerable.Range(0, view.m_itemList.numItems).Select(i => ((UI_activityAnniBtn)view.m_itemList.GetChildAt(i)).title));
+                var page = (UI_ExchangePage)view.m_container.GetChildAt(0);
+                Assert.Equal(3, page.m_list.numItems);
+                Assert.Equal(1, ((Mellemex.Mars.Got.commomPC.UI_panel_1)view.m_panel).m_c1.selectedIndex);
+
+                ((UI_ExchangeItem)page.m_list.GetChildAt(0)).m_btnExchange.onClick.Call();
+                Assert.True(run.RunUntil(() => received.Contains("exchangeRequest")));
+                Assert.True(run.RunUntil(() => ((UI_ExchangeItem)page.m_list.GetChildAt(0)).m_txtTimes.text == "1/2"));
+            }
+        }
+
+        [Fact]
+        public void FromARedPointOnlyRedPagesAreListedAndTheWindowClosesWhenNoneRuns()
+        {
+            var received = new ConcurrentQueue<string>();
+            using (var server = new StandInServer(0, JsonDocument.Parse(MainReplies).RootElement))
+            using (var run = LoggedIn(server, received))
+            {
+                // Exchange 33 has no goods, so nothing of it waits to be taken.
+                var view = ShowMain(run, new AnniversaryMainPanel.ShowParam());
+                Assert.Equal(2, view.m_itemList.numItems);
+                Assert.Equal(0, view.m_container.numChildren);
+
+                view.m_itemList.GetChildAt(1).onClick.Call();
+                Assert.Equal(1, view.m_container.numChildren);
+
+                GameBase.eventManager.TriggerEvent(23834, new SCMessage_1 { allAnniversaryConfig = new AllAnniversaryConfig() });
+                Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(AnniversaryMainPanel)));
+            }
+        }
     }
 }

@@ -13,6 +13,9 @@ namespace Mellemex.Mars.Got.Anniversary
 			UIObjectFactory.SetPackageItemExtension(UI_ExchangeItem.URL, typeof(UI_ExchangeItem));
 			UIObjectFactory.SetPackageItemExtension(UI_shop_item.URL, typeof(UI_shop_item));
 			UIObjectFactory.SetPackageItemExtension(UI_AnniversaryDrawWheelMallPanel.URL, typeof(UI_AnniversaryDrawWheelMallPanel));
+			UIObjectFactory.SetPackageItemExtension(UI_AnniversaryMain.URL, typeof(UI_AnniversaryMain));
+			UIObjectFactory.SetPackageItemExtension(UI_activityAnniBtn.URL, typeof(UI_activityAnniBtn));
+			UIObjectFactory.SetPackageItemExtension(UI_ExchangePage.URL, typeof(UI_ExchangePage));
 		}
 	}
 }

@@ -14,6 +14,10 @@ namespace Mellemex.Mars.Got.Anniversary
         private const int ExchangeResponseId = 21911;
         private const int AllExchangeConfigId = 22100;
         private const int AllExchangeActivityInfoId = 22101;
+        private const int AllAnniversaryConfigId = 23834;
+
+        /// <summary>The anniversary's running sub-activities changed.</summary>
+        public const int ActivityUpdateEvent = 22600001;
 
         public const int ExchangeUpdateEvent = 18400010;
 
@@ -32,6 +36,7 @@ namespace Mellemex.Mars.Got.Anniversary
             EventSystem.AddEvent<SCMessage_1>(AllExchangeConfigId, OnAllExchangeConfig);
             EventSystem.AddEvent<SCMessage_1>(AllExchangeActivityInfoId, OnAllExchangeActivityInfo);
             EventSystem.AddEvent<SCMessage>(ExchangeResponseId, OnExchangeResponse);
+            EventSystem.AddEvent<SCMessage_1>(AllAnniversaryConfigId, OnAllAnniversaryConfig);
         }
 
         protected override void OnUninstall()
@@ -39,6 +44,7 @@ namespace Mellemex.Mars.Got.Anniversary
             EventSystem.RemoveEvent<SCMessage_1>(AllExchangeConfigId, OnAllExchangeConfig);
             EventSystem.RemoveEvent<SCMessage_1>(AllExchangeActivityInfoId, OnAllExchangeActivityInfo);
             EventSystem.RemoveEvent<SCMessage>(ExchangeResponseId, OnExchangeResponse);
+            EventSystem.RemoveEvent<SCMessage_1>(AllAnniversaryConfigId, OnAllAnniversaryConfig);
         }
 
         /// <summary>The exchange's vo; null when neither its config nor its info came.</summary>
@@ -131,6 +137,12 @@ namespace Mellemex.Mars.Got.Anniversary
                 vo.ExchangeItems[reply.index] = new ExchangeItem { index = reply.index, times = reply.times };
             }
             GameBase.eventManager.TriggerEvent(ExchangeUpdateEvent, reply.exchangeId);
+        }
+
+        private void OnAllAnniversaryConfig(SCMessage_1 msg)
+        {
+            GotGame.Data.AnniverData.SetSubActivities(msg.allAnniversaryConfig.items);
+            GameBase.eventManager.TriggerEvent(ActivityUpdateEvent);
         }
     }
 }
