@@ -103,5 +103,42 @@ namespace Got.Tests
                 Assert.False(view.m_Down.visible);
             }
         }
+
+        private const string Weekly = @"{ ""scWeeklySpecialActivityConfig"": { ""themeLangId"": 10004000, ""endTime"": 4102444800,
+            ""loginConfig"": { ""sortId"": 3 }, ""chargeConfig"": { ""sortId"": 1 }, ""lotteryConfig"": { ""sortId"": 2 } } }";
+
+        private static UI_NewMainSaleWindow ShowSale(GameRun run, int activityId)
+        {
+            run.Login("wendy");
+            Assert.True(run.RunUntil(() => Mellemex.Mars.Got.PreferentialGift.PreferentialGiftPlugin.Instance.IsActivityOpen()));
+            GotGame.guiManager.ShowWindow(new NewMainSaleWindow.ShowParam { activityId = activityId });
+            return (UI_NewMainSaleWindow)GotGame.guiManager.CheckUIWindowVisible(typeof(NewMainSaleWindow)).Root;
+        }
+
+        [Fact]
+        public void TheSaleWindowListsTheWeeksActivitiesInTheirOrderAndOpensTheAskedOne()
+        {
+            using (var server = new StandInServer(0, JsonDocument.Parse(Weekly).RootElement))
+            using (var run = new GameRun(server.Port))
+            {
+                var view = ShowSale(run, 50);
+                Assert.Equal("10004000", view.m_panel.title);
+                Assert.Equal(new[] { "10", "50", "60" },
+                    Enumerable.Range(0, view.m_list.numChildren).Select(i => ((UI_activeBtn)view.m_list.GetChildAt(i)).title));
+                Assert.Equal("WeeklyDrawWheel", view.m_c1.selectedPage);
+            }
+        }
+
+        [Fact]
+        public void TheSaleWindowAskedForAnActivityOfNoTabSaysSo()
+        {
+            using (var server = new StandInServer(0, JsonDocument.Parse(Weekly).RootElement))
+            using (var run = new GameRun(server.Port))
+            {
+                var view = ShowSale(run, 30);
+                Assert.Equal(3, view.m_list.numChildren);
+                Assert.Contains(FairyGUI.GRoot.inst.GetChildren(), c => c.name == "FlyText" && c.text == "10002081");
+            }
+        }
     }
 }

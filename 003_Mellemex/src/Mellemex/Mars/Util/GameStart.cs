@@ -83,6 +83,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.BurningCrusade.BurningCrusadePlugin());
             mPlugins.Add(new WorldManager());
             mPlugins.Add(new Got.DrawWheelPlugin());
+            mPlugins.Add(new Got.PreferentialGift.PreferentialGiftPlugin());
             mPlugins.Add(new Got.OverLordWar.OverLordWarPlugin());
             mPlugins.Add(new Got.CrossWar.CrossWarPlugin());
             mPlugins.Add(new Got.BagPlugin());

@@ -15,6 +15,7 @@ namespace Mellemex.Mars.Got.DrawWheel
 			UIObjectFactory.SetPackageItemExtension(UI_PopUpFace.URL, typeof(UI_PopUpFace));
 			UIObjectFactory.SetPackageItemExtension(UI_closeBtn.URL, typeof(UI_closeBtn));
 			UIObjectFactory.SetPackageItemExtension(UI_NewMainChallengeWindow.URL, typeof(UI_NewMainChallengeWindow));
+			UIObjectFactory.SetPackageItemExtension(UI_NewMainSaleWindow.URL, typeof(UI_NewMainSaleWindow));
 			UIObjectFactory.SetPackageItemExtension(UI_activeBtn.URL, typeof(UI_activeBtn));
 			UIObjectFactory.SetPackageItemExtension(UI_btnUp.URL, typeof(UI_btnUp));
 		}
