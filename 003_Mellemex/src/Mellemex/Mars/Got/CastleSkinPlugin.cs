@@ -42,6 +42,16 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// The texture of the castle skin's outer model (its player_avatar_1 row's out_model_icon), or
+        /// null for a skin with no row.
+        /// </summary>
+        public string GetOutModelIconRes(uint skinId, int castleLv)
+        {
+            var row = GotGame.configManager.player_avatar_1Config.Get(skinId);
+            return row == null ? null : ResUtils.getCastleSkinTexturePath(row.out_model_icon);
+        }
+
+        /// <summary>
         /// The owned skin, or null when the player does not own it.
         /// </summary>
         public SkinInfoVO GetOwnedSkinInfo(uint skinId)

@@ -24,6 +24,14 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// The whole part of the number with thousands separators: 1234.56 gives "1,234".
+        /// </summary>
+        public static string NumberFormat(double num)
+        {
+            return NumberFormat((long)num);
+        }
+
+        /// <summary>
         /// A resource amount as resource texts show it, with thousands separators: 1234567 gives
         /// "1,234,567".
         /// </summary>
@@ -163,6 +171,18 @@ namespace Mellemex.Mars.Got
         public static string GetLvFormat(int level)
         {
             return "Lv." + level;
+        }
+
+        /// <summary>
+        /// The text cut to maxLength characters, the cut part replaced by suffix.
+        /// </summary>
+        public static string LimitStrLength(string str, int maxLength, string suffix)
+        {
+            if (string.IsNullOrEmpty(str) || str.Length <= maxLength)
+            {
+                return str;
+            }
+            return str.Substring(0, maxLength) + suffix;
         }
 }
 }

@@ -15,6 +15,15 @@ namespace Mellemex.Mars.Got
         public static com.quareno.got.protocol.AllianceWarTypeEnum curWarType = com.quareno.got.protocol.AllianceWarTypeEnum.DEFAULT_TYPE;
 
         /// <summary>
+        /// The shader a sprite atlas of the frame animations is drawn with; every atlas is drawn with
+        /// the default sprite shader.
+        /// </summary>
+        public static string GetShaderPathAltas(string altasName)
+        {
+            return "Sprites/Default";
+        }
+
+        /// <summary>
         /// The player's own world (kingdom).
         /// </summary>
         public static int getMyselfWorldID()
@@ -152,6 +161,22 @@ namespace Mellemex.Mars.Got
             return string.Format("K:{0} X:{1} Y:{2}", k, x, y);
         }
 
+        /// <summary>
+        /// As FormatGridWithK, of a point between grids: its whole grid.
+        /// </summary>
+        public static string FormatGridWithK(long k, float x, float y)
+        {
+            return FormatGridWithK(k, (long)x, (long)y);
+        }
+
+        /// <summary>
+        /// As FormatGridNoK, of a point between grids: its whole grid.
+        /// </summary>
+        public static string FormatGridNoK(float x, float y)
+        {
+            return FormatGridNoK((long)x, (long)y);
+        }
+
         public static int gridPosToIdx(int x, int y)
         {
             return y * GRID_WIDTH + x;
@@ -191,6 +216,22 @@ namespace Mellemex.Mars.Got
             }
             string text = string.Format("{0};{1};{2}", boxSize.x.ToString(System.Globalization.CultureInfo.InvariantCulture), boxSize.y.ToString(System.Globalization.CultureInfo.InvariantCulture), boxSize.z.ToString(System.Globalization.CultureInfo.InvariantCulture));
             boxSize = GotGame.Data.worldData.config.KVCfgMgr.GetVector3Value("WAR_BOX_SIZE_" + (int)curWarType + "_" + type, text);
+        }
+
+        /// <summary>
+        /// Whether a castle's status says its shield is up (an odd status).
+        /// </summary>
+        public static bool IsShield(int status)
+        {
+            return status % 2 == 1;
+        }
+
+        /// <summary>Whether tapped grids are highlighted on the map.</summary>
+        public static bool tappingGridsHighlighted;
+
+        public static void SetTappingGridsHighlighted(bool highlighted)
+        {
+            tappingGridsHighlighted = highlighted;
         }
 
         /// <summary>

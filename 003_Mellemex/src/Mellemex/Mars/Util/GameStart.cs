@@ -83,6 +83,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new Got.BurningCrusade.BurningCrusadePlugin());
             mPlugins.Add(new WorldManager());
             mPlugins.Add(new Got.DrawWheelPlugin());
+            mPlugins.Add(new Got.PreferentialGift.PreferentialGiftPlugin());
             mPlugins.Add(new Got.OverLordWar.OverLordWarPlugin());
             mPlugins.Add(new Got.CrossWar.CrossWarPlugin());
             mPlugins.Add(new Got.BagPlugin());
@@ -241,6 +242,9 @@ namespace Mellemex.Mars.Util
             Got.Dispatch.DispatchBinder.BindAll();
             Got.OfficalHistorian.OfficalHistorianBinder.BindAll();
             Got.MailUI.MailUIBinder.BindAll();
+            Got.BurningCrusade.BurningCrusadeBinder.BindAll();
+            Got.CommanderCard.CommanderCardBinder.BindAll();
+            Got.EmbattleSLG.EmbattleSLGBinder.BindAll();
         }
     }
 }

@@ -2256,6 +2256,23 @@ namespace com.quareno.got.config
             }
         }
 
+        private Battle_skill_rtsConfig m_battle_skill_rtsConfig;
+
+        /// <summary>
+        /// Created without loading; the table loads itself when read.
+        /// </summary>
+        public Battle_skill_rtsConfig battle_skill_rtsConfig
+        {
+            get
+            {
+                if (m_battle_skill_rtsConfig == null)
+                {
+                    m_battle_skill_rtsConfig = new Battle_skill_rtsConfig();
+                }
+                return m_battle_skill_rtsConfig;
+            }
+        }
+
         private Lostplace_campConfig m_lostplace_campConfig;
 
         /// <summary>
@@ -2591,6 +2608,23 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Soldiers_guard_exteriorConfig m_soldiers_guard_exteriorConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Soldiers_guard_exteriorConfig soldiers_guard_exteriorConfig
+		{
+			get
+			{
+				if (m_soldiers_guard_exteriorConfig == null)
+				{
+					m_soldiers_guard_exteriorConfig = new Soldiers_guard_exteriorConfig();
+				}
+				return m_soldiers_guard_exteriorConfig;
+			}
+		}
+
 		private City_buildingConfig m_city_buildingConfig;
 
 		/// <summary>
@@ -2724,6 +2758,23 @@ namespace com.quareno.got.config
 					m_effect_rtsConfig = new Effect_rtsConfig();
 				}
 				return m_effect_rtsConfig;
+			}
+		}
+
+		private Skill_element_rtsConfig m_skill_element_rtsConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Skill_element_rtsConfig skill_element_rtsConfig
+		{
+			get
+			{
+				if (m_skill_element_rtsConfig == null)
+				{
+					m_skill_element_rtsConfig = new Skill_element_rtsConfig();
+				}
+				return m_skill_element_rtsConfig;
 			}
 		}
 
@@ -4431,6 +4482,57 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Pve_main19Config m_pve_main19Config;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Pve_main19Config pve_main19Config
+		{
+			get
+			{
+				if (m_pve_main19Config == null)
+				{
+					m_pve_main19Config = new Pve_main19Config();
+				}
+				return m_pve_main19Config;
+			}
+		}
+
+		private Pve_chapterConfig m_pve_chapterConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Pve_chapterConfig pve_chapterConfig
+		{
+			get
+			{
+				if (m_pve_chapterConfig == null)
+				{
+					m_pve_chapterConfig = new Pve_chapterConfig();
+				}
+				return m_pve_chapterConfig;
+			}
+		}
+
+		private Expedition_beyond_shopConfig m_expedition_beyond_shopConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Expedition_beyond_shopConfig expedition_beyond_shopConfig
+		{
+			get
+			{
+				if (m_expedition_beyond_shopConfig == null)
+				{
+					m_expedition_beyond_shopConfig = new Expedition_beyond_shopConfig();
+				}
+				return m_expedition_beyond_shopConfig;
+			}
+		}
+
 		private BattleConfig m_battleConfig;
 
 		/// <summary>
@@ -4830,6 +4932,23 @@ namespace com.quareno.got.config
 			if (onLoaded != null)
 			{
 				onLoaded();
+			}
+		}
+
+		private Special_activityConfig m_special_activityConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Special_activityConfig special_activityConfig
+		{
+			get
+			{
+				if (m_special_activityConfig == null)
+				{
+					m_special_activityConfig = new Special_activityConfig();
+				}
+				return m_special_activityConfig;
 			}
 		}
 	}
