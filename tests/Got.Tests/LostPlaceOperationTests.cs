@@ -96,8 +96,8 @@ namespace Got.Tests
 
                 GotGame.sceneManager.OnRightSceneTap(enemy.Transform.gameObject);
 
-                Assert.True(run.RunUntil(() => Sent(requests, "rtsDragTroopRequest")));
                 Assert.Contains(enemy.Transform.GetComponentsInChildren<Transform>(), t => t.name == "moveEff_enemy");
+                Assert.True(run.RunUntil(() => Sent(requests, "rtsDragTroopRequest")));
 
                 // A tap on a building tells the battle screen which one was chosen.
                 var city = new LostPlaceNormalCityVo(new Lostplace_city { city_id = 1000002, name = 902, city_type = 1 });
@@ -270,6 +270,37 @@ namespace Got.Tests
                 Assert.NotNull(GotGame.guiManager.CheckUIWindowVisible(typeof(LostPlaceOperationConfirmWindow)));
                 for (int i = 0; i < 10; i++) EngineLoop.Tick(GameRun.FrameSeconds);
                 Assert.False(Sent(requests, "rtsDragTroopRequest"));
+                RTSScene.Instance.LeaveScene(null);
+            }
+        }
+
+        [Fact]
+        public void AnItemDroppedWhereNoMarchStandsAsksFirstThenIsUsedThere()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = new GameRun(server.Port))
+            {
+                EnterLostPlace(run);
+                var requests = Requests(server);
+                var main = MapMain();
+                var param = RTSInstanceHelper.LostPlaceMarchMgrExpand.MarchOperateParam;
+                param.OperateType = GlobalMarchOperateType.UseItem;
+                param.SkillCfgId = 1;
+
+                main.OnOpenGlobalMarchOperate();
+                Assert.Equal(1, main.m_com_center.m_ctl_user_item.selectedIndex);
+                Assert.Equal(LangUtil.Str(10009028), main.m_com_center.m_txt_top_tips.text);
+
+                Stage.inst.onClick.Call();
+
+                ConfirmPanelView confirm = null;
+                Assert.True(run.RunUntil(() => (confirm = (ConfirmPanelView)GotGame.guiManager.CheckUIWindowVisible(typeof(ConfirmPanelView))) != null));
+                Assert.Equal(LangUtil.StrFormat(10009243, LangUtil.Str(902)), confirm.Root.GetChild("content").text);
+                confirm.Root.GetChild("btn_ok").onClick.Call();
+
+                Assert.True(run.RunUntil(() => Sent(requests, "rtsActivelyPropertiesSkillUseRequest")));
+                Assert.Equal(GlobalMarchOperateType.None, RTSInstanceHelper.LostPlaceMarchMgrExpand.MarchOperateParam.OperateType);
+                main.OnHide();
                 RTSScene.Instance.LeaveScene(null);
             }
         }
