@@ -5,6 +5,7 @@ using GameServer;
 using Mellemex.Mars.Got;
 using Mellemex.Mars.Got.CountryUI;
 using Mellemex.Mars.Got.CountryUICrossWorldBattle;
+using Mellemex.Mars.Got.Dispatch;
 using Mellemex.Mars.Util;
 using Mellemex.Mars.WebGameFramework;
 using Xunit;
@@ -57,6 +58,68 @@ namespace Got.Tests
                 {
                     WorldHelper.curWarType = AllianceWarTypeEnum.DEFAULT_TYPE;
                 }
+            }
+        }
+    
+        // Bob's castle at grid 1205, tapped on the cross-world map; the player has its castle there
+        // when castleIndex > 0.
+        private static UI_CrossBattleCastle ShowBobsCastle(long castleIndex)
+        {
+            WorldHelper.curWarType = AllianceWarTypeEnum.RTS_ONE;
+            GotGame.Data.AllianceWarData.crossServerCastleIndex = castleIndex;
+            var bob = new WorldCastle { Grid = 1205, PlayerID = 7, PlayerName = "Bob" };
+            GotGame.Data.worldData.serverData.worldCastles[bob.Grid] = bob;
+            GotGame.guiManager.ShowWindow(new CrossBattleCastleWindow.ShowViewParam
+            {
+                gridType = GridType.OTHER_CASTLE,
+                castleData = new CrossBattleCastleWindow.ShowViewParam.CastleInfo(bob),
+            });
+            return (UI_CrossBattleCastle)GotGame.guiManager.CheckUIWindowVisible(typeof(CrossBattleCastleWindow)).Root;
+        }
+
+        [Fact]
+        public void ReinforcingACastleOpensTheSendTroopsPanelForAReinforcementOfIt()
+        {
+            using var server = new StandInServer(0);
+            using var run = new GameRun(server.Port);
+            run.Login("alice");
+            Assert.True(run.RunUntil(() => GotGame.sceneManager.SceneType == GotSceneType.MainCity));
+            try
+            {
+                ShowBobsCastle(1).m_btn_reinforce.onClick.Call();
+
+                var window = GotGame.guiManager.CheckUIWindowVisible(typeof(SendtrooppanelWindow));
+                var param = (SendtrooppanelWindow.ShowViewParam)typeof(SendtrooppanelWindow)
+                    .GetField("_showParam", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(window);
+                Assert.Equal(MARCH_TYPE_HASH.REINFORCE, param.dType);
+                Assert.Equal(1205, param.endPos);
+            }
+            finally
+            {
+                WorldHelper.curWarType = AllianceWarTypeEnum.DEFAULT_TYPE;
+                GotGame.Data.AllianceWarData.crossServerCastleIndex = 0;
+            }
+        }
+
+        [Fact]
+        public void ReinforcingWithoutACastleOnTheMapIsRefused()
+        {
+            using var server = new StandInServer(0);
+            using var run = new GameRun(server.Port);
+            run.Login("alice");
+            Assert.True(run.RunUntil(() => GotGame.sceneManager.SceneType == GotSceneType.MainCity));
+            GotGame.sceneManager.SwitchScene(GotSceneType.OuterCity);
+            Assert.True(run.RunUntil(() => OuterCityScene.Instance != null && GotGame.Data.worldData.outerCityMap != null));
+            try
+            {
+                ShowBobsCastle(0).m_btn_reinforce.onClick.Call();
+
+                Assert.Contains(FairyGUI.GRoot.inst.GetChildren(), c => c.name == "FlyText" && c.text == GlobalCfg.getGlobalMsg("dvl_ui_dec85"));
+                Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(SendtrooppanelWindow)));
+            }
+            finally
+            {
+                WorldHelper.curWarType = AllianceWarTypeEnum.DEFAULT_TYPE;
             }
         }
     }

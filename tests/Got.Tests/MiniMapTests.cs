@@ -38,6 +38,11 @@ namespace Got.Tests
                 var line = Assert.IsType<UI_list_line>(miniMap.m_map.m_miniMap.m_map_allianceWar.GetChildAt(0));
                 Assert.Equal(9, line.worldMarch.ID);
 
+                // The server list is not to be had during the alliance war.
+                miniMap.m_map.m_btn.m_btn_world.onClick.Call();
+                Assert.Contains(FairyGUI.GRoot.inst.GetChildren(), c => c.name == "FlyText" && c.text == GlobalCfg.getGlobalMsg("ALLIANCE_WAR_HAS_IN_WAR_TIME"));
+                Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(ChooseServerNew)));
+
                 // The stand-in's pointer is at (0, 0): the panel is placed so that it falls 75, 50
                 // into the 300 x 300 world image (a 1200 x 600 grid world): grid 300, 100.
                 var resImg = miniMap.m_map.m_miniMap.m_map.m_resImg;
