@@ -68,6 +68,11 @@ namespace Mellemex.Mars.Got.RTS
         public static int HpBigLineInterval = 5;
 
         /// <summary>
+        /// Hit points between two ticks of a map building's bar.
+        /// </summary>
+        public static int HpIntervalBuildSoldierNum = 1000;
+
+        /// <summary>
         /// Server coordinates and speeds are in hundredths of a map unit.
         /// </summary>
         private const float ServerUnit = 100f;
@@ -160,8 +165,9 @@ namespace Mellemex.Mars.Got.RTS
             Global_Hud_Switch = isNormal;
             Global_Effect_Switch = isNormal;
         }
+
         /// <summary>
-        /// The frame rate a battle sprite plays its frames at (1: as drawn).
+        /// The speed a battle unit's sprite plays its frames at (1: as drawn).
         /// </summary>
         public const float ANIM_SPEED = 1f;
 
