@@ -1,6 +1,7 @@
 using com.quareno.got.protocol;
 using GameFramework.Battle.Core;
 using GameServer;
+using System.Linq;
 using Mellemex.Mars.Got;
 using Mellemex.Mars.Got.RTS;
 using Mellemex.Mars.WebGameFramework;
@@ -189,6 +190,37 @@ namespace Got.Tests
                 new ThrowableManager().Dispose();
                 ArmyManager.GlobalLowPriorityNormalEffectCount = 0;
                 RTSScene.Instance.LeaveScene(null);
+            }
+        }
+
+        [Fact]
+        public void TheCitySquareStandsAnIdleSoldierSpriteForEachHundredInCampOfAType()
+        {
+            using (var run = new GameRun(GameRun.FreePort()))
+            {
+                AnimSpriteCreator creator;
+                var manager = StartManager(run, "city_square", out creator);
+                var soldiers = GotGame.Data.SoldierData.GetSoldiersByType(SoldierRarity.NORMAL);
+                Assert.True(soldiers.Count > 1);
+                soldiers.ForEach(s => s.campNum = 0);
+                soldiers.Find(s => s.config.soldier_type == SoldiersType.INFANTRY).campNum = 250;
+
+                var square = new GameObject("square").AddComponent<SquareConfig>();
+                for (int i = 0; i < 16; i++)
+                {
+                    square.squareList_row_list.Add(5);
+                    square.squareList_column_list.Add(4);
+                    square.squareList_id_list.Add(0);
+                }
+                square.Init(manager, creator, false);
+                var made = ((CreatorVisitor)creator).Sprites;
+                Assert.True(run.RunUntil(() => made.Count == 3));
+
+                Assert.True(CitySceneFactory.s_isSoldierSquareReady);
+                Assert.All(made, s => Assert.Equal(("saber1", SPRITE_ACTION_ENUM.IDLE, 1.4f, 0.5f), (s.spriteName, s.action, s.spriteSize, s.speed)));
+                Assert.Equal(3, made.Select(s => s.position).Distinct().Count());
+                square.UpdateSquare();
+                Assert.True(run.RunUntil(() => made.Count == 3));
             }
         }
     }

@@ -8,6 +8,11 @@ namespace Mellemex.Mars.Got
     /// </summary>
     public class CitySceneFactory
     {
+        /// <summary>
+        /// Set once the city's soldier square has been placed.
+        /// </summary>
+        public static bool s_isSoldierSquareReady;
+
         public void PlayAnimator(int zoneId, Action onEnd)
         {
             onEnd?.Invoke();

@@ -63,6 +63,22 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// The soldier kinds of that rarity (each Soldiers_exterior row of it, SoldierRarity).
+        /// </summary>
+        public System.Collections.Generic.List<SoldierVo> GetSoldiersByType(int rarity)
+        {
+            var list = new System.Collections.Generic.List<SoldierVo>();
+            foreach (var row in GotGame.configManager.soldiers_exteriorConfig.items.Values)
+            {
+                if (row.soldier_rarity == rarity)
+                {
+                    list.Add(GetSoldierVo(row.soldier_id));
+                }
+            }
+            return list;
+        }
+
+        /// <summary>
         /// The soldier kinds of that type (each Soldiers_exterior row of it), locked ones too.
         /// </summary>
         public System.Collections.Generic.List<SoldierVo> GetAllSoldiersByType(int type)

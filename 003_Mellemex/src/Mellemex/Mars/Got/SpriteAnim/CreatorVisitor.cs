@@ -36,6 +36,14 @@ namespace Mellemex.Mars.Got.SpriteAnim
         }
 
         /// <summary>
+        /// The sprites handed out and not removed.
+        /// </summary>
+        public List<SpriteVisitor> Sprites
+        {
+            get { return sprites; }
+        }
+
+        /// <summary>
         /// Null once the creator holds its particle count of sprites.
         /// </summary>
         public AnimSprite AddParticleFromUnitPars_Visit(string spriteName, int key)

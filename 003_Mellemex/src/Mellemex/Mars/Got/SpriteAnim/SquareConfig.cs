@@ -549,6 +549,23 @@ namespace Mellemex.Mars.Got.SpriteAnim
         }
 
         /// <summary>
+        /// Every formation on the ring at distance phase from the playing one plays ani: it cheers
+        /// (Attack) or goes back to Idle.
+        /// </summary>
+        void DoPhase(int phase, string ani)
+        {
+            for (int i = 0; i < matrixArray.GetLength(0); i++)
+                for (int j = 0; j < matrixArray.GetLength(1); j++)
+                {
+                    if (CheckPostionRight(i, j, phase))
+                    {
+                        matrixArray[i, j].state = ani == "Cheer" ? State.Attack : State.Idle;
+                        PlayMatAni(matrixArray[i, j].ins, ani);
+                    }
+                }
+        }
+
+        /// <summary>
         /// Triggers every model. Only the first model's clip length, read when the name parses as
         /// EAnimationType, sets the wait in CheckCanPlay.
         /// </summary>
