@@ -165,8 +165,9 @@ namespace Mellemex.Mars.Got.RTS
             Global_Hud_Switch = isNormal;
             Global_Effect_Switch = isNormal;
         }
+
         /// <summary>
-        /// The frame rate a battle sprite plays its frames at (1: as drawn).
+        /// The speed a battle unit's sprite plays its frames at (1: as drawn).
         /// </summary>
         public const float ANIM_SPEED = 1f;
 
