@@ -36,6 +36,8 @@ namespace Mellemex.Mars.Got
             get { return dragonPower; }
         }
         public DragonActionStatus actionStatus;
+        /// <summary>The skills the dragon has learnt.</summary>
+        public System.Collections.Generic.List<DragonSkillVo> dragonSkills = new System.Collections.Generic.List<DragonSkillVo>();
         /// <summary>The soul stones set in the dragon.</summary>
         public System.Collections.Generic.List<com.quareno.got.protocol.DragonSoulStoneInfo> dragonStones = new System.Collections.Generic.List<com.quareno.got.protocol.DragonSoulStoneInfo>();
 
@@ -44,9 +46,37 @@ namespace Mellemex.Mars.Got
             get { return (uint)dragonId; }
         }
 
-        public long GetPower()
+        /// <summary>
+        /// The dragon's DragonInfo row of its level; null when the table has none.
+        /// </summary>
+        public com.quareno.got.config.DragonInfo GetBaseCfg()
         {
-            return dragonPower;
+            return GotGame.configManager.dragonInfoConfig.Get(dragonId, level);
+        }
+
+        public int GetPower()
+        {
+            return (int)dragonPower;
+        }
+
+        /// <summary>
+        /// The dragon's DragonInfo rows.
+        /// </summary>
+        public com.quareno.got.config.CDragonInfo GetCDragonCfg()
+        {
+            return GotGame.configManager.dragonInfoConfig.GetId(dragonId);
+        }
+
+        /// <summary>
+        /// The dragon's name of its DragonInfo row.
+        /// </summary>
+        public string dragonName
+        {
+            get
+            {
+                var info = GetCDragonCfg();
+                return info == null || info.main == null ? string.Empty : LangUtil.Str(info.main.name);
+            }
         }
     }
 }
