@@ -29,6 +29,46 @@ namespace com.quareno.got.config
       get { return _level; }
       set { _level = value; }
     }
+    private uint _needexp;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"needexp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(uint))]
+    public uint needexp
+    {
+      get { return _needexp; }
+      set { _needexp = value; }
+    }
+    private uint _strength_value;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"strength_value", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(uint))]
+    public uint strength_value
+    {
+      get { return _strength_value; }
+      set { _strength_value = value; }
+    }
+    private uint _provide_exp;
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"provide_exp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(uint))]
+    public uint provide_exp
+    {
+      get { return _provide_exp; }
+      set { _provide_exp = value; }
+    }
+    private int _desc;
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"desc", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int desc
+    {
+      get { return _desc; }
+      set { _desc = value; }
+    }
+    private int _rts_desc;
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"rts_desc", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int rts_desc
+    {
+      get { return _rts_desc; }
+      set { _rts_desc = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

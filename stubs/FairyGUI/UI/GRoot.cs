@@ -60,6 +60,8 @@ namespace FairyGUI
         public GObject gOwner;
         public string name;
         public bool visible = true;
+        /// <summary>Its vertical position in its parent (a scrolled list's container moves).</summary>
+        public float y;
         public int layer;
         public int renderingOrder;
         public int renderOrderOffset;

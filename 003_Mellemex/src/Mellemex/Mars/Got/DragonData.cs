@@ -51,5 +51,21 @@ namespace Mellemex.Mars.Got
         {
             return new List<DragonVo>(dragons.Values);
         }
+
+        /// <summary>The soul stones of the backpack by id.</summary>
+        public readonly Dictionary<long, StoneVo> stones = new Dictionary<long, StoneVo>();
+
+        public StoneVo GetStoneVo(long stoneId)
+        {
+            StoneVo vo;
+            stones.TryGetValue(stoneId, out vo);
+            return vo;
+        }
+
+        /// <summary>The backpack's stones (not set in a dragon), as a new list.</summary>
+        public List<StoneVo> GetUnActiveStoneIDs()
+        {
+            return new List<StoneVo>(stones.Values);
+        }
     }
 }

@@ -1,10 +1,17 @@
 namespace Mellemex.Mars.Got
 {
     /// <summary>
-    /// The player's dragons: the ice dragon soul the ice dragon's eggs cost.
+    /// The player's dragons: the ice dragon soul the ice dragon's eggs cost, and the soul stones of
+    /// the backpack, fed to one another.
     /// </summary>
-    public class DragonPlugin
+    public class DragonPlugin : GotLogicPluginBase
     {
+        private const int DragonStoneBackpackResponseId = 23143;
+        private const int DragonStoneConsumeResponseId = 23146;
+
+        /// <summary>Raised with the stone's id when a stone was fed and its new level and exp came.</summary>
+        public const int StoneLvUpEvent = 18500018;
+
         public static readonly DragonPlugin Instance = new DragonPlugin();
 
         /// <summary>
@@ -61,6 +68,52 @@ namespace Mellemex.Mars.Got
         {
             var info = GotGame.configManager.dragonInfoConfig.GetId(dragonId);
             return info == null || info.main == null ? string.Empty : LangUtil.Str(info.main.name);
+        }
+
+        protected override void OnInstall()
+        {
+            Mellemex.Mars.WebGameFramework.GameBase.eventManager.AddEvent<com.quareno.got.protocol.SCMessage_1>(DragonStoneBackpackResponseId, OnDragonStoneBackpack);
+            Mellemex.Mars.WebGameFramework.GameBase.eventManager.AddEvent<com.quareno.got.protocol.SCMessage_1>(DragonStoneConsumeResponseId, OnDragonStoneConsume);
+        }
+
+        protected override void OnUninstall()
+        {
+            Mellemex.Mars.WebGameFramework.GameBase.eventManager.RemoveEvent<com.quareno.got.protocol.SCMessage_1>(DragonStoneBackpackResponseId, OnDragonStoneBackpack);
+            Mellemex.Mars.WebGameFramework.GameBase.eventManager.RemoveEvent<com.quareno.got.protocol.SCMessage_1>(DragonStoneConsumeResponseId, OnDragonStoneConsume);
+        }
+
+        /// <summary>Feeds the stones to the stone of that id.</summary>
+        public void SendDragonStoneUpReq(long stoneId, System.Collections.Generic.List<long> stones)
+        {
+            var request = new com.quareno.got.protocol.DragonStoneConsumeRequest { stoneId = stoneId };
+            request.consumeStoneIds.AddRange(stones);
+            GotGame.networkManager.SendMessage(new com.quareno.got.protocol.CSMessage_1 { dragonStoneConsumeRequest = request });
+        }
+
+        private void OnDragonStoneBackpack(com.quareno.got.protocol.SCMessage_1 msg)
+        {
+            GotGame.Data.DragonData.stones.Clear();
+            foreach (var info in msg.dragonStoneBackpackResponse.stones)
+            {
+                GotGame.Data.DragonData.stones[info.stoneId] = new StoneVo(info);
+            }
+        }
+
+        /// <summary>The fed stones leave the backpack; the stone takes its new level and exp.</summary>
+        private void OnDragonStoneConsume(com.quareno.got.protocol.SCMessage_1 msg)
+        {
+            var reply = msg.dragonStoneConsumeResponse;
+            foreach (long id in reply.consumeStoneIds)
+            {
+                GotGame.Data.DragonData.stones.Remove(id);
+            }
+            var stone = GotGame.Data.DragonData.GetStoneVo(reply.stone.stoneId);
+            if (stone != null)
+            {
+                stone.level = reply.stone.level;
+                stone.exp = reply.stone.exp;
+            }
+            Mellemex.Mars.WebGameFramework.GameBase.eventManager.TriggerEvent(StoneLvUpEvent, reply.stone.stoneId);
         }
 }
 }

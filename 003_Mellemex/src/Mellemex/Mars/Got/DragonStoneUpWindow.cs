@@ -831,7 +831,7 @@ namespace Mellemex.Mars.Got
             {
                 TipsHelper.RemoveTipsListener(seletStoneDisplay);
                 uiStoneCom.m_c1.selectedIndex = 1;
-                uiStoneCom.m_btn_detail.onClick.Set(delegate
+                uiStoneCom.m_btn_detail.onClick.Set(delegate ()
                 {
                     GotGame.guiManager.ShowWindow(new DragonSkillInfoWin.ShowParam()
                     {

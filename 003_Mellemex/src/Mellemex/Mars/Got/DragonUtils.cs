@@ -91,5 +91,102 @@ namespace Mellemex.Mars.Got
         {
             return GetDragonDressUpBuffer(FieldSpeedVariable, warType);
         }
+
+        /// <summary>
+        /// Whether the stone passes the filter: each list names the qualities, levels and lock
+        /// states (0 unlocked, 1 locked) kept; an empty list keeps all.
+        /// </summary>
+        public static bool Filter(List<int> qualities, List<int> lvs, List<int> status, StoneVo stone)
+        {
+            return (qualities.Count == 0 || qualities.Contains(stone.quality))
+                && (lvs.Count == 0 || lvs.Contains(stone.level))
+                && (status.Count == 0 || status.Contains(stone.isLock ? 1 : 0));
+        }
+
+        /// <summary>
+        /// The total exp a stone of that item has at the top of that level (the row's needexp);
+        /// 0 below level 1.
+        /// </summary>
+        public static int GetStoneLevelMaxExp(int itemId, int level)
+        {
+            var config = GotGame.configManager.dragon_soulstoneConfig.Get((uint)itemId, (uint)level);
+            return config == null ? 0 : (int)config.needexp;
+        }
+
+        /// <summary>The exp the stone still needs to reach its next level.</summary>
+        public static int StoneUpNextLvExp(int stoneId, int itemId, int level)
+        {
+            var stone = GotGame.Data.DragonData.GetStoneVo(stoneId);
+            return GetStoneLevelMaxExp(itemId, level) - (stone == null ? 0 : stone.exp);
+        }
+
+        /// <summary>
+        /// The level the stone has with addExp more exp (less when negative), and its exp into
+        /// that level out of the level's span; at the top level both are its last span.
+        /// </summary>
+        public static int PreviewStoneExp(long stoneId, int addExp, out int exp, out int maxValue)
+        {
+            var stone = GotGame.Data.DragonData.GetStoneVo(stoneId);
+            int total = stone.exp + addExp;
+            int lvl = 1;
+            while (lvl < StoneVo.MaxLevel && total >= GetStoneLevelMaxExp(stone.itemID, lvl))
+            {
+                lvl++;
+            }
+            int floor = GetStoneLevelMaxExp(stone.itemID, lvl - 1);
+            maxValue = GetStoneLevelMaxExp(stone.itemID, lvl) - floor;
+            exp = total - floor;
+            return lvl;
+        }
+
+        /// <summary>
+        /// The stone's exp into its level out of the level's span; 1 of 1 at the top level.
+        /// </summary>
+        public static void StoneExpExpSlider(int stoneId, int itemId, int level, int stoneExp, out int maxExp, out int exp)
+        {
+            if (level >= StoneVo.MaxLevel)
+            {
+                maxExp = 1;
+                exp = 1;
+                return;
+            }
+            int floor = GetStoneLevelMaxExp(itemId, level - 1);
+            maxExp = GetStoneLevelMaxExp(itemId, level) - floor;
+            exp = stoneExp - floor;
+        }
+
+        /// <summary>The stone's rating at that level (the row's strength_value).</summary>
+        public static int GetStonePower(int stoneId, int level)
+        {
+            var stone = GotGame.Data.DragonData.GetStoneVo(stoneId);
+            var config = stone == null ? null : GotGame.configManager.dragon_soulstoneConfig.Get((uint)stone.itemID, (uint)level);
+            return config == null ? 0 : (int)config.strength_value;
+        }
+
+        /// <summary>The bonus text of each level of the stone's item, level 1 first.</summary>
+        public static List<string> GetStoneLevelDescs(StoneVo stone, bool allLevels)
+        {
+            return GetLevelDescs(stone, config => config.desc);
+        }
+
+        /// <summary>The battle-map bonus text of each level of the stone's item, level 1 first.</summary>
+        public static List<string> GetStoneRtsLevelDescs(StoneVo stone, bool allLevels)
+        {
+            return GetLevelDescs(stone, config => config.rts_desc);
+        }
+
+        private static List<string> GetLevelDescs(StoneVo stone, System.Func<Dragon_soulstone, int> desc)
+        {
+            var descs = new List<string>();
+            for (int lvl = 1; lvl <= StoneVo.MaxLevel; lvl++)
+            {
+                var config = GotGame.configManager.dragon_soulstoneConfig.Get((uint)stone.itemID, (uint)lvl);
+                if (config != null)
+                {
+                    descs.Add(LangUtil.Str(desc(config)));
+                }
+            }
+            return descs;
+        }
     }
 }

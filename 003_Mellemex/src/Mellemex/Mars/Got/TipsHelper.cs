@@ -128,5 +128,17 @@ namespace Mellemex.Mars.Got
         {
             SetTipsListener(obj, RTS.UI_TipsWarChariot.URL, context => ((RTS.UI_TipsWarChariot)context.data).OnUpdateView(cfgId, durable));
         }
+
+        /// <summary>
+        /// A press on obj shows the bonus text of the stone's item at that level.
+        /// </summary>
+        public static void SetDragonStoneTipsListener(GObject obj, long stoneId, int itemId, int level, int exp)
+        {
+            SetTextTipsListener(obj, () =>
+            {
+                var config = GotGame.configManager.dragon_soulstoneConfig.Get((uint)itemId, (uint)level);
+                return config == null ? string.Empty : LangUtil.Str(config.desc);
+            });
+        }
 }
 }

@@ -50,7 +50,7 @@ namespace Mellemex.Mars.Got
 		/// <summary>
 		/// A good by its kind, id and count; quality and showTips are not drawn here.
 		/// </summary>
-		public void UpdateData(ALL_TYPE type, int id, int num, int quality, bool showTips)
+		public void UpdateData(ALL_TYPE type, int id, int num, int quality, bool showTips = false)
 		{
 			m_2.title = num.ToString();
 			m_2.icon = UIPackage.GetItemURL("ItemIcon", id.ToString());

@@ -84,6 +84,7 @@ namespace Mellemex.Mars.Util
             mPlugins.Add(new WorldManager());
             mPlugins.Add(new Got.DrawWheelPlugin());
             mPlugins.Add(new Got.PreferentialGift.PreferentialGiftPlugin());
+            mPlugins.Add(Got.DragonPlugin.Instance);
             mPlugins.Add(new Got.OverLordWar.OverLordWarPlugin());
             mPlugins.Add(new Got.CrossWar.CrossWarPlugin());
             mPlugins.Add(new Got.BagPlugin());
@@ -225,6 +226,7 @@ namespace Mellemex.Mars.Util
             Got.Anniversary.AnniversaryBinder.BindAll();
             Got.CountryUIMark.CountryUIMarkBinder.BindAll();
             Got.DrawWheel.DrawWheelBinder.BindAll();
+            Got.Dragon.DragonBinder.BindAll();
             Got.DigTreasureNew.DigTreasureNewBinder.BindAll();
             Got.DigTreasure.DigTreasureBinder.BindAll();
             Got.CountryUIPVE.CountryUIPVEBinder.BindAll();
