@@ -36,6 +36,16 @@ namespace Mellemex.Mars.Got
         public BattleOperationManager OperationManager { get; private set; }
         public FlyTextManager FlyTextManager { get; private set; }
 
+        /// <summary>
+        /// The battle's frame-animated sprites (soldiers, commanders, dragons, war chariots).
+        /// </summary>
+        public Mellemex.Mars.Got.SpriteAnim.SpriteParticleSystemManager SystemManager { get; private set; }
+
+        /// <summary>
+        /// The battle's effect pools and its sprite creators, loaded on entering.
+        /// </summary>
+        public RTSResourceManager RtsResourceManager { get; private set; }
+
         private GameObject cameraObj;
         private GComponent _hudPanel;
         private UI_RTSMain _mainView;
@@ -73,13 +83,30 @@ namespace Mellemex.Mars.Got
             cameraObj.AddComponent<CameraController>();
 
             RTSMap = new RTSMap();
+            SystemManager = rootObj.AddComponent<Mellemex.Mars.Got.SpriteAnim.SpriteParticleSystemManager>();
+            RtsResourceManager = new RTSResourceManager();
+            RtsResourceManager.Init();
+            SystemManager.InitManager(new Mellemex.Mars.Got.SpriteAnim.TestHelper(), new BaseSpriteCache(), () =>
+            {
+                RtsResourceManager.LoadBattlePrefabs();
+                RtsResourceManager.LoadSoldiers(CurWarType, null);
+            });
             FlyTextManager = new FlyTextManager();
             FlyTextManager.Init();
             ArmyManager = new ArmyManager();
             MarchManager = new MarchManager();
             OperationManager = new BattleOperationManager();
             MarchManager.Init(OperationManager);
-            OperationManager.OnInitExpand(new WinterFellOperationMgrExpandCom(OperationManager));
+            bool isLostPlace = CurWarType == com.quareno.got.protocol.AllianceWarTypeEnum.LostPlace || CurWarType == com.quareno.got.protocol.AllianceWarTypeEnum.KING_LAND;
+            if (isLostPlace)
+            {
+                RTSInstanceHelper.LostPlaceOperationMgrExpand = new LostPlaceOperationMgrExpandCom(OperationManager);
+                OperationManager.OnInitExpand(RTSInstanceHelper.LostPlaceOperationMgrExpand);
+            }
+            else
+            {
+                OperationManager.OnInitExpand(new WinterFellOperationMgrExpandCom(OperationManager));
+            }
             MarchManager.OnResLoadOver();
             RtsServerMsg = new RTSServerMsg(MarchManager, ArmyManager, CurWarType);
             RtsServerMsg.AddEvents();
@@ -88,6 +115,11 @@ namespace Mellemex.Mars.Got
             {
                 RTSInstanceHelper.WinterFellServerMsgExpand.AddEvents();
                 MarchManager.OnInitExpand(new WinterFellMarchMgrExpandCom(MarchManager));
+            }
+            if (isLostPlace)
+            {
+                RTSInstanceHelper.LostPlaceMarchMgrExpand = new LostPlaceMarchMgrExpandCom(MarchManager);
+                MarchManager.OnInitExpand(RTSInstanceHelper.LostPlaceMarchMgrExpand);
             }
             // The battle HUD (its armies, their orders, the war's buttons) over the map.
             _mainView = UI_RTSMain.CreateInstance();
@@ -124,6 +156,8 @@ namespace Mellemex.Mars.Got
             {
                 RTSInstanceHelper.WinterFellServerMsgExpand.RemoveEvents();
             }
+            RTSInstanceHelper.LostPlaceOperationMgrExpand = null;
+            RTSInstanceHelper.LostPlaceMarchMgrExpand = null;
             if (MarchManager != null)
             {
                 MarchManager.Dispose();
@@ -132,6 +166,14 @@ namespace Mellemex.Mars.Got
             }
             ArmyManager = null;
             RTSMap = null;
+            if (RtsResourceManager != null)
+            {
+                RtsResourceManager.Dispose();
+                RtsResourceManager = null;
+                SystemManager.Dispose();
+                UnityEngine.Object.Destroy(SystemManager);
+                SystemManager = null;
+            }
             if (FlyTextManager != null)
             {
                 FlyTextManager.Dispose();
@@ -154,6 +196,25 @@ namespace Mellemex.Mars.Got
         {
             MarchManager?.Update();
             FlyTextManager?.OnUpdate();
+        }
+
+        /// <summary>
+        /// In the lost-place war, taps on the map (left, right, and the pointer resting on an
+        /// object) go to its order handling.
+        /// </summary>
+        public override void OnSceneTap(GameObject obj)
+        {
+            RTSInstanceHelper.LostPlaceOperationMgrExpand?.OnLeftMouseClicked(obj, false);
+        }
+
+        public override void OnSceneRightTab(GameObject obj)
+        {
+            RTSInstanceHelper.LostPlaceOperationMgrExpand?.OnRightMouseClicked(obj);
+        }
+
+        public override void OnMouseIntervalDetection(GameObject obj)
+        {
+            RTSInstanceHelper.LostPlaceOperationMgrExpand?.OnMouseIntervalDetection(obj);
         }
 
         /// <summary>

@@ -15,6 +15,15 @@ namespace Mellemex.Mars.Got
         public static com.quareno.got.protocol.AllianceWarTypeEnum curWarType = com.quareno.got.protocol.AllianceWarTypeEnum.DEFAULT_TYPE;
 
         /// <summary>
+        /// The shader a sprite atlas of the frame animations is drawn with; every atlas is drawn with
+        /// the default sprite shader.
+        /// </summary>
+        public static string GetShaderPathAltas(string altasName)
+        {
+            return "Sprites/Default";
+        }
+
+        /// <summary>
         /// The player's own world (kingdom).
         /// </summary>
         public static int getMyselfWorldID()
@@ -150,6 +159,22 @@ namespace Mellemex.Mars.Got
         public static string FormatGridWithK(long k, long x, long y)
         {
             return string.Format("K:{0} X:{1} Y:{2}", k, x, y);
+        }
+
+        /// <summary>
+        /// As FormatGridWithK, of a point between grids: its whole grid.
+        /// </summary>
+        public static string FormatGridWithK(long k, float x, float y)
+        {
+            return FormatGridWithK(k, (long)x, (long)y);
+        }
+
+        /// <summary>
+        /// As FormatGridNoK, of a point between grids: its whole grid.
+        /// </summary>
+        public static string FormatGridNoK(float x, float y)
+        {
+            return FormatGridNoK((long)x, (long)y);
         }
 
         public static int gridPosToIdx(int x, int y)
