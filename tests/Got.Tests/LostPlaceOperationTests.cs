@@ -140,6 +140,27 @@ namespace Got.Tests
         }
 
         [Fact]
+        public void ATapInSignModeOpensTheBookmarkEditorForThatPoint()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = new GameRun(server.Port))
+            {
+                var expand = EnterLostPlace(run);
+                var ground = new GameObject("ground");
+                ground.transform.position = new Vector3(12, 0, 4);
+
+                expand.OnUpdateCursorIcon(RtsCursorIconType.Sign);
+                GotGame.sceneManager.OnSceneTap(ground);
+
+                Assert.True(run.RunUntil(() => GotGame.guiManager.CheckUIWindowVisible(typeof(CoordEditWindow)) != null));
+                var editor = GotGame.guiManager.CheckUIWindowVisible(typeof(CoordEditWindow)).Root;
+                Assert.Equal(GameString.WEIZHIZHIDI, editor.GetChild("txt_name").text);
+                Assert.Equal(string.Format("X:{0} Z:{1}", (int)BattleUtils.GetCoordinate(ground.transform.position).xAxis, (int)BattleUtils.GetCoordinate(ground.transform.position).zAxis), editor.GetChild("txt_coord").text);
+                RTSScene.Instance.LeaveScene(null);
+            }
+        }
+
+        [Fact]
         public void ReturnAsksWhatTheMarchCarriesThenSendsItHome()
         {
             using (var server = new StandInServer(0, JsonDocument.Parse(@"{ ""scLostPlaceActivityBaseInfo"": { ""tpTimes"": 1 } }").RootElement))
