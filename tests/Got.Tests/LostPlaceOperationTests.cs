@@ -161,6 +161,43 @@ namespace Got.Tests
         }
 
         [Fact]
+        public void AMoveOfARallyLeaderAsksThenDismissesItsRallyAndMovesOnTheAnswer()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = new GameRun(server.Port))
+            {
+                EnterLostPlace(run);
+                CommonUtility.SetPlayerData(RTSConstHelper.LOST_PLACE_MARCH_OPERATION_CONFIRM_COOKIE, "");
+                var requests = Requests(server);
+                Push((1, MyPlayerId, 0f));
+                var own = MarchManager.GetMarchObj(1);
+                Assert.True(RTSScene.Instance.OperationManager.OnLeftMouseClick(own.Position));
+                Assert.True(run.RunUntil(() => own.IsSelect()));
+                own.Info.troopMarch.status = RtsMarchStatus.RTS_DEPOSITING;
+                var rally = new RtsAssembly { assemblyId = 4, status = RtsAssemblyStatus.RTS_ACTIVE };
+                rally.members.Add(own.Info);
+                own.OnUpdateAssemblyInfo(rally);
+                var ground = new GameObject("ground");
+                ground.transform.position = new Vector3(6, 0, 0);
+
+                GotGame.sceneManager.OnRightSceneTap(ground);
+
+                Assert.True(run.RunUntil(() => GotGame.guiManager.CheckUIWindowVisible(typeof(LostPlaceOperationConfirmWindow)) != null));
+                Assert.False(Sent(requests, "lostPlaceDismissAssemblyRequest"));
+                var confirm = GotGame.guiManager.CheckUIWindowVisible(typeof(LostPlaceOperationConfirmWindow)).Root;
+                Assert.Equal(LangUtil.Str(10009143), confirm.GetChild("txt_context").text);
+                confirm.GetChild("btn_today").asButton.selected = true;
+                confirm.GetChild("btn_confirm").onClick.Call();
+
+                Assert.True(run.RunUntil(() => Sent(requests, "lostPlaceDismissAssemblyRequest")));
+                Assert.True(run.RunUntil(() => Sent(requests, "rtsDragTroopRequest")));
+                // Not asked again today.
+                Assert.False(RTSInstanceHelper.LostPlaceOperationMgrExpand.IsShowMarchOperationConfirm);
+                RTSScene.Instance.LeaveScene(null);
+            }
+        }
+
+        [Fact]
         public void ReturnAsksWhatTheMarchCarriesThenSendsItHome()
         {
             using (var server = new StandInServer(0, JsonDocument.Parse(@"{ ""scLostPlaceActivityBaseInfo"": { ""tpTimes"": 1 } }").RootElement))
@@ -279,6 +316,7 @@ namespace Got.Tests
             using (var run = new GameRun(server.Port))
             {
                 var expand = EnterLostPlace(run);
+                CommonUtility.SetPlayerData(RTSConstHelper.LOST_PLACE_MARCH_OPERATION_CONFIRM_COOKIE, "");
                 var requests = Requests(server);
                 Push((1, MyPlayerId, 0f));
                 var own = MarchManager.GetMarchObj(1);
