@@ -1,12 +1,19 @@
 namespace com.quareno.got.config
 {
   /// <summary>
-  /// One row. The client reads none of its fields; fields the data holds are kept in the extension object.
+  /// One row: a commander's potential and the special buff it gives. Fields the client does not read are
+  /// kept in the extension object.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"Commander_potential")]
   public partial class Commander_potential : global::ProtoBuf.IExtensible
   {
     public Commander_potential() {}
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int id { get; set; }
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"commander_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int commander_id { get; set; }
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"potential_effect", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public uint potential_effect { get; set; }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -42,7 +42,6 @@ namespace Got.Config.Data { }
 namespace Got.Net.Translation { }
 namespace GotBase { }
 namespace GotProto { }
-namespace GotProtocol { }
 namespace GotTutorial { }
 namespace GuideDefine { }
 namespace GuideSystem { }

@@ -14,6 +14,14 @@ namespace com.quareno.got.protocol
             get { return _damage; }
             set { _damage = value; }
         }
+        [ProtoMember(2, IsRequired = false, Name = @"heroId", DataFormat = DataFormat.TwosComplement)]
+        public int heroId { get; set; }
+        private readonly System.Collections.Generic.List<HeroPotential> _potentials = new System.Collections.Generic.List<HeroPotential>();
+        [ProtoMember(3, Name = @"potentials", DataFormat = DataFormat.Default)]
+        public System.Collections.Generic.List<HeroPotential> potentials
+        {
+            get { return _potentials; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -32,6 +32,12 @@ namespace com.quareno.got.protocol
         public int Wounded { get; set; }
         [ProtoMember(5, IsRequired = false, Name = @"power", DataFormat = DataFormat.TwosComplement)]
         public long power { get; set; }
+        private readonly System.Collections.Generic.List<BattleHeroInfo> _heroInfo = new System.Collections.Generic.List<BattleHeroInfo>();
+        [ProtoMember(6, Name = @"heroInfo", DataFormat = DataFormat.Default)]
+        public System.Collections.Generic.List<BattleHeroInfo> heroInfo
+        {
+            get { return _heroInfo; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

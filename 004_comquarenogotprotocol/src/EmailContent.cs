@@ -26,6 +26,8 @@ namespace com.quareno.got.protocol
             get { return _gvgBattleReport; }
             set { _gvgBattleReport = value; }
         }
+        [ProtoMember(4, IsRequired = false, Name = @"newLightKingBossBattleEmail", DataFormat = DataFormat.Default)]
+        public NewLightKingBossBattleEmail newLightKingBossBattleEmail { get; set; }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -13,6 +13,12 @@ namespace com.quareno.got.protocol
         public BattleSoliderInfo wall { get; set; }
         [ProtoMember(4, IsRequired = false, Name = @"appliances", DataFormat = DataFormat.Default)]
         public BattleSoliderInfo appliances { get; set; }
+        private readonly System.Collections.Generic.List<GvgBattleMember> _members = new System.Collections.Generic.List<GvgBattleMember>();
+        [ProtoMember(5, Name = @"members", DataFormat = DataFormat.Default)]
+        public System.Collections.Generic.List<GvgBattleMember> members
+        {
+            get { return _members; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

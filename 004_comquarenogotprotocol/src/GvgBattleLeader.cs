@@ -31,6 +31,8 @@ namespace com.quareno.got.protocol
         }
         [ProtoMember(4, IsRequired = false, Name = @"commanderLeve", DataFormat = DataFormat.TwosComplement)]
         public int commanderLeve { get; set; }
+        [ProtoMember(5, IsRequired = false, Name = @"relationCombatPoints", DataFormat = DataFormat.TwosComplement)]
+        public long relationCombatPoints { get; set; }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -1,14 +1,28 @@
+using System.Collections.Generic;
+using System.ComponentModel;
 using ProtoBuf;
 
 namespace com.quareno.got.protocol
 {
-    /// <summary>
-    /// Holds the members the client names. Values it does not name pass through as numbers.
-    /// </summary>
-    [ProtoContract(Name = @"ParamOrigin", EnumPassthru = true)]
-    public enum ParamOrigin
+    [ProtoContract(Name = @"ParamOrigin")]
+    public partial class ParamOrigin : IExtensible
     {
-        Glory = 0,
-        Hero = 1,
+        private int _paramId;
+        [ProtoMember(1, IsRequired = false, Name = @"paramId", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(0)]
+        public int paramId
+        {
+            get { return _paramId; }
+            set { _paramId = value; }
+        }
+        private List<ParamValue> _paramList = new List<ParamValue>();
+        [ProtoMember(2, Name = @"paramList", DataFormat = DataFormat.Default)]
+        public List<ParamValue> paramList
+        {
+            get { return _paramList; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -7,7 +7,7 @@ namespace com.quareno.got.protocol
     public partial class ParamOriginResponse : IExtensible
     {
         private List<ParamOrigin> _originList = new List<ParamOrigin>();
-        [ProtoMember(1, Name = @"originList", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(1, Name = @"originList", DataFormat = DataFormat.Default)]
         public List<ParamOrigin> originList
         {
             get { return _originList; }

@@ -6,18 +6,17 @@ namespace com.quareno.got.protocol
     [ProtoContract(Name = @"ParamValue")]
     public partial class ParamValue : IExtensible
     {
-        private int _value;
+        private long _value;
         [ProtoMember(1, IsRequired = false, Name = @"value", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue(0)]
-        public int value
+        [DefaultValue(0L)]
+        public long value
         {
             get { return _value; }
             set { _value = value; }
         }
-        private int _type;
+        private ParamOriginType _type;
         [ProtoMember(2, IsRequired = false, Name = @"type", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue(0)]
-        public int type
+        public ParamOriginType type
         {
             get { return _type; }
             set { _type = value; }

@@ -173,3 +173,82 @@ namespace Got.Tests
         }
     }
 }
+
+namespace Got.Tests
+{
+    [Collection("GameRun")]
+    public class BattleReportAdditionTests
+    {
+        private const int Param = 9001;
+        private const int Buff = 901;
+
+        // A stat (player variable 9001 shown as record buff 901, in ten-thousandths) and the
+        // troop rates of the 4x4 table; wonder marks the stat as shown in miracle battles only.
+        private static void Tables(int wonder)
+        {
+            var cm = GotGame.configManager;
+            var pv = new Player_variables { id = Param, buff_id = Buff, value_denominator = 10000 };
+            pv.buff_type.Add(1);
+            cm.player_variablesConfig.items[Param] = pv;
+            cm.battle_record_buffConfig.items[1] = new Battle_record_buff { id = 1 };
+            cm.battle_record_buffConfig.items[Buff] = new Battle_record_buff { id = Buff, wonder = wonder };
+            for (uint a = 1; a <= 4; a++)
+            {
+                for (uint d = 1; d <= 4; d++)
+                {
+                    if (!cm.soldiers_attack_rateConfig.items.ContainsKey(a)) cm.soldiers_attack_rateConfig.items[a] = new System.Collections.Generic.Dictionary<uint, Soldiers_attack_rate>();
+                    cm.soldiers_attack_rateConfig.items[a][d] = new Soldiers_attack_rate { atk_id = a, def_id = d, rate = 10000 + (int)(a * 1000 + d * 100) };
+                }
+            }
+        }
+
+        // The player's side reports 500 of the stat; the other side nothing.
+        private static Mellemex.Mars.Got.MailUI.UI_item_new_addition Show(bool isMiracle)
+        {
+            var mine = new ParamOriginResponse();
+            var origin = new com.quareno.got.protocol.ParamOrigin { paramId = Param };
+            origin.paramList.Add(new ParamValue { type = ParamOriginType.DRAGON_SOUL, value = 500 });
+            mine.originList.Add(origin);
+            var self = new GvgBattleCamp { leader = new GvgBattleLeader { relationCombatPoints = 3000 }, solider = new BattleSoliderInfo() };
+            var other = new GvgBattleCamp { leader = new GvgBattleLeader { relationCombatPoints = 2000 }, solider = new BattleSoliderInfo() };
+            var mail = new MailVO { EMailsummary = new EmailSummary { content = new EmailContent() } };
+            var view = Mellemex.Mars.Got.MailUI.UI_item_new_addition.CreateInstance();
+            view.RefreshSuccess(self, other, mine, new ParamOriginResponse(), isMiracle, false, mail,
+                new PBBattleGroup(), new PBBattleGroup(), new PBGroupResult(), new PBGroupResult());
+            return view;
+        }
+
+        private static Mellemex.Mars.Got.MailUI.UI_com_addition Row(FairyGUI.GList list, int index)
+        {
+            return (Mellemex.Mars.Got.MailUI.UI_com_addition)list.GetChildAt(index);
+        }
+
+        [Fact]
+        public void AReportComparesEachStatOfBothSidesAndTheirTroopRates()
+        {
+            using (var run = new GameRun(GameRun.FreePort()))
+            {
+                Tables(0);
+                var view = Show(false);
+
+                Assert.Equal(2, view.m_list0.numItems);
+                Assert.Equal(("3000", 1), (Row(view.m_list0, 0).m_myValue.text, Row(view.m_list0, 0).m_c1.selectedIndex));
+                Assert.Equal(("5.0%", 1), (Row(view.m_list0, 1).m_myValue.text, Row(view.m_list0, 1).m_c1.selectedIndex));
+                Assert.Equal(("0.0%", 0), (Row(view.m_list1, 1).m_myValue.text, Row(view.m_list1, 1).m_c1.selectedIndex));
+                // Infantry against cavalry: the base rate 11200 in hundredths of a percent.
+                Assert.Equal("112%", Row(view.m_troopList0, 1).m_myValue.text);
+            }
+        }
+
+        [Fact]
+        public void AStatShownInMiracleBattlesOnlyIsLeftOutOfAnotherBattle()
+        {
+            using (var run = new GameRun(GameRun.FreePort()))
+            {
+                Tables(1);
+                Assert.Equal(1, Show(false).m_list0.numItems);
+                Assert.Equal(2, Show(true).m_list0.numItems);
+            }
+        }
+    }
+}

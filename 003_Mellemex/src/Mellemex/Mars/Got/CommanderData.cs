@@ -31,6 +31,14 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// The row of the commander's potential, null when no table holds it.
+        /// </summary>
+        public com.quareno.got.config.Commander_potential GetHeroPot(int heroId, int potentialId)
+        {
+            return GotGame.configManager.commander_potentialConfig.Get(heroId, potentialId);
+        }
+
+        /// <summary>
         /// The heroes the new player's guide battle is fought with: the player's commanders.
         /// </summary>
         public List<HeroVo> GetNewPlayerGuideHero()

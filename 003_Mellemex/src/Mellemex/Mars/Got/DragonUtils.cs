@@ -91,5 +91,69 @@ namespace Mellemex.Mars.Got
         {
             return GetDragonDressUpBuffer(FieldSpeedVariable, warType);
         }
+
+        /// <summary>
+        /// The soul stones of the dragons the battle's members brought, the player's own first.
+        /// </summary>
+        public static List<DragonSoulStoneInfo> GetMailDragons(List<GvgBattleMember> members, long playerId)
+        {
+            List<DragonSoulStoneInfo> stones = new List<DragonSoulStoneInfo>();
+            foreach (GvgBattleMember member in members)
+            {
+                stones.InsertRange(member.playerId == playerId ? 0 : stones.Count, member.dragonStones);
+            }
+            return stones;
+        }
+
+        /// <summary>
+        /// A battle report's dragon skills: each skill of each stone, with the values its rank adds
+        /// and takes.
+        /// </summary>
+        public static List<DragonSkillInfo> GetMailDragonSkills(List<DragonSoulStoneInfo> stones, long playerId, bool isSelf)
+        {
+            List<DragonSkillInfo> skills = new List<DragonSkillInfo>();
+            foreach (DragonSoulStoneInfo stone in stones)
+            {
+                Dragon_soulstone config = GotGame.configManager.dragon_soulstoneConfig.Get((uint)stone.itemId, (uint)stone.level);
+                if (config == null)
+                {
+                    continue;
+                }
+                foreach (Vector2Int skill in config.skill)
+                {
+                    Special_buff_1 kind = GotGame.configManager.special_buff_1Config.Get(skill.x);
+                    Special_buff buff = GotGame.configManager.special_buffConfig.Get(skill.x, skill.y);
+                    if (kind != null && buff != null)
+                    {
+                        skills.Add(new DragonSkillInfo(kind, config, new List<int>(buff.@params), new List<int>(buff.params_del)));
+                    }
+                }
+            }
+            return skills;
+        }
+
+        /// <summary>
+        /// The skill's description with the values it added (or, given the side's origin of the
+        /// skill, the values that origin names).
+        /// </summary>
+        public static string GetDragonStoneDesc(DragonSkillInfo skillInfo, com.quareno.got.protocol.ParamOrigin origin)
+        {
+            List<object> values = new List<object>();
+            if (origin != null)
+            {
+                foreach (ParamValue value in origin.paramList)
+                {
+                    values.Add(value.value);
+                }
+            }
+            else
+            {
+                foreach (int value in skillInfo.addValueList)
+                {
+                    values.Add(value);
+                }
+            }
+            return LangUtil.StrFormat(skillInfo.skillConfig.des, values.ToArray());
+        }
     }
 }

@@ -16,6 +16,15 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// The number cut (not rounded) to that many decimals: 1.23456 with 2 gives 1.23.
+        /// </summary>
+        public static double KeepPointNoRound(double num, int pointKeep)
+        {
+            double scale = System.Math.Pow(10, pointKeep);
+            return System.Math.Truncate(num * scale) / scale;
+        }
+
+        /// <summary>
         /// The number with thousands separators: 1234567 gives "1,234,567".
         /// </summary>
         public static string NumberFormat(long num)

@@ -13,6 +13,11 @@ namespace Mellemex.Mars.Got.Commander
         }
 
         /// <summary>
+        /// Reads the values of the commanders' special buffs.
+        /// </summary>
+        public readonly Special_buff_param_parser Special_buff_param_parser = new Special_buff_param_parser();
+
+        /// <summary>
         /// Called when the commander list closes, to go back where it was opened from.
         /// </summary>
         public System.Action OnCloseCommanderWindowCallback;

@@ -1,6 +1,5 @@
 using com.quareno.got.config;
 using FairyGUI;
-using GotProtocol;
 using Mars.Got;
 using Mellemex.Mars.Got.commomPC;
 using Mellemex.Mars.Got.OverLordWar;

@@ -5,6 +5,8 @@ using FairyGUI.Utils;
 using UnityEngine;
 using GotProtocol = com.quareno.got.protocol;
 using GotConfig = com.quareno.got.config;
+using Mellemex.Mars.Got.Commander;
+using Mellemex.Mars.Util;
 
 namespace Mellemex.Mars.Got.MailUI
 {

@@ -2438,6 +2438,74 @@ namespace com.quareno.got.config
 			}
 		}
 
+		private Glory_war_enduranceConfig m_glory_war_enduranceConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Glory_war_enduranceConfig glory_war_enduranceConfig
+		{
+			get
+			{
+				if (m_glory_war_enduranceConfig == null)
+				{
+					m_glory_war_enduranceConfig = new Glory_war_enduranceConfig();
+				}
+				return m_glory_war_enduranceConfig;
+			}
+		}
+
+		private Battle_record_buffConfig m_battle_record_buffConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Battle_record_buffConfig battle_record_buffConfig
+		{
+			get
+			{
+				if (m_battle_record_buffConfig == null)
+				{
+					m_battle_record_buffConfig = new Battle_record_buffConfig();
+				}
+				return m_battle_record_buffConfig;
+			}
+		}
+
+		private King_of_light_trategiesConfig m_king_of_light_trategiesConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public King_of_light_trategiesConfig king_of_light_trategiesConfig
+		{
+			get
+			{
+				if (m_king_of_light_trategiesConfig == null)
+				{
+					m_king_of_light_trategiesConfig = new King_of_light_trategiesConfig();
+				}
+				return m_king_of_light_trategiesConfig;
+			}
+		}
+
+		private Soldiers_attack_rateConfig m_soldiers_attack_rateConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Soldiers_attack_rateConfig soldiers_attack_rateConfig
+		{
+			get
+			{
+				if (m_soldiers_attack_rateConfig == null)
+				{
+					m_soldiers_attack_rateConfig = new Soldiers_attack_rateConfig();
+				}
+				return m_soldiers_attack_rateConfig;
+			}
+		}
+
 		private Special_buffConfig m_special_buffConfig;
 
 		/// <summary>
