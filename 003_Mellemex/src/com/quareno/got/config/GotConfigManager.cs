@@ -2256,6 +2256,23 @@ namespace com.quareno.got.config
             }
         }
 
+        private Battle_skill_rtsConfig m_battle_skill_rtsConfig;
+
+        /// <summary>
+        /// Created without loading; the table loads itself when read.
+        /// </summary>
+        public Battle_skill_rtsConfig battle_skill_rtsConfig
+        {
+            get
+            {
+                if (m_battle_skill_rtsConfig == null)
+                {
+                    m_battle_skill_rtsConfig = new Battle_skill_rtsConfig();
+                }
+                return m_battle_skill_rtsConfig;
+            }
+        }
+
         private Lostplace_campConfig m_lostplace_campConfig;
 
         /// <summary>
@@ -2809,6 +2826,23 @@ namespace com.quareno.got.config
 					m_effect_rtsConfig = new Effect_rtsConfig();
 				}
 				return m_effect_rtsConfig;
+			}
+		}
+
+		private Skill_element_rtsConfig m_skill_element_rtsConfig;
+
+		/// <summary>
+		/// Created without loading; the table loads itself when read.
+		/// </summary>
+		public Skill_element_rtsConfig skill_element_rtsConfig
+		{
+			get
+			{
+				if (m_skill_element_rtsConfig == null)
+				{
+					m_skill_element_rtsConfig = new Skill_element_rtsConfig();
+				}
+				return m_skill_element_rtsConfig;
 			}
 		}
 
