@@ -43,7 +43,6 @@ namespace Got.Config.Data { }
 namespace Got.Net.Translation { }
 namespace GotBase { }
 namespace GotProto { }
-namespace GotProtocol { }
 namespace GotTutorial { }
 namespace GuideDefine { }
 namespace GuideSystem { }
