@@ -8,6 +8,6 @@ namespace com.quareno.got.protocol
     [ProtoContract(Name = @"EqupSlot", EnumPassthru = true)]
     public enum EqupSlot
     {
-        NINE = 0,
+        NINE = 9,
     }
 }

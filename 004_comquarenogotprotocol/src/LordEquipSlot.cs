@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using ProtoBuf;
 
 namespace com.quareno.got.protocol
@@ -11,6 +12,14 @@ namespace com.quareno.got.protocol
         {
             get { return _slot; }
             set { _slot = value; }
+        }
+        private LordEquip _equip = null;
+        [ProtoMember(2, IsRequired = false, Name = @"equip", DataFormat = DataFormat.Default)]
+        [DefaultValue(null)]
+        public LordEquip equip
+        {
+            get { return _equip; }
+            set { _equip = value; }
         }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)

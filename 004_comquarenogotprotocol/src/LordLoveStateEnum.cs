@@ -10,5 +10,7 @@ namespace com.quareno.got.protocol
     {
         SINGLE = 0,
         ENGAGED = 1,
+        LOVE_BRIDE = 2,
+        WEDDING_BRIDE = 3,
     }
 }

@@ -200,5 +200,13 @@ namespace Mellemex.Mars.Got
             string color = quality >= 1 && quality <= QualityColors.Length ? QualityColors[quality - 1] : QualityColors[0];
             return string.Format("[color={0}]{1}[/color]", color, name);
         }
+
+        /// <summary>
+        /// The icon of an empty equipment slot.
+        /// </summary>
+        public static string GetEquipDefaultIcon(int slot)
+        {
+            return getItemIconByName("equip_default_" + slot);
+        }
 }
 }

@@ -152,5 +152,13 @@ namespace Mellemex.Mars.Got
         {
             return UIPackage.GetItemURL("Smithy", string.Format("equip_slot_{0}_{1}", slot, (int)state));
         }
+
+        /// <summary>
+        /// Another player's equipment by its id, for its tips.
+        /// </summary>
+        public EquipMatterObject GetOtherMatterObject(int equipId)
+        {
+            return new EquipMatterObject { id = equipId };
+        }
     }
 }

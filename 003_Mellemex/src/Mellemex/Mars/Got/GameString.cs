@@ -6,6 +6,10 @@ namespace Mellemex.Mars.Got
     /// </summary>
     public static class GameString
     {
+        public static string LordPublicTitle1 => GlobalCfg.getGlobalMsg("LordPublicTitle1");
+        public static string LordPublicTitle3 => GlobalCfg.getGlobalMsg("LordPublicTitle3");
+        public static string LordPublicTitle4 => GlobalCfg.getGlobalMsg("LordPublicTitle4");
+        public static string LordPublicTitle5 => GlobalCfg.getGlobalMsg("LordPublicTitle5");
         public static string Colon => GlobalCfg.getGlobalMsg("Colon");
         public static string SweepNoVitality => GlobalCfg.getGlobalMsg("SweepNoVitality");
         public static string BuyGemBox => GlobalCfg.getGlobalMsg("BuyGemBox");

@@ -27,5 +27,15 @@ namespace Mellemex.Mars.Got
         {
             getAllianceMemeberRequest(allianceId);
         }
+
+        /// <summary>
+        /// Invites the player into the player's alliance.
+        /// </summary>
+        public void InvitationAllianceRequest(long playerId)
+        {
+            CSMessage msg = new CSMessage();
+            msg.invitationAllianceRequest = new InvitationAllianceRequest { playerId = playerId };
+            GotGame.networkManager.SendMessage(msg);
+        }
     }
 }

@@ -115,5 +115,10 @@ namespace Mellemex.Mars.Got
         {
             return new TwoEntry<int, int>((int)lordInfo.lordId, GetLordState());
         }
+
+        /// <summary>
+        /// The lord last looked at (the lord look reply), read by the other player's archives.
+        /// </summary>
+        public com.quareno.got.protocol.LordLookResponse OtherLord;
 }
 }

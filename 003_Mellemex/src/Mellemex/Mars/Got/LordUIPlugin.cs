@@ -147,5 +147,27 @@ namespace Mellemex.Mars.Got
                 then();
             }
         }
+
+        /// <summary>
+        /// Adds to the title list the titles of the kind that the player holds.
+        /// </summary>
+        public void TitleListUpdate(LordInfo.UI_titleIconListCom titleList, PlayerTitleType type, System.Collections.Generic.List<TitlePlayerInfo> infos, long playerId)
+        {
+            foreach (TitlePlayerInfo info in infos)
+            {
+                if (info.playerId == playerId)
+                {
+                    titleList.AddTitle(type, info.titleId);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Logs that the display wall of the player was opened.
+        /// </summary>
+        public void BiLogDisplay(long playerId)
+        {
+            UnityEngine.Debug.Log("display wall of " + playerId);
+        }
     }
 }

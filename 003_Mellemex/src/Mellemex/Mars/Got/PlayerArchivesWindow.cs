@@ -13,7 +13,7 @@ using Mellemex.Mars.Got.LordInfo;
 using Mellemex.Mars.Got.OverLordWar;
 using Mellemex.Mars.Got.Wedding;
 using Mellemex.Mars.WebGameFramework;
-using GotGame.Data;
+using GameStart = Mellemex.Mars.Util.GameStart;
 
 namespace Mellemex.Mars.Got
 {
@@ -41,6 +41,11 @@ namespace Mellemex.Mars.Got
 
 		public Action OnHide;
 	}
+        private PlayerData PlayerData { get { return GotGame.Data.PlayerData; } }
+        private LordData LordData { get { return GotGame.Data.LordData; } }
+        private OverLordWarData OverLordWarData { get { return GotGame.Data.OverLordWarData; } }
+        private EquipData EquipData { get { return GotGame.Data.EquipData; } }
+        private FriendData FriendData { get { return GotGame.Data.FriendData; } }
         protected UI_PlayerInteraction root;
         private PlayerArchiveslWindow.ShowViewParam mParam;
         private UI_Com_lord_model _modelShow;
@@ -187,7 +192,7 @@ namespace Mellemex.Mars.Got
         {
             this.root.m_btnData.onClick.Set(LordPublicInfo);
             this.root.m_lord_all.m_btnOpertion.onClick.Set(OperationPanel);
-            this.root.m_btnDisplay.onClick.Set(delegate
+            this.root.m_btnDisplay.onClick.Set(delegate ()
             {
                 LordUIPlugin.Instance.BiLogDisplay(this.mParam.playerId);
                 this.root.m_display.Show();

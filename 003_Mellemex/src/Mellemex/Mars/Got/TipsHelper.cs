@@ -128,5 +128,39 @@ namespace Mellemex.Mars.Got
         {
             SetTipsListener(obj, RTS.UI_TipsWarChariot.URL, context => ((RTS.UI_TipsWarChariot)context.data).OnUpdateView(cfgId, durable));
         }
+
+        /// <summary>
+        /// On touch, when canShow allows, shows the lord ring tip that onShow fills.
+        /// </summary>
+        public static void SetLordRingTipsListener(GObject obj, System.Func<bool> canShow, System.Action<LordInfo.UI_tip_lordRing> onShow)
+        {
+            obj.onTouchBegin.Set((EventContext context) =>
+            {
+                if (!canShow())
+                {
+                    return;
+                }
+                LordInfo.UI_tip_lordRing tip = (LordInfo.UI_tip_lordRing)UIPackage.CreateObjectFromURL(LordInfo.UI_tip_lordRing.URL);
+                onShow(tip);
+                GRoot.inst.ShowPopup(tip);
+            });
+        }
+
+        /// <summary>
+        /// On touch, when canShow allows, shows the lord equipment tip that onShow fills.
+        /// </summary>
+        public static void SetLordEqTipsListener(GObject obj, System.Func<bool> canShow, System.Action<LordInfo.UI_tip_lordEquipment> onShow)
+        {
+            obj.onTouchBegin.Set((EventContext context) =>
+            {
+                if (!canShow())
+                {
+                    return;
+                }
+                LordInfo.UI_tip_lordEquipment tip = (LordInfo.UI_tip_lordEquipment)UIPackage.CreateObjectFromURL(LordInfo.UI_tip_lordEquipment.URL);
+                onShow(tip);
+                GRoot.inst.ShowPopup(tip);
+            });
+        }
 }
 }

@@ -206,6 +206,7 @@ namespace Mellemex.Mars.Util
             Got.ActivityHall.ActivityHallBinder.BindAll();
             Got.DragonEgg.DragonEggBinder.BindAll();
             Got.LordInfo.LordInfoBinder.BindAll();
+            Got.BadgeCom.BadgeComBinder.BindAll();
             Got.Common.CommonBinder.BindAll();
             Got.CommanderAnimUp.CommanderAnimUpBinder.BindAll();
             Got.Rank.RankBinder.BindAll();

@@ -51,5 +51,10 @@ namespace Mellemex.Mars.Got.BadgeCom
             }
             m_txt_code.text = code;
         }
+
+        public void showByNum(long badge, string code, int type, bool showTips)
+        {
+            showByNum(badge, code, type);
+        }
     }
 }

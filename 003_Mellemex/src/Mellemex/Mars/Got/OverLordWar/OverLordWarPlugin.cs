@@ -97,5 +97,16 @@ namespace Mellemex.Mars.Got.OverLordWar
         {
             SendOverlordWarSwitchRequest(overLordId);
         }
+
+        /// <summary>
+        /// Asks for the titles of the overlord war.
+        /// </summary>
+        public void OverLordWarGetTitlesRequest(System.Action onSent, int overLordId)
+        {
+            CSMessage_1 msg = new CSMessage_1();
+            msg.overlordWarGetTitlesRequest = new OverlordWarGetTitlesRequest();
+            msg.overlordWarGetTitlesRequest.overLordId = overLordId;
+            NetworkManager.SendMessage(msg);
+        }
     }
 }

@@ -15,6 +15,8 @@ namespace Mellemex.Mars.Got.commomPC
 		public GButton m_btnClose;
 		public GButton m_btn_info;
 
+		public System.Action btnCloseCallBack;
+
 		private EventCallback0 _onClose;
 		private EventCallback0 _onInfo;
 		private GameObject _effect;
@@ -38,6 +40,14 @@ namespace Mellemex.Mars.Got.commomPC
 			_onInfo = onInfo;
 			m_btnClose.onClick.Add(_onClose);
 			m_btn_info.onClick.Add(_onInfo);
+		}
+
+		/// <summary>
+		/// Binds the close button to btnCloseCallBack.
+		/// </summary>
+		public void bindingActions()
+		{
+			m_btnClose.onClick.Add(() => btnCloseCallBack());
 		}
 
 		public void unBindingActions()
