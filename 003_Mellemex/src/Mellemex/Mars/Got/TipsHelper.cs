@@ -162,5 +162,17 @@ namespace Mellemex.Mars.Got
                 GRoot.inst.ShowPopup(tip);
             });
         }
+
+        /// <summary>
+        /// A press on obj shows the bonus text of the stone's item at that level.
+        /// </summary>
+        public static void SetDragonStoneTipsListener(GObject obj, long stoneId, int itemId, int level, int exp)
+        {
+            SetTextTipsListener(obj, () =>
+            {
+                var config = GotGame.configManager.dragon_soulstoneConfig.Get((uint)itemId, (uint)level);
+                return config == null ? string.Empty : LangUtil.Str(config.desc);
+            });
+        }
 }
 }
