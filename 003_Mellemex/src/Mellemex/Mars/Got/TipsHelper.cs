@@ -130,6 +130,40 @@ namespace Mellemex.Mars.Got
         }
 
         /// <summary>
+        /// On touch, when canShow allows, shows the lord ring tip that onShow fills.
+        /// </summary>
+        public static void SetLordRingTipsListener(GObject obj, System.Func<bool> canShow, System.Action<LordInfo.UI_tip_lordRing> onShow)
+        {
+            obj.onTouchBegin.Set((EventContext context) =>
+            {
+                if (!canShow())
+                {
+                    return;
+                }
+                LordInfo.UI_tip_lordRing tip = (LordInfo.UI_tip_lordRing)UIPackage.CreateObjectFromURL(LordInfo.UI_tip_lordRing.URL);
+                onShow(tip);
+                GRoot.inst.ShowPopup(tip);
+            });
+        }
+
+        /// <summary>
+        /// On touch, when canShow allows, shows the lord equipment tip that onShow fills.
+        /// </summary>
+        public static void SetLordEqTipsListener(GObject obj, System.Func<bool> canShow, System.Action<LordInfo.UI_tip_lordEquipment> onShow)
+        {
+            obj.onTouchBegin.Set((EventContext context) =>
+            {
+                if (!canShow())
+                {
+                    return;
+                }
+                LordInfo.UI_tip_lordEquipment tip = (LordInfo.UI_tip_lordEquipment)UIPackage.CreateObjectFromURL(LordInfo.UI_tip_lordEquipment.URL);
+                onShow(tip);
+                GRoot.inst.ShowPopup(tip);
+            });
+        }
+
+        /// <summary>
         /// A press on obj shows the bonus text of the stone's item at that level.
         /// </summary>
         public static void SetDragonStoneTipsListener(GObject obj, long stoneId, int itemId, int level, int exp)
