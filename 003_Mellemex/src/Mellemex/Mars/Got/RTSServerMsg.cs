@@ -135,14 +135,14 @@ namespace Mellemex.Mars.Got
             return assembly != null && IsSpecialArmy(assembly.leader);
         }
 
-        private static RtsDragTroopRequest NewDragRequest(List<long> tids, long targetId, TargetCoordinateType targetType, RtsMarchType marchType)
+        internal static RtsDragTroopRequest NewDragRequest(List<long> tids, long targetId, TargetCoordinateType targetType, RtsMarchType marchType)
         {
             var request = new RtsDragTroopRequest { targetId = targetId, targetUnitEnum = targetType, marchType = marchType };
             request.tids.AddRange(tids);
             return request;
         }
 
-        private static void Send(RtsDragTroopRequest request)
+        internal static void Send(RtsDragTroopRequest request)
         {
             var msg = new CSMessage_1();
             msg.rtsDragTroopRequest = request;

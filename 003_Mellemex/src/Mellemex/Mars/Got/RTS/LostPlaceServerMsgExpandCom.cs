@@ -22,36 +22,36 @@ namespace Mellemex.Mars.Got.RTS
 
         public void SendCollectRequest(List<long> tids, long targetId, int returnCityId)
         {
-            var request = NewDragRequest(tids, targetId, TargetCoordinateType.TargetCoordinateLostPlaceResource, RtsMarchType.LostPlaceCollect);
+            var request = RTSServerMsg.NewDragRequest(tids, targetId, TargetCoordinateType.TargetCoordinateLostPlaceResource, RtsMarchType.LostPlaceCollect);
             request.returnCityId = returnCityId;
-            Send(request);
+            RTSServerMsg.Send(request);
         }
 
         public void SendJoinAssemblyRequest(List<long> tids, long assemblyId)
         {
-            Send(NewDragRequest(tids, assemblyId, TargetCoordinateType.CoordinateTypeAssembly, RtsMarchType.LostPlaceJoinAssembly));
+            RTSServerMsg.Send(RTSServerMsg.NewDragRequest(tids, assemblyId, TargetCoordinateType.CoordinateTypeAssembly, RtsMarchType.LostPlaceJoinAssembly));
         }
 
         public void SendJoinConstructionRequest(List<long> tids, TargetCoordinateType targetType, long targetId)
         {
-            Send(NewDragRequest(tids, targetId, targetType, RtsMarchType.LostPlaceJoinConstruction));
+            RTSServerMsg.Send(RTSServerMsg.NewDragRequest(tids, targetId, targetType, RtsMarchType.LostPlaceJoinConstruction));
         }
 
         public void SendProductionWarChariot(List<long> tids, long targetId, int chariotType)
         {
-            var request = NewDragRequest(tids, targetId, TargetCoordinateType.TargetCoordinateLostPlaceResource, RtsMarchType.LostPlaceProductionWarChariot);
+            var request = RTSServerMsg.NewDragRequest(tids, targetId, TargetCoordinateType.TargetCoordinateLostPlaceResource, RtsMarchType.LostPlaceProductionWarChariot);
             request.param = chariotType;
-            Send(request);
+            RTSServerMsg.Send(request);
         }
 
         public void SendJoinVillageConstruction(List<long> tids, long targetId)
         {
-            Send(NewDragRequest(tids, targetId, TargetCoordinateType.VILLAGE, RtsMarchType.LostPlaceVillageConstruction));
+            RTSServerMsg.Send(RTSServerMsg.NewDragRequest(tids, targetId, TargetCoordinateType.VILLAGE, RtsMarchType.LostPlaceVillageConstruction));
         }
 
         public void SendJoinVillageUpgrade(List<long> tids, long targetId)
         {
-            Send(NewDragRequest(tids, targetId, TargetCoordinateType.VILLAGE, RtsMarchType.LostPlaceVillageUpgrade));
+            RTSServerMsg.Send(RTSServerMsg.NewDragRequest(tids, targetId, TargetCoordinateType.VILLAGE, RtsMarchType.LostPlaceVillageUpgrade));
         }
 
         private static void SendOperateMarch(List<long> tids, long targetTid, LpOperateMarch operate)
@@ -60,20 +60,6 @@ namespace Mellemex.Mars.Got.RTS
             request.tids.AddRange(tids);
             var msg = new CSMessage_2();
             msg.lostPlaceOperateMarchRequest = request;
-            GotGame.networkManager.SendMessage(msg);
-        }
-
-        private static RtsDragTroopRequest NewDragRequest(List<long> tids, long targetId, TargetCoordinateType targetType, RtsMarchType marchType)
-        {
-            var request = new RtsDragTroopRequest { targetId = targetId, targetUnitEnum = targetType, marchType = marchType };
-            request.tids.AddRange(tids);
-            return request;
-        }
-
-        private static void Send(RtsDragTroopRequest request)
-        {
-            var msg = new CSMessage_1();
-            msg.rtsDragTroopRequest = request;
             GotGame.networkManager.SendMessage(msg);
         }
     }
