@@ -108,7 +108,8 @@ namespace Got.Tests
                 GotGame.Data.PlayerData.variables[(int)PlayerVariablesId.EnergyRecover] = 12;
                 GotGame.Data.PlayerData.variables[(int)PlayerVariablesId.EnergyMax] = 10;
                 GotGame.Data.ResourceData.SetPlayerResouce((Resource)13, 6);
-                GotGame.Data.ResourceData.SetPlayerResObj((Resource)13, new SimulateDisplayResource { lastRecoveryTime = TimeUtils.GetServerTimeMs() - 100500 });
+                long recovered = TimeUtils.GetServerTimeMs() - 100500;
+                GotGame.Data.ResourceData.SetPlayerResObj((Resource)13, new SimulateDisplayResource { lastRecoveryTime = recovered });
                 UIPackage.AddPackage("GUI/commomPC");
                 UIPackage.AddPackage("GUI/CountryUIPVE");
 
@@ -117,7 +118,8 @@ namespace Got.Tests
 
                 // 12 points an hour is 300 s a point; 4 missing points less the 100 s gone is 1100 s.
                 Assert.Equal("00:05:00", tip.m_txtRecoverOne.text);
-                Assert.Equal("00:18:20", tip.m_txtRecoverAll.text);
+                // A clock read right after the tip's own: a slow run may have let one more second go.
+                Assert.Contains(tip.m_txtRecoverAll.text, new[] { "00:18:20", StringUtils.GetLeftTimeStr(1200 - (TimeUtils.GetServerTimeMs() - recovered) / 1000) });
                 tip.Dispose();
             }
         }

@@ -61,7 +61,9 @@ namespace Got.Tests
 
             Assert.Equal((777, 1300), (row.LeftPlayerVo.Grid, row.LeftPlayerVo.TargetGrid));
             Assert.Equal(("bob", 1300, 2500), (row.RightPlayerVo.PlayerName, row.RightPlayerVo.Grid, row.RightPlayerVo.TargetGrid));
-            Assert.Equal(6, row.LeftTime);
+            // The end rounds up to now + 6; a second that ticks after "now" is read lowers the left time by one.
+            long left = row.LeftTime;
+            Assert.InRange(left, 6 - (TimeUtils.GetServerTime() - now), 6);
             Assert.Equal((50, 120), (row.TotalSoliderNum, row.AssemblyMaxSoliderNum));
         }
     }

@@ -172,14 +172,17 @@ namespace Got.Tests
                 GotGame.Data.PlayerData.SetPlayerVariablesValue(PlayerVariablesId.VatalityMax, 100);
                 GotGame.Data.PlayerData.SetPlayerVariablesValue(PlayerVariablesId.VatalityRecovery, 600);
                 GotGame.Data.ResourceData.SetPlayerResouce(com.quareno.got.protocol.Resource.Vatality, 97);
+                long recovered = Mellemex.Mars.Got.Timer.TimeUtils.GetServerTimeMs() - 120000;
                 GotGame.Data.ResourceData.SetPlayerResObj(com.quareno.got.protocol.Resource.Vatality,
-                    new SimulateDisplayResource { lastRecoveryTime = Mellemex.Mars.Got.Timer.TimeUtils.GetServerTimeMs() - 120000 });
+                    new SimulateDisplayResource { lastRecoveryTime = recovered });
 
                 var tips = UI_VitalityTips.CreateInstance();
                 tips.Refresh();
 
                 Assert.Equal(StringUtils.GetLeftTimeStr(600), tips.m_txtRecoverOne.text);
-                Assert.Equal(StringUtils.GetLeftTimeStr(3 * 600 - 120), tips.m_txtRecoverAll.text);
+                // A clock read right after the tip's own: a slow run may have let one more second go.
+                long gone = (Mellemex.Mars.Got.Timer.TimeUtils.GetServerTimeMs() - recovered) / 1000;
+                Assert.Contains(tips.m_txtRecoverAll.text, new[] { StringUtils.GetLeftTimeStr(3 * 600 - 120), StringUtils.GetLeftTimeStr(3 * 600 - gone) });
                 tips.Dispose();
                 ResourceManager.ResourceFunc.UnLoadUI("commomPC", "GUI/commomPC");
             }
