@@ -1,5 +1,6 @@
+using System;
 using System.Collections.Concurrent;
-using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using com.quareno.got.config;
 using com.quareno.got.protocol;
@@ -15,7 +16,7 @@ namespace Got.Tests
     [Collection("GameRun")]
     public class BurningCrusadeTests
     {
-        private const string Replies = @"{ ""getBurningCrusadeInfoResponse"": { ""level"": 1, ""canSelectLevel"": [ 1, 2 ], ""resetNum"": 1, ""sweepMaxLevel"": 1,
+        private const string Replies = @"{ ""getBurningCrusadeInfoResponse"": { ""level"": 1, ""canSelectLevel"": [ 2 ], ""resetNum"": 1, ""sweepMaxLevel"": 1,
             ""enemy"": { ""id"": 11 }, ""info"": [ { ""id"": 11, ""name"": ""Bolton"" }, { ""id"": 12, ""name"": ""Frey"" } ] },
             ""selectChapterHardResponse"": { ""resetNum"": 0, ""enemy"": { ""id"": 21 }, ""info"": [ { ""id"": 21, ""name"": ""Greyjoy"" } ] } }";
 
@@ -26,15 +27,6 @@ namespace Got.Tests
             GameBase.eventManager.AddEvent(EventDefine.ActorDataPreLoad, () => preload = true);
             run.Login("crusade");
             Assert.True(run.RunUntil(() => preload));
-            var stages = GotGame.configManager.expedition_beyondConfig.items;
-            foreach (uint hard in new uint[] { 1, 2, 3 })
-            {
-                stages[hard] = new Dictionary<uint, Expedition_beyond>();
-                foreach (uint id in new uint[] { hard * 10 + 1, hard * 10 + 2 })
-                {
-                    stages[hard][id] = new Expedition_beyond { chapter_id = id, chapter_hard_id = hard };
-                }
-            }
             bool replied = false;
             GameBase.eventManager.AddEvent(212000101, () => replied = true);
             BurningCrusadePlugin.Instance.GetBurningCrusadeInfoRequest();
@@ -63,10 +55,10 @@ namespace Got.Tests
                 Assert.True(data.CanSweepCrusade());
 
                 var first = LevelButton(1, 0);
-                var third = LevelButton(3, 2);
-                Assert.False(first.grayed);
-                Assert.Equal("1000", first.m_Text_Power.text);
-                Assert.True(third.grayed);
+                var second = LevelButton(2, 1);
+                Assert.True(first.grayed);
+                Assert.False(second.grayed);
+                Assert.Equal("2000", second.m_Text_Power.text);
             }
         }
 
@@ -109,6 +101,29 @@ namespace Got.Tests
         }
 
         [Fact]
+        public void AStageTheTableLacksIsLoggedAndLeftOut()
+        {
+            var replies = Replies.Replace(@"""id"": 12, ""name"": ""Frey""", @"""id"": 13, ""name"": ""Frey""");
+            var errors = new StringWriter();
+            var stderr = Console.Error;
+            Console.SetError(errors);
+            try
+            {
+                using (var server = new StandInServer(0, System.Text.Json.JsonDocument.Parse(replies).RootElement))
+                using (var run = LevelsReplied(server))
+                {
+                    Assert.Equal(new[] { 11 }, GotGame.Data.BurningCrusadeData.CurrentLevelEnemyList.Select(e => e.Id));
+                }
+            }
+            finally
+            {
+                Console.SetError(stderr);
+            }
+
+            Assert.Contains("未找到关卡Id：13", errors.ToString());
+        }
+
+        [Fact]
         public void ALockedLevelIsRefusedWithAHintAndSendsNothing()
         {
             using (var server = new StandInServer(0, System.Text.Json.JsonDocument.Parse(Replies).RootElement))
@@ -117,7 +132,7 @@ namespace Got.Tests
                 var received = new ConcurrentQueue<string>();
                 server.RequestReceived += received.Enqueue;
 
-                LevelButton(3, 2).onClick.Call();
+                LevelButton(1, 0).onClick.Call();
 
                 Assert.NotNull(GRoot.inst.GetChild("FlyText"));
                 run.RunUntil(() => false);

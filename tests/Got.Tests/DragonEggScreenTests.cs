@@ -42,7 +42,7 @@ namespace Got.Tests
             {
                 var received = new ConcurrentQueue<string>();
                 server.RequestReceived += received.Enqueue;
-                foreach (var name in new[] { "player_draw_storage", "player_draw_newReward", "player_draw_activePoint", "player_draw_condition" })
+                foreach (var name in new[] { "player_draw_newReward", "player_draw_activePoint", "player_draw_condition" })
                 {
                     GotGame.configManager.global_variablesConfig.items[name] = new Global_variables { config_name = name, config_value = 5 };
                 }
@@ -61,6 +61,17 @@ namespace Got.Tests
 
                 view.m_egg.m_hatchBtn.onClick.Call();
                 Assert.True(run.RunUntil(() => received.Contains("hatchRequest")));
+            }
+        }
+
+        [Fact]
+        public void PushedAwardChangeIsCappedByTheShippedStorage()
+        {
+            var replies = System.Text.Json.JsonDocument.Parse(@"{ ""scEggOrAwardGoldChange"": { ""changeType"": ""register"", ""awardNum"": 9 } }").RootElement;
+            using (var server = new StandInServer(0, replies))
+            using (var run = LoggedIn(server))
+            {
+                Assert.True(run.RunUntil(() => DragonEggPlugin.Instance.awardNum == 5));
             }
         }
 
