@@ -177,6 +177,35 @@ namespace Got.Tests
         }
 
         [Fact]
+        public void HospitalButtonInAWarOpensTheCureWindowWithTheWoundedOfTheReply()
+        {
+            const string wounded = @"{ ""allianceWarWoundedSoldiersResponse"": { ""totalSoldiers"": [
+                { ""soldierId"": 101, ""num"": 40 }, { ""soldierId"": 201, ""num"": 15 } ] } }";
+            using var server = new StandInServer(0, JsonDocument.Parse(wounded).RootElement);
+            using var run = new GameRun(server.Port);
+            run.Login("alice");
+            Assert.True(run.RunUntil(() => GotGame.guiManager.CheckUIWindowVisible(typeof(MainUiView)) != null));
+            AddSoldier(101, 1, 0);
+            AddSoldier(201, 2, 0);
+            var bottom = ((MainUiView)GotGame.guiManager.CheckUIWindowVisible(typeof(MainUiView))).MainView.m_bottom_panel;
+
+            WorldHelper.curWarType = AllianceWarTypeEnum.AllianceWar;
+            try
+            {
+                bottom.m_menubottomchild.m_Btn_Hospital.onClick.Call();
+                Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(AllianceWarTroopAttendWindow)));
+                Assert.True(run.RunUntil(() => GotGame.guiManager.CheckUIWindowVisible(typeof(AllianceWarTroopAttendWindow)) != null));
+            }
+            finally
+            {
+                WorldHelper.curWarType = AllianceWarTypeEnum.DEFAULT_TYPE;
+            }
+            var view = (UI_AllianceWarAttendTroop)GotGame.guiManager.CheckUIWindowVisible(typeof(AllianceWarTroopAttendWindow)).Root;
+            // Both kinds wounded, all chosen for healing, the higher kind first.
+            Assert.Equal(new[] { "15/15", "40/40" }, Rows(view));
+        }
+
+        [Fact]
         public void TroopAttendSpreadsTheCapacityEvenlyOverOneLevelGivingTheRemainderToTheFirstRow()
         {
             using var run = new GameRun(GameRun.FreePort());

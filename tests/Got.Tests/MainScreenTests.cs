@@ -19,12 +19,28 @@ namespace Got.Tests
             using (var run = new GameRun(server.Port))
             {
                 Assert.NotEqual(GotSceneType.MainCity, GotGame.sceneManager.SceneType);
+                var errors = new System.IO.StringWriter();
+                var stderr = System.Console.Error;
+                System.Console.SetError(errors);
+                try
+                {
+                    run.Login("alice");
 
-                run.Login("alice");
-
-                Assert.True(run.RunUntil(() => GotGame.sceneManager.SceneType == GotSceneType.MainCity
-                                                && GotGame.sceneManager.SwitchSceneComplete));
+                    Assert.True(run.RunUntil(() => GotGame.sceneManager.SceneType == GotSceneType.MainCity
+                                                    && GotGame.sceneManager.SwitchSceneComplete
+                                                    && GotGame.guiManager.CheckUIWindowVisible(typeof(MainUiView)) != null));
+                }
+                finally
+                {
+                    System.Console.SetError(stderr);
+                }
                 Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(LoginWindow)));
+                // Every package the main screen loads ships, and no war button shows outside a war.
+                Assert.DoesNotContain("onReadFinished must not be nil", errors.ToString());
+                var bottom = ((MainUiView)GotGame.guiManager.CheckUIWindowVisible(typeof(MainUiView))).MainView.m_bottom_panel;
+                var bar = bottom.m_menubottomchild;
+                Assert.DoesNotContain(new FairyGUI.GObject[] { bar.m_Btn_Rule, bar.m_Btn_Map, bar.m_Btn_EnemyDetails, bar.m_Btn_Mall, bar.m_Btn_Hospital, bar.m_Btn_War_Chat,
+                    bottom.m_Btn_Buff, bottom.m_Btn_Report, bottom.m_Btn_Skill, bottom.m_Btn_Hospital, bottom.m_Btn_whkShop }, b => b.internalVisible);
             }
         }
 

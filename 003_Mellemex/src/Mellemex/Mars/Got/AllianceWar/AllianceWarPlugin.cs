@@ -41,8 +41,6 @@ namespace Mellemex.Mars.Got.AllianceWar
         /// </summary>
         public readonly HashSet<AllianceWarTypeEnum> woundedWars = new HashSet<AllianceWarTypeEnum>();
 
-        private readonly Dictionary<AllianceWarTypeEnum, Action> mWoundCallbacks = new Dictionary<AllianceWarTypeEnum, Action>();
-
         /// <summary>Reply slot of SCMessage_1 that carries AllianceWarApplyResponse.</summary>
         private const int ApplyResponseId = 23501;
 
@@ -54,6 +52,15 @@ namespace Mellemex.Mars.Got.AllianceWar
 
         /// <summary>Reply slot of SCMessage_1 that carries AllianceWarCureSoldiersResponse.</summary>
         private const int CureSoldiersResponseId = 23541;
+
+        /// <summary>Reply slot of SCMessage_1 that carries AllianceWarWoundedSoldiersResponse.</summary>
+        private const int WoundedSoldiersResponseId = 23540;
+
+        /// <summary>Reply slot of SCMessage_1 that carries AllianceWarShopInfoResponse.</summary>
+        private const int ShopInfoResponseId = 23504;
+
+        /// <summary>Reply slot of SCMessage_1 that carries AlliancePlayerRankResponse.</summary>
+        private const int PlayerRankResponseId = 23506;
 
         /// <summary>
         /// The most soldiers the player may take into the war.
@@ -75,8 +82,24 @@ namespace Mellemex.Mars.Got.AllianceWar
         /// </summary>
         public readonly Dictionary<AllianceWarTypeEnum, AllianceWarWoundedSoldiersResponse> woundedSoldiersDict = new Dictionary<AllianceWarTypeEnum, AllianceWarWoundedSoldiersResponse>();
 
+        /// <summary>
+        /// The last shop reply of each war.
+        /// </summary>
+        public readonly Dictionary<AllianceWarTypeEnum, AllianceWarShopInfoResponse> shopInfoDict = new Dictionary<AllianceWarTypeEnum, AllianceWarShopInfoResponse>();
+
+        /// <summary>
+        /// The last reply of each war's enemy alliance members.
+        /// </summary>
+        public readonly Dictionary<AllianceWarTypeEnum, AlliancePlayerRankResponse> enemyRankDict = new Dictionary<AllianceWarTypeEnum, AlliancePlayerRankResponse>();
+
         private Action mEnterCallback;
         private Action mCureCallback;
+        private Action mWoundCallback;
+        private Action mShopCallback;
+        private Action mEnemyRankCallback;
+        private AllianceWarTypeEnum mWoundWarType;
+        private AllianceWarTypeEnum mShopWarType;
+        private AllianceWarTypeEnum mEnemyRankWarType;
 
         /// <summary>
         /// The season shown as a test season: fixed text and no clock.
@@ -126,6 +149,9 @@ namespace Mellemex.Mars.Got.AllianceWar
             GameBase.eventManager.AddEvent<SCMessage_1>(ApplyResponseId, OnApplyResponse);
             GameBase.eventManager.AddEvent<SCMessage_1>(EnterResponseId, OnEnterResponse);
             GameBase.eventManager.AddEvent<SCMessage_1>(CureSoldiersResponseId, OnCureSoldiersResponse);
+            GameBase.eventManager.AddEvent<SCMessage_1>(WoundedSoldiersResponseId, OnWoundedSoldiersResponse);
+            GameBase.eventManager.AddEvent<SCMessage_1>(ShopInfoResponseId, OnShopInfoResponse);
+            GameBase.eventManager.AddEvent<SCMessage_1>(PlayerRankResponseId, OnPlayerRankResponse);
         }
 
         protected override void OnUninstall()
@@ -135,6 +161,9 @@ namespace Mellemex.Mars.Got.AllianceWar
             GameBase.eventManager.RemoveEvent<SCMessage_1>(ApplyResponseId, OnApplyResponse);
             GameBase.eventManager.RemoveEvent<SCMessage_1>(EnterResponseId, OnEnterResponse);
             GameBase.eventManager.RemoveEvent<SCMessage_1>(CureSoldiersResponseId, OnCureSoldiersResponse);
+            GameBase.eventManager.RemoveEvent<SCMessage_1>(WoundedSoldiersResponseId, OnWoundedSoldiersResponse);
+            GameBase.eventManager.RemoveEvent<SCMessage_1>(ShopInfoResponseId, OnShopInfoResponse);
+            GameBase.eventManager.RemoveEvent<SCMessage_1>(PlayerRankResponseId, OnPlayerRankResponse);
         }
 
         /// <summary>
@@ -306,10 +335,19 @@ namespace Mellemex.Mars.Got.AllianceWar
         /// </summary>
         public void RequestWoundSoldiers(AllianceWarTypeEnum warType, Action then)
         {
-            mWoundCallbacks[warType] = then;
+            mWoundWarType = warType;
+            mWoundCallback = then;
             CSMessage_1 msg = new CSMessage_1();
-            msg.allianceWarWoundedSoldiersRequest = new AllianceWarWoundedSoldiersRequest();
+            msg.allianceWarWoundedSoldiersRequest = new AllianceWarWoundedSoldiersRequest { warType = warType };
             GotGame.networkManager.SendMessage(msg);
+        }
+
+        private void OnWoundedSoldiersResponse(SCMessage_1 msg)
+        {
+            woundedSoldiersDict[mWoundWarType] = msg.allianceWarWoundedSoldiersResponse;
+            Action then = mWoundCallback;
+            mWoundCallback = null;
+            then?.Invoke();
         }
 
         /// <summary>
@@ -317,13 +355,19 @@ namespace Mellemex.Mars.Got.AllianceWar
         /// </summary>
         public void RequestShopInfo(AllianceWarTypeEnum warType, Action then)
         {
+            mShopWarType = warType;
+            mShopCallback = then;
             CSMessage_1 msg = new CSMessage_1();
-            msg.allianceWarShopInfoRequest = new AllianceWarShopInfoRequest();
+            msg.allianceWarShopInfoRequest = new AllianceWarShopInfoRequest { warType = warType };
             GotGame.networkManager.SendMessage(msg);
-            if (then != null)
-            {
-                then();
-            }
+        }
+
+        private void OnShopInfoResponse(SCMessage_1 msg)
+        {
+            shopInfoDict[mShopWarType] = msg.allianceWarShopInfoResponse;
+            Action then = mShopCallback;
+            mShopCallback = null;
+            then?.Invoke();
         }
 
         /// <summary>
@@ -348,10 +392,19 @@ namespace Mellemex.Mars.Got.AllianceWar
         /// </summary>
         public void SendEnemyRankRequest(long allianceId, Action then, AllianceWarTypeEnum warType)
         {
-            if (then != null)
-            {
-                then();
-            }
+            mEnemyRankWarType = warType;
+            mEnemyRankCallback = then;
+            CSMessage_1 msg = new CSMessage_1();
+            msg.alliancePlayerRankRequest = new AlliancePlayerRankRequest { allianceId = allianceId, warType = warType };
+            GotGame.networkManager.SendMessage(msg);
+        }
+
+        private void OnPlayerRankResponse(SCMessage_1 msg)
+        {
+            enemyRankDict[mEnemyRankWarType] = msg.alliancePlayerRankResponse;
+            Action then = mEnemyRankCallback;
+            mEnemyRankCallback = null;
+            then?.Invoke();
         }
 
         /// <summary>
