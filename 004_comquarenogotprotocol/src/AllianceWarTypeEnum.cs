@@ -4,7 +4,8 @@ namespace com.quareno.got.protocol
 {
     /// <summary>
     /// Holds the members the client names. Values it does not name pass through as numbers. The
-    /// names the client gives the Winterfell war and the lost-place war share one value each.
+    /// names the client gives the Winterfell war and the lost-place war share one value each, and
+    /// so do its names of the own world outside any war, with NONE_WAR (0), the messages' default.
     /// </summary>
     [ProtoContract(Name = @"AllianceWarTypeEnum", EnumPassthru = true)]
     public enum AllianceWarTypeEnum
@@ -21,8 +22,8 @@ namespace com.quareno.got.protocol
         AllianceWar_LostTemple = 9,
         Overlord = 10,
         AllianceWar = 11,
-        None = 12,
-        NORMAL = 13,
+        None = NONE_WAR,
+        NORMAL = NONE_WAR,
         AWT_Alliance_War = 14,
         AWT_Overlord_War = 15,
         ALLIANCE_WAR_TYPE_LOST_PLACE = AllianceWarTypeLostPlace,
@@ -31,14 +32,14 @@ namespace com.quareno.got.protocol
         WinterFell = AllianceWarTypeWinterfell,
         KING_LAND = 20,
         AW_TypeRTSDhHidden = 21,
-        NONE = 22,
+        NONE = NONE_WAR,
         ALLIANCE_RTS_LostPlace = AllianceWarTypeLostPlace,
         MineData = 24,
         AWT_Escosse_War = 25,
         AWT_White_Walker_War = 26,
         AWT_Lake_War = 27,
         WORLD_COLLECT_MAGIC = 28,
-        DEFAULT_TYPE = 29,
+        DEFAULT_TYPE = NONE_WAR,
         SPECIAL_SKIN = 30,
         WORLD_COLLECT_ILLAND = 31,
         WORLD_KING = 32,
@@ -47,7 +48,7 @@ namespace com.quareno.got.protocol
         Iw_Crossworld = 35,
         EssosL = 36,
         OverLord = 37,
-        Normal = 38,
+        Normal = NONE_WAR,
         Area = 39,
         Attack = 40,
         DLCHAMPIONS = 41,
@@ -84,7 +85,7 @@ namespace com.quareno.got.protocol
         ENTER_MAP_WHITE_WALKER = 72,
         ENTER_MAP_WINTERFELL = 73,
         ENTER_MAP_WINTERFELL_INSTANCE = 74,
-        ENTER_MAP_NORMAL = 75,
+        ENTER_MAP_NORMAL = NONE_WAR,
         ENTER_MAP_DANGER = 76,
         NORTH = 77,
         ALLIANCE_TRAMPOLINE = 78,

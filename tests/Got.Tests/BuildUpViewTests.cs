@@ -27,7 +27,7 @@ namespace Got.Tests
             GameBase.eventManager.AddEvent(EventDefine.ActorDataPreLoad, () => preload = true);
             run.Login("gwen");
             Assert.True(run.RunUntil(() => preload));
-            // Not in the kingdom's normal war (another test may have left it there): the place shows without its kingdom.
+            // On the own world (another test may have left the player in a war): the place shows with its kingdom.
             WorldHelper.curWarType = AllianceWarTypeEnum.DEFAULT_TYPE;
             return run;
         }
@@ -56,10 +56,10 @@ namespace Got.Tests
             soldier.unlock = true;
             soldier.campNum = 200;
             GotGame.Data.PlayerData.paramDict["Corps"] = 150;
-            // Out of the normal war (another test may have left the player in it).
+            // On the own world (another test may have left the player in a war).
             WorldHelper.curWarType = AllianceWarTypeEnum.DEFAULT_TYPE;
             var view = ShowForCamp();
-            Assert.Equal("X:5 Y:3", view.m_txt_pos.text);
+            Assert.Equal("K:0 X:5 Y:3", view.m_txt_pos.text);
             Assert.StartsWith("10", view.m_btn2.title);
 
             view.m_btn2.onClick.Call();

@@ -1,7 +1,9 @@
 using System.Text.Json;
 using com.quareno.got.protocol;
 using GameServer;
+using FairyGUI;
 using Mellemex.Mars.Got;
+using Mellemex.Mars.Got.WorldHud;
 using Mellemex.Mars.WebGameFramework;
 using UnityEngine;
 using Xunit;
@@ -82,6 +84,32 @@ namespace Got.Tests
 
             Assert.Equal(("Wolves", new Vector3(3, 1, 3)), (city.objName, city.BoxSize));
             Assert.Equal(("Lions", "LIO"), (city.svrData.AllianceName, city.svrData.Code));
+        }
+
+        [Fact]
+        public void TheWorldButtonOnTheOwnWorldBuildsALandmarkFromTheCastleTableWithItsLabel()
+        {
+            WorldHelper.curWarType = AllianceWarTypeEnum.DEFAULT_TYPE;
+            const string reply = "{\"lordGetResponse\": {\"nickname\": \"Alice\"}, \"worldMapViewResponse\": {\"allviewmiracles\": [{\"MiracleID\": 8, \"Grid\": 2410, \"AllianceName\": \"Wolves\"}]}}";
+            using var server = new StandInServer(0, JsonDocument.Parse(reply).RootElement);
+            using var run = new GameRun(server.Port);
+            run.Login("alice");
+            Assert.True(run.RunUntil(() => GotGame.guiManager.CheckUIWindowVisible(typeof(MainUiView)) != null && GotGame.Data.PlayerData.getNickName() == "Alice"));
+            WorldObjsMgr objects = GotGame.Data.worldData.serverData.objectMgr;
+
+            ((MainUiView)GotGame.guiManager.CheckUIWindowVisible(typeof(MainUiView))).MainView.m_bottom_panel.m_menubottomchild.m_btn_world.onClick.Call();
+
+            Assert.True(run.RunUntil(() => objects.MiracleObjects.TryGetValue(2410, out var made) && made.ObjTrans != null));
+            WorldMiracleObject city = objects.MiracleObjects[2410];
+            Assert.Equal((8u, null), (city.config.id, city.buildingConfig));
+            Assert.Equal(1, OuterCityScene.Instance.HUDCount);
+            Container panel = OuterCityScene.Instance.rootObj.transform.Find("WorldHUD").GetComponent<UIPanel>().container;
+            UI_hudSpectacle label = null;
+            for (int i = 0; i < panel.numChildren; i++)
+            {
+                label = panel.GetChildAt(i).gOwner as UI_hudSpectacle ?? label;
+            }
+            Assert.Equal("Wolves", label.m_txtName.text);
         }
     }
 }
