@@ -7,6 +7,7 @@
 //            [--fast]     do not wait in real time between frames
 // Input lines: click <path>          click the object at path, e.g. "click Login.btn_login"
 //              text <path> <text>    set the text of the object at path
+//              tap <grid>            touch the world object standing at that grid of the world scene
 //              (a line whose object is not shown yet waits for it, up to 300 frames)
 //              show                  print the screen now
 //              quit                  stop
@@ -18,6 +19,7 @@ using System.Globalization;
 using System.Text;
 using System.Threading;
 using FairyGUI;
+using Mellemex.Mars.Got;
 using Mellemex.Mars.Util;
 using UnityEngine;
 
@@ -160,6 +162,24 @@ namespace Example
                         target.onClick.BubbleCall(null);
                     }
 
+                    return false;
+                case "tap":
+                    int grid;
+                    var touched = parts.Length > 1 && int.TryParse(parts[1], NumberStyles.None, CultureInfo.InvariantCulture, out grid) && GotGame.sceneManager.IsInScene(GotSceneType.OuterCity)
+                        ? GotGame.Data.worldData.serverData.objectMgr.FindObjectByIdx(grid) : null;
+                    if (touched == null || touched.ObjTrans == null)
+                    {
+                        if (!giveUp && parts.Length > 1)
+                        {
+                            return null;
+                        }
+
+                        Console.WriteLine("no world object at " + (parts.Length > 1 ? parts[1] : "(no grid)"));
+                        return false;
+                    }
+
+                    Console.WriteLine("> " + line);
+                    GotGame.sceneManager.OnSceneTap(touched.ObjTrans.gameObject);
                     return false;
                 default:
                     Console.WriteLine("unknown input: " + line);
