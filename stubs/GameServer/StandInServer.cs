@@ -1,9 +1,10 @@
 // Stands in for the game's server: a small TCP server on 127.0.0.1 speaking the framing of the
 // client's NetworkClientBase (4-byte big-endian length, 1 byte envelope type, protobuf bytes).
-// It answers every request slot xRequest of a CSMessage/CSMessage_1/CSMessage_2 with the reply slot
-// xResponse of SCMessage/SCMessage_1/SCMessage_2, whose fields are copied from the request's fields
-// of the same name. No game rules run here. Reply values (see ReplyValues) are set over the copied
-// fields; reply slots that answer no request are pushed once after the login reply.
+// It answers every request slot of a CSMessage/CSMessage_1/CSMessage_2 with the reply slot of the
+// same tag in SCMessage/SCMessage_1/SCMessage_2 (the protocol pairs them by tag, not by name: e.g.
+// worldmapviewRequest and worldMapViewResponse are both 9001), whose fields are copied from the
+// request's fields of the same name. No game rules run here. Reply values (see ReplyValues) are set
+// over the copied fields; reply slots that answer no request are pushed once after the login reply.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -29,8 +30,9 @@ namespace GameServer
         private readonly TcpListener mListener;
         private readonly List<TcpClient> mClients = new List<TcpClient>();
         private readonly Dictionary<string, KeyValuePair<int, PropertyInfo>> mReplySlots = new Dictionary<string, KeyValuePair<int, PropertyInfo>>();
+        private readonly Dictionary<int, PropertyInfo>[] mReplyTags = new Dictionary<int, PropertyInfo>[ReplyEnvelopes.Length];
         private readonly Dictionary<string, JsonElement> mReplyValues = new Dictionary<string, JsonElement>();
-        private readonly List<string> mPushed = new List<string>();
+        private readonly List<KeyValuePair<int, PropertyInfo>> mPushed = new List<KeyValuePair<int, PropertyInfo>>();
         private volatile bool mStopped;
 
         /// <summary>
@@ -64,6 +66,7 @@ namespace GameServer
         {
             for (int i = 0; i < ReplyEnvelopes.Length; i++)
             {
+                mReplyTags[i] = Slots(ReplyEnvelopes[i]).ToDictionary(Tag);
                 foreach (var slot in Slots(ReplyEnvelopes[i]))
                 {
                     if (!mReplySlots.ContainsKey(slot.Name))
@@ -176,16 +179,15 @@ namespace GameServer
                         }
 
                         RequestReceived?.Invoke(slot.Name);
-                        byte[] reply;
-                        int replyType;
-                        if (TryAnswer(slot.Name, value, out replyType, out reply))
+                        var replySlot = ReplyTo(type, slot);
+                        if (replySlot.Value != null)
                         {
-                            Send(stream, replyType, reply);
+                            Send(stream, replySlot.Key, Envelope(replySlot.Key, replySlot.Value, value));
                             if (slot.Name == "loginRequest")
                             {
                                 foreach (var pushed in mPushed)
                                 {
-                                    Send(stream, mReplySlots[pushed].Key, Envelope(pushed, null));
+                                    Send(stream, pushed.Key, Envelope(pushed.Key, pushed.Value, null));
                                 }
                             }
                         }
@@ -211,50 +213,45 @@ namespace GameServer
         }
 
         /// <summary>
-        /// Builds the reply envelope for the request slot requestName, when a reply slot of the
-        /// matching name exists.
+        /// The reply slot, with the number of its envelope, of the same tag as the request slot
+        /// requestSlot of the request envelope of number type: in the reply envelope of the same
+        /// number, else in another (CSMessage's burningCrusadeQuickBattleRequest is answered in
+        /// SCMessage_1). Value is null when no reply envelope has that tag.
         /// </summary>
-        private bool TryAnswer(string requestName, object request, out int replyType, out byte[] reply)
+        private KeyValuePair<int, PropertyInfo> ReplyTo(int type, PropertyInfo requestSlot)
         {
-            replyType = -1;
-            reply = null;
-            if (!requestName.EndsWith("Request", StringComparison.Ordinal))
+            foreach (int i in new[] { type }.Concat(Enumerable.Range(0, ReplyEnvelopes.Length)))
             {
-                return false;
+                PropertyInfo replySlot;
+                if (mReplyTags[i].TryGetValue(Tag(requestSlot), out replySlot))
+                {
+                    return new KeyValuePair<int, PropertyInfo>(i, replySlot);
+                }
             }
 
-            KeyValuePair<int, PropertyInfo> replySlot;
-            if (!mReplySlots.TryGetValue(requestName.Substring(0, requestName.Length - "Request".Length) + "Response", out replySlot))
-            {
-                return false;
-            }
-
-            reply = Envelope(replySlot.Value.Name, request);
-            replyType = replySlot.Key;
-            return true;
+            return default(KeyValuePair<int, PropertyInfo>);
         }
 
         /// <summary>
-        /// The reply envelope holding the slot replyName, its fields copied from request (if any),
-        /// then set from the reply values.
+        /// The reply envelope of type type holding the slot replySlot, its fields copied from request
+        /// (if any), then set from the reply values.
         /// </summary>
-        private byte[] Envelope(string replyName, object request)
+        private byte[] Envelope(int type, PropertyInfo replySlot, object request)
         {
-            var replySlot = mReplySlots[replyName];
-            var response = Activator.CreateInstance(replySlot.Value.PropertyType);
+            var response = Activator.CreateInstance(replySlot.PropertyType);
             if (request != null)
             {
                 CopyFields(request, response);
             }
 
             JsonElement values;
-            if (mReplyValues.TryGetValue(replyName, out values))
+            if (mReplyValues.TryGetValue(replySlot.Name, out values))
             {
-                SetFields(response, values, replyName);
+                SetFields(response, values, replySlot.Name);
             }
 
-            var envelope = Activator.CreateInstance(ReplyEnvelopes[replySlot.Key]);
-            replySlot.Value.SetValue(envelope, response, null);
+            var envelope = Activator.CreateInstance(ReplyEnvelopes[type]);
+            replySlot.SetValue(envelope, response, null);
             using (var ms = new MemoryStream())
             {
                 mSerializer.Serialize(ms, envelope);
@@ -272,7 +269,7 @@ namespace GameServer
 
         /// <summary>
         /// Keeps the values of each reply slot, trying each once so that a wrong name is reported
-        /// now; a slot that no request's reply is, is pushed after the login reply.
+        /// now; a slot that answers no request slot (see ReplyTo) is pushed after the login reply.
         /// </summary>
         private void ReadReplyValues(JsonElement replyValues)
         {
@@ -281,7 +278,7 @@ namespace GameServer
                 throw new ArgumentException("reply values: a JSON object of reply slots is needed");
             }
 
-            var requests = new HashSet<string>(RequestEnvelopes.SelectMany(Slots).Select(p => p.Name));
+            var answers = new HashSet<PropertyInfo>(RequestEnvelopes.SelectMany((envelope, i) => Slots(envelope).Select(slot => ReplyTo(i, slot).Value)));
             foreach (var entry in replyValues.EnumerateObject())
             {
                 KeyValuePair<int, PropertyInfo> replySlot;
@@ -292,11 +289,9 @@ namespace GameServer
 
                 SetFields(Activator.CreateInstance(replySlot.Value.PropertyType), entry.Value, entry.Name);
                 mReplyValues[entry.Name] = entry.Value.Clone();
-                bool answers = entry.Name.EndsWith("Response", StringComparison.Ordinal)
-                    && requests.Contains(entry.Name.Substring(0, entry.Name.Length - "Response".Length) + "Request");
-                if (!answers)
+                if (!answers.Contains(replySlot.Value))
                 {
-                    mPushed.Add(entry.Name);
+                    mPushed.Add(replySlot);
                 }
             }
         }
@@ -417,6 +412,11 @@ namespace GameServer
         private static IEnumerable<PropertyInfo> Slots(Type envelope)
         {
             return envelope.GetProperties().Where(p => p.GetCustomAttribute<ProtoMemberAttribute>() != null && !p.PropertyType.IsValueType);
+        }
+
+        private static int Tag(PropertyInfo slot)
+        {
+            return slot.GetCustomAttribute<ProtoMemberAttribute>().Tag;
         }
 
         private static void Send(NetworkStream stream, int type, byte[] data)

@@ -1,5 +1,7 @@
+using System.Text.Json;
 using com.quareno.got.config;
 using FairyGUI;
+using GameServer;
 using Mellemex.Mars.Got;
 using Mellemex.Mars.Got.CountryUIPlaceInfoPanel;
 using Xunit;
@@ -60,6 +62,24 @@ namespace Got.Tests
             Assert.Equal(1, calls);
             Assert.True(GotGame.configManager.world2objectConfig.isLoaded);
             Assert.True(GotGame.configManager.field_monsterConfig.isLoaded);
+        }
+
+        [Fact]
+        public void TheWorldViewRequestIsAnsweredByTheReplyOfItsTagNotPushedAtLogin()
+        {
+            const string view = "{\"worldMapViewResponse\": {\"allviewobjects\": [{\"ID\": 101, \"grid\": 2405}], \"allviewcastles\": [{\"Grid\": 2410, \"Level\": 4}]}}";
+            using var server = new StandInServer(0, JsonDocument.Parse(view).RootElement);
+            using var run = new GameRun(server.Port);
+            run.Login("alice");
+            Assert.True(run.RunUntil(() => GotGame.sceneManager.SceneType == GotSceneType.MainCity));
+            WorldServerData world = GotGame.Data.worldData.serverData;
+            Assert.Empty(world.worldMapObjects);
+
+            WorldManager.Instance.SendWorldMapViewRequest(2405);
+
+            Assert.True(run.RunUntil(() => world.worldMapObjects.ContainsKey(2405)));
+            Assert.Equal(101, world.worldMapObjects[2405].ID);
+            Assert.Equal(4, world.worldCastles[2410].Level);
         }
 
         [Fact]
