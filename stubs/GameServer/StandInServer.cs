@@ -1,6 +1,6 @@
 // Stands in for the game's server: a small TCP server on 127.0.0.1 speaking the framing of the
 // client's NetworkClientBase (4-byte big-endian length, 1 byte envelope type, protobuf bytes).
-// It answers every request slot of a CSMessage/CSMessage_1/CSMessage_2 with the reply slot of the
+// It answers every request slot xRequest of a CSMessage/CSMessage_1/CSMessage_2 with the reply slot of the
 // same tag in SCMessage/SCMessage_1/SCMessage_2 (the protocol pairs them by tag, not by name: e.g.
 // worldmapviewRequest and worldMapViewResponse are both 9001), whose fields are copied from the
 // request's fields of the same name. No game rules run here. Reply values (see ReplyValues) are set
@@ -214,12 +214,17 @@ namespace GameServer
 
         /// <summary>
         /// The reply slot, with the number of its envelope, of the same tag as the request slot
-        /// requestSlot of the request envelope of number type: in the reply envelope of the same
-        /// number, else in another (CSMessage's burningCrusadeQuickBattleRequest is answered in
-        /// SCMessage_1). Value is null when no reply envelope has that tag.
+        /// requestSlot (named xRequest) of the request envelope of number type: in the reply envelope
+        /// of the same number, else in another (CSMessage's burningCrusadeQuickBattleRequest is
+        /// answered in SCMessage_1). Value is null when no reply envelope has that tag.
         /// </summary>
         private KeyValuePair<int, PropertyInfo> ReplyTo(int type, PropertyInfo requestSlot)
         {
+            if (!requestSlot.Name.EndsWith("Request", StringComparison.Ordinal))
+            {
+                return default(KeyValuePair<int, PropertyInfo>);
+            }
+
             foreach (int i in new[] { type }.Concat(Enumerable.Range(0, ReplyEnvelopes.Length)))
             {
                 PropertyInfo replySlot;
