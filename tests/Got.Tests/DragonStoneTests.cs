@@ -1,16 +1,18 @@
 using System.Collections.Concurrent;
 using System.Linq;
 using System.Text.Json;
+using com.quareno.got.protocol;
 using FairyGUI;
 using GameServer;
 using Mellemex.Mars.Got;
 using Mellemex.Mars.Got.Dragon;
+using Mellemex.Mars.WebGameFramework;
 using Xunit;
 
 namespace Got.Tests
 {
     /// <summary>
-    /// The dragon soul stone's upgrade window, with the backpack pushed by the server stand-in and
+    /// The dragon soul stone's upgrade window, with the backpack a server pushes and
     /// the Dragon_soulstone and Item tables: a picked stone previews its exp, the feed goes to the
     /// stand-in and its reply takes the fed stone away.
     /// </summary>
@@ -18,18 +20,24 @@ namespace Got.Tests
     public class DragonStoneTests
     {
         private const string Replies = @"{
-          ""dragonStoneBackpackResponse"": { ""stones"": [
-            { ""stoneId"": 1, ""itemId"": 56001, ""level"": 2, ""exp"": 150 },
-            { ""stoneId"": 2, ""itemId"": 56100, ""level"": 1 },
-            { ""stoneId"": 3, ""itemId"": 56105, ""level"": 1 },
-            { ""stoneId"": 4, ""itemId"": 56001, ""level"": 1, ""isLock"": true } ] },
           ""dragonStoneConsumeResponse"": { ""stone"": { ""stoneId"": 1, ""itemId"": 56001, ""level"": 3, ""exp"": 210 }, ""consumeStoneIds"": [ 2 ] }
         }";
 
         private static UI_DragonStoneUpgradeWin Show(GameRun run)
         {
             run.Login("drogo");
-            Assert.True(run.RunUntil(() => GotGame.Data.DragonData.stones.Count == 4));
+            Assert.True(run.RunUntil(() => GotGame.sceneManager.SceneType == GotSceneType.MainCity));
+            // The backpack a server pushes after login (its request slot, of the same tag, the client never sends), raised on its id the way the network raises it.
+            var backpack = new DragonStoneBackpackResponse();
+            backpack.stones.AddRange(new[]
+            {
+                new DragonSoulStoneInfo { stoneId = 1, itemId = 56001, level = 2, exp = 150 },
+                new DragonSoulStoneInfo { stoneId = 2, itemId = 56100, level = 1 },
+                new DragonSoulStoneInfo { stoneId = 3, itemId = 56105, level = 1 },
+                new DragonSoulStoneInfo { stoneId = 4, itemId = 56001, level = 1, isLock = true },
+            });
+            GameBase.eventManager.TriggerEvent(23143, new SCMessage_1 { dragonStoneBackpackResponse = backpack });
+            Assert.Equal(4, GotGame.Data.DragonData.stones.Count);
             GotGame.guiManager.ShowWindow(new DragonStoneUpWindow.ShowParam { stoneId = 1 });
             return (UI_DragonStoneUpgradeWin)GotGame.guiManager.CheckUIWindowVisible(typeof(DragonStoneUpWindow)).Root;
         }

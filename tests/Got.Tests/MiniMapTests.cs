@@ -23,7 +23,7 @@ namespace Got.Tests
             using var server = new StandInServer(0, JsonDocument.Parse(ViewReply).RootElement);
             using var run = new GameRun(server.Port);
             run.Login("alice");
-            Assert.True(run.RunUntil(() => GotGame.sceneManager.SceneType == GotSceneType.MainCity));
+            Assert.True(run.RunUntil(() => GotGame.sceneManager.SceneType == GotSceneType.MainCity && GotGame.sceneManager.SwitchSceneComplete));
             GotGame.sceneManager.SwitchScene(GotSceneType.OuterCity);
             Assert.True(run.RunUntil(() => GotGame.Data.worldData.outerCityMap != null && GotGame.Data.worldData.serverData.worldMarchs.ContainsKey(9)));
             WorldHelper.curWarType = AllianceWarTypeEnum.ALLIANCE_WAR;

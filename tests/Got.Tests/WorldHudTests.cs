@@ -26,7 +26,7 @@ namespace Got.Tests
         {
             WorldHelper.curWarType = AllianceWarTypeEnum.NORMAL;
             run.Login("alice");
-            Assert.True(run.RunUntil(() => GotGame.sceneManager.SceneType == GotSceneType.MainCity));
+            Assert.True(run.RunUntil(() => GotGame.sceneManager.SceneType == GotSceneType.MainCity && GotGame.sceneManager.SwitchSceneComplete));
             WorldObjsMgr objects = GotGame.Data.worldData.serverData.objectMgr;
             GotGame.sceneManager.SwitchScene(GotSceneType.OuterCity);
             Assert.True(run.RunUntil(() => objects.MinesAndMonstersAndCamps.Count == 2 && objects.MinesAndMonstersAndCamps[2405].ObjTrans != null

@@ -24,7 +24,7 @@ namespace Got.Tests
         private static WorldObjsMgr EnterTheWorld(GameRun run)
         {
             run.Login("alice");
-            Assert.True(run.RunUntil(() => GotGame.sceneManager.SceneType == GotSceneType.MainCity));
+            Assert.True(run.RunUntil(() => GotGame.sceneManager.SceneType == GotSceneType.MainCity && GotGame.sceneManager.SwitchSceneComplete));
             WorldObjsMgr objects = GotGame.Data.worldData.serverData.objectMgr;
             GotGame.sceneManager.SwitchScene(GotSceneType.OuterCity);
             Assert.True(run.RunUntil(() => objects.MinesAndMonstersAndCamps.Count == 2 && objects.MinesAndMonstersAndCamps[2430].ObjTrans != null));
@@ -72,7 +72,7 @@ namespace Got.Tests
             using var server = new StandInServer(0, JsonDocument.Parse(MiracleViewReply).RootElement);
             using var run = new GameRun(server.Port);
             run.Login("alice");
-            Assert.True(run.RunUntil(() => GotGame.sceneManager.SceneType == GotSceneType.MainCity));
+            Assert.True(run.RunUntil(() => GotGame.sceneManager.SceneType == GotSceneType.MainCity && GotGame.sceneManager.SwitchSceneComplete));
             WorldObjsMgr objects = GotGame.Data.worldData.serverData.objectMgr;
             GotGame.sceneManager.SwitchScene(GotSceneType.OuterCity);
             Assert.True(run.RunUntil(() => objects.MiracleObjects.TryGetValue(2410, out var made) && made.ObjTrans != null));

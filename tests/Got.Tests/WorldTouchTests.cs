@@ -22,7 +22,7 @@ namespace Got.Tests
         private static WorldObjsMgr EnterTheWorld(GameRun run)
         {
             run.Login("alice");
-            Assert.True(run.RunUntil(() => GotGame.sceneManager.SceneType == GotSceneType.MainCity));
+            Assert.True(run.RunUntil(() => GotGame.sceneManager.SceneType == GotSceneType.MainCity && GotGame.sceneManager.SwitchSceneComplete));
             WorldObjsMgr objects = GotGame.Data.worldData.serverData.objectMgr;
             GotGame.sceneManager.SwitchScene(GotSceneType.OuterCity);
             Assert.True(run.RunUntil(() => objects.MinesAndMonstersAndCamps.TryGetValue(2405, out var made) && made.ObjTrans != null));
@@ -74,7 +74,7 @@ namespace Got.Tests
             using var server = new StandInServer(0, JsonDocument.Parse(miracleView).RootElement);
             using var run = new GameRun(server.Port);
             run.Login("alice");
-            Assert.True(run.RunUntil(() => GotGame.sceneManager.SceneType == GotSceneType.MainCity));
+            Assert.True(run.RunUntil(() => GotGame.sceneManager.SceneType == GotSceneType.MainCity && GotGame.sceneManager.SwitchSceneComplete));
             WorldObjsMgr objects = GotGame.Data.worldData.serverData.objectMgr;
             GotGame.sceneManager.SwitchScene(GotSceneType.OuterCity);
             Assert.True(run.RunUntil(() => objects.MiracleObjects.TryGetValue(2410, out var made) && made.ObjTrans != null));
