@@ -82,24 +82,12 @@ namespace Mellemex.Mars.Got.AllianceWar
         /// </summary>
         public readonly Dictionary<AllianceWarTypeEnum, AllianceWarWoundedSoldiersResponse> woundedSoldiersDict = new Dictionary<AllianceWarTypeEnum, AllianceWarWoundedSoldiersResponse>();
 
-        /// <summary>
-        /// The last shop reply of each war.
-        /// </summary>
-        public readonly Dictionary<AllianceWarTypeEnum, AllianceWarShopInfoResponse> shopInfoDict = new Dictionary<AllianceWarTypeEnum, AllianceWarShopInfoResponse>();
-
-        /// <summary>
-        /// The last reply of each war's enemy alliance members.
-        /// </summary>
-        public readonly Dictionary<AllianceWarTypeEnum, AlliancePlayerRankResponse> enemyRankDict = new Dictionary<AllianceWarTypeEnum, AlliancePlayerRankResponse>();
-
         private Action mEnterCallback;
         private Action mCureCallback;
         private Action mWoundCallback;
         private Action mShopCallback;
         private Action mEnemyRankCallback;
         private AllianceWarTypeEnum mWoundWarType;
-        private AllianceWarTypeEnum mShopWarType;
-        private AllianceWarTypeEnum mEnemyRankWarType;
 
         /// <summary>
         /// The season shown as a test season: fixed text and no clock.
@@ -355,7 +343,6 @@ namespace Mellemex.Mars.Got.AllianceWar
         /// </summary>
         public void RequestShopInfo(AllianceWarTypeEnum warType, Action then)
         {
-            mShopWarType = warType;
             mShopCallback = then;
             CSMessage_1 msg = new CSMessage_1();
             msg.allianceWarShopInfoRequest = new AllianceWarShopInfoRequest { warType = warType };
@@ -364,7 +351,6 @@ namespace Mellemex.Mars.Got.AllianceWar
 
         private void OnShopInfoResponse(SCMessage_1 msg)
         {
-            shopInfoDict[mShopWarType] = msg.allianceWarShopInfoResponse;
             Action then = mShopCallback;
             mShopCallback = null;
             then?.Invoke();
@@ -392,7 +378,6 @@ namespace Mellemex.Mars.Got.AllianceWar
         /// </summary>
         public void SendEnemyRankRequest(long allianceId, Action then, AllianceWarTypeEnum warType)
         {
-            mEnemyRankWarType = warType;
             mEnemyRankCallback = then;
             CSMessage_1 msg = new CSMessage_1();
             msg.alliancePlayerRankRequest = new AlliancePlayerRankRequest { allianceId = allianceId, warType = warType };
@@ -401,7 +386,6 @@ namespace Mellemex.Mars.Got.AllianceWar
 
         private void OnPlayerRankResponse(SCMessage_1 msg)
         {
-            enemyRankDict[mEnemyRankWarType] = msg.alliancePlayerRankResponse;
             Action then = mEnemyRankCallback;
             mEnemyRankCallback = null;
             then?.Invoke();
