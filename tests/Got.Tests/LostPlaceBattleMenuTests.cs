@@ -48,7 +48,14 @@ namespace Got.Tests
                 Assert.Equal(0, rank.m_c1.selectedIndex);
 
                 rank.onClick.Call();
-                Assert.NotNull(GotGame.guiManager.CheckUIWindowVisible(typeof(RtsLostPlaceRankPanelWindow)));
+                var panel = GotGame.guiManager.CheckUIWindowVisible(typeof(RtsLostPlaceRankPanelWindow));
+                Assert.NotNull(panel);
+
+                // The info button tells the rank's details, the Global_msgs row's message.
+                ((Mellemex.Mars.Got.commomPC.UI_panel_1)((Mellemex.Mars.Got.Rank.UI_RankPanel)panel.Root).m_panel).m_btn_info.onClick.Call();
+                ConfirmPanelView info = null;
+                Assert.True(run.RunUntil(() => (info = (ConfirmPanelView)GotGame.guiManager.CheckUIWindowVisible(typeof(ConfirmPanelView))) != null));
+                Assert.Equal(LangUtil.Str(GotGame.configManager.global_msgsConfig.Get("RANKING_LIST_DETAILS").msg_string_ch), info.Root.GetChild("content").text);
                 menu.OnHide();
             }
         }

@@ -53,10 +53,24 @@ namespace Got.Tests
             {
                 bool lordUpdated = false;
                 Mellemex.Mars.WebGameFramework.GameBase.eventManager.AddEvent(EventDefine.MainCityUpdate, () => lordUpdated = true);
+                var errors = new System.IO.StringWriter();
+                var stderr = System.Console.Error;
+                System.Console.SetError(errors);
+                try
+                {
+                    run.Login("alice");
 
-                run.Login("alice");
-
-                Assert.True(run.RunUntil(() => lordUpdated));
+                    Assert.True(run.RunUntil(() => lordUpdated && GotGame.guiManager.CheckUIWindowVisible(typeof(MainUiView)) != null));
+                }
+                finally
+                {
+                    System.Console.SetError(stderr);
+                }
+                // The head's exp bar runs to the shipped Lord_lvl row 7's exp, and every table the start reads ships.
+                var head = ((MainUiView)GotGame.guiManager.CheckUIWindowVisible(typeof(MainUiView))).MainView.m_playerInfo.m_com_head;
+                Assert.Equal(700, head.max);
+                Assert.Equal(30, head.value);
+                Assert.DoesNotContain("resItem must not be nil", errors.ToString());
                 Assert.Equal("Alice", GotGame.Data.PlayerData.getNickName());
                 Assert.Equal(7, GotGame.Data.PlayerData.getLevel());
                 Assert.Equal(7, GotGame.Data.PlayerData.PlayerInfo.level);

@@ -40,6 +40,26 @@ namespace Got.Tests
         }
 
         [Fact]
+        public void SavingAnArmyWithAHeroAndNoSoldierTellsTheGlobalMessageOfItsRow()
+        {
+            using (new GameRun(GameRun.FreePort()))
+            {
+                UIPackage.AddPackage("GUI/RTS");
+                var vo = new RtsSendTroopViewVo(AllianceWarTypeEnum.ALLIANCE_RTS_LostPlace);
+                vo.HeroDic[1] = new RtsMarchHero { heroId = 101 };
+                var panel = UI_com_preArmy.CreateInstance();
+                panel.BeforeShow(vo);
+                panel.ReOpenUI(SendTroopPreArmySaveMode.SaveMode);
+
+                panel.m_preArmyList.onClickItem.Call(panel.m_preArmyList.GetChildAt(1));
+
+                Assert.Contains(GRoot.inst.GetChildren(), c => c.name == "FlyText"
+                    && c.text == LangUtil.Str(GotGame.configManager.global_msgsConfig.Get("need_select_soldier").msg_string_ch));
+                panel.OnHide();
+            }
+        }
+
+        [Fact]
         public void ThePreArmyListShowsTheSavedArmiesAndAQuickSelectLoadsOne()
         {
             using (new GameRun(GameRun.FreePort()))

@@ -108,6 +108,7 @@ namespace Mellemex.Mars.Got.NewMainUI
             GameBase.eventManager.AddEvent((uint)MessageType.MessageTypeIcon, UpdateHead);
             GameBase.eventManager.AddEvent((uint)ClientEventType.ClientEventCstTili, UpdateVitalityView);
             GameBase.eventManager.AddEvent((uint)MessageType.MessageTypeLordUpdate, UpdateHead);
+            GameBase.eventManager.AddEvent((uint)MessageType.MessageTypeLordUpdate, UpdateExpView);
             GameBase.eventManager.AddEvent((uint)ClientEventType.ClientEventExpUpdate, UpdateExpViewDynamic);
             GameBase.eventManager.AddEvent((uint)MessageType.PowerDetaileUpdate, UpdatePowerTips);
             GameBase.eventManager.AddEvent<bool>((uint)ClientEventType.UpdateKrGradingState, UpdateKrGradingState);
@@ -1087,6 +1088,7 @@ namespace Mellemex.Mars.Got.NewMainUI
             GameBase.eventManager.RemoveEvent((uint)MessageType.MessageTypeIcon, UpdateHead);
             GameBase.eventManager.RemoveEvent((uint)ClientEventType.ClientEventCstTili, UpdateVitalityView);
             GameBase.eventManager.RemoveEvent((uint)MessageType.MessageTypeLordUpdate, UpdateHead);
+            GameBase.eventManager.RemoveEvent((uint)MessageType.MessageTypeLordUpdate, UpdateExpView);
             GameBase.eventManager.RemoveEvent((uint)ClientEventType.ClientEventExpUpdate, UpdateExpViewDynamic);
             GameBase.eventManager.RemoveEvent((uint)MessageType.PowerDetaileUpdate, UpdatePowerTips);
             GameBase.eventManager.RemoveEvent<bool>((uint)ClientEventType.UpdateKrGradingState, UpdateKrGradingState);
