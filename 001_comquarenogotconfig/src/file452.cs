@@ -52,6 +52,7 @@ namespace com.quareno.got.config {
             get { return _activity_type; }
             set { _activity_type = value; }
         }
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"activity_type2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint activity_type2
         {
