@@ -39,9 +39,9 @@ namespace GotTween
         {
             // If Dispose already ran while the load was pending, the loaded object is destroyed
             // and nothing is registered.
-            if (disposed && item != null)
+            if (disposed || item == null)
             {
-                UnityEngine.Object.Destroy(item);
+                if (item != null) UnityEngine.Object.Destroy(item);
                 return;
             }
             this.KitLitePathRoot = item;
@@ -80,13 +80,14 @@ namespace GotTween
 		}
 
 		public void AddPath(string name, KitLitePath path){
+			name = name.ToLowerInvariant();
 			if(!m_paths.ContainsKey(name)){
 				m_paths.Add(name,path);
 			}
         }
 
         public void RemovePath(string name){
-			m_paths.Remove(name);
+			m_paths.Remove(name.ToLowerInvariant());
         }
 
 		public Vector3[] GetPath(string requestedName)
