@@ -110,6 +110,8 @@ namespace GotTween
         List<float> delayTimeList = new List<float> ();
         private List<AnimationMoveStruct> animationMoveList = new List<AnimationMoveStruct>();
         List<QueueState> queueStateList=new List<QueueState>();
+        List<int> loopLeftList=new List<int>();
+        private int finishedCount;
         public Vector3 lookPos;
         private int soldierwalkId;
         /// <summary>
@@ -162,11 +164,16 @@ namespace GotTween
             // The lock keeps a second call from rebuilding the move list while a sequence is
             // already playing.
             if(!playAnimationLock){
+                animationMoveList.Clear();
+                queueStateList.Clear();
+                loopLeftList.Clear();
+                finishedCount=0;
                 PathsMove();
                 for(int i=0;i<queueTransformList.Count;i++){
                     // Every queued transform starts on the first move, so at least one action must
                     // exist.
                     queueStateList.Add(new QueueState(animationMoveList[0]));
+                    loopLeftList.Add(LoopTime);
                 }
                 loopTime_now=LoopTime;
                 playAnimationLock=true;
@@ -179,6 +186,7 @@ namespace GotTween
             loopTime_now=LoopTime;
             playAnimationLock=false;
             queueTransformList.Clear();
+            delayTimeList.Clear();
             queueStateList.Clear();
         }
 
@@ -316,7 +324,7 @@ namespace GotTween
                 for (int i = 0; i < queueTransformList.Count; i++)
                 {
                     // A transform starts advancing only once its own start delay has run out.
-                    if(delayTimeList[i]<=0)
+                    if(delayTimeList[i]<=0 && loopLeftList[i]!=0)
                     {
                         TimeAndPathControl(i,true);
                     }
@@ -355,7 +363,7 @@ namespace GotTween
                 return;
             }
             // Velocity along the current segment at the action's speed.
-            Vector3 dir=Vector3.Normalize(struct_move_now.now_path[path_now_index+1] - struct_move_now.now_path[path_now_index])*actionList[animationIndex].m_speed;
+            Vector3 dir=Vector3.Normalize(struct_move_now.now_path[path_now_index+1] - struct_move_now.now_path[path_now_index])*actionList[struct_move_now.animationIndex].m_speed;
 
             if(nextupdate){
                 // If the frame would overrun the segment, the transform snaps to the segment end
@@ -367,7 +375,7 @@ namespace GotTween
                         animationIndex_now=animationIndex,
                         path_now_index=path_now_index
                         };
-                    trans.position+=(Time.deltaTime*dir+_offsets[moveIndex]);                    
+                    trans.position+=(Time.deltaTime*dir);
                 }else{
                     time_now-=Time.deltaTime;
                     queueStateList[moveIndex]=new QueueState(struct_move_now){
@@ -383,7 +391,7 @@ namespace GotTween
                     trans.position=(struct_move_now.now_path[path_now_index+1]+_offsets[moveIndex]);
                     TimeAndPathControl(moveIndex,false);
                 }else{
-                    trans.position+=((struct_move_now.timeList[path_now_index]-time_now)*dir+_offsets[moveIndex]); 
+                    trans.position+=((struct_move_now.timeList[path_now_index]-time_now)*dir);
                 }
             }
             
@@ -408,10 +416,10 @@ namespace GotTween
                     }
                     time=struct_move_now.timeList[path_now_index]+time;
                     if(struct_move_now.timeList[path_now_index]==-1){
-                        time=UnityEngine.Random.Range (actionList[animationIndex].m_delayTime_min,actionList[animationIndex].m_delayTime_max);
-                        if(actionList[animationIndex].rotation!=Vector3.zero){
+                        time=UnityEngine.Random.Range (actionList[struct_move_now.animationIndex].m_delayTime_min,actionList[struct_move_now.animationIndex].m_delayTime_max);
+                        if(actionList[struct_move_now.animationIndex].rotation!=Vector3.zero){
                             
-                            trans.eulerAngles = actionList[animationIndex].rotation;
+                            trans.eulerAngles = actionList[struct_move_now.animationIndex].rotation;
                         }else{
                             if(struct_move_now.now_path.Length>path_now_index+1)
                             {
@@ -437,7 +445,7 @@ namespace GotTween
                             trans.LookAt(lookPos);
                         }
                     }
-                    ChangeAnimation(moveIndex,animationIndex);
+                    ChangeAnimation(moveIndex,struct_move_now.animationIndex);
 
                 }else{
                     animationIndex++;
@@ -445,11 +453,11 @@ namespace GotTween
                         struct_move_now=animationMoveList[animationIndex];
                         path_now_index=0;
                         if(struct_move_now.timeList.Count==0||struct_move_now.timeList[path_now_index]==-1){
-                            time=UnityEngine.Random.Range (actionList[animationIndex].m_delayTime_min,actionList[animationIndex].m_delayTime_max);
+                            time=UnityEngine.Random.Range (actionList[struct_move_now.animationIndex].m_delayTime_min,actionList[struct_move_now.animationIndex].m_delayTime_max);
                         }else{
                             time=struct_move_now.timeList[path_now_index];
                         }
-                        ChangeAnimation(moveIndex,animationIndex);
+                        ChangeAnimation(moveIndex,struct_move_now.animationIndex);
                     }else{
                         // At the end of all moves the transform's state is reset to the first move
                         // so the sequence repeats.
@@ -465,8 +473,8 @@ namespace GotTween
                         // A LoopTime of -1 repeats without end; otherwise on the last pass the
                         // lock is released and the soldier's id is raised in an event.
                         if(loopTime_now!=-1){
-                            loopTime_now--;
-                            if(loopTime_now==0){
+                            loopLeftList[moveIndex]--;
+                            if(loopLeftList[moveIndex]==0 && ++finishedCount==queueTransformList.Count){
                                 loopTime_now=LoopTime;
                                 playAnimationLock=false;
                                 GameBase.eventManager.TriggerEvent<int>(
