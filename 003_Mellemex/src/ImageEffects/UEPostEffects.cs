@@ -104,6 +104,7 @@ namespace ImageEffects
 					Vector4 uv_Transform = new Vector4(1, 0, 0, 1);
 					material.SetVector("_UV_Transform", uv_Transform);
 					material.SetFloat("_OverLayIntensity", overLayerIntensity);
+					material.SetTexture("_Overlay", overLayerTex);
 				}
 				else
 				{
