@@ -244,6 +244,10 @@ namespace Mellemex.Mars.Got.AllianceWar
                     {
                         foreach (var kv in isSpecialSoldierDic)
                         {
+                            if (kv.Value == null)
+                            {
+                                continue;
+                            }
                             kv.Value.maxNum += e.effect_value;
                             kv.Value.specialSoldierNum = e.effect_value;
                         }
