@@ -72,19 +72,19 @@ namespace Mellemex.Mars.Got
             {
                 Hide();
             });
-            mainView.m_btn1.onClick.Add(() =>
+            mainView.m_btn1.onClick.Set(() =>
             {
                 assembly(0);
             });
-            mainView.m_btn2.onClick.Add(() =>
+            mainView.m_btn2.onClick.Set(() =>
             {
                 assembly(1);
             });
-            mainView.m_btn3.onClick.Add(() =>
+            mainView.m_btn3.onClick.Set(() =>
             {
                 assembly(2);
             });
-            mainView.m_btn4.onClick.Add(() =>
+            mainView.m_btn4.onClick.Set(() =>
             {
                 assembly(3);
             });
@@ -198,8 +198,8 @@ namespace Mellemex.Mars.Got
         protected override void OnShow()
         {
             base.OnShow();
-            // Button handlers are attached with onClick.Add each time the window is shown, so
-            // repeated shows add more handlers for one click.
+            // Button handlers are set with onClick.Set each time the window is shown, replacing
+            // any earlier handler so one click runs once.
             AddActions();
         }
 
