@@ -695,6 +695,10 @@ namespace Mellemex.Mars.Got.BurningCrusade
             {
                 if (m_showParam.SelfInfo.hero != null)
                 {
+                    for (int i = 0; i < this.selfSlots.Length; i++)
+                    {
+                        this.selfSlots[i].UnView();
+                    }
                     for (int i = 0; i < m_showParam.SelfInfo.hero.Count; i++)
                     {
 
