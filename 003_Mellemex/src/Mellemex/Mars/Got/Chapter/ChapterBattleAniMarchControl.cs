@@ -445,9 +445,9 @@ namespace Mellemex.Mars.Got.Chapter
 
 			//计算对应的x坐标
 			var posx = x * _marchWidth;
-			// The column offset goes into the vector's y and the row offset into its z;
+			// The column offset goes into the vector's x and the row offset into its z;
 			// GetDirectionPosition then rearranges these for each facing.
-			var lineupPos = new Vector3(0, posx, y);
+			var lineupPos = new Vector3(posx, 0, y);
 			return GetDirectionPosition(dir, lineupPos, x, lineNum);
 		}
 
