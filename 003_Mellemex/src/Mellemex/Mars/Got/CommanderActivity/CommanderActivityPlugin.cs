@@ -368,7 +368,7 @@ namespace Mellemex.Mars.Got.CommanderActivity
         }
         
         /// <summary>
-        /// Throws if the id has a lottery config but no matching info, because Find returns null.
+        /// An id with a lottery config but no matching info counts as nothing to do.
         /// An activity with no tasks counts as nothing to do.
         /// </summary>
         public bool HasTaskToDo(int id)
@@ -377,8 +377,8 @@ namespace Mellemex.Mars.Got.CommanderActivity
             {
                 if (allDrawWheelActivityCfgs[i].id==id)
                 {
-                    if (allActivityInfos.Find(obj => obj.id == id).taskInfos.Any(t =>
-                        t.status != (int)CommanderGuideTaskStatus.COMMANDER_EGTS_FINISHED))
+                    if (allActivityInfos.Find(obj => obj.id == id)?.taskInfos.Any(t =>
+                        t.status != (int)CommanderGuideTaskStatus.COMMANDER_EGTS_FINISHED) == true)
                     {
                         return true;
                     }
