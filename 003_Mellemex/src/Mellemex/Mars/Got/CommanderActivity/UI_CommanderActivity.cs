@@ -128,14 +128,14 @@ namespace Mellemex.Mars.Got.CommanderActivity
             }
         }
         /// <summary>
-        /// Creates, shows and binds a button for every registered entry, not just the one matching
-        /// id, so each call adds another page and list child per entry.
+        /// Creates, shows and binds a button for the registered entries matching id.
         /// </summary>
         public void AddOneButton(int id)
         {
 
             for(int i =0; i < registedBtnList.Count; i++)
             {
+                if (this.registedBtnList[i].activityId != id) continue;
                 this.registedBtnList[i].CreateActiveBtn();
                 this.registedBtnList[i].activeBtn.Show();
                 this.m_itemList.AddChild(this.registedBtnList[i].activeBtn);
@@ -143,8 +143,7 @@ namespace Mellemex.Mars.Got.CommanderActivity
             }
         }
         /// <summary>
-        /// Removing an item from exsistBtnList while indexing forward skips the element that moves
-        /// into index j.
+        /// Walks exsistBtnList backwards so removing an item does not skip the next one.
         /// </summary>
         public void DeleteOneButton(int id)
         {
@@ -153,7 +152,7 @@ namespace Mellemex.Mars.Got.CommanderActivity
                 var currentActivityId = this.registedBtnList[i].activityId;
                 if(currentActivityId == id)
                 {
-                    for (int j = 0; j < exsistBtnList.Count; j++)
+                    for (int j = exsistBtnList.Count - 1; j >= 0; j--)
                     {
                         var currentButton = this.exsistBtnList[j];
                         if(currentButton.btnData.activityId == currentActivityId)
@@ -198,6 +197,7 @@ namespace Mellemex.Mars.Got.CommanderActivity
         private void AddALLBtn()
         {
             this._mainview.m_panelController.ClearPages();
+            this.exsistBtnList.Clear();
             for (int i = 0; i < registedBtnList.Count; i++)
             {
                 if (registedBtnList[i].IsVisble == true)
