@@ -128,6 +128,12 @@ namespace Mellemex.Mars.Got.CommanderBattlePass
             var comp = _panel.m_selectedCommander as UI_Com_commander;
             comp.Refresh(UI_Com_commander.ShowType.None, _heroId);
             var config = GotGame.configManager.commanderConfig.Get(_heroId);
+            if (config == null)
+            {
+                _panel.m_selectedName.text = string.Empty;
+                _panel.m_num.text = string.Empty;
+                return;
+            }
             _panel.m_selectedName.text = LangUtil.Str(config.name);
             var vo = GotGame.Data.CommanderData.GetHeroVo(_heroId);
             // Without a hero record the owned fragment count shows as 0, against the configured
