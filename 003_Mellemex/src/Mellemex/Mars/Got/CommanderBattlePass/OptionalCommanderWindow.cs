@@ -85,6 +85,7 @@ namespace Mellemex.Mars.Got.CommanderBattlePass
             all_heros = data.GetHeroPoolByRewardType(1);
             _view.m_list_rwd.defaultItem = UI_item_reward.URL;
             _view.m_list_rwd.itemRenderer = item_renderer;
+            _view.m_c1.selectedIndex = 0;
             _view.m_list_rwd.numItems = all_heros.Count;
             // The second list is built only when a second reward group exists, and item_renderer
             // picks its data by controller page.
@@ -112,16 +113,15 @@ namespace Mellemex.Mars.Got.CommanderBattlePass
         private void item_renderer(int index, GObject item)
         {
             var obj = item as UI_item_reward;
-            // data always comes from all_heros, even when rendering the second list.
-            obj.data = all_heros[index];
+            // The controller page tells which list is rendered: page 1 is the second list.
+            obj.data = _view.m_c1.selectedIndex == 1 ? all_heros2[index] : all_heros[index];
             var com = obj.m_item as UI_item_common_thing;
             // 1-第一组奖励指挥官，2-第二组奖励指挥官
             if (_view.m_c1.selectedIndex == 0)
             {
                 obj.m_c1.selectedIndex = 0;
-                var mHero = GotGame.Data.CommanderData.GetHeroVo(all_heros[index]);
-                // A null hero record for the id would throw here.
-                com.updateByConfig(mHero.Template.fragment_get);
+                // A commander the player does not own still shows its fragments from its row.
+                com.updateByConfig(GotGame.configManager.commanderConfig.Get(all_heros[index]).fragment_get);
                 obj.m_c2.selectedIndex = 1;
             }
             else if (_view.m_c1.selectedIndex == 1)
@@ -136,8 +136,7 @@ namespace Mellemex.Mars.Got.CommanderBattlePass
                     obj.m_c1.selectedIndex = 0;
                 }
 
-                var mHero = GotGame.Data.CommanderData.GetHeroVo(all_heros2[index]);
-                com.updateByConfig(mHero.Template.fragment_get);
+                com.updateByConfig(GotGame.configManager.commanderConfig.Get(all_heros2[index]).fragment_get);
                 // 是否有额外折算碎片
                 var num = this.CommanderBattlePassData.CmdBpInfo.GetCommanderDebrisNumById(all_heros2[index]);
                 if (num > 0)
