@@ -105,7 +105,7 @@ namespace Mellemex.Mars.Got.CommanderBattlePass
 
         private void update_shop(int id)
         {
-            // typeindex 1 needs at least two costs, which onclick_2 does not check.
+            // typeindex 1 needs at least two costs, which onclick_2 checks.
             _view.m_icon.url = CommonUtility.getIconByTypeAndId(costtype[typeindex].x, costtype[typeindex].y);
             string itemname = "";
             if (costtype[typeindex].x == 2)
@@ -210,6 +210,10 @@ namespace Mellemex.Mars.Got.CommanderBattlePass
 
         private void onclick_2()
         {
+            if (costtype.Count < 2)
+            {
+                return;
+            }
             typeindex = 1;
             seleced_type();
         }
