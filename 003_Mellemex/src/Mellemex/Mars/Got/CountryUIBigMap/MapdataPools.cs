@@ -24,8 +24,8 @@ namespace Mellemex.Mars.Got.CountryUIBigMap
         
         /// <summary>
         /// Below 5 list entries a new marker is created and also kept in _cities. At 5 or more, the
-        /// oldest entry is taken, even if it is still bound to another id, and it is not re-added
-        /// to the root. A repeated id always gets its existing marker.
+        /// oldest entry not bound to another id is taken, and it is not re-added to the root; if
+        /// every entry is bound, a new marker is created. A repeated id always gets its existing marker.
         /// </summary>
         public UI_lostplace_map_city GetCity(int cityId)
         {
@@ -47,11 +47,18 @@ namespace Mellemex.Mars.Got.CountryUIBigMap
                 UI_lostplace_map_city item;
                 if (!_useMapCities.ContainsKey(cityId))
                 {
-                    // The entry is removed from the list but may still be in _useMapCities under
-                    // its old id, so one marker can be mapped to two cities.
-                    item = _cities[0];
+                    // Only an entry not bound to another city is reused.
+                    item = _cities.Find(c => !_useMapCities.ContainsValue(c));
                     
-                    _cities.RemoveAt(0);
+                    if (item == null)
+                    {
+                        item = UI_lostplace_map_city.CreateInstance();
+                        _root.m_cityRoot.AddChild(item);
+                    }
+                    else
+                    {
+                        _cities.Remove(item);
+                    }
                     
                     _useMapCities.Add(cityId,item);
                 }else
@@ -90,8 +97,15 @@ namespace Mellemex.Mars.Got.CountryUIBigMap
             
             if (!_useVillage.ContainsKey(villageId))
             {
-                item = _villagesList[0];
-                _villagesList.RemoveAt(0);
+                item = _villagesList.Find(v => !_useVillage.ContainsValue(v));
+                if (item == null)
+                {
+                    item = UI_lostplace_map_village.CreateInstance();
+                }
+                else
+                {
+                    _villagesList.Remove(item);
+                }
                 _useVillage.Add(villageId, item);
             }
             else
@@ -106,9 +120,8 @@ namespace Mellemex.Mars.Got.CountryUIBigMap
             if (_useVillage.TryGetValue(villageId, out var village))
             {
                 _useVillage.Remove(villageId);
-                // The check is on the in-use count, not the list size, so the list can grow past
-                // 40 entries.
-                if (_useVillage.Count < 40)
+                // Kept only if not already listed and while fewer than 40 are listed.
+                if (_villagesList.Count < 40 && !_villagesList.Contains(village))
                 {
                     _villagesList.Add(village);
                 }
@@ -131,7 +144,7 @@ namespace Mellemex.Mars.Got.CountryUIBigMap
             {
                 _useMapCities.Remove(cityId);
                 
-                if (_cities.Count < 10)
+                if (_cities.Count < 10 && !_cities.Contains(city))
                 {
                     _cities.Add(city);
                 }
