@@ -268,13 +268,14 @@ namespace Mellemex.Mars.Got.CountryUIBigMap
 
          
 
-            WorldHelper.idxToGirdPos(tileIdx, out _curPosXOld, out _curPosY);
+            int newPosY;
+            WorldHelper.idxToGirdPos(tileIdx, out _curPosXOld, out newPosY);
             // The grid y is doubled before WorldPosToMapPos, so the two axes are in different
             // units from idxToGirdPos.
-            _curPosY *= 2;
-            if (Mathf.Abs(_curPosX - _curPosXOld) > 1)
+            if (Mathf.Abs(_curPosX - _curPosXOld) > 1 || Mathf.Abs(_curPosY / 2 - newPosY) > 1)
             {
                 _curPosX = _curPosXOld;
+                _curPosY = newPosY * 2;
                 UpdateCurViewPos();
             }
         }
