@@ -594,7 +594,8 @@ namespace Mellemex.Mars.Got.CountryUIBigMap
             {
                 OnClickMarch(march);
             });
-            marchUi.SetPosition(position.x, position.y, 0);
+            Vector2 marchPos = WorldPosToMapPos(new Vector2(march.Position.x, -march.Position.z));
+            marchUi.SetPosition(marchPos.x, marchPos.y, 0);
 
             // From this point the march object moves its own map marker on each update, using the
             // same world to map conversion with z negated.
