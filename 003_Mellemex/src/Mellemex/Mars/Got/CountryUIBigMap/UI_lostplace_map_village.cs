@@ -103,8 +103,8 @@ namespace Mellemex.Mars.Got.CountryUIBigMap
 
         public void RefreshVillage()
         {
-            // A fortress icon takes priority over the shield icon. A plain icon keeps its previous
-            // scale, so a reused marker can keep the 1.3 or 1.5 scale from an earlier state.
+            // A fortress icon takes priority over the shield icon. A plain icon is shown at normal
+            // scale.
             if (_village.IsFortress)
             {
                 m_icon1.url = _village.FortressIcon;
@@ -123,6 +123,8 @@ namespace Mellemex.Mars.Got.CountryUIBigMap
             {
                 m_icon1.url = _village.Icon;
                 m_icon2.url = _village.Icon;
+                m_icon1.SetScale(1f, 1f);
+                m_icon2.SetScale(1f, 1f);
             }
 
 
