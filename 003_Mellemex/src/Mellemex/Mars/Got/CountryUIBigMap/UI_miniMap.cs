@@ -356,6 +356,7 @@ namespace Mellemex.Mars.Got.CountryUIBigMap
                     m_map.m_miniMap.m_mapBtn.draggable = false;
                     m_map.m_c2.selectedIndex = 5;
                     m_map.m_miniMap.m_map.m_c1.selectedIndex = 1;
+                    InitView();
                     m_map_essos?.UpdateView();
                 }
                 else if (WorldHelper.curWarType == AllianceWarTypeEnum.NARROW_SEA)
@@ -363,6 +364,7 @@ namespace Mellemex.Mars.Got.CountryUIBigMap
                     m_map.m_miniMap.m_mapBtn.draggable = false;
                     m_map.m_c2.selectedIndex = 6;
                     m_map.m_miniMap.m_map.m_c1.selectedIndex = 1;
+                    InitView();
                     m_map_NarrowSea?.UpdateView();
                 }
                 else
