@@ -52,13 +52,6 @@ namespace FairyGUI
     {
         public const string URL_PREFIX = "ui://";
 
-        /// <summary>Layer indices a window may name for its layer.</summary>
-        public static class GuiLayer
-        {
-            /// <summary>The layer above the ordinary windows.</summary>
-            public const int GUI_TOP_WINDOW = 3;
-        }
-
         static readonly Dictionary<string, UIPackage> _packageInstById = new Dictionary<string, UIPackage>();
         static readonly Dictionary<string, UIPackage> _packageInstByName = new Dictionary<string, UIPackage>();
         static readonly List<UIPackage> _packageList = new List<UIPackage>();

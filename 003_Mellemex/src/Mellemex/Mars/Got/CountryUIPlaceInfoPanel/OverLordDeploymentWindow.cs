@@ -23,7 +23,7 @@ namespace Mellemex.Mars.Got.CountryUIPlaceInfoPanel
             Config.package = "CountryUIPlaceInfoPanel";
             Config.res = "GUI/CountryUIPlaceInfoPanel";
             Config.window = "overLordDeployment";
-            Config.layer = UIPackage.GuiLayer.GUI_TOP_WINDOW;
+            Config.layer = (int)GUILayer.LAYER_POPUP;
             Config.useMask = true;
             Config.maskAlpha = 0;
             Config.userSceneTextureMask = false;
