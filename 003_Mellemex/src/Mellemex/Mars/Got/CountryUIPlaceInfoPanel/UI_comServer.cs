@@ -197,6 +197,7 @@ namespace Mellemex.Mars.Got.CountryUIPlaceInfoPanel
 			else
 			{
 				m_btn_setting.visible = false;
+				GameBase.eventManager.RemoveEvent(2800012, UpdateSkin);
 			}
 		}
 
