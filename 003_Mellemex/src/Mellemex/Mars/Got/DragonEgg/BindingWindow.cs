@@ -74,6 +74,8 @@ namespace Mellemex.Mars.Got.DragonEgg
             }
             else if (text.Length == 0x10)
             {
+                this.m_mainView.m_com_input.m_c1.selectedIndex = 0;
+                this.m_mainView.m_playerName.text = string.Empty;
                 this.code = text;
                 DragonEggPlugin.Instance.QueryBindingPlayer(this.code);
             }
