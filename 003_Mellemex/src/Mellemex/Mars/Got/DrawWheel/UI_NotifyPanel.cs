@@ -85,8 +85,13 @@ namespace Mellemex.Mars.Got.DrawWheel
         {
             SCNotificationInfo scNotificationInfo = DrawWheelPlugin.instance.GetNotificationInfo();
 
+            if (scNotificationInfo == null)
+            {
+                return;
+            }
+
             long curTimeStamp = TimeUtils.GetServerTime();
-            // Assumes notification info is present; with a null result this line would throw.
+            // Notification info is present here; the tick above returns early without it.
             long leftTimeStamp = scNotificationInfo.endTime - curTimeStamp;
             if (leftTimeStamp > 0)
             {
