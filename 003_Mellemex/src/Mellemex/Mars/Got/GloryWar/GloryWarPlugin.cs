@@ -168,7 +168,7 @@ namespace Mellemex.Mars.Got.GloryWar
                 // WarId 0 suppresses the red dot.
                 if (WarId == 0) return false; //未开启宏钟是不显示小红点的
                 // Only shown in phase two, and only after progress data has been fetched.
-                if (Phase == GloryWarPhase.GLORY_WAR_PHASE_TWO && gloryWarProgressResponse != null)
+                if (gloryWarBaseInfo != null && Phase == GloryWarPhase.GLORY_WAR_PHASE_TWO && gloryWarProgressResponse != null)
                 {
                     var currProgressId = 0;
                     var isReward = false;
@@ -215,7 +215,7 @@ namespace Mellemex.Mars.Got.GloryWar
                 if (WarId == 0) return false; //未开启宏钟是不显示小红点的
                 // Keyed as season_talent, for example "3_talent". A stored 0 means not yet seen,
                 // so the dot returns each new season.
-                return Phase == GloryWarPhase.GLORY_WAR_PHASE_TWO && CommonUtility.GetLocalData(string.Intern($"{CurSeason}_talent"), false) == 0;
+                return gloryWarBaseInfo != null && Phase == GloryWarPhase.GLORY_WAR_PHASE_TWO && CommonUtility.GetLocalData(string.Intern($"{CurSeason}_talent"), false) == 0;
             }
         }
         /// 情报中心红点
@@ -233,6 +233,7 @@ namespace Mellemex.Mars.Got.GloryWar
                 {
                     return true;
                 }
+                if (gloryWarBaseInfo == null) return false;
                 if (Phase == GloryWarPhase.GLORY_WAR_PHASE_ONE)  //预告期
                 {
                     // Keyed by season and phase name. For example, season 3 gives
