@@ -92,9 +92,9 @@ namespace Mellemex.Mars.Got.GloryWarMapMain {
         }
         
         private void OnUpdateAdventureBtn() {
-            if(ListUtils.isEmpty(AdventureGiftPlugin.instance.GloryWarAllEventList)) {
-                // The entry effect is created when the event list is empty and removed when it has
-                // entries.
+            if(!ListUtils.isEmpty(AdventureGiftPlugin.instance.GloryWarAllEventList)) {
+                // The entry effect is created when the event list has entries and removed when it
+                // is empty.
                 GotGame.ParticalManager.CreatePartical("eff_ui_qiyu_icon_rukou2", ((UI_adventureNewBtn)m_btn_adventure).m_effect, null, ParticalLevel.Normal, false, false, false);
             }
             else {
