@@ -318,6 +318,7 @@ namespace Mellemex.Mars.Got
                 return;
 
             audioTypeSource.Stop();
+            audioTypeSource.Clear();
             _modelAudioSources.Remove(go);
         }
 
