@@ -654,6 +654,12 @@ namespace Mellemex.Mars.Got
                 DestroyTip(item);
             }
             tipCaches.Clear();
+            foreach (var hud in hudCaches.Values)
+            {
+                if (hud != null)
+                    hud.Close();
+            }
+            hudCaches.Clear();
             // Resetting the seed lets handles restart from 1; handles kept by callers from before
             // now point at new labels.
             hudIndexSeed = 1;
@@ -661,6 +667,7 @@ namespace Mellemex.Mars.Got
                 hudTipGObjPool.Clear();
             GameObject.Destroy(parentNodeGObj);
             parentNodeGObj = null;
+            _countdown = null;
         }
 
         public int CreateFlyTip(Vector3 pos, string tipContent, float offsetXRange, float offsetYRange)
