@@ -391,14 +391,14 @@ namespace Mellemex.Mars.Got
                         }
                         else if (WorldHelper.curWarType != AllianceWarTypeEnum.Area)
                         {
-                            // In EssosL the defense tab takes attackInfo from the alliance war
-                            // data, here and again in the block below.
+                            // In EssosL the defense tab takes defenseInfo from the alliance war
+                            // data only while the player is in the war.
                             if (WorldHelper.curWarType == AllianceWarTypeEnum.EssosL)
                             {
                                 if (GotGame.Data.EssosData.InWar)
                                 {
                                     currentList.AddRange(WorldAssemblyManager.Instance.AllianceWarAssemblyData
-                                    .attackInfo);
+                                    .defenseInfo);
                                 }
                             }
                             else
@@ -423,7 +423,7 @@ namespace Mellemex.Mars.Got
                         {
                             if (GotGame.Data.EssosData.InWar)
                             {
-                                currentList.AddRange(WorldAssemblyManager.Instance.AllianceWarAssemblyData.attackInfo);
+                                currentList.AddRange(WorldAssemblyManager.Instance.AllianceWarAssemblyData.warMiracleAssembly);
                             }
                         }
                         else
@@ -450,6 +450,7 @@ namespace Mellemex.Mars.Got
                 {
                     mainView.m_listCom.m_c2.selectedIndex = 0;
                     mainView.m_c2.selectedIndex = 0;
+                    comNewMarchs.Clear();
                 }
                 else
                 {
@@ -522,10 +523,13 @@ namespace Mellemex.Mars.Got
                 {
                     CommonMarch.UI_com_new_march march = comNewMarchs[index];
                     march.OnUpdateAssemblySoldierNum(temp.soldierNum, temp.maxSoldierNum);
-                    // index comes from comNewMarchs, not currentList, and the two line up only
-                    // while every row in currentList is an attack row; a mixed list would pair a
-                    // march view with another entry's data.
-                    march.OnUpdateView(currentList[index], mainView.m_c1.selectedIndex);
+                    // The entry is looked up in currentList by assembly id, since rows in
+                    // comNewMarchs do not line up with currentList by index.
+                    var info = currentList.Find(obj => obj.assemblyID == temp.assemblyId);
+                    if (info != null)
+                    {
+                        march.OnUpdateView(info, mainView.m_c1.selectedIndex);
+                    }
                 }
             }
         }
@@ -601,7 +605,10 @@ namespace Mellemex.Mars.Got
             base.afterHide();
             Timers.inst.Remove(OnDelayCall);
             comNewMarchs.Clear();
-            currentList.Clear();
+            if (currentList != null)
+            {
+                currentList.Clear();
+            }
             removeEventListeners();
         }
 
@@ -610,6 +617,7 @@ namespace Mellemex.Mars.Got
             Mellemex.Mars.Got.Timer.TimeTool.Instance.RemoveTimeEvent(timeId);
             GameBase.eventManager.RemoveEvent<AllianceWarTypeEnum, List<AssemblyMarchTotalSoldierNumInfo>>(570069, OnUpdateAssemblyMarchTotalSoldierNum);
             GameBase.eventManager.RemoveEvent(670021, reflushAssemblyListHandler);
+            GameBase.eventManager.RemoveEvent(6100019, openMiracleGarrisonInfo);
             GameBase.eventManager.RemoveEvent(6100019, openMiracleGarrisonInfo);
             GameBase.eventManager.RemoveEvent(2900005,refreshLeagueWarRedDotNum);
         }
