@@ -267,6 +267,7 @@ namespace Mellemex.Mars.Got
             {
                 GotGame.ParticalManager.DestroyPartical("eff_ui_quanpin_snow_in",MainView.m_after_effect);
                 after_effect = null;
+                forward_eff = false;
             }
 
             MainView.m_btn_sdk.OnHide();
@@ -1262,7 +1263,10 @@ namespace Mellemex.Mars.Got
                         UpdateAdvuentureDetails();
                     }
                     ));
-                    adv_timeTxt.ResetLeftTime((long)(list[0].endTimeStamp / 1000));
+                }
+                if (adv_timeTxt != null)
+                {
+                    adv_timeTxt.ResetLeftTime((list[0].endTimeStamp + 999) / 1000);
                 }
                 MainView.m_playerInfo.m_btn_adventure.m_c1.selectedIndex = 1;
                 (MainView.m_playerInfo.m_btn_adventure.m_redDotNum as UI_RedDotAllNew).m_c1.selectedIndex = 0;
