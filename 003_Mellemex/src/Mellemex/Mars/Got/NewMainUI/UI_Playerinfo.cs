@@ -1095,6 +1095,7 @@ namespace Mellemex.Mars.Got.NewMainUI
             GameBase.eventManager.RemoveEvent((uint)MessageType.UpdateBlessing, UpdateBlessingView);
             GameBase.eventManager.RemoveEvent((uint)ClientEventType.EpicdemicUpdate, UpdateEpicdemicBtn);
             GameBase.eventManager.RemoveEvent((uint)ClientEventType.DevelopBUFFUpdate, UpdateDevelopBuffBtn);
+            GameBase.eventManager.RemoveEvent((uint)ClientEventType.DevelopBUFFUpdate, UpdateDevelopBuffBtn);
             GameBase.eventManager.RemoveEvent((uint)MessageType.ChangeMonsterState, UpdateEpicdemicBtn);
 
             GameBase.eventManager.RemoveEvent((uint)ClientEventType.SeekTreasureActive, seekRewardUpdateBtn);
