@@ -70,8 +70,8 @@ namespace Mellemex.Mars.Got.NightKing
                         return 1;
                 });
             }
-            // Throws if casualties is empty; the chart spans days 1 to this value.
-            int max_day = data.casualties[data.casualties.Count - 1].dayIndex;
+            // Zero if casualties is empty; the chart spans days 1 to this value.
+            int max_day = data.casualties.Count > 0 ? data.casualties[data.casualties.Count - 1].dayIndex : 0;
             m_content_txt.text = LangUtil.StrFormat(10005819, max_day) +
                 LangUtil.StrFormat(10005820, data.totalKill, data.totalLost);
             points.Clear();
