@@ -187,6 +187,14 @@ namespace Mellemex.Mars.Got.NightKing
                 m_c1.selectedIndex = 0;
                 m_reward_com.RefreshView();
             }
+            else
+            {
+                m_c1.selectedIndex = 1;
+                if (m_rankData != null && m_rankData.ranks != null)
+                {
+                    m_gloable_com.RefreshView(m_rankData.ranks);
+                }
+            }
         }
 
         public static UI_NightKingGradeRankPanel CreateInstance()
