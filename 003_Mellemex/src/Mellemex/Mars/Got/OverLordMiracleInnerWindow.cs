@@ -174,8 +174,8 @@ namespace Mellemex.Mars.Got
             if (m_miracleCastleInfo == null)
                 return;
 
-            // activeInfo is dereferenced without a null check in the phase test and the time lines
-            // below, while the Completed branch guards it with a null check.
+            // activeInfo may be null; the phase test then treats it like None and the time lines
+            // below are skipped.
             var activeInfo = GotGame.Data.OverLordWarData.GetCurOverLordWarInfo();
             int posx;
             int posy;
@@ -184,7 +184,7 @@ namespace Mellemex.Mars.Got
 
             // Before the battle (None or Prepare) the holder comes from the overlord battle info.
             // Once it starts, the holder comes from the castle's own owner fields.
-            if (activeInfo.GetPhase() == OverlordWarPhase.None || activeInfo.GetPhase() == OverlordWarPhase.Prepare)
+            if (activeInfo == null || activeInfo.GetPhase() == OverlordWarPhase.None || activeInfo.GetPhase() == OverlordWarPhase.Prepare)
             {
                 var overLordInfo = GotGame.Data.OverLordWarData.BattleInfo.GetOverLordInfo();
                 // A playerId of 0 or less means there is no overlord, so state 0 (no holder) is
@@ -230,9 +230,12 @@ namespace Mellemex.Mars.Got
 
             // Start and end times are in milliseconds; dividing by 1000 gives the seconds that
             // ToWholeTimeServer takes.
-            beginTimeStr = TimeUtils.ToWholeTimeServer(activeInfo.BattleStartTime / 1000, "yyyy-MM-dd HH:mm:ss");
-            endTimeStr = TimeUtils.ToWholeTimeServer(activeInfo.BattleEndTime / 1000, "yyyy-MM-dd HH:mm:ss");
-            m_mainView.m_txt_openTime.text = string.Format("{0}-{1}", beginTimeStr, endTimeStr);
+            if (activeInfo != null)
+            {
+                beginTimeStr = TimeUtils.ToWholeTimeServer(activeInfo.BattleStartTime / 1000, "yyyy-MM-dd HH:mm:ss");
+                endTimeStr = TimeUtils.ToWholeTimeServer(activeInfo.BattleEndTime / 1000, "yyyy-MM-dd HH:mm:ss");
+                m_mainView.m_txt_openTime.text = string.Format("{0}-{1}", beginTimeStr, endTimeStr);
+            }
             // StartTimer stops any running timer first, so repeated refresh events never stack
             // timers.
             StartTimer();
