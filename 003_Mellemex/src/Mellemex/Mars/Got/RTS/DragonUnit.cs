@@ -183,10 +183,12 @@ namespace Mellemex.Mars.Got.RTS
         public override void Dispose()
         {
             m_currentAction = ChildAction.None;
-            m_sprite.red = 0;
-            m_sprite.NeedResetColorFlag = true;
             if (m_sprite != null)
+            {
+                m_sprite.red = 0;
+                m_sprite.NeedResetColorFlag = true;
                 ArmyManager.RemoveSprite(m_sprite);
+            }
             startShakeTime = 0;
             startRedTime = 0;
             m_sprite = null;
