@@ -154,6 +154,11 @@ namespace Mellemex.Mars.Got.RTS
                     {
                         return;
                     }
+                    if (!objPoolDic.ContainsKey(item.id))
+                    {
+                        UnityEngine.Object.Destroy(o);
+                        return;
+                    }
                     
                     o.transform.SetParent(root);
                     SetActive(o, false);
@@ -330,6 +335,7 @@ namespace Mellemex.Mars.Got.RTS
                         }
                         instanceFxList.Clear();
                         objPoolDic[id].objPool.Clear();
+                        objPoolDic.Remove(id);
                     }
                 }
             }
