@@ -83,7 +83,7 @@ namespace Mellemex.Mars.Got.RTS
                     MaterialPropertyBlock block = new MaterialPropertyBlock();
 
                     // Dragons use the colour for both _HSV1 and _HSV2. Their blocks are built here
-                    // but are never applied in OnLoadEnd.
+                    // and applied in OnLoadEnd.
                     block.SetColor("_HSV1", color);
                     block.SetColor("_HSV2", color);
                     dragonPropertyBlocks[color] = block;
@@ -243,6 +243,17 @@ namespace Mellemex.Mars.Got.RTS
                 }
 
                 systemManager.SetRendererPropertyBlock(creator, block);
+            }
+            else
+            {
+                MaterialPropertyBlock dragonBlock = dragonPropertyBlocks[colorList[prefix]];
+
+                if (maskDic.ContainsKey(name))
+                {
+                    dragonBlock.SetTexture(ColorMaskTex, maskDic[name]);
+                }
+
+                systemManager.SetRendererPropertyBlock(creator, dragonBlock);
             }
 
             resCount--;
