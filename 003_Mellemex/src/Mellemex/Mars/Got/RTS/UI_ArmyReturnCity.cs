@@ -43,8 +43,15 @@ namespace Mellemex.Mars.Got.RTS
                 tweenId = -1;
             }
 
+            long remaining = this.endTime - BattleUtils.GetServerTimeMs();
+            if (remaining <= 0)
+            {
+                OnTimeEnd();
+                return;
+            }
+
             tweenId = TweenUtils
-                .TweenFloat(0, 1, totalTPTime, OnTimeUpdate, OnTimeEnd)
+                .TweenFloat(0, 1, remaining, OnTimeUpdate, OnTimeEnd)
                 .getId();
         }
 
