@@ -161,7 +161,10 @@ namespace Mellemex.Mars.Got.RTS
                 this.scale = new Vector2(scale, scale);
             }
             else
+            {
+                this.scale = Vector2.one;
                 width = Screen.width / (Singleton<ScreenScaleMonitor>.Instance.ScaleFactor);
+            }
             xOuter = 0;
         }
         public void RefreshMarchState(long tid)
