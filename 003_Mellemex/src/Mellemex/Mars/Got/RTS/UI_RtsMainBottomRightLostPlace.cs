@@ -409,9 +409,10 @@ namespace Mellemex.Mars.Got.RTS
 
             if (_buildVo != null)
             {
-                // The handler is removed, but _buildVo keeps its reference, so a later BeforeShow
-                // and building click compare ids against it.
+                // The handler is removed and the reference cleared, so the next building click
+                // after BeforeShow subscribes again.
                 _buildVo.InfoChangeHandler -= BuildInfoChange;
+                _buildVo = null;
             }
 
             GameBase.eventManager.RemoveEvent(310000088, OnUpdateBattleReportRedDot);
