@@ -9,6 +9,12 @@ namespace Mellemex.Mars.Got.RTS
 	public class WinterFellMarchState : RTSUIExpandBase
 	{
 		private GObject _winterFellItem;
+		private WinterFellMarchExpandCom _subscribedCom;
+		
+		private void OnCarryItemChangeState()
+		{
+			_winterFellItem.visible = _subscribedCom.IsCarryItem;
+		}
 		
 		public override void OnInitExpand(GComponent root)
 		{
@@ -39,12 +45,11 @@ namespace Mellemex.Mars.Got.RTS
 				var marchObject = (MarchObject) param[0];
 				var warFellExCom = (WinterFellMarchExpandCom) marchObject.ExpandCom;
 				_winterFellItem.visible = warFellExCom.IsCarryItem;
-				// A new handler is added on every refresh and never removed, so handlers pile up
-				// on each march object.
-				warFellExCom.CarryItemChangeStateCallback += () =>
-				{
-					_winterFellItem.visible = warFellExCom.IsCarryItem;
-				};
+				// The handler is moved from the previously shown march object to the current one.
+				if (_subscribedCom != null)
+					_subscribedCom.CarryItemChangeStateCallback -= OnCarryItemChangeState;
+				_subscribedCom = warFellExCom;
+				warFellExCom.CarryItemChangeStateCallback += OnCarryItemChangeState;
 			}
 		}
 		
@@ -54,7 +59,9 @@ namespace Mellemex.Mars.Got.RTS
 
 		public override void OnDispose()
 		{
-			
+			if (_subscribedCom != null)
+				_subscribedCom.CarryItemChangeStateCallback -= OnCarryItemChangeState;
+			_subscribedCom = null;
 		}
 	}
 }
