@@ -339,7 +339,7 @@ namespace Mellemex.Mars.Got.RecallPlayer
                 if (temp != null)
                     immigrate_lost_days = (int)temp.config_value;
                 // 无奖励队列 未领取数量
-                HaveReceiveRewardNum = info.lostPlayerInfo.curAwardRecallNum * 100;
+                HaveReceiveRewardNum = info.lostPlayerInfo.curAwardRecallNum;
             }
 
             // lastPopTime is converted from milliseconds to seconds to match GetServerTime.
