@@ -374,6 +374,7 @@ namespace Mellemex.Mars.Got.RtsLostPlace
             else
             {
                 _mainView.m_c4.selectedIndex = 1;//show nothing
+                _mainView.m_detailList.m_detailList.numItems = 0;
             }
         }
 
