@@ -45,8 +45,9 @@ namespace Mellemex.Mars.Got.RtsLostPlaceMap
             var hpSplitLineNum = maxHp / interval;
             if (hpSplitLineNum <= 0)
             {
-                // When max HP is below one interval there are no lines, and this early return also
-                // skips the guide event subscription.
+                // When max HP is below one interval there are no lines; the guide event is still
+                // subscribed before returning.
+                GameBase.eventManager.AddEvent<LostPlaceSimpleGuideEnum, Lostplace_simple_guide, long, bool>(LostPlaceSimpleGuideEventId, OnChangeSimpleGuideState);
                 return;
             }
             // Pixels per interval, e.g. width 300, max HP 1000, interval 250 gives 75 per line.
