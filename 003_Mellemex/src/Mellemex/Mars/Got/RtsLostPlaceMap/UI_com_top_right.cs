@@ -358,7 +358,7 @@ namespace Mellemex.Mars.Got.RtsLostPlaceMap
             else
             {
                 if (_buttonConfigDic.TryGetValue(LostPlaceMainUiButtonType.Impeach, out LostPlaceMainUiButtonConfig config) && _buttonList.Contains(config))
-                    _buttonList.Remove(config);
+                    RemoveButton(LostPlaceMainUiButtonType.Impeach);
             }
             m_btn_list.numItems = _buttonList.Count;
         }
