@@ -165,6 +165,7 @@ namespace Mellemex.Mars.Got
         protected override void OnShow()
         {
             m_commanderList.Clear();
+            m_chooseIndex = -1;
              
             var unlock_list = GotGame.Data.CommanderData.GetUnlockHeros();
             for (int i = 0; i < unlock_list.Count; i++)
