@@ -222,11 +222,16 @@ namespace Mellemex.Mars.Got.Smithy
             cost.x = 2;
             cost.y = itemId;
             cost.z = GlobalCfg.getCfgValue("equip_refine_reset_dia_num2");
-            // Too few items stops here without stopping the auto timer; later ticks repeat this
-            // check.
+            // Too few items stops here; in auto mode the batch and its timer stop as well.
             if (GotGame.Data.BagData.GetItemCount(itemId) < cost.z)
             {
                 AnimationManager.Instance.FlyTextAniNormal(LangUtil.Str(10001291));
+                if (SmithyPlugin.Instance.isAuto)
+                {
+                    SmithyPlugin.Instance.isAutoing = false;
+                    GameBase.eventManager.TriggerEvent(22320116, m_index);
+                    RemoveResetTimer();
+                }
                 return;
             }
             var equip = GotGame.Data.EquipData.GetBodyAtrributeInfos(_selecedSlot);
@@ -306,10 +311,12 @@ namespace Mellemex.Mars.Got.Smithy
                         if (allType)
                         {
                             SmithyPlugin.Instance.curAutoIndex = _bodyPartAttribute.spotId;
-                            // The timer may tick more times than requests sent, because requests
-                            // wait for isCallBack; extra ticks after the batch count return here.
+                            // The timer keeps ticking until the batch count is sent, because requests
+                            // wait for isCallBack; a tick at or past the count ends the batch here.
                             if (m_index >= m_autoNum)
                             {
+                                SmithyPlugin.Instance.isAutoing = false;
+                                RemoveResetTimer();
                                 return;
                             }
                             // isCallBack gates one request in flight at a time; it is cleared here
@@ -323,6 +330,7 @@ namespace Mellemex.Mars.Got.Smithy
                                 if (m_index >= m_autoNum)
                                 {
                                     SmithyPlugin.Instance.isAutoing = false;
+                                    RemoveResetTimer();
                                 }
                                 GameBase.eventManager.TriggerEvent(22320116, m_index);
                                 SmithyPlugin.Instance.isCallBack = false;
@@ -399,7 +407,7 @@ namespace Mellemex.Mars.Got.Smithy
 
         /// <summary>
         /// Reset button entry. Auto mode with no wanted attributes opens the selection window
-        /// instead; otherwise starts a 0.3 second timer repeating curAutoCount times.
+        /// instead; otherwise starts a repeating 0.3 second timer that ends after curAutoCount requests.
         /// </summary>
         public void OnNewReset()
         {
@@ -423,7 +431,7 @@ namespace Mellemex.Mars.Got.Smithy
                     {
                         m_index = 0;
                         SmithyPlugin.Instance.isAutoing = true;
-                        Timers.inst.Add(0.3f, m_autoNum, OnReset);
+                        Timers.inst.Add(0.3f, 0, OnReset);
                     }
                 }
                 else
