@@ -185,6 +185,8 @@ namespace Mellemex.Mars.Got.SpriteAnim
             creatorList.Clear();
             creatorList = null;
             spriteNameDictionary.Clear();
+            spriteMaterialDictionary.Clear();
+            indexSprite = 0;
             // creatorList is already null here. spriteNameDictionary is cleared but stays
             // allocated.
             creatorList = null;
