@@ -103,7 +103,7 @@ namespace Mellemex.Mars.Got.SpriteAnim
         /// </summary>
         public void SetSpritesNotUseTag(string altas)
         {
-            // An atlas can be added here more than once. UnloadAltas removes only one entry.
+            // An atlas can be added here more than once. UnloadAltas removes every entry.
             this.NotUseList.Add(altas);
 
             if (this.AltasBase.Count > INITIAL_CACHE_SIZE)
@@ -118,7 +118,7 @@ namespace Mellemex.Mars.Got.SpriteAnim
         /// <param name="altas">图片资源</param>
         private void UnloadAltas(string altas)
         {
-            this.NotUseList.Remove(altas);
+            this.NotUseList.RemoveAll(name => name == altas);
             this.AltasBase.Remove(altas);
             this.RLUDictionary.Remove(altas);
         }
@@ -148,13 +148,13 @@ namespace Mellemex.Mars.Got.SpriteAnim
             if (this.NotUseList.Count == 0)
                 return;
 
-            uint max = 0;
+            uint max = uint.MaxValue;
             uint i = 0;
             int imax = 0;
             for (int count = 0; count < this.NotUseList.Count; count++)
             {
                 i = this.RLUDictionary[this.NotUseList[count]];
-                if (i > max)
+                if (i < max)
                 {
                     max = i;
                     imax = count;
@@ -177,7 +177,7 @@ namespace Mellemex.Mars.Got.SpriteAnim
             }
 
             // An atlas that is fetched again no longer counts as unused.
-            this.NotUseList.Remove(altasName);
+            this.NotUseList.RemoveAll(name => name == altasName);
 
             // Throws if the load callback has not yet added the atlas.
             return this.AltasBase[altasName];
