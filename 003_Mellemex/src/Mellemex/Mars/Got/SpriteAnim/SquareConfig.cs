@@ -387,7 +387,7 @@ namespace Mellemex.Mars.Got.SpriteAnim
 
                         }
                     }
-                    indexArray[soldiers[i].config.soldier_type - 1]++;
+                    indexArray[i - 1]++;
                 }
             }
 
