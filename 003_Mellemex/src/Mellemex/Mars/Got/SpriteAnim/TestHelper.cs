@@ -22,13 +22,12 @@ namespace Mellemex.Mars.Got.SpriteAnim
         public DIRCTION_INDEX_ENUM GetDirectionIndex(Vector3 moveVector)
         {
             // Movement on the x/z plane is mapped to 2D, and y is ignored.
-            Vector3 temp = new Vector3(moveVector.x, moveVector.z, 0);
+            Vector3 temp = new Vector3(moveVector.x, moveVector.z, 0).normalized;
             // A zero vector matches no branch below and keeps RIGHT_DOWN.
             DIRCTION_INDEX_ENUM result = DIRCTION_INDEX_ENUM.RIGHT_DOWN;
             if (temp.x < 0 && temp.y <= 0)
             {
-                // The vector is not normalized, so the 25° window holds only for unit length. For
-                // a longer vector the dot product scales with its length.
+                // The vector is normalized, so the 25° window holds for any length.
                 if (Mathf.Abs(Vector3.Dot(temp, LEFT_DOWN)) > COS_THRESHOLD)
                 {
                     result = DIRCTION_INDEX_ENUM.LEFT_DOWN;
