@@ -100,7 +100,7 @@ namespace Mellemex.Mars.Got
             string intString = intNum.ToString();
             // Counts fraction digits by dropping the leading "0." from the text of the remainder.
             // For example, 12.5 gives "0.5", so the result is (2, 1).
-            int numDigits = decimalPart.ToString().Length-2;
+            int numDigits = decimalPart == 0 ? 0 : decimalPart.ToString().Length-2;
 
             // 返回一个Vector2Int包含整数部分的位数和小数部分的位数
             return new Vector2Int(intString.Length, numDigits);
