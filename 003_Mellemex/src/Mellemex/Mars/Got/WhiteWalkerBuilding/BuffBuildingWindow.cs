@@ -231,7 +231,7 @@ namespace Mellemex.Mars.Got.WhiteWalkerBuilding
         void EffBuffItemRenderer(int index, GObject obj)
         {
             UI_HaveBuffItem uI_HaveBuffItem = obj as UI_HaveBuffItem;
-            // Slots at or past the chosen buff count are left untouched.
+            // Slots at or past the chosen buff count are blanked.
             bool isShow = index < m_BuffBuildingInfo.buffInfo.chosenBuffId.Count;
             if (isShow)
             {
@@ -251,6 +251,11 @@ namespace Mellemex.Mars.Got.WhiteWalkerBuilding
                         (context.data as UI_buffTips).UpdateView(buffData);
                 });
                 
+            }
+            else
+            {
+                uI_HaveBuffItem.m_Loader_BuffIcon.url = null;
+                TipsHelper.RemoveTipsListener(uI_HaveBuffItem);
             }
         }
 
