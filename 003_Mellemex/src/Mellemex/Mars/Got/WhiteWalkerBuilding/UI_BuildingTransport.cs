@@ -151,7 +151,7 @@ namespace Mellemex.Mars.Got.WhiteWalkerBuilding
         
         /// <summary>
         /// Clamps inputValue into 0..matial, then writes it to the text box and to the slider as a
-        /// 0-100 percentage. With matial 0 the division is 0/0 and yields NaN.
+        /// 0-100 percentage. With matial 0 the slider is set to 0.
         /// </summary>
         private void updateMatInput()
         {
@@ -165,7 +165,7 @@ namespace Mellemex.Mars.Got.WhiteWalkerBuilding
             }
             input.m_tiltle_inputNum.text = inputValue.ToString();
             // Example: 30 of a matial of 120 gives a slider value of 25.
-            m_numSlide.value = inputValue / (double)matial * 100;
+            m_numSlide.value = matial > 0 ? inputValue / (double)matial * 100 : 0;
         }
 
         private long getAddMarchTimePercent()
