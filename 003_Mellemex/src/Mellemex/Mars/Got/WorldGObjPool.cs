@@ -323,7 +323,7 @@ namespace Mellemex.Mars.Got
             /// </summary>
             public void LoopCheck()
             {
-                if (OuterCityScene.Instance.outerCityMap.isDebug)
+                if (OuterCityScene.Instance != null && OuterCityScene.Instance.outerCityMap.isDebug)
                 {
                     // Ins is the number of children under the root minus the cached count, so it
                     // counts objects currently handed out that are still parented here.
