@@ -242,10 +242,10 @@ namespace Mellemex.Mars.Got
                 throw new System.Exception($"{bundleName}:{prefabName}预制物不存在或加载失败");
             }
 
-            // A load can finish after the city left vision; the new object is then neither
-            // parented nor tracked.
+            // A load can finish after the city left vision; the new object is then destroyed.
             if(!isInVision)
             {
+                GameObject.Destroy(origin);
                 return;
             }
 
@@ -367,6 +367,14 @@ namespace Mellemex.Mars.Got
                     {
                         ResourceFunc.LoadPrefabAsync(GotGame.sceneManager.CurrentScene.ResHandlerObj, coverPath, (pf) =>
                         {
+                            if (objTrans == null)
+                            {
+                                if (pf != null)
+                                {
+                                    GameObject.Destroy(pf);
+                                }
+                                return;
+                            }
                             // Another load may have set a cover in the meantime. That cover is
                             // returned to the pool first, so only one stays attached.
                             if (coverObj != null)
@@ -380,6 +388,11 @@ namespace Mellemex.Mars.Got
                 }
                 else
                 {
+                    if (coverObj != null)
+                    {
+                        poolBuffer.RecoverItem(coverPath, coverObj);
+                        coverObj = null;
+                    }
                     OnPrefabLoadOK(coverFx.gameObject);
                 }
             }
@@ -406,6 +419,11 @@ namespace Mellemex.Mars.Got
                 if (girdItem == null)
                 {
                     GotGame.Data.worldData.outerCityMap.GetWorldPrefab(3000023, pf => {
+                        if (objTrans == null)
+                        {
+                            GameObject.Destroy(pf);
+                            return;
+                        }
                         m_miracleGridsTrans = pf.transform;
                         // localPosition is set before SetParent with worldPositionStays false, so
                         // the value stays the same under the pool root.
@@ -508,7 +526,7 @@ namespace Mellemex.Mars.Got
 
             if (_lifeRef != null)
             {
-                ResourceFunc.RemoveLifeRef(poolBuffer, bundleName + prefabName, false);
+                ResourceFunc.RemoveLifeRef(_lifeRef, bundleName + prefabName, false);
                 _lifeRef = null;
             }
 
@@ -551,7 +569,7 @@ namespace Mellemex.Mars.Got
                 string path = "Prefabs/Effect/world/sfx_city_fireworks_01";
 
                 ResourceFunc.LoadPrefabAsync(GotGame.sceneManager.CurrentScene.ResHandlerObj, path, obj => {
-                    if(_fireworksTran != null)
+                    if(_fireworksTran != null || objTrans == null)
                     {
                         GameObject.Destroy(obj);
                         return;
