@@ -104,6 +104,11 @@ namespace Mellemex.Mars.Got
             {
                 if (poolBuffer != null)
                 {
+                    if (m_CircleItem != null)
+                    {
+                        OnCirclePrefabLoadOK(m_CircleItem.gameObject);
+                        return;
+                    }
                     var circle = poolBuffer.GetItem(m_CirclePath);
                     if (circle == null)
                     {
@@ -115,6 +120,12 @@ namespace Mellemex.Mars.Got
                         {
                             ResourceFunc.LoadPrefabAsync(GotGame.sceneManager.CurrentScene.ResHandlerObj, m_CirclePath, pf =>
                             {
+                                if (objTrans == null)
+                                {
+                                    if (pf)
+                                        GameObject.Destroy(pf);
+                                    return;
+                                }
                                 OnCirclePrefabLoadOK(pf);
                             });
                         }
