@@ -398,8 +398,9 @@ namespace Mellemex.Mars.Got
             if (zoneAttackRecord == null)
                 return false;
 
-            // The indexer throws for a monster that was not in the first zone message.
-            return !zoneAttackRecord[monsterId];
+            // A monster that was not in the first zone message counts as not yet attacked.
+            bool attacked;
+            return !zoneAttackRecord.TryGetValue(monsterId, out attacked) || !attacked;
         }
 
 
@@ -448,8 +449,7 @@ namespace Mellemex.Mars.Got
 
         public ZoneInfo GetCacheVo(int zoneId)
         {
-            // Null when nothing is cached for the zone; OnSceneChangeCallback reads .status from
-            // this without a check.
+            // Null when nothing is cached for the zone.
             cachedInfos.TryGetValue(zoneId, out var vo);
             return vo;
         }
@@ -701,7 +701,7 @@ namespace Mellemex.Mars.Got
                     // Cached status 2 means this kill cleared the whole zone: play the death
                     // animation, then apply the cache and raise unlock events for this zone and
                     // for id + 1.
-                    if (attackResp.state && GetCacheVo(localzoneId).status == 2)
+                    if (attackResp.state && GetCacheVo(localzoneId) != null && GetCacheVo(localzoneId).status == 2)
                     {
                         // This is an index into monster_lock, not a monster id.
                         var _monsterId = GetZoneMonsterIndex(localzoneId,monsterId);
@@ -834,12 +834,15 @@ namespace Mellemex.Mars.Got
         {
             this.zoneInfos.Clear();
             this.zoneStatus.Clear();
-            // Must match the 18 to 23 range seeded in OnInit. cachedInfos and zoneAttackRecord are
-            // not reset here.
+            // Must match the 18 to 23 range seeded in OnInit.
             for (int i = 18; i < 24; ++i)
             {
                 this.zoneStatus.Add(i, false);
             }
+            this.cachedInfos.Clear();
+            this.zoneAttackRecord = null;
+            this.zoneId = 0;
+            this.attackResp = null;
         }
 
         /// <summary>
