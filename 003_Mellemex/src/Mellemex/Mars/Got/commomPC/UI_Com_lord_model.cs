@@ -255,6 +255,7 @@ public class UI_Com_lord_model : GComponent {
 			m_model.SetSize(width, height);
 			_UpdateView (modelPath, null, modelWindow, onLoadComplete);
 		} else {
+			_useModelOrSpine = true;
 			m_ctl_model_type.selectedIndex = 0;
 			string modelPath = ResUtils.GetResourceFullPath (dragonConfig.idle);
 			if (rank == 1 && soulNum > 2) {
@@ -697,9 +698,9 @@ public class UI_Com_lord_model : GComponent {
 
 	//放弃持有BuildCamera，只有持有者有效，否则忽略
 	private void UnholdBuildCamera() {
-		// Only the current holder releases. A call with no holder is ignored, so it can run on
+		// Only the current holder releases. A call from any other panel is ignored, so it can run on
 		// every hide.
-		if (s_BuildCameraHolder == null) {
+		if (s_BuildCameraHolder != this) {
 			return;
 		}
 		GotDebug.Assert(this == s_BuildCameraHolder);
@@ -827,8 +828,8 @@ public class UI_Com_lord_model : GComponent {
 
 		onAddedToStage.Remove(OnAddedToStage);
 		onRemovedFromStage.Remove(OnRemoveFromStage);
-		// Cleanup follows the mode of the last Show call. Only the 3D path owns a scene, a render
-		// texture, the camera and lights.
+		// Cleanup follows the mode of the last Show call. The 2D branch also releases any scene,
+		// render texture, camera or light left from an earlier 3D show.
 		if (_useModelOrSpine) {
 			m_FirstTargetCamera = null;
 			m_FirstTargetLight = null;
@@ -882,6 +883,18 @@ public class UI_Com_lord_model : GComponent {
 				ResourceFunc.RemoveLifeRef (m_com_spine.m_loader_bg, m_ScenePath, true);
 				m_ScenePath = null;
 			}
+			if (m_SceneObject != null) {
+				GameObject.DestroyImmediate (m_SceneObject, true);
+				m_SceneObject = null;
+			}
+			if (m_RenderTexture != null) {
+				RenderTexture.ReleaseTemporary (m_RenderTexture);
+				m_RenderTexture = null;
+			}
+			if (this == s_BuildCameraHolder) {
+				UnholdBuildCamera();
+			}
+			UnholdModelLight();
 			AudioManager.UnloadVoice ();
 		}
 		base.Dispose();
@@ -936,7 +949,7 @@ public class UI_Com_lord_model : GComponent {
 				}
 			}
 		} else {
-			m_com_spine.m_graph_character.visible = true;
+			m_com_spine.m_graph_character.visible = isActive;
 		}
 	}
 
@@ -961,7 +974,7 @@ public class UI_Com_lord_model : GComponent {
 				}
 			}
 		} else {
-			m_com_spine.m_graph_character.visible = true;
+			m_com_spine.m_graph_character.visible = m_isOnStage && m_isActive;
 		}
 	}
 
