@@ -92,10 +92,10 @@ namespace Mellemex.Mars.Got.commomPC
         public void LoadModel(Action<GameObject> onLoadComplete)
         {
             ClearModel();
-            isloading = true;
             var it = GotGame.configManager.commander_weapon_retrievalConfig.Get((uint)_weaponItemId);
             if (it != null)
             {
+                isloading = true;
                 _modelPath = ResUtils.GetResourceFullPath((int)it.model);
                 ResourceFunc.LoadPrefabAsync(this, _modelPath, delegate (GameObject model)
                 {
@@ -165,9 +165,9 @@ namespace Mellemex.Mars.Got.commomPC
 
                 if (_FirstTargetCamera)
                 {
-                    // The render texture is reallocated only when the component's size changes,
-                    // and the old one is released back to the temporary pool.
-                    if (_RenderTexture == null || _RenderTexture.width != reWidth || _RenderTexture.height != reHeight)
+                    // The render texture is reallocated when the component's size changes or the
+                    // camera does not yet target it, and the old one is released back to the temporary pool.
+                    if (_RenderTexture == null || _RenderTexture.width != reWidth || _RenderTexture.height != reHeight || _FirstTargetCamera.targetTexture != _RenderTexture)
                     {
                         if (_RenderTexture != null) RenderTexture.ReleaseTemporary(_RenderTexture);
                         _RenderTexture = RenderTexture.GetTemporary(reWidth, reHeight, Const.RT_DEPTH, RenderTextureFormat.Default);
