@@ -10,6 +10,7 @@ namespace Mellemex.Mars.WebGameFramework
     public class GuiChildWindow
     {
         private bool _isInit = false;
+        private bool _isLoading = false;
         private GComponent _container = null;
         private List<UICfg> _uiCfgs = null;
 		private bool _hasDisposed = false;
@@ -20,6 +21,7 @@ namespace Mellemex.Mars.WebGameFramework
 
         private void Init()
         {
+            _isLoading = true;
             _uiCfgs = cfgs();
 			_hasDisposed = false;
             // With no resource list, loading finishes synchronously inside this call.
@@ -40,6 +42,7 @@ namespace Mellemex.Mars.WebGameFramework
             OnInit();
             // This is set before DoShow, so later show calls skip loading.
             _isInit = true;
+            _isLoading = false;
             if (isShow)
             {
                 DoShow();
@@ -66,7 +69,10 @@ namespace Mellemex.Mars.WebGameFramework
 			param = par;
             if (!_isInit)
             {
-                Init();
+                if (!_isLoading)
+                {
+                    Init();
+                }
             }
             else
             {
@@ -90,14 +96,14 @@ namespace Mellemex.Mars.WebGameFramework
 
         public void Disponse()
         {
-			// Runs once, and returns without touching the view when cfgs() gave null.
-			if (_hasDisposed || _uiCfgs == null)
+			// Runs once, and only after Init has run when cfgs() gave null.
+			if (_hasDisposed || (_uiCfgs == null && !_isInit))
 			{
 			     return;
 			}
 			
 			
-            foreach (var cfg in _uiCfgs)
+            foreach (var cfg in _uiCfgs ?? new List<UICfg>())
             {
                 ResourceFunc.UnLoadUI(cfg.pkg, cfg.path);
             }
