@@ -525,18 +525,18 @@ namespace Mellemex.Mars.WebGameFramework
         
         #region for testing
         /// <summary>
-        /// Each window is hidden immediately, yet OnWindowHide may still run while the stack is
-        /// only partly emptied. Clearing the stack afterwards and force-hiding both masks leaves
-        /// nothing stale behind.
+        /// The stack is cleared before each window is hidden immediately, so OnWindowHide sees
+        /// an empty stack. Force-hiding both masks leaves nothing stale behind.
         /// </summary>
         public void HideAll()
         {
-            for (int i = m_WindowStack.Count - 1; i >= 0; i--)
-            {
-                InternalHideImmediatelly(m_WindowStack[i]);
-            }
+            var windows = new List<GuiWindow>(m_WindowStack);
             m_WindowStack.Clear();
             m_WindowParams.Clear();
+            for (int i = windows.Count - 1; i >= 0; i--)
+            {
+                InternalHideImmediatelly(windows[i]);
+            }
 
             if(guiMgr != null)
             {
@@ -586,6 +586,8 @@ namespace Mellemex.Mars.WebGameFramework
                     InternalHideImmediatelly(win);
                 }
             }
+
+            UpdateStackWindowVisible();
 
             if (layerType == 2 || layerType == 5)
             {
