@@ -65,12 +65,15 @@ namespace SyleTec.WebGL.ProfilerData
 
         IEnumerator Wait()
         {
+            string logFullPath = currentLogFullPath;
+            string logFileName = currentLogFileName;
+
             //wait file save
             yield return new WaitForSeconds(3);
 
-            // Reads currentLogFullPath at this moment, so a new run begun within the three seconds
-            // uploads that run's path instead.
-            StartCoroutine(UploadToLocal.StartUpload(this, currentLogFullPath, currentLogFileName));
+            // Uses the path captured before the wait, so a new run begun within the three seconds
+            // does not change which log is uploaded.
+            StartCoroutine(UploadToLocal.StartUpload(this, logFullPath, logFileName));
         }
 
         public void OnClick()
