@@ -272,12 +272,14 @@ namespace Mellemex.Mars.Got.CountryUIBigMap
         {
             m_t4.Stop();
             m_c4.selectedIndex = 0;
+            m_icon1.SetScale(1f, 1f);
+            m_icon2.SetScale(1f, 1f);
             if (_curCityVo.CityType == LostPlaceCityTypeEnum.Birth)
             {
                 m_icon1.url = _curCityVo.Camp.CampIcon;
                 m_icon2.url = _curCityVo.Camp.CampIcon;
-                // Only birth cities and city 1000045 set a scale, and nothing resets it, so a
-                // pooled marker keeps the enlarged scale when rebound to another city.
+                // Birth cities and city 1000045 enlarge the icon; the scale is reset above for the
+                // rest.
                 m_icon1.SetScale(1.4f ,1.4f);
                 m_icon2.SetScale(1.4f,1.4f);
 
