@@ -259,7 +259,7 @@ namespace Mellemex.Mars.Got.DrawWheel
                 if (tempId == id)
                 {
                     //从列表中删除这个按钮
-                    for (int j = 0; j < exsistBtnList.Count; j++)
+                    for (int j = exsistBtnList.Count - 1; j >= 0; j--)
                     {
                         UI_activeBtn btn = exsistBtnList[j];
                         if (btn.btnData.activityId == tempId)
@@ -361,6 +361,7 @@ namespace Mellemex.Mars.Got.DrawWheel
         {
             // Pages are cleared first so page ids are assigned afresh in this pass's order.
             _mainview.m_panelController.ClearPages();
+            exsistBtnList.Clear();
             for (int i = 0; i < registedBtnList.Count; i++)
             {
                 if (registedBtnList[i].IsVisble)

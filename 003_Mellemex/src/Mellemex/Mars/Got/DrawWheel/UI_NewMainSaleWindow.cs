@@ -203,7 +203,7 @@ namespace Mellemex.Mars.Got.DrawWheel
                 if (tempId == id)
                 {
                     //从列表中删除这个按钮
-                    for (int j = 0; j < exsistBtnList.Count; j++)
+                    for (int j = exsistBtnList.Count - 1; j >= 0; j--)
                     {
                         UI_activeBtn btn = exsistBtnList[j];
                         if (btn.btnData.activityId == tempId)
@@ -310,6 +310,7 @@ namespace Mellemex.Mars.Got.DrawWheel
         {
             // Resetting pages makes page ids follow this pass's order.
             _mainview.m_panelController.ClearPages();
+            exsistBtnList.Clear();
             for (int i = 0; i < registedBtnList.Count; i++)
             {
                 if (registedBtnList[i].IsVisble)
