@@ -148,19 +148,19 @@ namespace Mellemex.Mars.Got.SpriteAnim
             if (this.NotUseList.Count == 0)
                 return;
 
-            uint max = uint.MaxValue;
+            uint min = uint.MaxValue;
             uint i = 0;
-            int imax = 0;
+            int imin = 0;
             for (int count = 0; count < this.NotUseList.Count; count++)
             {
                 i = this.RLUDictionary[this.NotUseList[count]];
-                if (i < max)
+                if (i < min)
                 {
-                    max = i;
-                    imax = count;
+                    min = i;
+                    imin = count;
                 }
             }
-            this.UnloadAltas(this.NotUseList[imax]);
+            this.UnloadAltas(this.NotUseList[imin]);
         }
 
         public Sprite[] GetSprites(string altasName)
