@@ -210,7 +210,7 @@ namespace Mellemex.Mars.Got.MailUI
             this.m_topImage.ShowWin(isSelfWin);
             // Side 0 of the header is always the viewer's side. When the viewer defended, the
             // camps, player infos and soldier infos are swapped. emailDetail.grid is the
-            // coordinate of whichever side is not the viewer.
+            // defender's coordinate, where the battle took place.
             if (isSelfAttack)
             {
                 att = emailDetail.att;
