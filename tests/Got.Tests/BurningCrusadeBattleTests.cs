@@ -209,6 +209,26 @@ namespace Got.Tests
         }
 
         [Fact]
+        public void AHeroNotifyAfterRepickingLeavesEachHeroInOneSlot()
+        {
+            using (var server = new StandInServer(0, System.Text.Json.JsonDocument.Parse(Replies).RootElement))
+            using (var run = new GameRun(server.Port))
+            {
+                var panel = Open(run);
+
+                View(panel).m_heroListCom.m_btnCancel.onClick.Call();
+                HeroList(panel).GetChildAt(2).onClick.Call();
+                HeroList(panel).GetChildAt(1).onClick.Call();
+                Assert.Equal(101, panel.selfSlots[1].card.HeroInfo.heroId);
+
+                GameBase.eventManager.TriggerEvent<SCMessage>(SCMessageType.SCMessageTypeHeroNotify, new SCMessage());
+
+                Assert.Equal(101, panel.selfSlots[0].card.HeroInfo.heroId);
+                Assert.Equal(1, panel.selfSlots.Count(s => s.card.HeroInfo != null && s.card.HeroInfo.heroId == 101));
+            }
+        }
+
+        [Fact]
         public void WithNoHeroInTheLineupTheFightIsRefusedAndNothingIsSent()
         {
             using (var server = new StandInServer(0, System.Text.Json.JsonDocument.Parse(Replies).RootElement))

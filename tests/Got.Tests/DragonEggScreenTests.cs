@@ -102,6 +102,29 @@ namespace Got.Tests
         }
 
         [Fact]
+        public void ReplacingAFoundCodeWithAnotherClearsTheFoundPlayerUntilItIsQueried()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = LoggedIn(server))
+            {
+                var received = new ConcurrentQueue<string>();
+                server.RequestReceived += received.Enqueue;
+                var view = (UI_bindingPanel)GotGame.guiManager.ShowWindow<BindingWindow>(true).Root;
+                view.m_com_input.m_inputTxt.ReplaceText("ABCDEFGH12345678");
+                Assert.True(run.RunUntil(() => received.Contains("queryBindingRequest")));
+                GameBase.eventManager.TriggerEvent(21696, new SCMessage { queryBindingResponse = new QueryBindingResponse { nickname = "bob" } });
+                Assert.Equal(1, view.m_com_input.m_c1.selectedIndex);
+
+                view.m_com_input.m_inputTxt.ReplaceText("ZYXWVUTS87654321");
+
+                Assert.Equal(0, view.m_com_input.m_c1.selectedIndex);
+                Assert.Equal(string.Empty, view.m_playerName.text);
+                view.m_btnConfirm.onClick.Call();
+                Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(ConfirmPanelView)));
+            }
+        }
+
+        [Fact]
         public void EmptiedCodeShowsTheEmptyStateAndKeepsConfirmGrayed()
         {
             using (var run = new GameRun(GameRun.FreePort()))

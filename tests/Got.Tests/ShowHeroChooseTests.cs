@@ -61,6 +61,26 @@ namespace Got.Tests
         }
 
         [Fact]
+        public void ReopeningTheChoiceForAnotherSlotStartsFromTheFirstHero()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = LoggedIn(server))
+            {
+                var first = (UI_DisplayChoose)GotGame.guiManager.ShowWindow(new ShowHeroChooseWindow.ShowViewParam { pos = 1, curid = 1004 }).Root;
+                Assert.Equal(1, first.m_chooseList.selectedIndex);
+                ((UI_panel_2)first.m_panel).m_btnClose.onClick.Call();
+                Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(ShowHeroChooseWindow)));
+
+                GotGame.Data.LordData.SetShowHero(1, 1004);
+                var view = (UI_DisplayChoose)GotGame.guiManager.ShowWindow(new ShowHeroChooseWindow.ShowViewParam { pos = 2, curid = 0 }).Root;
+
+                Assert.Equal(1, view.m_chooseList.numItems);
+                Assert.Equal(0, view.m_chooseList.selectedIndex);
+                Assert.Equal(0, ((UI_displayChooseItem)view.m_chooseList.GetChildAt(0)).m_c1.selectedIndex);
+            }
+        }
+
+        [Fact]
         public void WithNoFreeHeroTheSlotShowsItsEmptyPage()
         {
             using (var server = new StandInServer(0))
