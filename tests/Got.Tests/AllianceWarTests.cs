@@ -218,5 +218,26 @@ namespace Got.Tests
             // 10 over three rows: 3 each, the one left over to the first row (highest id first).
             Assert.Equal(new[] { "4/5", "3/5", "3/5" }, Rows(view));
         }
+
+        [Fact]
+        public void TroopAttendWithTheSpecialSoldierBuffAddsItsBonusToTheOnlySoldierKindThePlayerHas()
+        {
+            using var run = new GameRun(GameRun.FreePort());
+            uint special = (uint)BuffModeEnum.SpecialSoldier;
+            GotGame.configManager.buffConfig.items[special] = new Buff { buff_id = special };
+            GotGame.configManager.buff_effectConfig.items[special] = new System.Collections.Generic.Dictionary<uint, Buff_effect1>
+            {
+                { 1u, new Buff_effect1 { buff_id = special, level = 1, effect_value = 10 } },
+            };
+            long inAnHour = Mellemex.Mars.Got.Timer.TimeUtils.GetServerTime() + 3600;
+            GotGame.Data.BuffData.playerBuffs.Add(new Mellemex.Mars.Got.NewMainUI.Buff { buffId = special, finishTime = inAnHour });
+            AddSoldier(101, 1, 100);
+
+            var view = ShowAttend(200);
+
+            // Only infantry is unlocked; the buff's 10 go on top of its 100 in camp.
+            Assert.Equal(new[] { "110/110" }, Rows(view));
+            Assert.Equal("110/200", view.m_numTxt.text);
+        }
     }
 }

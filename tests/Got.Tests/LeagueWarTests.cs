@@ -89,5 +89,28 @@ namespace Got.Tests
             Assert.DoesNotContain("assemblyInfoRequest", received);
             Assert.Equal(0, view.m_listCom.m_c2.selectedIndex);
         }
+
+        [Fact]
+        public void RallyWindowClosedBeforeItsFirstRefreshClosesCleanlyAndStopsListening()
+        {
+            using var server = new StandInServer(0, JsonDocument.Parse(Rallies).RootElement);
+            using var run = new GameRun(server.Port);
+            LogIn(run, 7);
+            WorldAssemblyManager.Instance.AssemblyData = null;
+
+            var param = new LeagueWarParam();
+            var view = (UI_leagueWar)GotGame.guiManager.ShowWindow(param).Root;
+            ((Mellemex.Mars.Got.commomPC.UI_panel_1)view.m_panel).m_btnClose.onClick.Call();
+
+            Assert.Null(GotGame.guiManager.CheckUIWindowVisible(param.windowType));
+            // The reply still comes and announces new rallies; the closed window ignores it.
+            Assert.True(run.RunUntil(() => WorldAssemblyManager.Instance.AssemblyData != null));
+            for (int i = 0; i < 10; i++)
+            {
+                UnityEngine.EngineLoop.Tick(GameRun.FrameSeconds);
+                System.Threading.Thread.Sleep(20);
+            }
+            Assert.Equal(0, view.m_listCom.m_list.numItems);
+        }
     }
 }
