@@ -6,6 +6,7 @@ using FairyGUI;
 using GameServer;
 using Mellemex.Mars.Got;
 using Mellemex.Mars.Got.CommanderBattlePass;
+using Mellemex.Mars.Got.commomPC;
 using Mellemex.Mars.WebGameFramework;
 using Xunit;
 
@@ -130,6 +131,47 @@ namespace Got.Tests
 
                 Assert.True(run.RunUntil(() => GotGame.Data.CommanderBattlePassData.CmdBpInfo.SelectHeroId == 205));
                 Assert.Null(GotGame.guiManager.CheckUIWindowVisible(typeof(CommanderChoseWindow)));
+            }
+        }
+
+        [Fact]
+        public void TheChoiceWindowOpensWithItsListWhileNoCommanderIsChosen()
+        {
+            var reply = PassReply.Replace(@"""selectHeroId"": 101", @"""selectHeroId"": 0");
+            using (var server = new StandInServer(0, System.Text.Json.JsonDocument.Parse(reply).RootElement))
+            using (var run = MainPanelShown(server, out var panel))
+            {
+                panel.m_chooseCommander.m_btn_choose.onClick.Call();
+                CommanderChoseWindow chose = null;
+                Assert.True(run.RunUntil(() => (chose = (CommanderChoseWindow)GotGame.guiManager.CheckUIWindowVisible(typeof(CommanderChoseWindow))) != null));
+                var view = (UI_CommanderChosePanel)chose.Root;
+                Assert.Equal(2, view.m_commanderList.numItems);
+                Assert.Equal("", view.m_selectedName.text);
+            }
+        }
+
+        [Fact]
+        public void TheSecondRewardListShowsTheFragmentsOfCommandersThePlayerDoesNotOwn()
+        {
+            using (var server = new StandInServer(0, System.Text.Json.JsonDocument.Parse(PassReply).RootElement))
+            using (var run = MainPanelShown(server, out var panel))
+            {
+                var first = new Commander_pass_group { reward_num = 1 };
+                first.commander_group.Add(101);
+                var second = new Commander_pass_group { reward_num = 1 };
+                second.commander_group.AddRange(new[] { 101, 205 });
+                GotGame.configManager.commander_pass_groupConfig.items.AddRange(new[] { first, second });
+                bool info = false;
+                GameBase.eventManager.AddEvent(23100003, () => info = true);
+                CommanderBattlePassPlugin.Instance.SendCommanderPassInfoRequest();
+                Assert.True(run.RunUntil(() => info));
+
+                panel.m_chooseCommander.m_btn_info.onClick.Call();
+                OptionalCommanderWindow optional = null;
+                Assert.True(run.RunUntil(() => (optional = (OptionalCommanderWindow)GotGame.guiManager.CheckUIWindowVisible(typeof(OptionalCommanderWindow))) != null));
+                var view = (UI_OptionalCommanderView)optional.Root;
+                Assert.Equal(2, view.m_list_rwd2.numItems);
+                Assert.Equal(905, ((UI_item_common_thing)((UI_item_reward)view.m_list_rwd2.GetChildAt(1)).m_item).id);
             }
         }
     }

@@ -69,5 +69,36 @@ namespace Got.Tests
                 Assert.StartsWith("01:59:", view.m_txt_timer.text);
             }
         }
+
+        [Fact]
+        public void WithNoWarKnownTheInnerViewShowsTheOverlordFromTheBattleInfo()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = new GameRun(server.Port))
+            {
+                LogIn(run);
+                GameBase.eventManager.TriggerEvent(23906, new SCMessage_1
+                {
+                    scOverlordWarBaseInfo = new SCOverlordWarBaseInfo { overLordInfo = new OverlordInfo { playerId = 9, name = "Bob", allianceCode = "ABC" } },
+                });
+                Assert.Null(GotGame.Data.OverLordWarData.GetCurOverLordWarInfo());
+
+                GotGame.guiManager.ShowWindow(new OverLordMiracleInnerWindow.OverLordMiracleInnerParam
+                {
+                    worldMiracle = new WorldMiracle { MiracleID = 1, Grid = 1205 },
+                    config = new Alliance_war_building { name = 10005181 },
+                });
+                var view = (UI_overLordMiracleInner)GotGame.guiManager.CheckUIWindowVisible(typeof(OverLordMiracleInnerWindow)).Root;
+                GameBase.eventManager.TriggerEvent(20013, new SCMessage
+                {
+                    worldMiracleCastleInfoResponse = new WorldMiracleCastleInfoResponse { OwnerID = 5, OwnerName = "Carl", ownCode = "XYZ", OwnerPosition = 2 * 1200 + 7 },
+                });
+
+                Assert.Equal(1, view.m_c1.selectedIndex);
+                Assert.Equal("[ABC]/Bob", view.m_txt_playerName.text);
+                Assert.Equal("", view.m_txt_timerDes.text);
+                Assert.Equal("", view.m_txt_timer.text);
+            }
+        }
     }
 }
