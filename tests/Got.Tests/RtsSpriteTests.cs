@@ -117,6 +117,26 @@ namespace Got.Tests
         }
 
         [Fact]
+        public void EnteringTheLostPlaceBattleGivesTheDragonCreatorOfEachTeamColourItsColourBlock()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = new GameRun(server.Port))
+            {
+                EnterRts(run, AllianceWarTypeEnum.AllianceWarLostPlace);
+                var sprites = RTSScene.Instance.SystemManager;
+                Assert.True(run.RunUntil(() => sprites.hasSpriteCreatorByName("total_war_chariot_defence_red_waiting2")));
+
+                for (int colour = 0; colour < 3; colour++)
+                {
+                    var block = new MaterialPropertyBlock();
+                    sprites.GetRendererPropertyBlock(sprites.GetSpriteCreatorByName("world_march_dragon" + colour), block);
+                    Assert.False(block.isEmpty);
+                }
+                RTSScene.Instance.LeaveScene(null);
+            }
+        }
+
+        [Fact]
         public void APoolKeepsItsLastObjectToCloneStopsAtItsLimitAndDestroysARecoveredObjectItHasNoRoomFor()
         {
             var pool = new RTSResourceManager.ResourcePool();
@@ -221,6 +241,31 @@ namespace Got.Tests
                 Assert.Equal(3, made.Select(s => s.position).Distinct().Count());
                 square.UpdateSquare();
                 Assert.True(run.RunUntil(() => made.Count == 3));
+            }
+        }
+
+        [Fact]
+        public void TheCitySquareStandsACavalrySpriteForEachHundredCavalryInCamp()
+        {
+            using (var run = new GameRun(GameRun.FreePort()))
+            {
+                AnimSpriteCreator creator;
+                var manager = StartManager(run, "city_square", out creator);
+                var soldiers = GotGame.Data.SoldierData.GetSoldiersByType(SoldierRarity.NORMAL);
+                soldiers.ForEach(s => s.campNum = 0);
+                soldiers.Find(s => s.config.soldier_type == SoldiersType.CAVALRY).campNum = 250;
+
+                var square = new GameObject("square").AddComponent<SquareConfig>();
+                for (int i = 0; i < 16; i++)
+                {
+                    square.squareList_row_list.Add(5);
+                    square.squareList_column_list.Add(4);
+                    square.squareList_id_list.Add(0);
+                }
+                square.Init(manager, creator, false);
+                var made = ((CreatorVisitor)creator).Sprites;
+                Assert.True(run.RunUntil(() => made.Count == 3));
+                Assert.Equal(3, made.Select(s => s.position).Distinct().Count());
             }
         }
     }

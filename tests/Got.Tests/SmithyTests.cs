@@ -86,6 +86,30 @@ namespace Got.Tests
                 Assert.Equal(100, GotGame.Data.EquipData.GetBodyAtrributeInfos(1)[0].ParamValue);
             }
         }
+
+        [Fact]
+        public void AnAutoRefineWithTooFewResetStonesEndsTheBatchWithoutARequest()
+        {
+            using (var server = new StandInServer(0, System.Text.Json.JsonDocument.Parse(Replies).RootElement))
+            using (var run = LoggedIn(server))
+            {
+                GotGame.configManager.global_variablesConfig.items["equip_refine_reset_dia_num2"] = new Global_variables { config_name = "equip_refine_reset_dia_num2", config_value = 2 };
+                GotGame.Data.BagData.SetItemCount(30002, 1);
+                var view = (UI_SmithyStrengthen)GotGame.guiManager.ShowWindow<SmithyStrengthenWindow>().Root;
+                view.m_auto_check_btn.selected = true;
+                view.m_auto_check_btn.onChanged.Call();
+                Assert.Equal(1, view.curAutoCount);
+                SmithyPlugin.Instance.paramList = new System.Collections.Generic.List<int> { 42 };
+                var received = new ConcurrentQueue<string>();
+                server.RequestReceived += received.Enqueue;
+
+                ((UI_com_attribute)view.m_list.GetChildAt(0)).m_btn_reset.onClick.Call();
+                Assert.True(SmithyPlugin.Instance.isAutoing);
+
+                Assert.True(run.RunUntil(() => !SmithyPlugin.Instance.isAutoing));
+                Assert.DoesNotContain("equipSlotRefineResetRequest", received);
+            }
+        }
     }
 
     [Collection("GameRun")]
