@@ -69,6 +69,21 @@ namespace Got.Tests
         }
 
         [Fact]
+        public void BackToMainMenuHidesTheMaskedWindowAndTurnsMouseScrollZoomBackOn()
+        {
+            using var run = new GameRun(GameRun.FreePort());
+            var gui = new GuiManager();
+            var window = (SettingsWindow)gui.ShowWindow(new SettingsParam());
+            Assert.False(SyvoTra.MobileTouchCamera.isMouseScrollZoom);
+
+            gui.BackToMainMenu();
+
+            Assert.True(SyvoTra.MobileTouchCamera.isMouseScrollZoom);
+            Assert.Null(gui.CheckUIWindowVisible(typeof(SettingsWindow)));
+            Assert.Equal(1, window.hidden);
+        }
+
+        [Fact]
         public void AnEventReachesTheHandlersOfItsArgumentListUntilRemoved()
         {
             var events = new EventSystem();

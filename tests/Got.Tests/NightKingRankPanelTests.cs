@@ -57,6 +57,23 @@ namespace Got.Tests
         }
 
         [Fact]
+        public void ClickingTheGlobalTabAfterARankReplyShowsTheGlobalListAtOnce()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = LoggedIn(server))
+            {
+                var panel = (UI_NightKingGradeRankPanel)GotGame.guiManager.ShowWindow<NightKingGradeRankWindow>().Root;
+                RankReply(new NewRankData { rank = 3, rankValue = 4200 }, 1, 2, 3);
+
+                ((GButton)panel.m_left_list.GetChildAt(1)).onClick.Call();
+
+                Assert.Equal(1, panel.m_c1.selectedIndex);
+                Assert.Equal(3, panel.m_gloable_com.m_list.numItems);
+                GotGame.guiManager.HideWindow<NightKingGradeRankWindow>();
+            }
+        }
+
+        [Fact]
         public void AnEmptyRankShowsTheEmptyPageAndAnUnrankedPlayerTheUnrankedText()
         {
             using (var server = new StandInServer(0))
