@@ -73,42 +73,49 @@ namespace com.quareno.got.config {
             get { return _icon; }
             set { _icon = value; }
         }
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"advance_notice_icon", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string advance_notice_icon
         {
             get { return _advance_notice_icon; }
             set { _advance_notice_icon = value; }
         }
+        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"advance_notice_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string advance_notice_name
         {
             get { return _advance_notice_name; }
             set { _advance_notice_name = value; }
         }
+        [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"advance_notice_day", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint advance_notice_day
         {
             get { return _advance_notice_day; }
             set { _advance_notice_day = value; }
         }
+        [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"group", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint group
         {
             get { return _group; }
             set { _group = value; }
         }
+        [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"name_1", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string name_1
         {
             get { return _name_1; }
             set { _name_1 = value; }
         }
+        [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"desc_1", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string desc_1
         {
             get { return _desc_1; }
             set { _desc_1 = value; }
         }
+        [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"event_background_image", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string event_background_image
         {

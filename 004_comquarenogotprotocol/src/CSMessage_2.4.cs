@@ -467,11 +467,7 @@ namespace com.quareno.got.protocol{
     }
 
     private LostPlaceAddAdjutantRequest _lostPlaceAddAdjutantRequest = null;
-    /// <summary>
-    /// The field is matched solely by 46014. Both ends of the connection must agree on that exact
-    /// value for this request to be recognised.
-    /// </summary>
-    [global::ProtoBuf.ProtoMember(46014, IsRequired = false, Name=@"lostPlaceAddAdjutantRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(43014, IsRequired = false, Name=@"lostPlaceAddAdjutantRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(LostPlaceAddAdjutantRequest))]
     public LostPlaceAddAdjutantRequest lostPlaceAddAdjutantRequest
     {

@@ -161,6 +161,7 @@ namespace Got.Tests
             {
                 ConfigProtoSerializer serializer = new ConfigProtoSerializer();
                 Assert.True(serializer.IsDefined(type), type.Name);
+                Assert.All(type.GetProperties(), p => Assert.True(p.GetCustomAttribute<ProtoMemberAttribute>() != null, type.Name + "." + p.Name));
                 object item = Activator.CreateInstance(type);
                 foreach (PropertyInfo p in type.GetProperties().Where(p => p.GetCustomAttribute<ProtoMemberAttribute>() != null))
                 {
