@@ -65,7 +65,7 @@ namespace Got.Tests
                 Assert.Equal(1, bonuses.m_c1.selectedIndex);
                 Assert.Equal(LangUtil.Str(41) + " +5\n" + LangUtil.Str(42) + " +6", bonuses.m_txt_props.text);
                 var skill = (UI_castleskinSkillTipsItem)tips.m_list.GetChildAt(2);
-                Assert.StartsWith(LangUtil.Str(90), skill.m_txt_name.text);
+                Assert.StartsWith(LangUtil.Str(30), skill.m_txt_name.text);
             }
         }
 
@@ -107,6 +107,27 @@ namespace Got.Tests
                 var bonuses = (UI_castleskinTipsItem)tips.m_list.GetChildAt(1);
                 Assert.Equal(LangUtil.Str(41) + " +8", bonuses.m_txt_props.text);
                 Assert.EndsWith(StringUtils.FormatColor(string.Format(GameString.Colon, LangUtil.Str(10007763), 2), "#F2CC8F"), bonuses.m_txt_title.text);
+            }
+        }
+
+        [Fact]
+        public void TheSimpleTipOfAnOwnedSkinWithNoCollectRowAtItsLevelShowsTheBonusTitleWithoutALimit()
+        {
+            using (var server = new StandInServer(0, System.Text.Json.JsonDocument.Parse(Replies).RootElement))
+            using (var run = LoggedIn(server))
+            {
+                SkinRows();
+                var upgrade = new Player_avater_upgrade { id = 7, level = 1, quality = 4 };
+                upgrade.get_property.Add(new Vector2Int { x = 40, y = 120 });
+                GotGame.configManager.player_avater_upgradeConfig.items[7] = new Dictionary<uint, Player_avater_upgrade> { { 1, upgrade } };
+                // The only collect row is above the owned level 2.
+                GotGame.configManager.player_avater_collectConfig.items[7] = new Dictionary<uint, Player_avater_collect> { { 3, new Player_avater_collect { id = 7, level_limit_num = 3 } } };
+
+                var tips = UI_tips_castleSkinSimple.CreateInstance();
+                tips.UpdateView(7, 0, 0);
+
+                Assert.True(tips.visible);
+                Assert.Equal(tips.initStr, ((UI_castleskinTipsItem)tips.m_list.GetChildAt(1)).m_txt_title.text);
             }
         }
     }

@@ -119,9 +119,9 @@ namespace Mellemex.Mars.Got.commomPC
                     ActiveSkillsPlugin.Instance.GetCastleSkillDescParam(skillConfig.skill_id, out num, out cd);
                     target.m_txt_name.text = LangUtil.Str(skillConfig.name) + "\n" + LangUtil.StrFormat(skillConfig.name_language, num, cd, StringUtils.GetLeftTimeStr(skillConfig.cd_time));
                 }
-                 // This is not an else-branch, so when both skills exist the battle skill text
-                 // overwrites the castle skill text in the same row.
-                 if(skillSlg != null)
+                 // The battle skill shows only when there is no castle skill; the castle skill
+                 // takes the one skill row first.
+                 else if(skillSlg != null)
                 {
                     target.m_txt_title.text = LangUtil.Str(10005128);
                     Skill_initiative_slg_show config = GotGame.configManager.skill_initiative_slg_showConfig.Get(skillSlg.id);

@@ -153,6 +153,8 @@ namespace Mellemex.Mars.Got.commomPC
                     // change, before the suffix is added.
                     target.m_txt_title.Gears[6].Apply();
                     
+                    // With no collect row there is no level limit, so the title keeps its base text.
+                    if (collectCfg == null) return;
                     // Qualities 5, 4 and 3 each pick their own label for the collect level limit;
                     // any other quality keeps the title unchanged.
                     if (upgradeCfg.quality == 5)
