@@ -24,7 +24,8 @@ namespace Got.Tests
         private const string WarReplies = @"{
             ""scGloryWarBaseInfo"": { ""baseInfo"": { ""season"": 1, ""phase"": ""GLORY_WAR_PHASE_TWO"", ""gloryWarId"": 1, ""campId"": 2, ""isParticipated"": true } },
             ""gloryWarMapResponse"": { ""campInfo"": { ""campId"": 2, ""attackNum"": 12, ""defNum"": 7, ""food"": 5000, ""battleCoin"": 30 },
-                                      ""cmds"": [ { ""endTime"": 1, ""content"": ""old"" }, { ""endTime"": 4102444800000, ""content"": ""hold the gate"" } ] },
+                                      ""cmds"": [ { ""endTime"": 1, ""content"": ""old"" }, { ""endTime"": 4102444800000, ""content"": ""hold the gate"" } ],
+                                      ""cmders"": [ { ""playerId"": 9, ""name"": ""Cmd"" } ] },
             ""scAllGloryWarImpeachVoteInfo"": { ""votes"": [ { ""impeachPlayer"": { ""playerId"": 9, ""name"": ""Cmd"" } } ] },
             ""gloryWarHornGiftResponse"": { ""buyNum"": 2, ""refreshTime"": 4102444800000 },
             ""gloryWarCampResponse"": { ""campInfos"": [ { ""campId"": 2, ""worldIds"": [ 11, 12 ], ""power"": 123456, ""castleNum"": 8 } ] },
@@ -59,6 +60,32 @@ namespace Got.Tests
                 history.OnShow();
                 Assert.Equal(1, history.m_list_command.numItems);
                 Assert.Equal("hold the gate", ((UI_com_command_item)history.m_list_command.GetChildAt(0)).m_txt_content.text);
+                history.OnHide();
+            }
+        }
+
+        [Fact]
+        public void CommanderTabShowsThePlayerAsCommanderWhenAMapReplyWhileTheTabIsOpenMakesThemOne()
+        {
+            using (var server = new StandInServer(0, JsonDocument.Parse(WarReplies).RootElement))
+            using (var run = new GameRun(server.Port))
+            {
+                LogIn(run);
+                Assert.True(run.RunUntil(() => GloryWarMapManager.Instance.CmderList.Count == 1));
+                var history = UI_GloryCommandHistoryWindow.CreateInstance();
+                history.BeforeShow();
+                history.OnShow();
+                history.m_btn_commander.onClick.Call();
+                Assert.Equal(1, history.m_c1.selectedIndex);
+                Assert.Equal(0, ((UI_com_commander_item)history.m_com_commander_list.m_list_commander.GetChildAt(0)).m_c1.selectedIndex);
+
+                // The server's next map reply names the player a commander too, pushed the way the network does.
+                var map = new GloryWarMapResponse();
+                map.cmders.Add(new GloryWarCmder { playerId = 9, name = "Cmd" });
+                map.cmders.Add(new GloryWarCmder { playerId = GotGame.Data.PlayerData.getPlayerID(), name = "alice" });
+                GameBase.eventManager.TriggerEvent(40703, new SCMessage_2 { gloryWarMapResponse = map });
+
+                Assert.Equal(1, ((UI_com_commander_item)history.m_com_commander_list.m_list_commander.GetChildAt(0)).m_c1.selectedIndex);
                 history.OnHide();
             }
         }

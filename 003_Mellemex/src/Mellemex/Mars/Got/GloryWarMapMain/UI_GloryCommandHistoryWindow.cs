@@ -85,14 +85,12 @@ namespace Mellemex.Mars.Got.GloryWarMapMain
         {
             // Only the selected tab is rebuilt, so a tab switch must trigger a redraw. Each
             // refresh path funnels through here for that reason.
+            // The commander flag is read for both tabs, so commander rows draw the current value.
+            _selfIsCmder = GloryWarMapManager.Instance.SelfIsCommander;
             if (m_c1.selectedIndex == 0)
             {
                 _cmdList.Clear();
                 List<GloryWarCmd> _BackupCmdList = GloryWarMapManager.Instance.CmdList;
-                // The commander flag is read only on the command tab. Commander rows get the value
-                // from the last time tab 0 was drawn, which is false if tab 0 has never been
-                // drawn.
-                _selfIsCmder = GloryWarMapManager.Instance.SelfIsCommander;
                 if (ListUtils.isEmpty(_BackupCmdList)) {
                     m_list_command.numItems = 0;
                 } else {
