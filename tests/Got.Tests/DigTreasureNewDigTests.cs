@@ -99,6 +99,29 @@ namespace Got.Tests
         }
 
         [Fact]
+        public void PushedMarchesWhileTheBuildListIsShownSetTheBadgeToTheNewQueueCount()
+        {
+            using (var run = new GameRun(GameRun.FreePort()))
+            {
+                UIObjectFactory.SetPackageItemExtension(UI_com_middle_left.URL, typeof(UI_com_middle_left));
+                UIObjectFactory.SetPackageItemExtension(UI_btn_middle_left.URL, typeof(UI_btn_middle_left));
+                UIObjectFactory.SetPackageItemExtension("ui://cuiaem6qzd431p", typeof(UI_com_mine_queue));
+                var queue = UI_com_middle_left.CreateInstance();
+                queue.BeforeShow();
+                queue.m_btn_change.onClick.Call();
+                Assert.Equal((int)Mellemex.Mars.Got.commomPC.CommonButtonType.ShowBuildListType, queue.m_c1.selectedIndex);
+
+                var marches = new SCNewDigTreasureWarPlayerMarchInfo();
+                marches.marches.Add(new NewDigTreasurePlayerMarch { marchId = 8, page = 2, pos = 5 });
+                marches.marches.Add(new NewDigTreasurePlayerMarch { marchId = 9, page = 2, pos = 6 });
+                GameBase.eventManager.TriggerEvent(41522, new SCMessage_2 { scNewDigTreasureWarPlayerMarchInfo = marches });
+
+                Assert.Equal("2", queue.m_red_dot.title);
+                queue.OnHide();
+            }
+        }
+
+        [Fact]
         public void DiggingAMineSendsTheMarchToItAndThePushedChangeUpdatesIt()
         {
             using (var server = new StandInServer(0))

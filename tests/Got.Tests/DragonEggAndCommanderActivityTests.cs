@@ -191,6 +191,29 @@ namespace Got.Tests
         }
 
         [Fact]
+        public void OpenPanelWithTheSecondActivitysIdSelectsThatActivitysPageInTheOpenWindow()
+        {
+            using (var run = new GameRun(GameRun.FreePort()))
+            {
+                var configs = new SCAllCommanderGuideActivityConfig();
+                configs.configs.Add(new CommanderGuideActivityConfig { id = 7, name = "gift7", activityEnter = (int)CommanderGuideActivityEnter.COMMANDER_EGA_ACTIVITY });
+                configs.configs.Add(new CommanderGuideActivityConfig { id = 9, name = "task9", activityEnter = (int)CommanderGuideActivityEnter.COMMANDER_EGA_ACTIVITY });
+                GameBase.eventManager.TriggerEvent(24594, new SCMessage_1 { scAllCommanderGuideActivityConfig = configs });
+                var infos = new SCALLCommanderGuideActivityInfo();
+                infos.Infos.Add(new CommanderGuideActivityInfo { id = 7, type = CommanderGuideActivityType.LIMITED_TIME_GIFT, exchangeInfo = new CommanderGuideExchangeInfo() });
+                infos.Infos.Add(new CommanderGuideActivityInfo { id = 9, type = CommanderGuideActivityType.DAILY_MISSION });
+                GameBase.eventManager.TriggerEvent(24596, new SCMessage_1 { scALLCommanderGuideActivityInfo = infos });
+                var window = (CommanderActivityWindow)GotGame.guiManager.ShowWindow(new CommanderActivityWindow.ShowViewParam());
+                Assert.True(run.RunUntil(() => GotGame.guiManager.CheckUIWindowVisible(typeof(CommanderActivityWindow)) != null));
+                Assert.Equal("CommanderActivityGift", window.m_panelController.selectedPage);
+
+                window.mainView.OpenPanel(9);
+
+                Assert.Equal("CommanderActivityTask", window.m_panelController.selectedPage);
+            }
+        }
+
+        [Fact]
         public void OpeningAnActivityWindowClearsItsOpenPromptOnly()
         {
             Assert.True(plugin.IsWindowNeedOpen(901));

@@ -259,14 +259,17 @@ namespace Mellemex.Mars.Got.CommanderActivity
             this._mainview.componentDic.Clear();
         }
         /// <summary>
-        /// Shows a toast when no registered entry with a created button has this id; otherwise it
-        /// returns without opening anything itself.
+        /// Clicks the button of the registered entry with a created button and this id, which
+        /// selects its page; shows a toast when there is none.
         /// </summary>
         public void OpenPanel(int activityId)
         {
             for (int i = 0; i < registedBtnList.Count; i++)
                 if (registedBtnList[i].activeBtn != null && registedBtnList[i].activityId == activityId)
-                        return;
+                {
+                    registedBtnList[i].activeBtn.onClick.Call();
+                    return;
+                }
             AnimationManager.Instance.FlyTextAniNormal(LangUtil.Str(10002081));
         }
     

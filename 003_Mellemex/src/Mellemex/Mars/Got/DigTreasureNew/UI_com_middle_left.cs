@@ -96,13 +96,12 @@ namespace Mellemex.Mars.Got.DigTreasureNew
 		}
 
 		/// <summary>
-		/// RefrshRed runs before the queue list is reloaded, so the badge count reflects the
-		/// previous snapshot until the next refresh.
+		/// Reloads the queue list, then refreshes the badge so its count follows the new list.
 		/// </summary>
 		public void RefreshQueue()
 		{
-			RefrshRed();
 			_digTreasureNewQueueVos = GotGame.Data.DigTreasureNewData.DigTreasureNewQueueVos.ToList();
+			RefrshRed();
 			m_list.numItems = freeQueue + otherQueue;
         }
 
