@@ -85,6 +85,8 @@ namespace Got.Tests
                 map.cmders.Add(new GloryWarCmder { playerId = GotGame.Data.PlayerData.getPlayerID(), name = "alice" });
                 GameBase.eventManager.TriggerEvent(40703, new SCMessage_2 { gloryWarMapResponse = map });
 
+                Assert.Equal(2, history.m_com_commander_list.m_list_commander.numItems);
+
                 Assert.Equal(1, ((UI_com_commander_item)history.m_com_commander_list.m_list_commander.GetChildAt(0)).m_c1.selectedIndex);
                 history.OnHide();
             }

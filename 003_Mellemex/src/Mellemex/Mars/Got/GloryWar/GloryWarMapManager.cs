@@ -134,7 +134,7 @@ namespace Mellemex.Mars.Got.GloryWar
             SelfGloryWarCampInfo = null;
             SelfPlayerInfo = null;
             CmdList = new List<GloryWarCmd>();
-            CmderList = new List<GloryWarCmder>();
+            CmderList.Clear();
             QueueManager.OnReset();
             ContributionHistoryList = new List<GloryWarContributeHistoryInfo>();
             ImpeachVoteList = new List<GloryWarImpeachVoteInfo>();
@@ -174,7 +174,8 @@ namespace Mellemex.Mars.Got.GloryWar
             SelfPlayerInfo = map.playerInfo;
             QueueManager.OnUpdate(map.playerInfo == null ? 0 : map.playerInfo.totalQueueNum, map.queue);
             CmdList = map.cmds;
-            CmderList = map.cmders;
+            CmderList.Clear();
+            CmderList.AddRange(map.cmders);
             if (map.campInfo != null)
             {
                 SelfGloryWarCampInfo = map.campInfo;
