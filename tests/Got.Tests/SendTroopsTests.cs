@@ -143,5 +143,27 @@ namespace Got.Tests
                 Assert.Equal("150", view.m_capacity.m_cureenChooseTxt.text);
             }
         }
+
+        [Fact]
+        public void OnAReopenedGatherPanelTheLoadFilterPicksNoMoreOfAStackThanTheCampHoldsWhenTheStackJustFillsTheNode()
+        {
+            using (var run = new GameRun(GameRun.FreePort()))
+            {
+                // A node of 100 left that takes one unit per soldier 101 (weight 10): the 100 in camp just fill it.
+                // The panel is opened, closed by its close button and opened again before the filter is pressed.
+                GotGame.configManager.field_buildingConfig.items[38017] = new com.quareno.got.config.Field_building { id = 38017, res_type = 3, res_weight = 10, res_speed = 100 };
+                SetArmy(500, 101, 100);
+                Func<UI_sendTroopPanel> open = () => (UI_sendTroopPanel)GotGame.guiManager.ShowWindow(new SendtrooppanelWindow.ShowViewParam { dType = MARCH_TYPE_HASH.NORMAL_CITY, ridId = 38017, resLeftNum = 100, moudel = 1000, canShowTime = false }).Root;
+                ((GButton)open().m_frame.GetChild("btnClose")).onClick.Call();
+                var view = open();
+
+                view.m_commanderArmsLer.m_comboBox.m_btnDispatch1.onClick.Call();
+
+                var row = (UI_Com_chooseTroops)view.m_soldierLst.GetChildAt(0);
+                Assert.Equal(100, row.m_slider.m_slider.max);
+                Assert.Equal(100, row.m_slider.m_slider.value);
+                Assert.Equal("100", view.m_capacity.m_cureenChooseTxt.text);
+            }
+        }
     }
 }

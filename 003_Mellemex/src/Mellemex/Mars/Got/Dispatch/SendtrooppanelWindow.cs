@@ -3017,10 +3017,11 @@ namespace Mellemex.Mars.Got.Dispatch
                     //向上取整 故意的
                     if ((totalWeight + soilder.Count * weighRate) >= leftweightnum)
                     {
-                        // Rounds up and adds one more soldier, so the chosen troops always exceed
-                        // the node's remaining weight rather than stopping just short of it. The
-                        // check that follows can still lower cur to fit the soldier-count limit.
-                        soilder.cur = Mathf.CeilToInt((leftweightnum - totalWeight) / weighRate) + 1;
+                        // Rounds up and adds one more soldier, so the chosen troops pass the
+                        // node's remaining weight rather than stopping just short of it, but
+                        // never take more than the stack holds. The check that follows can still
+                        // lower cur to fit the soldier-count limit.
+                        soilder.cur = Mathf.Min(soilder.Count, Mathf.CeilToInt((leftweightnum - totalWeight) / weighRate) + 1);
                         checkover = true;
                     }
                     else
