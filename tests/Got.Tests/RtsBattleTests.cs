@@ -252,6 +252,39 @@ namespace Got.Tests
         }
 
         [Fact]
+        public void AnEnemyTakenOffTheMapUnderAttackLeavesNoAttackMarkerOnTheNextTroopThatReusesItsMarch()
+        {
+            using (var server = new StandInServer(0))
+            using (var run = new GameRun(server.Port))
+            {
+                EnterWinterfell(run);
+                var attacker = Troop(1, MyPlayerId, RtsMarchStatus.StatusPark, RtsMarchType.Normal2, 0);
+                attacker.troopMarch.targetId = 2;
+                attacker.troopMarch.targetUnitEnum = TargetCoordinateType.MARCH;
+                Push(Troop(2, EnemyPlayerId, RtsMarchStatus.StatusPark, RtsMarchType.Normal2, 3), attacker);
+                var freed = MarchManager.GetMarchObj(2);
+                Push(Troop(2, EnemyPlayerId, RtsMarchStatus.END, RtsMarchType.Normal2, 3));
+
+                // Own troop 4 aims at the new enemy 3 and then drops it, so 3 checks who still attacks it.
+                var other = Troop(4, MyPlayerId, RtsMarchStatus.StatusPark, RtsMarchType.Normal2, 1);
+                other.troopMarch.targetId = 3;
+                other.troopMarch.targetUnitEnum = TargetCoordinateType.MARCH;
+                Push(Troop(3, EnemyPlayerId, RtsMarchStatus.StatusPark, RtsMarchType.Normal2, 5), other);
+                Push(Troop(4, MyPlayerId, RtsMarchStatus.StatusPark, RtsMarchType.Normal2, 1));
+                var reused = MarchManager.GetMarchObj(3);
+                Assert.Same(freed, reused);
+
+                var panel = GRoot.inst.GetChildren().Last(c => c.name == "RTSHudPanel").asCom;
+                var bar = panel.GetChildren().OfType<UI_ArmyInfo>().Single(b => b.m_content.m_txtName.text == "3");
+                Assert.False(bar.m_content.m_commanderHead.m_armyAttackNum.visible);
+                Assert.DoesNotContain(reused.Transform.GetComponentsInChildren<Transform>(), t => t.name == "selectEff_enemy");
+
+                // Leaving the battle takes its marches down (the next run starts with none).
+                RTSScene.Instance.LeaveScene(null);
+            }
+        }
+
+        [Fact]
         public void FlyTextsOfThePlayerShowAtOnceAndOthersWaitTheirTurnThenGo()
         {
             using (var server = new StandInServer(0))

@@ -1796,6 +1796,7 @@ namespace Mellemex.Mars.Got.RTS
             }
 
             soldierIntPair.Clear();
+            BeingAttackedList.Clear();
             marchPoint = null;
             selfSelectControl = null;
 

@@ -590,6 +590,9 @@ namespace Mellemex.Mars.Got.SpriteAnim
         {
             manager.RemoveSprites(sprite_list);
             sprite_list.Clear();
+            foreach (matrix m in matrixArray)
+                foreach (IModel model in m.ins)
+                    Destroy(model.gameObject);
         }
 
         /// <summary>
