@@ -45,10 +45,11 @@ namespace Got.Tests
                 Assert.Equal(7, data.MainActivityId);
                 Assert.Equal(3, data.CurrentRecallNum);
                 Assert.Equal(1, infoUpdates);
-                Assert.True(run.RunUntil(() => received.Count(r => r == "recallActivityShopInfoRequest") == 2));
+                // The resource gift shop's reply updates the player info once, before the box is claimed.
+                Assert.True(run.RunUntil(() => received.Count(r => r == "recallActivityShopInfoRequest") == 2 && playerUpdates == 1));
 
                 RecallPlayerPlugin.Instance.GetActivityReward(RecallRewardEnum.ERE_BOXTYPE_LOST);
-                Assert.True(run.RunUntil(() => received.Contains("gotActivityRewardRequest") && playerUpdates == 1));
+                Assert.True(run.RunUntil(() => received.Contains("gotActivityRewardRequest") && playerUpdates == 2));
             }
         }
     }
